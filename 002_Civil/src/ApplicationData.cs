@@ -1,0 +1,7 @@
+/// <summary>
+/// Holds no state or members.
+/// </summary>
+class ApplicationData {
+    public ApplicationData() { 
+    }
+}

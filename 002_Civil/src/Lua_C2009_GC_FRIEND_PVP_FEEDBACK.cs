@@ -1,0 +1,85 @@
+using LuaInterface;
+using Net.Package;
+using SLua;
+using System;
+
+/// <summary>
+/// Lua binding for C2009_GC_FRIEND_PVP_FEEDBACK, which exposes only CmdKey and status.
+/// </summary>
+public class Lua_C2009_GC_FRIEND_PVP_FEEDBACK : LuaObject
+{
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(IntPtr l)
+    {
+        try
+        {
+            C2009_GC_FRIEND_PVP_FEEDBACK created = new C2009_GC_FRIEND_PVP_FEEDBACK();
+            pushValue(l, (object)created);
+            return 1;
+        }
+        catch (Exception e)
+        {
+            LuaDLL.luaL_error(l, e.ToString());
+            return 0;
+        }
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_CmdKey(IntPtr l)
+    {
+        try
+        {
+            pushValue(l, C2009_GC_FRIEND_PVP_FEEDBACK.CmdKey);
+            return 1;
+        }
+        catch (Exception e)
+        {
+            LuaDLL.luaL_error(l, e.ToString());
+            return 0;
+        }
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_status(IntPtr l)
+    {
+        try
+        {
+            C2009_GC_FRIEND_PVP_FEEDBACK self = (C2009_GC_FRIEND_PVP_FEEDBACK)checkSelf(l);
+            pushValue(l, self.status);
+            return 1;
+        }
+        catch (Exception e)
+        {
+            LuaDLL.luaL_error(l, e.ToString());
+            return 0;
+        }
+    }
+
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int set_status(IntPtr l)
+    {
+        try
+        {
+            C2009_GC_FRIEND_PVP_FEEDBACK self = (C2009_GC_FRIEND_PVP_FEEDBACK)checkSelf(l);
+            short value;
+            checkType(l, 2, out value);
+            self.status = value;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            LuaDLL.luaL_error(l, e.ToString());
+            return 0;
+        }
+    }
+
+    public static void reg(IntPtr l)
+    {
+        // The name given here is the global type name Lua scripts use. It must match the class
+        // name the scripts expect.
+        getTypeTable(l, "C2009_GC_FRIEND_PVP_FEEDBACK");
+        addMember(l, "CmdKey", new LuaCSFunction(get_CmdKey), (LuaCSFunction)null, false);
+        addMember(l, "status", new LuaCSFunction(get_status), new LuaCSFunction(set_status), true);
+        createTypeMetatable(l, new LuaCSFunction(constructor), typeof(C2009_GC_FRIEND_PVP_FEEDBACK), typeof(ProtocolBase));
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using LuaInterface;
+using SLua;
+using Net.Package;
+
+/// <summary>
+/// Binds the refresh-task message; it has no fields, so scripts only construct it.
+/// </summary>
+public class Lua_C2035_CG_GANG_REFRESH_TASK_1067 : LuaObject {
+    static public void reg(IntPtr l) {
+        getTypeTable(l,"C2035_CG_GANG_REFRESH_TASK_1067");
+        // Registered with ProtocolBase as parent so base members stay reachable from Lua.
+        createTypeMetatable(l,constructor, typeof(C2035_CG_GANG_REFRESH_TASK_1067),typeof(ProtocolBase));
+    }
+	
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+    static public int constructor(IntPtr l) {
+        try {
+            C2035_CG_GANG_REFRESH_TASK_1067 o = new C2035_CG_GANG_REFRESH_TASK_1067();
+            pushValue(l,o);
+            return 1;
+        }
+        catch(Exception e) {
+            LuaDLL.luaL_error(l,e.ToString());
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using SLua;
+using LuaInterface;
+/// <summary>
+/// A field-less request; only construction is exposed.
+/// </summary>
+public class Lua_C2035_CG_GET_SHOP_1019 : LuaObject {
+	static public void reg(IntPtr l) { 
+		getTypeTable(l,"C2035_CG_GET_SHOP_1019");
+		createTypeMetatable(l, constructor, typeof(C2035_CG_GET_SHOP_1019),typeof(Net.Package.ProtocolBase));
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2035_CG_GET_SHOP_1019 o;
+			// Each call returns a fresh instance.
+			o=new C2035_CG_GET_SHOP_1019();
+			pushValue(l,(object)o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+
+}

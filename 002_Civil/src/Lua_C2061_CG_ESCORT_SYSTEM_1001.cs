@@ -1,0 +1,36 @@
+using System;
+using Net;
+using Config;
+using SLua;
+using LuaInterface;
+//自动生成，勿修改
+public class Lua_C2061_CG_ESCORT_SYSTEM_1001 : LuaObject
+{
+    /// <summary>
+    /// Request with no fields of its own; Lua can only create it and use the base members.
+    /// </summary>
+    public Lua_C2061_CG_ESCORT_SYSTEM_1001()
+	{
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int constructor(IntPtr l)
+	{
+		try
+		{
+			C2061_CG_ESCORT_SYSTEM_1001 ret = new C2061_CG_ESCORT_SYSTEM_1001();
+			pushValue(l, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+
+	public static void reg(IntPtr l)
+	{
+		getTypeTable(l,"C2061_CG_ESCORT_SYSTEM_1001");
+		createTypeMetatable(l,constructor, typeof(C2061_CG_ESCORT_SYSTEM_1001),typeof(Net.Package.ProtocolBase));
+	}
+}

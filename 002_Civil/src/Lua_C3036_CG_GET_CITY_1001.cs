@@ -1,0 +1,31 @@
+using System;
+using LuaInterface;
+using SLua;
+
+/// <summary>
+/// This message has no fields, so only the constructor and the type metatable are registered.
+/// </summary>
+public class Lua_C3036_CG_GET_CITY_1001 : LuaObject {
+	public Lua_C3036_CG_GET_CITY_1001() {
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C3036_CG_GET_CITY_1001 o;
+			o=new C3036_CG_GET_CITY_1001();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C3036_CG_GET_CITY_1001");
+		// The ProtocolBase parent makes the empty message usable wherever the base type is
+		// expected.
+		createTypeMetatable(l,constructor, typeof(C3036_CG_GET_CITY_1001),typeof(Net.Package.ProtocolBase));
+	}
+}

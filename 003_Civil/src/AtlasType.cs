@@ -1,0 +1,9 @@
+public enum AtlasType
+{
+    General,
+    GeneralSkill,
+    Card,
+    TroopSkill,
+    MagicCard,
+    FarmLand
+};

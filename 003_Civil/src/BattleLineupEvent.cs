@@ -1,0 +1,13 @@
+public enum BattleLineupEvent
+{
+    /// <summary>
+    /// 选择将领的时候调用
+    /// 可以得到本地生成的将领
+    /// </summary>
+    se_selected_strategos,
+
+    /// <summary>
+    /// TroopView 开始拖拽
+    /// </summary>
+    be_card_drag
+}

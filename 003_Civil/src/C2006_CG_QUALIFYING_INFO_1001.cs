@@ -1,0 +1,27 @@
+using UnityEngine;
+using System.Reflection;
+using Net.Package;
+
+[System.Reflection.Obfuscation(Exclude = true)]
+[CustomLuaClass]
+public class C2006_CG_QUALIFYING_INFO_1001 : ProtocolBase{
+	// 请求天梯主界面信息
+	public C2006_CG_QUALIFYING_INFO_1001 (){
+	}
+
+	[DoNotToLua]
+	public override void Read(ReadNetPacket rnp){
+		rnp.ReadShort(); //Length
+		rnp.ReadShort(); //Cmdkey
+	}
+
+	/// <summary>
+	/// Empty request: only module 2006 and sub-command 1001 are written.
+	/// </summary>
+	[DoNotToLua]
+	public override void Write(WriteNetPacket wnp){
+		wnp.Write((short)2006);
+		wnp.Write((short)1001);
+	}
+
+}

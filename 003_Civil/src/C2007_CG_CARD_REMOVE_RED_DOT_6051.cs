@@ -1,0 +1,37 @@
+using System.Reflection;
+using Net.Package;
+
+/// <summary>
+/// Request 6051 of module 2007. Its body is the int cardModelId.
+/// </summary>
+[CustomLuaClass]
+[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
+public class C2007_CG_CARD_REMOVE_RED_DOT_6051 : ProtocolBase
+{
+    public C2007_CG_CARD_REMOVE_RED_DOT_6051()
+    {
+        return ;
+    }
+    
+    public int cardModelId { get; set; }
+    
+    [DoNotToLua]
+    public override void Read(ReadNetPacket rnp)
+    {
+        short _;
+        // The module and command shorts are discarded.
+        _ = rnp.ReadShort();
+        _ = rnp.ReadShort();
+        this.cardModelId = rnp.ReadInt();
+        return ;
+    }
+    
+    [DoNotToLua]
+    public override void Write(WriteNetPacket wnp)
+    {
+        wnp.Write((short)2007);
+        wnp.Write((short)6051);
+        wnp.Write(this.cardModelId);
+        return ;
+    }
+}

@@ -1,0 +1,23 @@
+  /// <summary>
+  /// Batch conversion request with no body.
+  /// </summary>
+  [CustomLuaClass] [System.Reflection.Obfuscation(Exclude = true)]
+  public class C2055_CG_CONVERT_BANANA_MORE_1007 : Net.Package.ProtocolBase {
+
+    public C2055_CG_CONVERT_BANANA_MORE_1007() {
+	}
+        [DoNotToLua]
+	public override void Read(Net.Package.ReadNetPacket rnp) {
+        // Consumes the header only.
+        rnp.ReadShort();
+        rnp.ReadShort();
+
+	}
+
+	[DoNotToLua]
+	public override void Write(Net.Package.WriteNetPacket wnp) {
+		wnp.Write((short)2055);
+        wnp.Write((short)1007);
+
+	}
+  }

@@ -1,0 +1,36 @@
+using System.Reflection;
+using UnityEngine;
+using Net.System;
+using Net.Package;
+
+
+/// <summary>
+/// Request with no body, made of the header 2063 and 1007.
+/// </summary>
+[CustomLuaClass]
+[System.Reflection.Obfuscation(Exclude = true)]
+public class C2063_CG_VIP_SHOP_REFRESH_1007 : ProtocolBase 
+{
+
+    public C2063_CG_VIP_SHOP_REFRESH_1007(){}
+
+
+    [DoNotToLua]
+    public override void Read(ReadNetPacket rnp)
+    {
+        rnp.ReadShort();
+        rnp.ReadShort();
+    }
+
+    [DoNotToLua]
+    public override void Write(WriteNetPacket wnp)
+    {
+        wnp.Write((short)2063);
+        wnp.Write((short)1007);
+    }
+
+
+
+
+
+}

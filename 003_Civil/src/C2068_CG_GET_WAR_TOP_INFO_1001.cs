@@ -1,0 +1,36 @@
+using System.Reflection;
+using UnityEngine;
+using Net.System;
+using Net.Package;
+
+
+/// <summary>
+/// Request with no body, made of the header 2068 and 1001.
+/// </summary>
+[CustomLuaClass]
+[System.Reflection.Obfuscation(Exclude = true)]
+public class C2068_CG_GET_WAR_TOP_INFO_1001 : ProtocolBase 
+{
+
+    public C2068_CG_GET_WAR_TOP_INFO_1001(){}
+
+
+    [DoNotToLua]
+    public override void Read(ReadNetPacket rnp)
+    {
+        rnp.ReadShort();
+        rnp.ReadShort();
+    }
+
+    [DoNotToLua]
+    public override void Write(WriteNetPacket wnp)
+    {
+        wnp.Write((short)2068);
+        wnp.Write((short)1001);
+    }
+
+
+
+
+
+}

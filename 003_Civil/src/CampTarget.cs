@@ -1,0 +1,9 @@
+public enum CampTarget
+{
+    /// <summary>
+    /// All covers both Own and Enemy.
+    /// </summary>
+    Own,
+    Enemy,
+    All
+}

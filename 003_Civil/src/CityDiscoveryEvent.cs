@@ -1,0 +1,12 @@
+/// <summary>
+/// sce_show_next_item is 0 here. The member of the same name in CitySystemModuleEvent is a separate
+/// type.
+/// </summary>
+public enum CityDiscoveryEvent
+{
+        sce_show_next_item,
+        cde_GC_EXPLORE_CITY,
+        cde_GC_MANY_EXPLORE_CITY,
+        cde_GC_GC_RECEIVE_CITY_CHEST,
+		cde_GC_GET_EXPLORE_INFO
+}

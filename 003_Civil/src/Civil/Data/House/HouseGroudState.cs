@@ -1,0 +1,12 @@
+namespace Civil.Data.House
+{
+    public enum HouseGroudState
+    {
+        /// <summary>
+        /// UnOpen is 0 and the default; Planted is 2.
+        /// </summary>
+        UnOpen = 0,
+        Open = 1,
+        Planted = 2
+    }
+}

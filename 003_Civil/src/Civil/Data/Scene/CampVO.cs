@@ -1,0 +1,7 @@
+namespace Civil.Data.Scene
+{
+		public class CampVO
+		{
+				public int CampId;
+		}
+}

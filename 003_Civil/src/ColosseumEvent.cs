@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Values are 0 to 4 in declaration order.
+/// </summary>
+public enum ColosseumEvent
+{
+        cs_GC_COLOSSEUM_SYSTEM,
+		cs_GC_COLOSSEUM_DUN,
+		cs_GC_COLOSSEUM_BUFF,
+		cs_GC_NOTICE,
+		cs_GC_COLOSSEUM_DUN_RESULT
+}

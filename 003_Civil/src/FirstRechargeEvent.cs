@@ -1,0 +1,10 @@
+/// <summary>
+/// ShopEvent has similarly named first-recharge members, but the two types are separate.
+/// </summary>
+public enum FirstRechargeEvent
+{
+        fre_gc_first_recharge_check,
+        fre_gc_first_recharge_push,
+        fre_gc_first_recharge_receive,
+        mainUI_gc_first_recharge_check,
+}

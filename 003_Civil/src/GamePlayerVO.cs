@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty MonoBehaviour with no members.
+/// </summary>
+public class GamePlayerVO : MonoBehaviour
+{
+}

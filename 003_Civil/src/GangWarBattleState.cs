@@ -1,0 +1,10 @@
+/// <summary>
+/// Values are explicitly 0 to 3, and Baoming is the default.
+/// </summary>
+public enum GangWarBattleState
+{
+        Baoming = 0,
+        BaomingJieshu = 1,
+        Zhandou = 2,
+        ZhandouJieShu = 3,
+}

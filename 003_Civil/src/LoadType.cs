@@ -1,0 +1,10 @@
+using com.j1.kofand.scene;
+/// <summary>
+/// Exported to Lua through SLua. ltNormal is the default loadType of EnterScene.
+/// </summary>
+[CustomLuaClass]
+public enum LoadType
+{
+	ltNormal = 0,
+	ltPvp = 1,
+}

@@ -1,0 +1,17 @@
+/// <summary>
+/// Values run 0 to 10 by position.
+/// </summary>
+public enum PlayerInformationEvent
+{
+		pie_gc_player_update_icon,
+		pie_gc_player_update_name,
+		pie_gc_player_update_name_after_update_data,
+		pie_gc_chat_update_signatu,
+		pie_open_vip_view,
+		pie_finish_update_icon,
+		pie_update_icon,
+		pie_reLogin, //重登
+		pie_Exit_Game, //退出游戏
+		pie_Service, //客服
+		pie_BuyOrder, //订单
+}

@@ -1,0 +1,7 @@
+public class QueueCollection : ListCollection
+{
+    public void Push()
+    {
+
+    }
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Values are 0 to 5 in declaration order.
+/// </summary>
+public enum RoleEvent
+{
+        GC_LEVELUP,					//升级					
+		GC_LEVEL_GET_EXP,			//升级领奖
+		GC_LEVEL_INFO,				//升级相关信息
+		GC_VIP_GOODS_LIST,			//获取vip物品列表信息
+		GC_VIP_RECEIVE_GOODS,		//领取vip物品
+		GC_VIP_UPGRADE_PUSH,		//Vip升级推送
+}

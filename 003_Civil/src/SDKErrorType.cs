@@ -1,0 +1,6 @@
+public class SDKErrorType
+{
+
+    public const int DowandAssets = 1;
+    public const int ApplicationException = 10000;
+}

@@ -1,0 +1,11 @@
+using com.j1.kofand.scene;
+/// <summary>
+/// 1 &lt;&lt; 1 equals 2, so values run 0, 1, 2, 3 with no gaps.
+/// </summary>
+public enum SellObtainType
+{
+	Money = 0,          //.金币
+	Diamond = 1,        //.钻石
+	Ration = 1 << 1,    //.补给点
+	CardSoul = 3,  //.卡魂
+}

@@ -1,0 +1,15 @@
+/// <summary>
+/// Values run 0 to 7 by position.
+/// </summary>
+public enum ShopEvent
+{
+		se_enter_shop,
+		se_buy_success,
+		se_first_recharge_check,
+		se_first_recharge_push,
+		se_first_recharge_receive,
+        gc_first_recharge,
+        gc_month_card_info,
+        gc_receive_month_card,
+
+}

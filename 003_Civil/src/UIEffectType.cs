@@ -1,0 +1,10 @@
+/// <summary>
+/// Implicit values from zero; uetCloseNull is zero and so the default.
+/// </summary>
+public enum UIEffectType
+{
+    uetCloseNull,
+    uetOpen,
+    uetOpenNull,
+    uetOpenSecond,
+}

@@ -1,0 +1,4 @@
+public class UIItemRenderer : UIScriptBehaviour
+{
+    public TypeEventHandler eventHandler;
+}

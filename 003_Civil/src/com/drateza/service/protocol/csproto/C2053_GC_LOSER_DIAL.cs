@@ -1,0 +1,94 @@
+using Net.Package;
+using System.Reflection;
+namespace com.drateza.service.protocol.csproto
+{
+	/// <summary>
+	/// Response 2053/1002. It holds two lists in a row, each prefixed by its own short count.
+	/// showList must precede historyList in both Read and Write.
+	/// </summary>
+	[CustomLuaClass, Obfuscation(Exclude=true)]
+	public class C2053_GC_LOSER_DIAL : ProtocolBase
+	{
+		public const int CmdKey = 20531002;
+
+		public short status
+		{
+			get;
+			set;
+		}
+
+		public int times
+		{
+			get;
+			set;
+		}
+
+		public int freeTimes
+		{
+			get;
+			set;
+		}
+
+		public listShow[] showList
+		{
+			get;
+			set;
+		}
+
+		public listHistory[] historyList
+		{
+			get;
+			set;
+		}
+
+		[DoNotToLua]
+		public override void Read(ReadNetPacket rnp)
+		{
+			rnp.ReadShort();
+			rnp.ReadShort();
+			this.status = rnp.ReadShort();
+			this.times = rnp.ReadInt();
+			this.freeTimes = rnp.ReadInt();
+			// If showList decodes wrongly, the reader is misaligned for the second count and for
+			// every history entry after it.
+			int num = (int)rnp.ReadShort();
+			this.showList = new listShow[num];
+			for (int i = 0; i < num; i++)
+			{
+				this.showList[i] = new listShow();
+				this.showList[i].Read(rnp);
+			}
+			int num2 = (int)rnp.ReadShort();
+			this.historyList = new listHistory[num2];
+			for (int j = 0; j < num2; j++)
+			{
+				this.historyList[j] = new listHistory();
+				this.historyList[j].Read(rnp);
+			}
+		}
+
+		[DoNotToLua]
+		public override void Write(WriteNetPacket wnp)
+		{
+			wnp.Write((short)2053);
+			wnp.Write((short)1002);
+			wnp.Write(this.status);
+			wnp.Write(this.times);
+			wnp.Write(this.freeTimes);
+			// Each list falls back to count 0 on null on its own, so one list can be empty while
+			// the other is not.
+			int num = (this.showList != null) ? this.showList.Length : 0;
+			wnp.Write((short)num);
+			for (int i = 0; i < num; i++)
+			{
+				this.showList[i].Write(wnp);
+			}
+			int num2 = (this.historyList != null) ? this.historyList.Length : 0;
+			wnp.Write((short)num2);
+			for (int j = 0; j < num2; j++)
+			{
+				this.historyList[j].Write(wnp);
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using Net.Package;
+using System.Reflection;
+namespace com.drateza.service.protocol.csproto
+{
+	/// <summary>
+	/// Response 2057/1008 carries only a status short.
+	/// </summary>
+	[CustomLuaClass, Obfuscation(Exclude=true)]
+	public class C2057_GC_CONVERT_JEWEL_MORE : ProtocolBase
+	{
+		public const int CmdKey = 20571008;
+
+		public short status
+		{
+			get;
+			set;
+		}
+
+		[DoNotToLua]
+		public override void Read(ReadNetPacket rnp)
+		{
+			rnp.ReadShort();
+			rnp.ReadShort();
+			this.status = rnp.ReadShort();
+		}
+
+		[DoNotToLua]
+		public override void Write(WriteNetPacket wnp)
+		{
+			wnp.Write((short)2057);
+			wnp.Write((short)1008);
+			wnp.Write(this.status);
+		}
+	}
+}
