@@ -3,7 +3,8 @@
 // component's serialized fields (public or [SerializeField], not [NonSerialized], of a type Unity
 // serializes: primitives, strings, enums, structs, engine objects, [Serializable] classes, arrays
 // and List<T> of those) are copied, references to objects inside the tree pointing at their clones.
-// Other fields keep the values the component's constructor gives them. The clone joins the scene
+// Other fields keep the values the component's constructor gives them; the engine's own components
+// (UnityEngine namespace) are copied whole. The clone joins the scene
 // (or the given parent) and its Awake/OnEnable run as for a new object.
 using System;
 using System.Collections;
@@ -99,12 +100,16 @@ namespace UnityEngine
         static void CopyFields(object source, object target, Dictionary<object, object> map, bool serializedOnly, int depth = 0)
         {
             for (Type t = source.GetType(); t != null && t != typeof(Component) && t != typeof(Object) && t != typeof(object); t = t.BaseType)
+            {
+                // The engine's own components (Camera, Collider, Renderer ...) are copied whole, as Unity copies their native state.
+                bool whole = !serializedOnly || (t.Namespace == "UnityEngine" && t != typeof(MonoBehaviour) && t != typeof(Behaviour));
                 foreach (FieldInfo f in t.GetFields(Fields))
                 {
                     if (f.IsInitOnly || f.IsLiteral || f.IsNotSerialized) continue;
-                    if (serializedOnly && !IsSerialized(f)) continue;
-                    f.SetValue(target, Map(f.GetValue(source), map, serializedOnly, depth));
+                    if (!whole && !IsSerialized(f)) continue;
+                    f.SetValue(target, Map(f.GetValue(source), map, !whole, depth));
                 }
+            }
         }
 
         static bool IsSerialized(FieldInfo f)

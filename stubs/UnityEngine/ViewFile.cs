@@ -1,0 +1,121 @@
+// Part of the stand-in for UnityEngine.Resources (Unity engine, see README): builds a view (a
+// prefab) from its plain-text file. Grammar:
+//   file      = { line }
+//   line      = blank | comment | object
+//   comment   = spaces "#" any text                 (ignored, as are blank lines)
+//   object    = indent name [ ":" components ] [ " [inactive]" ]
+//   indent    = two spaces per level of the tree; the first object (level 0) is the root, and each
+//               later object is at most one level deeper than the one before it
+//   name      = the text up to the first ":" (or the line's end), spaces around it trimmed
+//   components= type name { "," type name }         (empty: a bare GameObject)
+// A type name, simple or full (namespace.Name), is a Component type of any loaded assembly (game
+// types included): a full name matches first, then a simple name; a simple name that several types
+// share picks the one in no namespace, else is an error. "Transform" names the object's own
+// Transform. Errors (an unknown type, a bad indent) are logged with the file and line, and the line
+// or component is skipped. The objects are built as an asset: no Awake/OnEnable runs on them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    internal static class ViewFile
+    {
+        const string InactiveMark = "[inactive]";
+        static Dictionary<string, List<Type>> s_TypesByName;
+        static Dictionary<string, Type> s_TypesByFullName;
+        static int s_AssemblyCount;
+
+        internal static GameObject Load(string file)
+        {
+            string[] lines = File.ReadAllLines(file);
+            GameObject root = null;
+            List<GameObject> levels = new List<GameObject>();
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string line = lines[i].TrimEnd();
+                string trimmed = line.TrimStart(' ');
+                if (trimmed.Length == 0 || trimmed.StartsWith("#")) continue;
+                string where = file + ":" + (i + 1);
+                int spaces = line.Length - trimmed.Length;
+                if (trimmed[0] == '\t' || spaces % 2 != 0)
+                {
+                    Debug.LogError(where + ": indent by two spaces per level");
+                    continue;
+                }
+                int level = spaces / 2;
+                if ((root == null && level != 0) || (root != null && (level == 0 || level > levels.Count)))
+                {
+                    Debug.LogError(where + (root == null ? ": the first object is the root, at no indent" : level == 0 ? ": a view has one root" : ": indented more than one level below the object before it"));
+                    continue;
+                }
+
+                bool inactive = false;
+                if (trimmed.EndsWith(InactiveMark))
+                {
+                    inactive = true;
+                    trimmed = trimmed.Substring(0, trimmed.Length - InactiveMark.Length).TrimEnd();
+                }
+                int colon = trimmed.IndexOf(':');
+                string name = (colon < 0 ? trimmed : trimmed.Substring(0, colon)).Trim();
+                GameObject go = new GameObject(name, true);
+                if (root == null) root = go;
+                else
+                {
+                    Transform parent = levels[level - 1].transform;
+                    go.transform.m_Parent = parent;
+                    parent.m_Children.Add(go.transform);
+                }
+                if (levels.Count > level) levels.RemoveRange(level, levels.Count - level);
+                levels.Add(go);
+                if (colon >= 0)
+                    foreach (string part in trimmed.Substring(colon + 1).Split(','))
+                    {
+                        string typeName = part.Trim();
+                        if (typeName.Length == 0) continue;
+                        Type type = ResolveType(typeName, where);
+                        if (type != null && (object)go.GetComponent(type) == null) go.AddComponent(type);
+                    }
+                go.m_ActiveSelf = !inactive;
+            }
+            if (root == null) Debug.LogError(file + ": no object in the view");
+            return root;
+        }
+
+        internal static Type ResolveType(string typeName, string where)
+        {
+            Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies();
+            if (s_TypesByName == null || s_AssemblyCount != assemblies.Length)
+            {
+                s_AssemblyCount = assemblies.Length;
+                s_TypesByName = new Dictionary<string, List<Type>>();
+                s_TypesByFullName = new Dictionary<string, Type>();
+                foreach (Assembly a in assemblies)
+                {
+                    Type[] types;
+                    try { types = a.GetTypes(); }
+                    catch (ReflectionTypeLoadException e) { types = e.Types; }
+                    foreach (Type t in types)
+                    {
+                        if (t == null || !typeof(Component).IsAssignableFrom(t) || t.IsAbstract || t.IsGenericTypeDefinition) continue;
+                        s_TypesByFullName[t.FullName] = t;
+                        if (!s_TypesByName.TryGetValue(t.Name, out List<Type> list)) s_TypesByName[t.Name] = list = new List<Type>();
+                        list.Add(t);
+                    }
+                }
+            }
+            if (s_TypesByFullName.TryGetValue(typeName, out Type full)) return full;
+            if (s_TypesByName.TryGetValue(typeName, out List<Type> candidates))
+            {
+                if (candidates.Count == 1) return candidates[0];
+                Type global = candidates.Find(t => string.IsNullOrEmpty(t.Namespace));
+                if (global != null) return global;
+                Debug.LogError(where + ": component type " + typeName + " is ambiguous: " + string.Join(", ", candidates.ConvertAll(t => t.FullName)));
+                return null;
+            }
+            Debug.LogError(where + ": no component type " + typeName);
+            return null;
+        }
+    }
+}
