@@ -48,6 +48,9 @@ namespace UnityEngine
     {
         Color[] m_Pixels;
 
+        // A placeholder for missing art.
+        internal Texture2D() : this(2, 2) { }
+
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
 
         public Texture2D(int width, int height, TextureFormat format, bool mipmap)
@@ -111,6 +114,8 @@ namespace UnityEngine
     public class RenderTexture : Texture
     {
         bool m_Created;
+
+        internal RenderTexture() : this(2, 2, 0) { }
 
         public RenderTexture(int width, int height, int depth)
         {

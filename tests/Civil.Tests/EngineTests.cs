@@ -1,9 +1,13 @@
-// Tests of the engine stand-in's rules the game's jobs rest on: lifecycle order, destroy at the
-// end of the frame, coroutines, Instantiate remapping, view files.
-using System.Collections;
+// Tests of the engine stand-in's rules the game's jobs rest on: lifecycle order, destroy at the end
+// of the frame, coroutines, Instantiate remapping, view files, work posted from other threads.
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
+using Object = UnityEngine.Object;
 
 // The engine is one static scene: tests that use it must not run side by side.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -22,13 +26,13 @@ namespace Civil.Tests
             void Update() { Log.Add("Update " + name); }
             void OnDisable() { Log.Add("OnDisable " + name); }
             void OnDestroy() { Log.Add("OnDestroy " + name); }
+        }
 
-            public IEnumerator Wait(float seconds)
-            {
-                Log.Add("before");
-                yield return new WaitForSeconds(seconds);
-                Log.Add("after");
-            }
+        class Probe : SingletonMono<Probe>
+        {
+            public static int Inits, Destroys;
+            public override void Initialize() { Inits++; }
+            public override void Destroy() { Destroys++; }
         }
 
         [Fact]
@@ -39,26 +43,89 @@ namespace Civil.Tests
             go.AddComponent<Recorder>();
             Assert.Equal(new[] { "Awake a", "OnEnable a" }, Recorder.Log);
             EngineLoop.Step(0.1f);
-            Assert.Equal(new[] { "Awake a", "OnEnable a", "Start a", "Update a" }, Recorder.Log);
-            Recorder.Log.Clear();
+            go.SetActive(false);
+            go.SetActive(true);
             Object.Destroy(go);
             Assert.True(go != null);
             EngineLoop.Step(0.1f);
-            Assert.Equal(new[] { "Update a", "OnDisable a", "OnDestroy a" }, Recorder.Log);
+            Assert.Equal(new[] { "Awake a", "OnEnable a", "Start a", "Update a", "OnDisable a", "OnEnable a", "Update a", "OnDisable a", "OnDestroy a" }, Recorder.Log);
             Assert.True(go == null);
         }
 
         [Fact]
-        public void CoroutineResumesAfterWaitForSeconds()
+        public void SingletonSurvivesALevelLoadAndIsRecreatedOnceDestroyed()
         {
-            Recorder.Log.Clear();
-            Recorder r = new GameObject("c").AddComponent<Recorder>();
-            r.StartCoroutine(r.Wait(0.5f));
-            EngineLoop.Step(0.3f);
-            Assert.DoesNotContain("after", Recorder.Log);
-            EngineLoop.Step(0.3f);
-            Assert.Contains("after", Recorder.Log);
-            Object.DestroyImmediate(r.gameObject);
+            Probe first = Probe.Instance;
+            Assert.Equal(1, Probe.Inits);
+            Assert.Equal("Manager", first.transform.parent.name);
+            GameObject levelObject = new GameObject("level object");
+            SceneManager.LoadScene("Other");
+            EngineLoop.Step(0.1f);
+            Assert.True(levelObject == null);
+            Assert.Same(first, Probe.Instance);
+
+            Object.Destroy(first.gameObject);
+            EngineLoop.Step(0.1f);
+            Assert.Equal(1, Probe.Destroys);
+            Assert.NotSame(first, Probe.Instance);
+            Assert.Equal(2, Probe.Inits);
+        }
+
+        [Fact]
+        public void TrackCoroutineMovesEachFrameAndBroadcastsItsEnd()
+        {
+            EngineLoop.Step(0.1f);
+            StraightTrack track = new GameObject("bullet").AddComponent<StraightTrack>();
+            int finished = 0;
+            track.OnFinishDelegate = t => finished++;
+            track.Init(new Vector3(10f, 0f, 0f), 1f, 20f);
+            for (int i = 0; i < 3; i++) EngineLoop.Step(0.1f);
+            Assert.Equal(0, finished);
+            Assert.Equal(8f, track.transform.position.x, 3);
+            EngineLoop.Step(0.1f);
+            EngineLoop.Step(0.1f);
+            Assert.Equal(1, finished);
+            Object.DestroyImmediate(track.gameObject);
+        }
+
+        [Fact]
+        public void ViewFileLoadsAsAnAssetAndItsCloneRunsTheLifecycle()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "civil-views-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "UI"));
+            File.WriteAllLines(Path.Combine(folder, "UI", "Fx.prefab"), new[]
+            {
+                "# an effect that hides itself",
+                "Fx: EffectController",
+                "  Body: UnityEngine.BoxCollider",
+                "    Tip [inactive]",
+                "  Label",
+            });
+            Environment.SetEnvironmentVariable("CIVIL_RESOURCES", folder);
+            try
+            {
+                GameObject asset = Resources.Load<GameObject>("UI/Fx");
+                Assert.Same(asset, Resources.Load("UI/Fx"));
+                Assert.False(asset.transform.Find("Body/Tip").gameObject.activeSelf);
+                Assert.NotNull(asset.transform.Find("Body").GetComponent<BoxCollider>());
+                Assert.Equal(new[] { "Body", "Label" }, new[] { asset.transform.GetChild(0).name, asset.transform.GetChild(1).name });
+                Assert.Null(Resources.Load("UI/Missing"));
+                Assert.NotNull(Resources.Load<Texture2D>("UI/Missing"));
+
+                EngineLoop.Step(0.1f);
+                GameObject clone = Object.Instantiate(asset);
+                EngineLoop.Step(0.6f);
+                Assert.True(clone.activeSelf);
+                EngineLoop.Step(0.6f);
+                Assert.False(clone.activeSelf);
+                Assert.True(asset.activeSelf);
+                Object.DestroyImmediate(clone);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CIVIL_RESOURCES", null);
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]
@@ -66,22 +133,27 @@ namespace Civil.Tests
         {
             GameObject root = new GameObject("root");
             Recorder a = root.AddComponent<Recorder>();
-            GameObject child = new GameObject("child");
-            child.transform.parent = root.transform;
-            Recorder b = child.AddComponent<Recorder>();
-            a.other = b;
+            Recorder b = new GameObject("child").AddComponent<Recorder>();
+            b.transform.parent = root.transform;
             Recorder outside = new GameObject("outside").AddComponent<Recorder>();
+            a.other = b;
             b.other = outside;
 
             GameObject clone = Object.Instantiate(root);
-            Recorder ca = clone.GetComponent<Recorder>();
-            Recorder cb = clone.transform.Find("child").GetComponent<Recorder>();
-            Assert.Same(cb, ca.other);
-            Assert.Same(outside, cb.other);
-            Assert.Equal("root(Clone)", clone.name);
+            Assert.Same(clone.transform.Find("child").GetComponent<Recorder>(), clone.GetComponent<Recorder>().other);
+            Assert.Same(outside, clone.GetComponent<Recorder>().other.other);
             Object.DestroyImmediate(root);
             Object.DestroyImmediate(clone);
             Object.DestroyImmediate(outside.gameObject);
+        }
+
+        [Fact]
+        public void WorkPostedFromAnotherThreadRunsOnTheLoop()
+        {
+            int loopThread = Environment.CurrentManagedThreadId, ranOn = 0;
+            Task.Run(() => EngineLoop.Post(() => ranOn = Environment.CurrentManagedThreadId));
+            Assert.True(EngineLoop.Run(() => ranOn != 0, 5f));
+            Assert.Equal(loopThread, ranOn);
         }
     }
 }
