@@ -9,5 +9,9 @@ public enum AreaEvent
     ae_open_general_area,
     ae_close_area,
     ae_add_troop,
-    ae_remove_troop
+    ae_remove_troop,
+    // Keys the callers send and listen for under these names
+    AddTroop,
+    DeleteTroop,
+    AREA_HIDE,
 }

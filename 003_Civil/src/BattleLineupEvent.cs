@@ -9,5 +9,9 @@ public enum BattleLineupEvent
     /// <summary>
     /// TroopView 开始拖拽
     /// </summary>
-    be_card_drag
+    be_card_drag,
+    // Keys the callers send and listen for under these names
+    SelectedStrategosChange,
+    BattlelineupSelectStrategos,
+    CHANGE_STRATEGOS,
 }

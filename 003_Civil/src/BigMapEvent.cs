@@ -22,5 +22,9 @@ public enum BigMapEvent
     close_panel_tribe_attack,
     cloud_splash_finished,
     ui_slider_in_out,
-    ui_slider_in_out_finished
+    ui_slider_in_out_finished,
+    // Keys the callers send and listen for under these names
+    GUIDE_OPEN_ACTIVITY,
+    ON_INIT_FINISH,
+    UI_PriorityList_Start,
 }

@@ -52,5 +52,22 @@ public enum CardEvent
     /// <summary>
     /// 更新红点
     /// </summary>
-    ce_update_red_dot
+    ce_update_red_dot,
+    // Keys the callers send and listen for under these names
+    CARDS_SORT,
+    CARD_CANCEL,
+    ADD_CARD,
+    CARDED_START,
+    CARD_ADD_DEPTH,
+    CARD_REQUEST,
+    CARD_USE_DONE,
+    Reset,
+    USE_CARD_OK,
+    UpdateRedHot,
+    CARD_SELECT,
+    CARD_UPDATE,
+    CARD_UPDATE_RED,
+    CARD_USE,
+    _BROKEMATERIAL_BTN_,
+    _HIDERECOMMEND_BTN_,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values follow position, 0 to 15. Appending keeps earlier values, but inserting shifts everything
+/// Values follow position, 0 to 24. Appending keeps earlier values, but inserting shifts everything
 /// after it.
 /// </summary>
 public enum ChatEvent
@@ -20,4 +20,14 @@ public enum ChatEvent
         chat_goto_embattle,  // 跳转阵容
         chat_new_brocast,//新的广播
 		chat_new_system_msg,// 更新系统消息
+		// Keys the callers send and listen for under these names
+		CHAT_NEW_MSG,
+		BROADCAST_MARQUEE,
+		CHAT_NEW_SYSTEMMSG,
+		CHAT_OpenPlayerInfoSync,
+		OnClickUrl,
+		OnSelectFriend,
+		UpdatedMsgList,
+		UpdatedSystemMsgList,
+		CHAT_SendToFriendSync,
 }

@@ -8,5 +8,10 @@ public enum CityDiscoveryEvent
         cde_GC_EXPLORE_CITY,
         cde_GC_MANY_EXPLORE_CITY,
         cde_GC_GC_RECEIVE_CITY_CHEST,
-		cde_GC_GET_EXPLORE_INFO
+		cde_GC_GET_EXPLORE_INFO,
+		// Keys the callers send and listen for under these names
+		CHECK_SWEEP,
+		GC_EXPLORE_CITY,
+		GC_MANY_EXPLORE_CITY,
+		Refresh_Explore_Times,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 19 by position, with cwe_Player_Icon at 19.
+/// Values run 0 to 37 by position, with cwe_Player_Icon at 19.
 /// </summary>
 public enum CityWarEvent
 {
@@ -23,5 +23,24 @@ public enum CityWarEvent
 		cwe_GC_SET_CITY_ICON,//设置城池图标
 		cwe_GC_PUSH_CITY_ICON,//同步城池图标
 		cwe_Player_Icon,//玩家头像
+		// Keys the callers send and listen for under these names
+		ADD_CARD_TO_LINEUP,
+		GC_GET_HOLD_STRATEGOS,
+		GC_SET_CITY_ICON,
+		DELETE_CARD_FROM_LINEUP,
+		CITY_WAR_OVER,
+		CITY_WAR_UPDATE,
+		CITY_WAR_UPDATE_CASTELLAN,
+		COMMIT_LINEUP,
+		DRAG_CARD,
+		GC_CITY_ADD_DIAMOND,
+		GC_CITY_PRAISE,
+		GC_CITY_REVENUE,
+		GC_GET_CITY_SHOW,
+		GC_PUSH_CITY_ICON,
+		GC_PUSH_PRAISE,
+		GC_UPDATE_REVENUE_TIME,
+		RESET_POSITION,
+		GC_FIGHT_CONSUME_BUY,
 
 }

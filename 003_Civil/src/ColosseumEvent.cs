@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Values are 0 to 4 in declaration order.
+/// Values are 0 to 5 in declaration order.
 /// </summary>
 public enum ColosseumEvent
 {
@@ -9,5 +9,7 @@ public enum ColosseumEvent
 		cs_GC_COLOSSEUM_DUN,
 		cs_GC_COLOSSEUM_BUFF,
 		cs_GC_NOTICE,
-		cs_GC_COLOSSEUM_DUN_RESULT
+		cs_GC_COLOSSEUM_DUN_RESULT,
+		// Keys the callers send and listen for under these names
+		GC_COLOSSEUM_SYSTEM,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values follow position, 0 to 17, with cruciata_zoneClick at 17.
+/// Values follow position, 0 to 27, with cruciata_zoneClick at 17.
 /// </summary>
 public enum CruciataEvent
 {
@@ -21,4 +21,15 @@ public enum CruciataEvent
 		cruciata_rewardSuccess,
 		cruciata_showEffect,
 		cruciata_zoneClick,
+		// Keys the callers send and listen for under these names
+		CRUCIATA_REWARD_RESULT,
+		CRUCIATA_UPDATE,
+		SWEEP_RESULT,
+		SWEEP_RESULT_ITEM_OVER,
+		UPDATA_FLAG_SELECTED,
+		ZONE_CLICK,
+		FLAG_ON_CLICK,
+		FORT_SWEEP_OVER,
+		SHOW_ZONE,
+		SWEEP_ITEM_COMPLETE,
 }

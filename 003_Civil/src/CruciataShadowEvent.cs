@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// The gc_ and ce_ members share one sequence. For example, ce_WAR_GOD_BUY_TOKEN_ANIM is 13 and
 /// ce_OPEN_BATTLE_PANEL is 18.
@@ -24,4 +23,31 @@ public enum CruciataShadowEvent
         ce_WAR_OPEN_ENEMY_PANEL,//打开敌方列表
         gc_WAR_GOD_PUSH_LOG,//获取战斗log
         ce_OPEN_BATTLE_PANEL,//打开战斗面板
+        // Keys the callers send and listen for under these names
+        GettingShadowPanel,
+        ON_GC_WAR_GOD_BUY_DUNGEON,
+        ON_GC_WAR_GOD_GET_DUNGEON_BOX,
+        ON_GC_WAR_GOD_GET_HELP_BOX,
+        ON_GC_WAR_GOD_PUSH_DUNGEON_UNLOCK,
+        ON_GC_WAR_GOD_PUSH_HELP,
+        ON_GC_WAR_GOD_PUSH_HELP_RESULT,
+        ON_GC_WAR_GOD_PUSH_LOG,
+        ON_GC_WAR_GOD_PUSH_TOKEN,
+        ON_GC_WAR_GOD_SEEK_HELP,
+        ON_GC_WAR_GOD_SWEEP,
+        ON_INIT_MAIN_INTERFACE,
+        WAR_GOD_BUY_TOKEN,
+        Buy,
+        HELPONE,
+        ON_BOX_INFO,
+        ON_COUNT_GO_BATTLE,
+        ON_GO_INTO_BATTLE,
+        ON_SELECT_ENEMY_INFO,
+        ON_SELECT_ICON_ITEM,
+        REWARDBOX,
+        SHOW_CARD,
+        SHOW_ENEMYPANAL,
+        WAROPEN,
+        WAR_GOD_CLICK_GO_TO,
+        WAR_GOD_SET_TOKEN,
 }

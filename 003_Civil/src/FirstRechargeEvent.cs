@@ -7,4 +7,9 @@ public enum FirstRechargeEvent
         fre_gc_first_recharge_push,
         fre_gc_first_recharge_receive,
         mainUI_gc_first_recharge_check,
+        // Keys the callers send and listen for under these names
+        FIRST_RECHARGE_INFO,
+        UpdateBtnState,
+        ON_GC_FRIST_RECHARGE_CHECK,
+        REFRESH_REMIND_MENUS,
 }

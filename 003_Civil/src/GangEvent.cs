@@ -1,5 +1,5 @@
 /// <summary>
-/// Indentation varies, but values still run 0 to 28 by position. GC_GANG_RENT_MERCENARY is 16 and
+/// Indentation varies, but values still run 0 to 79 by position. GC_GANG_RENT_MERCENARY is 16 and
 /// gang_war_open_state is 22.
 /// </summary>
 public enum GangEvent
@@ -33,4 +33,56 @@ public enum GangEvent
         gang_war_player_rank,           // 当期个人排名
         gang_war_gang_his_rank,         // 公会历史排名
         gang_war_player_his_rank,       // 个人历史排名
+        // Keys the callers send and listen for under these names
+        GC_GANG_WAR_GET_HIS_GANG_RANK,
+        GangGetApplys,
+        CREATE_GANG_SUCCESS,
+        GC_GANG_GET_ALL_MERCENARY_ACTION,
+        GC_GANG_RENT_MERCENARY_ACTION,
+        GC_GANG_WAR_GET_GANG_RANK,
+        GC_GANG_WAR_GET_HIS_PLAYER_RANK,
+        GC_GANG_WAR_GET_PLAYER_RANK,
+        GET_GANG_RESPONSE,
+        GangWarState,
+        KICK_MEMBER_SUCCESS,
+        MEMBER_NAME_CHANGE,
+        MEMBER_ON_LINE,
+        NEW_MEMBER_JOIN,
+        POSITION_CHANGE_SUCCESS,
+        PRESS_DISMISS_BTN,
+        REQUEST_GANG_INFO,
+        SOMEONE_APPLY,
+        UPDATE_GANG_HALL_ALL,
+        UPDATE_GANG_HALL_INFO,
+        UPDATE_GANG_HALL_LOG,
+        UPDATE_GETGANGCOMRADE,
+        UPDATE_RETURNSOLDIER,
+        UPDATE_SOLDIER,
+        UPDATE_WINDOW_BASEON_BUTTON,
+        UPDATE_YESTERDAYREWARD,
+        GangApplyVersionCompliance,
+        GangBackMercenary,
+        GangChangeName,
+        GangDismiss,
+        GangDissmiss,
+        GangGetAllMercenary,
+        GangGetGangRank,
+        GangGetGangWarState,
+        GangGetHisGangRank,
+        GangGetHisPlayerRank,
+        GangGetMercenary,
+        GangGetPlayerRank,
+        GangHoldMercenary,
+        GangJobChanged,
+        GangMemberStatusChanged,
+        GangNewMember,
+        GangPlayerExpel,
+        GangRentMercenary,
+        GangSetSuccessd,
+        GangSucceed,
+        GangUpdateMember,
+        GangWarLeaderCommand,
+        GetGangMercenary,
+        ON_PUSH_LEADER_CMD,
+        SHOW_BATTLE_BALANCE,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 27 by position, with GROW_MISSION_UPDATE at 22 and me_eye_effect at 27.
+/// Values run 0 to 58 by position, with GROW_MISSION_UPDATE at 22 and me_eye_effect at 27.
 /// </summary>
 public enum MissionEvent
 {
@@ -31,4 +31,36 @@ public enum MissionEvent
 		DAILY_MISSION_CLOSE,
 		me_select_strategos,//武器槽滑动选择
 		me_eye_effect,//眨眼特效
+		// Keys the callers send and listen for under these names
+		DAILY_MISSION_UPDATA,
+		DAILY_MISSION_UPTATE,
+		GROW_MISSION_UPDATA,
+		GUIDE_SHOW_PANLE,
+		CG_OPENCG,
+		CITY_MOUDLE_GO_MISSION,
+		FINISH_MISSHION,
+		FIRSTOPEN,
+		GC_FIALSH,
+		GC_GET,
+		GET_MISSION,
+		GET_MISSION_DATA,
+		GROW_MISSION_LIST_UPDATA,
+		MISION_RESULT,
+		MISSION_CHANGE_PRO,
+		MISSION_INIT_MAIN_MISSION_DIALOG,
+		MISSION_NOTIFY_CHANGE,
+		MISSION_STATE,
+		SHOW_CITY_PANEL,
+		ShowIntroDialoguePanelEnd,
+		ADD_NEWMISSIONANDBE,
+		ADD_NEW_MISSION,
+		COMPLETE_MISSION,
+		C_MISSION_INIT,
+		MISSION_CLICK,
+		MISSION_NPC_POS,
+		MISSION_UPDATE_FINISH,
+		MissionGoto,
+		SHOW_BATTLE_MISSION_DIALOGUE_END,
+		SHOW_BATTLE_MISSION_RESULT_START,
+		UPDATE_GROW_MISSION,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 22 by position.
+/// Values run 0 to 31 by position.
 /// </summary>
 public enum NewGuideEvent
 {
@@ -24,4 +24,17 @@ public enum NewGuideEvent
 		newguide_open_view,
 		hide_guide,
 		show_guide,
+		// Keys the callers send and listen for under these names
+		OnMoveStart,
+		CHECK_EXTEND_LOCK_GUIDE,
+		FINISH_GUIDE,
+		FightingPlayer_EVENT,
+		MOVE_CAMERA_FINISH,
+		NEW_GUIDE_CITY_CHEST,
+		OPEN_VIEW,
+		OnArriveHandler,
+		nextStep,
+		AddGuideId,
+		CITY_GUIDE,
+		unLockGuideViewControls,
 }

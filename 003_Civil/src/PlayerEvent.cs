@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 10 by position.
+/// Values run 0 to 26 by position.
 /// </summary>
 public enum PlayerEvent
 {
@@ -14,4 +14,21 @@ public enum PlayerEvent
 		pe_update_tween_gold,
 		pe_update_tween_power,
 		pe_check_rename,
+		// Keys the callers send and listen for under these names
+		GOLD_UPDATE,
+		DAN_GRADING_CHANGE,
+		DIAMOND_UPDATE,
+		DIAMOND_UPDATE_TWEEN,
+		GET_PLAYER_INFO,
+		GOLD_UPDATE_TWEEN,
+		PLAYER_RENAME,
+		POWER_UPDATE,
+		POWER_UPDATE_TWEEN,
+		Player_Diamond_Change,
+		Player_Diamond_Tween_Change,
+		Player_Gold_Change,
+		Player_Gold_Tween_Change,
+		SkillPoints,
+		DATA_LOADED,
+		UpdateView,
 }

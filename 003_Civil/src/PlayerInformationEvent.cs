@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 10 by position.
+/// Values run 0 to 19 by position.
 /// </summary>
 public enum PlayerInformationEvent
 {
@@ -14,4 +14,14 @@ public enum PlayerInformationEvent
 		pie_Exit_Game, //退出游戏
 		pie_Service, //客服
 		pie_BuyOrder, //订单
+		// Keys the callers send and listen for under these names
+		EditorNameCallback,
+		LOGOUT,
+		NOTIFICATION_PLAYER_CHANGE_ICON,
+		NOTIFICATION_PLAYER_CHANGE_NAME,
+		PLAYER_NAME_CHANGE,
+		PlayerIconChange,
+		EditorNameSuccess,
+		REFRESH_PLAYER_INFO,
+		onUpdatePlayerName,
 }

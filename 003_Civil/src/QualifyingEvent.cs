@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// conq_GC_CONQUEST_STATE is 7 here and 19 in ConquestEvent. The mid-list comment does not reset
 /// numbering, so conq_GC_GET_PLAYER_SEASON_INFO is 9.
@@ -18,5 +17,20 @@ public enum QualifyingEvent
 		conq_GC_GET_PLAYER_SEASON_INFO,//天下翘楚等级
 		conq_GC_GET_TOTAL_SEASON_INFO, //不同赛季的总排行
 		conq_GC_GET_SEASON_HISTROY_INFO, //获取赛季历史
-		conq_GC_PUSH_SEASON_REWARDS
+		conq_GC_PUSH_SEASON_REWARDS,
+		// Keys the callers send and listen for under these names
+		CG_GET_PLAYER_SEASON_INFO,
+		CG_GET_SEASON_HISTROY_INFO,
+		CG_GET_SEASON_RANK_INFO,
+		CG_GET_TOTAL_SEASON_INFO,
+		CanBeginBattle,
+		RECEIVE_TREASURE,
+		UPDATE_AWARD_SEASON,
+		UPDATE_PUSH_TIME,
+		UPDATE_PUSH_WIN_TIME,
+		UPDATE_TIME,
+		WINDOW_UPDATE,
+		cANCEL_SUCCESS,
+		cCHECK_WINDOWS_INIT,
+		QUALIFYING_SEASON_CHECK_PLAYER,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 7 by position.
+/// Values run 0 to 13 by position.
 /// </summary>
 public enum ShopEvent
 {
@@ -11,5 +11,12 @@ public enum ShopEvent
         gc_first_recharge,
         gc_month_card_info,
         gc_receive_month_card,
+        // Keys the callers send and listen for under these names
+        BUY_GOODS,
+        BuyMonthCardSuccess,
+        ENTER_SHOP,
+        FIRST_RECHARGE_RECEIVE,
+        ReceiveMonthCardAward,
+        RechargeSuccess,
 
 }

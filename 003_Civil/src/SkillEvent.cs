@@ -24,4 +24,15 @@ public enum SkillEvent
 		se_shade_alpha_general_skill,
 		se_show_skill_tip,
 		se_close_skill_tip,
+		// Keys the callers send and listen for under these names
+		ON_CLEAR_SKILL,
+		START_RELEASE_SKILL,
+		CLEAR_SKILL_LAYER,
+		GET_GENERAL_SKILL,
+		ONUSE_SKILL,
+		RequestGeneralSkill,
+		StartGenaralSkill,
+		USE_SKILL,
+		ONSELECT_SKILL,
+		Skill9StartGuide,
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Values run 0 to 17 by position. GC_EMBATTLE_UPDATE is 12 here, while
+/// Values run 0 to 37 by position. GC_EMBATTLE_UPDATE is 12 here, while
 /// CardSystemEvent.ces_GC_EMBATTLE_UPDATE is 4.
 /// </summary>
 public enum StrategosModuleEvent
@@ -24,4 +24,25 @@ public enum StrategosModuleEvent
 		se_update_strengthen_exp,//更新强化信息
 		se_update_strengthen_info,//更新强化信息
 		se_update_strategos_equip,//更新武器装备信息
+		// Keys the callers send and listen for under these names
+		ADD_STARS,
+		ADVANCED_DATA_RES,
+		ADVANCED_SUCCCESS,
+		EQUIP_UPDATE,
+		GC_EMBATTLE_UPDATE_ACTION,
+		GENERAL_CALL,
+		SELECTED,
+		SKILL_TIPS_CLOSE,
+		SKILL_TIPS_INFO,
+		SKILL_UPGRADE,
+		STRATEGOS_LIST,
+		STRATEGOS_MAIN,
+		Strengthen_Exp_Change,
+		UPDATE,
+		UPDATE_EMBATTLE,
+		CLICK_STRATEGOS_SKILL_ITEM,
+		HIDE_SKILL_TOOLTIP,
+		SHOW_AND_HIDE_PANEL,
+		STRATEGOSITEMSELECTED,
+		UPDATE_STRATEGOS_SKKIL,
 }

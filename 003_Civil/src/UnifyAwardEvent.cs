@@ -1,7 +1,9 @@
 /// <summary>
-/// The single member has value zero, so it is also the default.
+/// PrepareToShowUnifyAward has value zero, so it is also the default.
 /// </summary>
 public enum UnifyAwardEvent
 {
     PrepareToShowUnifyAward,
+    // Keys the callers send and listen for under these names
+    GetUnifyAwardListByOutputId,
 }
