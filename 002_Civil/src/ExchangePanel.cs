@@ -15,7 +15,9 @@ public class ExchangePanel : WindowControl
     {
         Banana=0,
         Farm,
-        Steal
+        Steal,
+        // Values the callers use that the type lacked
+        Game,
     }
 
     protected ExchangeType _exchangeType;

@@ -23,4 +23,16 @@ public enum BattleType
     GangWar_AI = 10019, //宗门战
     CruciataShaowWar = 10020,	//十字军消逝之地
     Contest = 10021,	//才艺大赛战斗
+    // Values the callers use that the type lacked
+    CORE = 10022,
+    TowerBattle = 10023,
+    BATTLE_XYZL = 10024,
+    BOSS_FIGHT = 10025,
+    MEETING_POINT = 10026,
+    JIAOYOUBUT = 10027,
+    FIRST_SINGLE_BATTLE = 10028,
+    GUARDBATTLE = 10029,
+    PROMOTION = 10030,
+    BigSailType = 10031,
+    QualifyingGang = 10032,
 }

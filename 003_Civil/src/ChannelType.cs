@@ -10,4 +10,7 @@ public enum ChannelType
         ChannelSystem = 3, // 系统
         ChannelWarGod = 4, // 战神点将
         ChannelBackstage = 5, // 后台
+        // Values the callers use that the type lacked
+        TOTAL = 6,
+        Max = 7,
 }

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// NONE is 0, so default(ContestType) reads as NONE.
 /// </summary>
@@ -8,4 +7,6 @@ public enum ContestType
         CONTEST_NORAML = 1,
         CONTEST_CROSS = 2,
         CONTEST_KNOCKOUT = 3,//淘汰
+        // Values the callers use that the type lacked
+        AUDITION = 4,
 }

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// Explicit values run 401 to 408, so default 0 names no member.
 /// </summary>

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values are explicitly 0 to 3, and Baoming is the default.
+/// Values are explicitly 0 to 4, and Baoming is the default.
 /// </summary>
 public enum GangWarBattleState
 {
@@ -7,4 +7,6 @@ public enum GangWarBattleState
         BaomingJieshu = 1,
         Zhandou = 2,
         ZhandouJieShu = 3,
+        // Values the callers use that the type lacked
+        GangWarStateRest = 4,
 }

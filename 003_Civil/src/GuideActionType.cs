@@ -6,4 +6,7 @@ public enum GuideActionType
         CLICK_OBJECT = 0,
         DRAG_OBJECT,
         MOVE_CAMERA,
+        // Values the callers use that the type lacked
+        NONE,
+        MAP_CLICK,
 }

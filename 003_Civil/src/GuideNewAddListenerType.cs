@@ -1,5 +1,5 @@
 /// <summary>
-/// NONE is 0 and the default. Values run to 11, and CARD_CAN_STAR_UP was placed last at 11 rather
+/// NONE is 0 and the default. Values run to 12, and CARD_CAN_STAR_UP was placed at 11 rather
 /// than next to CARD_CAN_LEVEL_UP.
 /// </summary>
 public enum GuideNewAddListenerType
@@ -16,4 +16,6 @@ public enum GuideNewAddListenerType
         GET_CAN_LEVEL_UP_STRATEGOS,     // 可升级武器
         GET_CAN_LEVEL_UP_SKILL,         // 可升级技能
         CARD_CAN_STAR_UP,              // 卡牌可升星(只存在指引刷新模块中)
+        // Values the callers use that the type lacked
+        EVENT_GET_BEGINNER,
 }

@@ -5,4 +5,6 @@ public enum GuideNewType
 {
         FORCE = 0,                  // 强制引导
         FREE,                       // 自由引导
+        // Values the callers use that the type lacked
+        GUIDE_INTERUPT,
 }

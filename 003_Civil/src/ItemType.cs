@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// There are fifteen positional values, from consumables at 0 to equip_drawing at 14.
 /// </summary>

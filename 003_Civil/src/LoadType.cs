@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// Exported to Lua through SLua. ltNormal is the default loadType of EnterScene.
 /// </summary>

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// Values are explicitly 0 to 2. ONLINERWARD_ALLFINISH is 0 and is the default.
 /// </summary>

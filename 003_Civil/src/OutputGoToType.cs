@@ -11,4 +11,8 @@ public enum OutputGoToType
         Others                      = 6,
         Bigsail                      = 7,
         RelicFuBen         = 8,//古墓副本
+        // Values the callers use that the type lacked
+        BARBARIAN = 9,
+        CRUCIATA = 10,
+        CRUCIATA_FORT = 11,
 }

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// Exported to Lua through SLua. sdNull is 0, so an unset value reads as sdNull.
 /// </summary>

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// Exported to Lua through SLua. seNull is 0 and the other members are explicit, from 1 to 4.
 /// </summary>

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// stNull is 3, not 0, so default(SceneType) is stFight.
 /// </summary>

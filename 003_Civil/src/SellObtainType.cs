@@ -1,6 +1,5 @@
-using com.j1.kofand.scene;
 /// <summary>
-/// 1 &lt;&lt; 1 equals 2, so values run 0, 1, 2, 3 with no gaps.
+/// 1 &lt;&lt; 1 equals 2, so values run 0 to 5 with no gaps.
 /// </summary>
 public enum SellObtainType
 {
@@ -8,4 +7,7 @@ public enum SellObtainType
 	Diamond = 1,        //.钻石
 	Ration = 1 << 1,    //.补给点
 	CardSoul = 3,  //.卡魂
+	// Values the callers use that the type lacked
+	经验 = 4,
+	盟贡 = 5,
 }

@@ -8,7 +8,9 @@ public class StoreBaseVO:IDispose
 {
     public enum StoreType
     {        
-        FOOT_STORE = 1
+        FOOT_STORE = 1,
+        // Values the callers use that the type lacked
+        BlackMarket,
     }
     public StoreType CurrentType;
 

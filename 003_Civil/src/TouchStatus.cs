@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 /// <summary>
 /// tsNormal is 0 and the default, followed by tsUp 1, tsDown 2 and tsPress 3.
 /// </summary>

@@ -11,4 +11,6 @@ public enum TreasureChestType
 		TreasureCruciataShadowWood = 4,
 		TreasureCruciataShadowSilver = 5,
 		TreasureCruciataShadowGlod = 6,
+		// Values the callers use that the type lacked
+		Diamond = 7,
 }

@@ -7,4 +7,7 @@ public enum UIEffectType
     uetOpen,
     uetOpenNull,
     uetOpenSecond,
+    // Values the callers use that the type lacked
+    Dialogue,
+    CityFight,
 }

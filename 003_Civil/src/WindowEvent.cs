@@ -9,4 +9,7 @@ public enum WindowEvent
     weClose,
     weCloseBefore,
     weCloseAfter,
+    // Values the callers use that the type lacked
+    RESUME,
+    SHOWN,
 }

@@ -16,5 +16,9 @@ namespace Civil.Const
         Granary=9,            //粮仓
         MainBuilding=10,           //大本营
         Effect = 11,                //战法效果
+        // Values the callers use that the type lacked
+        PLAYER = 12,
+        CASTLEWALL = 13,
+        SOIDOUT = 14,
     }
 }

@@ -8,6 +8,10 @@ namespace Civil.Const
         Troop = 1,
         Skill = 2,
         Mercenary = 4,
-        All = Troop | Skill
+        All = Troop | Skill,
+        // Values the callers use that the type lacked
+        PET = 8,
+        ORINGIN = 16,
+        CardAreaType = 32,
     }
 }

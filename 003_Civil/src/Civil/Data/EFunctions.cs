@@ -4,7 +4,7 @@ namespace Civil.Data
     public enum EFunctions
     {
         /// <summary>
-        /// Two numbered ranges, 1 to 23 and then 101 to 112; zero means none.
+        /// Three numbered ranges, 1 to 23, 101 to 112 and 201 to 221; zero means none.
         /// </summary>
         NULL = 0,
         General = 1,
@@ -31,7 +31,7 @@ namespace Civil.Data
         CruciataShadow = 22,
         Contest = 23,
         /// <summary>
-        /// Keep new codes clear of both ranges to avoid duplicate values.
+        /// Keep new codes clear of the other ranges to avoid duplicate values.
         /// </summary>
         SweepCity = 101,
         CityMarket = 102,
@@ -45,5 +45,27 @@ namespace Civil.Data
         CardEquip = 110,
         GeneralEquipStrengthen = 111,
         BagSell = 112,
+        // Values the callers use that the type lacked
+        CardStartup = 201,
+        DISCOVERY = 202,
+        EEF_FUNC_CITYENTER = 203,
+        STRATEGOS_EQUIP_UPLEVEL = 204,
+        STRATEGOS_EQUIP_UPSTAR = 205,
+        STRATEGOS_EQUIP_SKILL = 206,
+        TroopMaterial = 207,
+        ALL_SOG = 208,
+        ARCHAEOLOGICAL_DIG = 209,
+        CARD_UP_STAR = 210,
+        CHUANDAN = 211,
+        CRUCIATA = 212,
+        GRUCIATE_DEVIL = 213,
+        DIG_CITY = 214,
+        EquipSmelt = 215,
+        HeroTag = 216,
+        MINE = 217,
+        PALE_DAWN = 218,
+        PIRATE_EXPLORE = 219,
+        TREASURE_VERIFICATION = 220,
+        ZHANCHANG = 221,
     }
 }

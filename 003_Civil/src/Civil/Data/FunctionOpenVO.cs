@@ -184,7 +184,9 @@ namespace Civil.Data
             /// <summary>
             /// 小功能
             /// </summary>
-            Small = 1
+            Small = 1,
+            // Values the callers use that the type lacked
+            Invalid,
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ namespace Civil.Data.House
         /// </summary>
         UnOpen = 0,
         Open = 1,
-        Planted = 2
+        Planted = 2,
+        // Values the callers use that the type lacked
+        None = 3,
     }
 }

@@ -6,6 +6,8 @@ namespace Civil.Data.Mission
 	public enum DailyMissionState : byte
     {
         Reward = 1,
-        Unfinished = 2
+        Unfinished = 2,
+        // Values the callers use that the type lacked
+        Finish = 3,
     }
 }
