@@ -275,6 +275,13 @@ public class Messenger
     /// <summary>
     /// 增加监听消息
     /// </summary>
+    // The index after the listener at i has run. A listener removed during its call (itself, or one
+    // before it) moves the rest of the list down by one, so the next listener is then at i.
+    private static int NextListener(List<Delegate> delegateList, int i, Delegate called)
+    {
+        return i < delegateList.Count && delegateList[i] == called ? i + 1 : i;
+    }
+
     public static void AddListener(string eventType, Callback handler)
     {
         // -1 appends the handler. isStatic false records it as permanent, so it survives Cleanup.
@@ -655,9 +662,10 @@ public class Messenger
         if (eventTable.TryGetValue(eventType, out delegateList))
         {
             // Count is read on every pass, so handlers added during the broadcast also run in it.
-            for (int i = 0; i < delegateList.Count; i++)
+            Delegate current = null;
+            for (int i = 0; i < delegateList.Count; i = NextListener(delegateList, i, current))
             {
-                Callback callback = delegateList[i] as Callback;
+                Callback callback = (current = delegateList[i]) as Callback;
                 // Unity overloads Equals so that a destroyed UnityEngine.Object equals null. A
                 // handler whose owner is destroyed is removed instead of called.
                 if (callback != null && callback.Target != null && callback.Target.Equals(null))
@@ -702,9 +710,10 @@ public class Messenger
         bool bInterrupt = InterruptTable.ContainsKey(eventType) && InterruptTable[eventType] != null;
         if (eventTable.TryGetValue(eventType, out delegateList))
         {
-            for (int i = 0; i < delegateList.Count; i++)
+            Delegate current = null;
+            for (int i = 0; i < delegateList.Count; i = NextListener(delegateList, i, current))
             {
-                Callback<T> callback = delegateList[i] as Callback<T>;
+                Callback<T> callback = (current = delegateList[i]) as Callback<T>;
                 if (callback != null)
                 {
                     if (callback.Target != null && callback.Target.Equals(null))
@@ -738,9 +747,10 @@ public class Messenger
         bool bInterrupt = InterruptTable.ContainsKey(eventType) && InterruptTable[eventType] != null;
         if (eventTable.TryGetValue(eventType, out delegateList))
         {
-            for (int i = 0; i < delegateList.Count; i++)
+            Delegate current = null;
+            for (int i = 0; i < delegateList.Count; i = NextListener(delegateList, i, current))
             {
-                ProtocolAction callback = delegateList[i] as ProtocolAction;
+                ProtocolAction callback = (current = delegateList[i]) as ProtocolAction;
                 if (callback != null)
                 {
                     // Each handler's exception is logged and the loop goes on, so one failing
@@ -779,11 +789,12 @@ public class Messenger
         List<Delegate> delegateList;
         if (eventTable.TryGetValue(eventType, out delegateList))
         {
-            for (int i = 0; i < delegateList.Count; i++)
+            Delegate current = null;
+            for (int i = 0; i < delegateList.Count; i = NextListener(delegateList, i, current))
             {
                 // Two-argument broadcasts reach only Callback2 listeners. Entries of any other
                 // type are logged and skipped.
-                Callback2 callback = delegateList[i] as Callback2;
+                Callback2 callback = (current = delegateList[i]) as Callback2;
                 if (callback != null)
                 {
                     if (callback.Target != null && callback.Target.Equals(null))
@@ -817,10 +828,11 @@ public class Messenger
         List<Delegate> delegateList;
         if (eventTable.TryGetValue(eventType, out delegateList))
         {
-            for (int i = 0; i < delegateList.Count; i++)
+            Delegate current = null;
+            for (int i = 0; i < delegateList.Count; i = NextListener(delegateList, i, current))
             {
                 // Three-argument broadcasts reach only Callback1 listeners.
-                Callback1 callback = delegateList[i] as Callback1;
+                Callback1 callback = (current = delegateList[i]) as Callback1;
                 if (callback != null)
                 {
                     if (callback.Target != null && callback.Target.Equals(null))
