@@ -6,6 +6,4 @@ public enum FortState
 	closed = 0,		// 关闭
 	opened,		// 开启
 	capture,		// 占领
-	// Values the callers use that the type lacked
-	FAILED,
 }
