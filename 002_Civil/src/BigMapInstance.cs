@@ -2,9 +2,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using System.Collections;
 using System.Collections.Generic;
-using Wenzil.Console;
-using Wenzil;
-using LitJson;
 
 /// <summary>
 /// Map scene. EnterScene builds each panel on its own window layer, one per frame. DestoryScene

@@ -61,7 +61,7 @@ public class GameController : SingletonMono<GameController>, SceneEventBase {
     /**
     进入场景接口
     */
-    public void EnterScene(SceneDefinition sceneDefine, string sceneName = null, LoadType loadType = LoadType.Local, bool isFirst = false)
+    public void EnterScene(SceneDefinition sceneDefine, string sceneName = null, LoadType loadType = LoadType.ltNormal, bool isFirst = false)
     {
         // Order on switch: notify EXIT, exit the old scene, destroy it, then build the new one.
         log.Debug("EnterScene " + sceneDefine.ToString() + " name : " + sceneName);
@@ -98,13 +98,13 @@ public class GameController : SingletonMono<GameController>, SceneEventBase {
         sceneDefinition = sceneDefine;
         switch (sceneDefine)
         {
-            case SceneDefinition.WAR:
+            case SceneDefinition.sdBattle:
                 sceneInstance = WarInstance.CreateInstance(this, sceneName, loadType);
                 break;
-            case SceneDefinition.BIG_MAP:
+            case SceneDefinition.sdBigMap:
                 sceneInstance = BigMapInstance.CreateInstance(this);
                 break;
-            case SceneDefinition.LOGIN:
+            case SceneDefinition.sdLogin:
                 // On first login there are no windows, music or panels yet, so cleanup runs only
                 // when coming back to login.
                 if (!isFirst)
@@ -120,7 +120,7 @@ public class GameController : SingletonMono<GameController>, SceneEventBase {
                 sceneInstance = LoginInstance.CreateInstance(this, isFirst);
                 break;
 
-            case SceneDefinition.HOMESTEAD:
+            case SceneDefinition.sdHomestead:
                 sceneInstance = HomesteadInstance.CreateInstance(this);
                 break;
         }

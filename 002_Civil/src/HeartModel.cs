@@ -1,4 +1,3 @@
-using Miss.Hive;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Civil;
-using Civil.Event;
 using Civil.Const;
 /// <summary>
 /// 程序启动器
@@ -105,7 +104,7 @@ public class Launcher : MonoBehaviour {
 		
 		// The login scene is entered before the global panels are built. Any use of the tooltip or
 		// alert while entering would find them null.
-		ApplicationGlobal.gameController.EnterScene(SceneDefinition.Login);
+		ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdLogin);
 		ApplicationGlobal.EnterGameBefore();
         // The launcher object is destroyed, and the progress components attached to it go with it.
         DestroyObject(this.gameObject);

@@ -1,5 +1,4 @@
 using Civil.Const;
-using Civil.Event;
 using System;
 using UnityEngine;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Loxodon.Log;
-using Renvoro.SDK;
 
 /// <summary>
 /// Runs the launch resource check: initializes the asset status manager, listens for asset events,
@@ -98,14 +96,14 @@ public class ResourceProgress : MonoProcessBase
     {
         // Setting this state lets the status manager continue, and it raises STATE_ALLOW_CONTINUE
         // back through CallbackAssetStatusManager.
-        AssetStatusManager.Instance.UpdateState = AssetState.STATE_ALLOW_CONTINUE;
+        AssetStatusManager.Instance.UpdateState = AssetState.asAllowUpdate;
     }
 
     void CallbackAssetStatusManager(AssetState state)
     {
         switch (state)
         {
-            case AssetState.STATE_ALLOW_CONTINUE:
+            case AssetState.asAllowUpdate:
                 // Closes the check step before opening the download step, so the SDK log shows
                 // them in order.
                 this.UpdateLogDataState(ResourceLogDataState.rpsCheckCompleted);
@@ -123,7 +121,7 @@ public class ResourceProgress : MonoProcessBase
         progres = item;
         switch (code)
         {
-            case AssetEventCode.NEW_VERSION_FOUND:
+            case AssetEventCode.aecNewVersionFound:
                 logger.Debug("需要下载新的包，停止执行游戏");
                 // A new app package is needed; the only button opens the package URL, and the
                 // update flow does not go on from here.
@@ -131,41 +129,41 @@ public class ResourceProgress : MonoProcessBase
                     LS.StrFromXml("xiazaigengxin"), am.statusManager.remoteConfProject.updateDesc,
                     UpdatePackage, LS.StrFromXml("button_confirm"),  false);
                 break;
-            case AssetEventCode.ERROR_NO_LOCAL_MANIFEST:
+            case AssetEventCode.aceErrorNoLocalManifest:
                 logger.Debug("没有发现本地的manifest文件,跳过更新");
                 OnProgress(am, code, item, message);
                 break;
-            case AssetEventCode.ERROR_DECOMPRESS:
+            case AssetEventCode.aecErrorDecompress:
                 this.OnProgress(am, code, item, message);
                 break;
-            case AssetEventCode.ERROR_DOWNLOAD_MANIFEST:
-            case AssetEventCode.ERROR_PARSE_MANIFEST:
-            case AssetEventCode.ERROR_NO_REMOTE_MANIFEST:
+            case AssetEventCode.aecErrorDownloadManifest:
+            case AssetEventCode.aecErrorParseManifest:
+            case AssetEventCode.aecVersionDownloadError:
                 logger.Debug("Fail to download manifest file, update skipped.");
                 OnProgress(am, code, item, message);
                 break;
-            case AssetEventCode.UPDATE_PROGRESSION:
+            case AssetEventCode.aecUpdateProgression:
                 totalFileSize = ConvertFileSize(progres.totalSize);
                 // A zero total size means nothing to download, so CheckNetworkReachability goes on
                 // without asking.
                 isNewFile = progres.totalSize > 0;
                 CheckNetworkReachability();
                 break;
-            case AssetEventCode.ALREADY_UP_TO_DATE:
+            case AssetEventCode.aecAlreadyUpToDate:
                 break;
-            case AssetEventCode.UPDATE_FINISHED:
+            case AssetEventCode.aecUpdateFinished:
                 logger.Debug("Update finished. " + message);
                 OnFinished();
                 break;
-            case AssetEventCode.UPDATE_FAILED:
+            case AssetEventCode.aecUpdateFailure:
                 logger.Debug("重试更新失败，跳过更新");
                 OnProgress(am, code, item, message);
                 break;
-            case AssetEventCode.ASSET_UPDATED:
+            case AssetEventCode.aecAssetUpdated:
                 logger.Debug("Asset " + assetId + " : " + message);
                 OnProgress(am, code, item, message);
                 break;
-            case AssetEventCode.ERROR_UPDATING:
+            case AssetEventCode.aecErrorUpdating:
                 logger.Debug("Asset " + assetId + " : " + message);
                 OnProgress(am, code, item, message);
                 break;
@@ -218,22 +216,22 @@ public class ResourceProgress : MonoProcessBase
         string errorMessage = string.Empty;
         switch (code)
         {
-            case AssetEventCode.ERROR_NO_LOCAL_MANIFEST:
+            case AssetEventCode.aceErrorNoLocalManifest:
                 errorMessage = LS.StrFromXml("error_no_local_mainfest");
                 break;
-            case AssetEventCode.ERROR_PARSE_MANIFEST:
+            case AssetEventCode.aecErrorParseManifest:
                 errorMessage = LS.StrFromXml("error_parst_mainfest");
                 break;
-            case AssetEventCode.ERROR_DOWNLOAD_MANIFEST:
-            case AssetEventCode.ERROR_NO_REMOTE_MANIFEST:
+            case AssetEventCode.aecErrorDownloadManifest:
+            case AssetEventCode.aecVersionDownloadError:
                 errorMessage = LS.StrFromXml("error_download_mainfest");
                 break;
-            case AssetEventCode.UPDATE_FAILED:
+            case AssetEventCode.aecUpdateFailure:
                 errorMessage = LS.StrFromXml("failed_update");
                 break;
-            case AssetEventCode.ASSET_UPDATED:
+            case AssetEventCode.aecAssetUpdated:
                 break;
-            case AssetEventCode.ERROR_UPDATING:
+            case AssetEventCode.aecErrorUpdating:
                 errorMessage = LS.StrFromXml("error_decompress");
                 break;
         }

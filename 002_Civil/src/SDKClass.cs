@@ -361,8 +361,8 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 		
 		HeartModel.Instance.Stop ();
 		
-		if (ApplicationGlobal.gameController.sceneDefinition != SceneDefinition.LoginScene) {
-			ApplicationGlobal.gameController.EnterScene (SceneDefinition.LoginScene, null);
+		if (ApplicationGlobal.gameController.sceneDefinition != SceneDefinition.sdLogin) {
+			ApplicationGlobal.gameController.EnterScene (SceneDefinition.sdLogin, null);
 		} else {
 			GameObject selectServerPanel = GameObject.Find ("UI Root/Container/SelectServerPanel");
 			if (selectServerPanel != null) {

@@ -4,7 +4,7 @@ using System.Collections;
 /// <summary>
 /// 场景组件
 /// </summary>
-public abstract class SceneInstance : MonoBehaviour, SceneBase
+public abstract class SceneInstance : MonoBehaviour, IGameInstance
 {
     /// 场景加载器
     protected SceneLoader sceneLoader;

@@ -50,7 +50,7 @@ public class SceneLoader : MonoBehaviour
         // LoadSceneListResource is never called.
         if (isShowLoadView)
         {
-            if (loadType == LoadType.NORMAL)
+            if (loadType == LoadType.ltNormal)
             {
                 //加载进度条目录资源
                 loadingListLoader.PutWaitLoad("Texture/v7bigtex/BG_jiazai-a");
@@ -61,7 +61,7 @@ public class SceneLoader : MonoBehaviour
                 //开始加载 
                 loadingListLoader.Load();
             }
-            else if (loadType == LoadType.PVP)
+            else if (loadType == LoadType.ltPvp)
             {
                 //加载进度条目录资源
                 loadingListLoader.PutWaitLoad("Texture/v7bigtex/BG-zhanyi-c");
