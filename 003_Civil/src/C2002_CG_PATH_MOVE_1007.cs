@@ -1,7 +1,6 @@
 using Net.Package;
 using System.Reflection;
 using Net.TcpClient;
-using Network;
 
 	/// <summary>
 	/// 客户端自己移动 1007 协议点路径

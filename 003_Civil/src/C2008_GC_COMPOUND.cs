@@ -1,7 +1,6 @@
 using Net.Package;
 using System.Reflection;
 using Net.TcpClient;
-using Network;
 
 	/// <summary>
 	/// 协议:服务器通知客户端合成兵书兵符

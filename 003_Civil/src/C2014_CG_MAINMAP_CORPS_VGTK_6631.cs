@@ -1,4 +1,3 @@
-using Config;
 using Net;
 using Net.Package;
 using System.Net.Sockets;

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Reflection;
 using Net.Package;
-using Net.Connect;
-using Net.Game;
-using Net.System;
 
 
 [CustomLuaClass]

@@ -1,7 +1,6 @@
 using Net.Package;
 using System.Reflection;
 using Net.TcpClient;
-using Network;
 
 	/// <summary>
 	/// GM留言协议

@@ -1,7 +1,6 @@
 using Net.Package;
 using System.Reflection;
 using Net.TcpClient;
-using Network;
 
 	/// <summary>
 	/// 设置后台文件 8030 协议

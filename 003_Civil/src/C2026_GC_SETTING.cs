@@ -1,7 +1,6 @@
 using Net.Package;
 using System.Reflection;
 using Net.TcpClient;
-using Network;
 
 	/// <summary>
 	/// 协议:服务器通知客户端设置后台文件(协议的匹配方式必须静态,且参数无需)

@@ -1,6 +1,5 @@
 using System.Reflection;
 using UnityEngine;
-using Net.System;
 using Net.Package;
 
 

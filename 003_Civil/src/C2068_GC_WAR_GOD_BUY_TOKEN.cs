@@ -1,7 +1,6 @@
 using System.Reflection;
 
 using UnityEngine;
-using Net.System;
 using Net.Package;
 
 

@@ -1,5 +1,4 @@
 using Net.Package;
-using ScutUtility;
 [System.Reflection.ObfuscationAttribute(Exclude = true)]
 [CustomLuaClass]
 public class C2035_GC_GANG_SUBMIT_TASK : ProtocolBase {

@@ -1,5 +1,4 @@
 using Net.Package;
-using ScutUtility;
 [System.Reflection.ObfuscationAttribute(Exclude = true)]
 [CustomLuaClass]
 public class C2062_CG_APPLY_GANG_WAR_1001 : ProtocolBase {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System.Reflection;
 using Net.Package;
-using ProjectCommon;
 
 [System.Reflection.Obfuscation(Exclude = true)]
 [CustomLuaClass]

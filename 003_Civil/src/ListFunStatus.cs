@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Layout: int key followed by a byte state.

@@ -1,10 +1,6 @@
 using System;
 using k = System.Byte;
 using Net.Package;
-using Config;
-using Module;
-using Module.Log;
-using Module.Pool;
 using System.Reflection;
 using LuaInterface;
 

@@ -1,4 +1,3 @@
-using com.j1.kofand.scene;
 
 /// <summary>
 /// Has the same signature as DataChangeHandler but is a distinct delegate type. One cannot be

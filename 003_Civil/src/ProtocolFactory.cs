@@ -1,5 +1,5 @@
 using Net.Package;
-using Tooth.Core;
+using com.drateza.service.protocol.csproto;
 using UnityEngine;
 
 /// <summary>

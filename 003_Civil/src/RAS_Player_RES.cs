@@ -1,11 +1,6 @@
 using System.Reflection;
-using Config;
-using Game;
 using Net.Package;
-using Net.Protocol;
-using Net.Util;
 using UnityEngine;
-using Logger = Util.Logger;
 
 [Obfuscation(Exclude = true)]
 [CustomLuaClass]

@@ -1,9 +1,7 @@
 using System.Reflection;
 using LuaInterface;
-using Common;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using EGameProto.Package;
 
 /// <summary>
 /// 发送聊天////CMD_CHAT_RECEIVE_REQUEST

@@ -1,9 +1,7 @@
 using System.Reflection;
 using LuaInterface;
-using Common;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using EGameProto.Package;
 
 /// <summary>
 ///帮派副本结束，region广播////CMD_SECTION_SWEEP_GET_RESULT_RESPONSE

@@ -1,9 +1,7 @@
 using System.Reflection;
 using LuaInterface;
-using Common;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using EGameProto.Package;
 
 /// <summary>
 /// 获取城池///CMD_CITY_INFO_GET_RESPONSE

@@ -1,4 +1,3 @@
-using Config;
 using Net.Package; using System.Reflection;
 using Net;
 

@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// A byte type, then a short count followed by that many treasuresList records.

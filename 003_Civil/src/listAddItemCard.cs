@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Fourteen scalar fields come first, then two short-prefixed lists: equipList and then attrList.

@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Layout: int id, byte state, then a short count followed by that many progress records.

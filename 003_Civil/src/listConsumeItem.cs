@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Layout: two ints, the item model id followed by the number.

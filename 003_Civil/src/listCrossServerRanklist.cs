@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// A ranking row: short, long, int, string, int, string, int.

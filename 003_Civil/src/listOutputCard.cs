@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Layout: int model id, short star, byte quality, which is seven bytes before any framing.

@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Four ints, each read as a full 32 bits, unlike listOutputCard's narrower star and quality.

@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Six scalars come first, then three short-prefixed lists in a fixed order: attrList,

@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// Layout: int, int, byte, int, then a short-prefixed list of listTargets.

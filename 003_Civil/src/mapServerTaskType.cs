@@ -1,4 +1,3 @@
-using DataBase;
 using Net.Package;
 /// <summary>
 /// An int task type, then a short count followed by that many listTasks records.

@@ -1,0 +1,78 @@
+// Stand-in for the game server: the player's state, read from a JSON file named on the command
+// line. Its form:
+//   {
+//     "replies": { "<reply class>": { "<field>": value, ... }, ... },
+//     "follow":  { "<request class>": [ "<reply class>", ... ], ... }
+//   }
+// "replies" gives field values for a reply class: they are set on that reply whenever it is sent.
+// "follow" names replies sent after the answer to a request, each only if "replies" names it
+// (so a state without a role sends no C2001_GC_PLAYER after C2001_GC_PLATFORM_AUTH).
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using Net.Package;
+
+namespace GameServer
+{
+    public class PlayerState
+    {
+        readonly Dictionary<string, JsonElement> replies = new Dictionary<string, JsonElement>();
+        readonly Dictionary<string, List<string>> follow = new Dictionary<string, List<string>>();
+
+        public static PlayerState Load(string path)
+        {
+            PlayerState state = new PlayerState();
+            if (string.IsNullOrEmpty(path))
+            {
+                return state;
+            }
+            using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(path)))
+            {
+                JsonElement section;
+                if (doc.RootElement.TryGetProperty("replies", out section))
+                {
+                    foreach (JsonProperty p in section.EnumerateObject())
+                    {
+                        state.replies[p.Name] = p.Value.Clone();
+                    }
+                }
+                if (doc.RootElement.TryGetProperty("follow", out section))
+                {
+                    foreach (JsonProperty p in section.EnumerateObject())
+                    {
+                        List<string> names = new List<string>();
+                        foreach (JsonElement n in p.Value.EnumerateArray())
+                        {
+                            names.Add(n.GetString());
+                        }
+                        state.follow[p.Name] = names;
+                    }
+                }
+            }
+            return state;
+        }
+
+        public bool Has(string replyClass)
+        {
+            return replies.ContainsKey(replyClass);
+        }
+
+        /// <summary>
+        /// Sets the values the state gives for this reply's class, if any.
+        /// </summary>
+        public void Fill(ProtocolBase reply)
+        {
+            JsonElement values;
+            if (replies.TryGetValue(reply.GetType().Name, out values))
+            {
+                Packets.Apply(reply, values);
+            }
+        }
+
+        public IEnumerable<string> Follows(string requestClass)
+        {
+            List<string> names;
+            return follow.TryGetValue(requestClass, out names) ? names : new List<string>();
+        }
+    }
+}

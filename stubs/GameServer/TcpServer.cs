@@ -1,0 +1,155 @@
+// Stand-in for the game server (TCP on 127.0.0.1). It keeps no rules of the game: each request,
+// decoded with the game's own packet class, is answered with the game's reply class for the same
+// module and cmd+1, status 0, the fields that share a name with the request's copied over, then
+// the values the state file gives for that class; then the replies the state file has follow the
+// request. The heartbeat's reply carries the server's clock. Frames are the game's FrameSplitor's.
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using Net.Package;
+
+namespace GameServer
+{
+    public class TcpServer
+    {
+        readonly PlayerState state;
+        readonly List<Socket> clients = new List<Socket>();
+        TcpListener listener;
+
+        public TcpServer(PlayerState state)
+        {
+            this.state = state;
+        }
+
+        public int Port { get; private set; }
+
+        public void Start(int port)
+        {
+            listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            Thread t = new Thread(AcceptLoop);
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        public void Stop()
+        {
+            listener.Stop();
+            lock (clients)
+            {
+                foreach (Socket s in clients)
+                {
+                    s.Close();
+                }
+                clients.Clear();
+            }
+        }
+
+        void AcceptLoop()
+        {
+            try
+            {
+                while (true)
+                {
+                    Socket s = listener.AcceptSocket();
+                    s.NoDelay = true;
+                    lock (clients)
+                    {
+                        clients.Add(s);
+                    }
+                    Thread t = new Thread(() => Serve(s));
+                    t.IsBackground = true;
+                    t.Start();
+                }
+            }
+            catch (SocketException)
+            {
+                // Stop closed the listener.
+            }
+        }
+
+        void Serve(Socket s)
+        {
+            FrameSplitor splitor = new FrameSplitor();
+            byte[] buffer = new byte[8192];
+            try
+            {
+                int n;
+                while ((n = s.Receive(buffer)) > 0)
+                {
+                    foreach (byte[] packet in splitor.Split(buffer, 0, n))
+                    {
+                        foreach (ProtocolBase reply in Answer(packet))
+                        {
+                            s.Send(splitor.Pack(Packets.Write(reply)));
+                        }
+                    }
+                }
+            }
+            catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
+            {
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine("game server: " + e.Message);
+            }
+            s.Close();
+            lock (clients)
+            {
+                clients.Remove(s);
+            }
+        }
+
+        /// <summary>
+        /// The replies to one request packet, in the order they are sent.
+        /// </summary>
+        public List<ProtocolBase> Answer(byte[] packet)
+        {
+            List<ProtocolBase> replies = new List<ProtocolBase>();
+            int id;
+            ProtocolBase request = Packets.ReadRequest(packet, out id);
+            if (request == null)
+            {
+                Console.Error.WriteLine("game server: no request class for " + id);
+                return replies;
+            }
+            ProtocolBase reply = ProtocolFactory.CreateProtocol(id + 1);
+            if (reply != null)
+            {
+                replies.Add(Build(request, reply));
+            }
+            foreach (string name in state.Follows(request.GetType().Name))
+            {
+                if (state.Has(name))
+                {
+                    replies.Add(Build(request, Packets.Create(name)));
+                }
+            }
+            Console.WriteLine("game server: " + request.GetType().Name + " -> " + string.Join(", ", replies.ConvertAll(r => r.GetType().Name)));
+            return replies;
+        }
+
+        ProtocolBase Build(ProtocolBase request, ProtocolBase reply)
+        {
+            Packets.CopySameNamed(request, reply);
+            PropertyInfo status = reply.GetType().GetProperty("status");
+            if (status != null && status.PropertyType == typeof(short))
+            {
+                status.SetValue(reply, (short)0);
+            }
+            C2001_CG_CONN_HEART_131 heart = request as C2001_CG_CONN_HEART_131;
+            C2001_GC_CONN_HEART beat = reply as C2001_GC_CONN_HEART;
+            if (heart != null && beat != null)
+            {
+                beat.clientTime = heart.delayTime;
+                beat.serverTime = Packets.Now();
+            }
+            state.Fill(reply);
+            return reply;
+        }
+    }
+}
