@@ -1,14 +1,179 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using GameServer;
 using Net.Package;
+using UnityEngine;
 using Xunit;
 
 namespace Civil.Tests
 {
     public class NetTests
     {
+        /// <summary>
+        /// The server stand-in in this process, on free ports, with the sample state file.
+        /// </summary>
+        static StandIn StartServer()
+        {
+            return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
+        }
+
+        /// <summary>
+        /// What Launcher.Awake does for the network.
+        /// </summary>
+        static void WireNetService()
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+        }
+
+        [Fact]
+        public void LoginOverTheWire()
+        {
+            using (StandIn server = StartServer())
+            {
+                WireNetService();
+                List<object> got = new List<object>();
+                ProtocolAction onReply = got.Add;
+                NetService.Add(C2001_GC_PLATFORM_AUTH.CmdKey, onReply);
+                NetService.Add(C2001_GC_PLAYER.CmdKey, onReply);
+                Messenger.AddListenerProtocol(C2001_GC_LOGIN.CmdKey.ToString(), onReply);
+                try
+                {
+                    NetService.Connect("127.0.0.1", server.Game.Port);
+                    NetService.Send(new C2001_CG_PLATFORM_AUTH_200 { platform = 1, auth_key = "key", serverId = 1 });
+                    Assert.True(EngineLoop.Run(() => got.Count == 2, 5));
+                    C2001_GC_PLAYER role = Assert.IsType<C2001_GC_PLAYER>(got[1]);
+                    Assert.IsType<C2001_GC_PLATFORM_AUTH>(got[0]);
+
+                    NetService.Send(new C2001_CG_LOGIN_108 { playerId = role.playerId });
+                    Assert.True(EngineLoop.Run(() => got.Count == 3, 5));
+                    C2001_GC_LOGIN login = Assert.IsType<C2001_GC_LOGIN>(got[2]);
+                    Assert.Equal(10001, login.playerId);
+                    Assert.Equal("Aldric", login.playerName);
+                    Assert.Equal(880, login.gold);
+                }
+                finally
+                {
+                    NetService.Remove(C2001_GC_PLATFORM_AUTH.CmdKey, onReply);
+                    NetService.Remove(C2001_GC_PLAYER.CmdKey, onReply);
+                    Messenger.RemoveListenerProtocol(C2001_GC_LOGIN.CmdKey.ToString(), onReply);
+                    NetClient.Instance.LogOut();
+                }
+            }
+        }
+
+        [Fact]
+        public void DroppedConnectionIsSeenAndTheNextLinkRecovers()
+        {
+            int drops = 0, recoveries = 0;
+            Callback onDrop = () => drops++;
+            Callback onRecover = () => recoveries++;
+            Messenger.AddListener(NetEvent.CommunicationDisconnect, onDrop);
+            Messenger.AddListener(NetEvent.CommunicationRecover, onRecover);
+            try
+            {
+                WireNetService();
+                using (StandIn server = StartServer())
+                {
+                    NetService.Connect("127.0.0.1", server.Game.Port);
+                    EngineLoop.RunFrames(5);
+                    server.Game.Stop();
+                    Assert.True(EngineLoop.Run(() => drops == 1, 5));
+                }
+                using (StandIn server = StartServer())
+                {
+                    NetService.Connect("127.0.0.1", server.Game.Port);
+                    Assert.True(EngineLoop.Run(() => recoveries == 1, 5));
+                    NetClient.Instance.LogOut();
+                    EngineLoop.RunFrames(3);
+                }
+                Assert.Equal(1, drops);
+            }
+            finally
+            {
+                Messenger.RemoveListener(NetEvent.CommunicationDisconnect, onDrop);
+                Messenger.RemoveListener(NetEvent.CommunicationRecover, onRecover);
+            }
+        }
+
+        /// <summary>
+        /// A packet of an unknown id and one too short for its fields are dropped; the packet after
+        /// them still arrives.
+        /// </summary>
+        [Fact]
+        public void UnreadablePacketsAreDropped()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            WireNetService();
+            List<object> got = new List<object>();
+            ProtocolAction onReply = got.Add;
+            NetService.Add(C2001_GC_PLAYER.CmdKey, onReply);
+            try
+            {
+                NetService.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+                using (Socket s = listener.AcceptSocket())
+                {
+                    FrameSplitor frames = new FrameSplitor();
+                    byte[] player = Encode(new C2001_GC_PLAYER { playerId = 5, playerName = "Bo" });
+                    byte[] unknown = Encode(new C2001_GC_PLAYER());
+                    BitConverter.GetBytes((short)9999).CopyTo(unknown, 0);
+                    byte[] cut = new byte[player.Length - 3];
+                    Array.Copy(player, cut, cut.Length);
+                    s.Send(frames.Pack(unknown));
+                    s.Send(frames.Pack(cut));
+                    s.Send(frames.Pack(player));
+                    Assert.True(EngineLoop.Run(() => got.Count == 1, 5));
+                    EngineLoop.RunFrames(3);
+                    Assert.Single(got);
+                    Assert.Equal("Bo", ((C2001_GC_PLAYER)got[0]).playerName);
+                }
+            }
+            finally
+            {
+                NetService.Remove(C2001_GC_PLAYER.CmdKey, onReply);
+                NetClient.Instance.LogOut();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FramesAreCutFromTheStreamWhereverTheReadsFall()
+        {
+            FrameSplitor sender = new FrameSplitor(), receiver = new FrameSplitor();
+            byte[] a = sender.Pack(Encode(new C2001_GC_PLAYER { playerName = "A" }));
+            byte[] b = sender.Pack(Encode(new C2001_GC_PLATFORM_AUTH { sessionKey = 9 }));
+            byte[] both = new byte[a.Length + b.Length];
+            a.CopyTo(both, 0);
+            b.CopyTo(both, a.Length);
+
+            List<byte[]> two = receiver.Split(both, 0, both.Length);
+            Assert.Equal(2, two.Count);
+            int id;
+            Assert.Equal("A", ((C2001_GC_PLAYER)Resolver.Decode(two[0], out id)).playerName);
+            Assert.Equal(9, ((C2001_GC_PLATFORM_AUTH)Resolver.Decode(two[1], out id)).sessionKey);
+
+            Assert.Empty(receiver.Split(a, 0, 3));
+            Assert.Empty(receiver.Split(a, 3, 5));
+            List<byte[]> one = receiver.Split(a, 8, a.Length - 8);
+            Assert.Equal("A", ((C2001_GC_PLAYER)Resolver.Decode(Assert.Single(one), out id)).playerName);
+        }
+
+        static byte[] Encode(ProtocolBase packet)
+        {
+            WriteNetPacket wnp = new WriteNetPacket();
+            packet.Write(wnp);
+            return wnp.GetData();
+        }
+
         /// <summary>
         /// Every reply ProtocolFactory knows goes through Resolver, every request through its own
         /// Read: each value written comes back, under the packet's id.
