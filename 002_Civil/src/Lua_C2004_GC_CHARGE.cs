@@ -3,8 +3,6 @@ using UnityEngine;
 using SLua;
 using LuaInterface;
 using Net.Package;
-using ProtoBuf;
-using ProtoBuf.Meta;
 /// <summary>
 /// Lua binding for C2004_GC_CHARGE. Every callback returns how many values it pushed on the Lua
 /// stack. Any exception becomes a Lua error, so scripts see a script error rather than an unhandled

@@ -3,8 +3,6 @@ using UnityEngine;
 using SLua;
 using LuaInterface;
 using Net.Package;
-using ProtoBuf;
-using ProtoBuf.Meta;
 /// <summary>
 /// Lua binding for C2004_GC_ENEMY_CARD. It follows the same stack rules as the charge message: a
 /// getter pushes one value and returns 1, a setter reads slot 2 and returns 0, and any exception

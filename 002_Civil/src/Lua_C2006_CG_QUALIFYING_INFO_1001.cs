@@ -1,7 +1,6 @@
 using UnityEngine;
 using Net.Package;
 using System;
-using Framework;
 using SLua;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using Config;
-using DestMath;
 using LuaInterface;
 using Net.Package;
 using SLua;

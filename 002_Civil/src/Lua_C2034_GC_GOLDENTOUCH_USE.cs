@@ -2,7 +2,6 @@ using System;
 using LuaInterface;
 using SLua;
 using Net.Package;
-using Protocol.Data;
 
 /// <summary>
 /// Lua binding for C2034_GC_GOLDENTOUCH_USE; unlike the others it exposes an array field, so it

@@ -1,6 +1,4 @@
 using System;
-using Net.Share;
-using Net.Command;
 using Net.Package;
 using LuaInterface;
 using SLua;

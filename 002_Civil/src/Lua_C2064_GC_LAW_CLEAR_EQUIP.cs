@@ -1,6 +1,5 @@
 using System;
 using System.Net.Sockets;
-using Net.Share;
 using Net.Package;
 using Config;
 using LuaInterface;

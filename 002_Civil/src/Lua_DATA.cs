@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SLua;
 using LuaInterface;
-using Config.Conf;
 using UnityEngine;
 
 /// <summary>

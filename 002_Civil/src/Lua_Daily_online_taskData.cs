@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Config.Conf;
 using SLua;
 using LuaInterface;
 

@@ -1,7 +1,6 @@
 using Civil.Data;
 using Civil.Data.BigSail;
 using Civil.Data.Conq;
-using Civil.Data.Cruciata;
 using Civil.Data.Email;
 using Civil.Data.GoldenTouch;
 using Civil.Data.House;

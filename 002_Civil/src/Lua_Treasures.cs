@@ -1,6 +1,5 @@
 using System;
 using Net.Package;
-using Net.Object;
 
 
 /// <summary>

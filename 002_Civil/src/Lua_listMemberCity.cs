@@ -1,13 +1,9 @@
 using UnityEngine;
 using System;
-using libx;
 using Mathf = DestMath;
 using SLua;
 using LuaInterface;
 using Net.Package;
-using Net.DataType;
-using UnityEngine.UI;
-using DG.Tweening;
 using Random = System.Random;
 
 /// <summary>

@@ -4,7 +4,6 @@ using LuaInterface;
 using Object = UnityEngine.Object;
 using Net.Package;
 using UnityEngine;
-using DestMath;
 
 /// <summary>
 /// Exposes listWarBuff to Lua: a constructor plus a getter and setter per field, installed by reg

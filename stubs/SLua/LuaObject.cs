@@ -131,6 +131,12 @@ namespace SLua
             throw new Exception("arg 1 expect self, but get " + (LuaDLL.lua_isnoneornil(l, 1) ? "null" : typeName(l, 1)));
         }
 
+        /// <summary>Stores a changed struct back into the userdata it was read from (argument 1).</summary>
+        public static void setBack(IntPtr l, object o)
+        {
+            LuaState.get(l).replaceObject(l, 1, o);
+        }
+
         /// <summary>The C# object of the userdata at p, or null.</summary>
         public static object checkObj(IntPtr l, int p)
         {

@@ -148,9 +148,12 @@ return H
         {
             l = LuaDLL.luaL_newstate();
             if (l == IntPtr.Zero) throw new LuaException("can't create a Lua state");
-            id = nextId++;
-            statesById[id] = this;
-            statesByL[l] = this;
+            lock (statesById)
+            {
+                id = nextId++;
+                statesById[id] = this;
+                statesByL[l] = this;
+            }
             LuaDLL.lua_pushnumber(l, id);
             LuaDLL.lua_setfield(l, LuaDLL.LUA_REGISTRYINDEX, "__slua_state");
             LuaDLL.luaL_openlibs(l);
@@ -220,12 +223,16 @@ return H
         public static LuaState get(IntPtr l)
         {
             LuaState s;
-            if (statesByL.TryGetValue(l, out s)) return s;
+            lock (statesById)
+                if (statesByL.TryGetValue(l, out s)) return s;
             LuaDLL.lua_getfield(l, LuaDLL.LUA_REGISTRYINDEX, "__slua_state");
             int sid = (int)LuaDLL.lua_tonumber(l, -1);
             LuaDLL.lua_pop(l, 1);
-            if (!statesById.TryGetValue(sid, out s)) throw new LuaException("not a state SLua made");
-            statesByL[l] = s;
+            lock (statesById)
+            {
+                if (!statesById.TryGetValue(sid, out s)) throw new LuaException("not a state SLua made");
+                statesByL[l] = s;
+            }
             return s;
         }
 
@@ -235,10 +242,13 @@ return H
             IntPtr old = l;
             LuaDLL.lua_close(old);
             l = IntPtr.Zero;
-            statesById.Remove(id);
-            List<IntPtr> gone = new List<IntPtr>();
-            foreach (var kv in statesByL) if (kv.Value == this) gone.Add(kv.Key);
-            foreach (IntPtr p in gone) statesByL.Remove(p);
+            lock (statesById)
+            {
+                statesById.Remove(id);
+                List<IntPtr> gone = new List<IntPtr>();
+                foreach (var kv in statesByL) if (kv.Value == this) gone.Add(kv.Key);
+                foreach (IntPtr p in gone) statesByL.Remove(p);
+            }
             objects.Clear();
             objectSlots.Clear();
             if (main == this) main = null;
@@ -425,14 +435,17 @@ return H
 
         static int functionId(LuaCSFunction f)
         {
-            int idx;
-            if (!functionIndex.TryGetValue(f, out idx))
+            lock (functions)
             {
-                idx = functions.Count;
-                functions.Add(f);
-                functionIndex[f] = idx;
+                int idx;
+                if (!functionIndex.TryGetValue(f, out idx))
+                {
+                    idx = functions.Count;
+                    functions.Add(f);
+                    functionIndex[f] = idx;
+                }
+                return idx;
             }
-            return idx;
         }
 
         static unsafe void pushRawFunction(IntPtr l, LuaCSFunction f)
@@ -461,7 +474,9 @@ return H
             try
             {
                 int idx = (int)LuaDLL.lua_tonumber(l, LuaDLL.lua_upvalueindex(1));
-                n = functions[idx](l);
+                LuaCSFunction f;
+                lock (functions) f = functions[idx];
+                n = f(l);
             }
             catch (Exception e)
             {
@@ -533,6 +548,13 @@ return H
             if (Marshal.ReadInt32(ud) != Magic) return false;
             o = objects[Marshal.ReadInt32(ud, 4)];
             return true;
+        }
+
+        internal void replaceObject(IntPtr l, int p, object o)
+        {
+            if (LuaDLL.lua_type(l, p) != (int)LuaTypes.LUA_TUSERDATA) return;
+            IntPtr ud = LuaDLL.lua_touserdata(l, p);
+            if (Marshal.ReadInt32(ud) == Magic) objects[Marshal.ReadInt32(ud, 4)] = o;
         }
 
         internal void releaseObject(IntPtr ud)

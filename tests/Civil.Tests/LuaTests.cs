@@ -1,0 +1,70 @@
+using System;
+using SLua;
+using Xunit;
+
+namespace Civil.Tests
+{
+    /// <summary>
+    /// Lua part: scripts use the game's classes through the real bindings on a real Lua 5.1 state
+    /// (Debian's liblua5.1-0), and the runtime's error paths.
+    /// </summary>
+    public class LuaTests
+    {
+        static LuaState NewState(params Action<IntPtr>[] regs)
+        {
+            LuaState state = new LuaState();
+            foreach (var reg in regs) reg(state.L);
+            return state;
+        }
+
+        static byte[] AttrRow()
+        {
+            var row = new AttrData { model_id = 7, star = 3, vi = 1, attributes = "hp:100", wd = 2, effects = "", special = 0, id = 70 };
+            var w = new WriteData();
+            row.Write(w);
+            return w.GetData();
+        }
+
+        [Fact]
+        public void ScriptReadsTableRowThroughReadData()
+        {
+            using var state = NewState(Lua_DataBase.reg, Lua_ReadData.reg, Lua_AttrData.reg);
+            state["row"] = AttrRow();
+            var ret = (object[])state.doString(@"
+                local r = ReadData()
+                r:SetBuffer(row)
+                local a = AttrData()
+                a:Read(r)
+                return a.model_id, a.attributes, a.id")
+                ;
+            Assert.Equal(new object[] { 7.0, "hp:100", 70.0 }, ret);
+        }
+
+        [Fact]
+        public void CSharpExceptionIsALuaErrorTheScriptCatches()
+        {
+            using var state = NewState(Lua_ReadData.reg);
+            var ret = (object[])state.doString(@"
+                local ok, err = pcall(function() return ReadData():ReadInt() end)
+                return ok, err");
+            Assert.Equal(false, ret[0]);
+            Assert.Contains("System.ArgumentNullException", (string)ret[1]);
+        }
+
+        [Fact]
+        public void RuntimeErrorPaths()
+        {
+            using var state = NewState(Lua_DataBase.reg, Lua_AttrData.reg);
+            var ret = (object[])state.doString(@"
+                local a = AttrData()
+                local _, wrongType = pcall(function() a.model_id = 'seven' end)
+                local _, nilSelf = pcall(a.Read, nil)
+                local _, missing = pcall(function() return a.no_such_field end)
+                return wrongType, nilSelf, missing, a.model_id");
+            Assert.Contains("expect Int32, but get string", (string)ret[0]);
+            Assert.Contains("expect self, but get null", (string)ret[1]);
+            Assert.Contains("AttrData has no member no_such_field", (string)ret[2]);
+            Assert.Equal(0.0, ret[3]);
+        }
+    }
+}
