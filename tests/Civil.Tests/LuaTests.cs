@@ -1,5 +1,7 @@
 using System;
+using System.Reflection;
 using SLua;
+using UnityEngine;
 using Xunit;
 
 namespace Civil.Tests
@@ -49,6 +51,19 @@ namespace Civil.Tests
                 return ok, err");
             Assert.Equal(false, ret[0]);
             Assert.Contains("System.ArgumentNullException", (string)ret[1]);
+        }
+
+        [Fact]
+        public void CircleRunsCircleScriptUpdateEachFrame()
+        {
+            GameObject go = new GameObject("circle");
+            Circle circle = go.AddComponent<Circle>();
+            EngineLoop.Step(0.1f);
+            EngineLoop.Step(0.1f);
+            var self = (LuaTable)typeof(Circle).GetField("self", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(circle);
+            Assert.Equal(2.0, self["frame"]);
+            UnityEngine.Object.Destroy(go);
+            EngineLoop.Step(0.1f);
         }
 
         [Fact]
