@@ -7,6 +7,6 @@ namespace SLua
     public class Deleg
     {
         public delegate bool GetBundleInfoDelegate(string a1, out string a2, out int a3);
-        public delegate void SimpleDelegate(string path, object g);
+        public delegate void SimpleDelegate(string path, UnityEngine.GameObject g);
     }
 }

@@ -20,7 +20,7 @@ namespace SLua
         /// Fixed total, not computed from the list below. Adding or removing an entry does not
         /// update it, so it must be kept in step by hand wherever it is read.
         /// </summary>
-        public static int Steps = 1248;
+        public static int Steps = 1240;
 
         /// <summary>
         /// Returns the registration callbacks for the script-side types. Each callback takes the
@@ -35,11 +35,6 @@ namespace SLua
             // every script that uses it, and the scripts fail only at the point where they look
             // the type up.
             Action<IntPtr>[] list = {
-                                        Lua_Custom.reg,
-                                        Lua_Deleg.reg,
-                                        Lua_foostruct.reg,
-                                        Lua_SLuaTest.reg,
-                                        Lua_HelloWorld.reg,
                                         Lua_GameController.reg,
                                         Lua_BigMapInstance.reg,
                                         Lua_ApplicationGlobal.reg,
@@ -84,7 +79,6 @@ namespace SLua
                                         Lua_SDKHttp.reg,
                                         Lua_SDKRequest.reg,
                                         Lua_Util.reg,
-                                        Lua_LuaGameObjectUtil.reg,
                                         Lua_LeanTweenType.reg,
                                         Lua_LTDescr.reg,
                                         Lua_LTRect.reg,
@@ -97,12 +91,10 @@ namespace SLua
                                         Lua_SceneDefinition.reg,
                                         Lua_SceneEvent.reg,
                                         Lua_LoadType.reg,
-                                        Lua_LuaScriptSvr.reg,
                                         Lua_ScriptHelper.reg,
                                         Lua_ScriptManager.reg,
                                         Lua_SpriteProxy.reg,
                                         Lua_TextureProxy.reg,
-                                        Lua_PrefabBinder.reg,
                                         Lua_WindowStack.reg,
                                         Lua_DATA.reg,
                                         Lua_Civil_Const_CountryId.reg,
