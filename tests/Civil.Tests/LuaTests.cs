@@ -43,6 +43,18 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void ScriptCallsStaticFunctionAndReadsEnumValue()
+        {
+            using var state = NewState(Lua_DataBase.reg, Lua_AttrData.reg, Lua_DataBaseFactory.reg, Lua_GameEvent.reg);
+            var ret = (object[])state.doString(@"
+                local row = DataBaseFactory.CreateDataBase('attr')
+                row.star = 4
+                return row, GameEvent.ge_heart");
+            Assert.Equal(4, Assert.IsType<AttrData>(ret[0]).star);
+            Assert.Equal((double)(int)GameEvent.ge_heart, ret[1]);
+        }
+
+        [Fact]
         public void CSharpExceptionIsALuaErrorTheScriptCatches()
         {
             using var state = NewState(Lua_ReadData.reg);
