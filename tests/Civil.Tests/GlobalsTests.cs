@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UnityEngine;
 using Xunit;
 
 // The globals part: the event bus, timers, localization and the state the managers keep.
@@ -62,5 +63,27 @@ public class GlobalsTests
         Messenger.RemoveListener(key, second);
 
         Assert.Equal(new[] { "first", "second", "second" }, heard);
+    }
+
+    [Fact]
+    public void TimerTaskRunsOnceAfterItsDelayAndALoopTaskRepeatsOnTheFrames()
+    {
+        int once = 0, loop = 0;
+        TimerTaskManager.Instance.Register(() => once++, 0.5f);
+        TimerTask repeat = TimerTaskManager.Instance.RegisterLoop(() => loop++, 0.2f);
+
+        for (int i = 0; i < 3; i++) EngineLoop.Step(0.1f);
+        Assert.Equal(0, once);
+        Assert.Equal(1, loop);
+
+        for (int i = 0; i < 7; i++) EngineLoop.Step(0.1f);
+        Assert.Equal(1, once);
+        Assert.InRange(loop, 4, 5);
+
+        TimerTaskManager.Instance.UnRegister(repeat);
+        int stopped = loop;
+        for (int i = 0; i < 5; i++) EngineLoop.Step(0.1f);
+        Assert.Equal(1, once);
+        Assert.Equal(stopped, loop);
     }
 }
