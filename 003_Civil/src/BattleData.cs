@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SocketCommon;
 /// <summary>
 /// Client-side copy of the guild war scene state, refreshed from join, update and rank push
 /// messages.

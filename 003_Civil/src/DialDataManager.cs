@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Civil.Net;
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// 抽奖转盘
 /// </summary>

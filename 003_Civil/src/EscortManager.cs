@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Civil.Net;
 /// <summary>
 /// 护送商人
 /// </summary>

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
+using Net.Package;
 
 /// <summary>
 /// Client-side cache of the friend list, pending invites, suggestions, search results and stamina

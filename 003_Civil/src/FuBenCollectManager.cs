@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using Net.Package;
 /// <summary>
 /// Holds the dungeon entries sent by the server and the dungeon config table, keyed by dungeon id.
 /// </summary>

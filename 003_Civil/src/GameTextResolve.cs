@@ -5,7 +5,6 @@ using UnityEngine;
 using Civil.Data;
 using SimpleJson;
 using SLua;
-using pbmsg;
 using Assets.Scripts.utils;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using pbmsg;
 using System;
 using System.Linq;
 using Civil.Data;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
-using Door.AS3.PBDic;
-using SocketCommon;
+using Net.Package;
 
 public class GangVo
 {

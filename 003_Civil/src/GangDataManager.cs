@@ -2,6 +2,7 @@ using Civil.Data.Card;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Net.Package;
 /// <summary>
 /// Holds guild hall, log, members, mercenaries, level-up and worship data, plus the guild war map
 /// and state.

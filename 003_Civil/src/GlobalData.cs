@@ -16,7 +16,6 @@ using Civil.Data.GoldenTouch;
 using Civil.Data.House;
 using Civil.Data.Mission;
 using Civil.Data.Localization;
-using Civil.Invoke;
 using System;
 using SimpleJson;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Civil.Modules.Guide;
 using UnityEngine;
 using Object = System.Object;
 

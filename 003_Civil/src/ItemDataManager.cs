@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Scripts.App.Manager;
-using Assets.Scripts.Game.Lang;
 using Assets.Scripts.utils;
 using Civil.Data.Strategos;
-using Assets.Scripts.Game.Item;
 using Net.Package;
 
 /// <summary>

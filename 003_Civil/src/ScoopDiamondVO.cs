@@ -1,3 +1,4 @@
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// 钻石吞噬系统
 /// </summary>

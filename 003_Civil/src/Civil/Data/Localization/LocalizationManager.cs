@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Network;
-using Engine;
 using UnityEngine;
 
 

@@ -90,7 +90,7 @@ namespace Civil.Data.Mission
                 // higher state leaves vo with default data but it is still added.
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
-                    vo.SetData(mission.missionId, DailyMissionState.Accomplish, missionProgressList.curProgress, missionProgressList.maxProgress);
+                    vo.SetData(mission.missionId, DailyMissionState.Unfinished, missionProgressList.curProgress, missionProgressList.maxProgress);
                 }
                 if (missionState == GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
@@ -120,7 +120,7 @@ namespace Civil.Data.Mission
                 byte missionState = GcMissionVo.MissionState_FINISH;
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
-                    vo.SetData(mission.missionId, DailyMissionState.Accomplish);
+                    vo.SetData(mission.missionId, DailyMissionState.Unfinished);
                 }
                 if (missionState == GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
@@ -160,7 +160,7 @@ namespace Civil.Data.Mission
                 listMissionProgress missionProgressList = mission.missionProgressList[0];
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
-                    vo.SetData(mission.missionId, DailyMissionState.Accomplish, missionProgressList.curProgress, missionProgressList.maxProgress);
+                    vo.SetData(mission.missionId, DailyMissionState.Unfinished, missionProgressList.curProgress, missionProgressList.maxProgress);
                 }
                 if (missionState == GcMissionVo.MissionState_WAIT_SUBMIT)
                 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Civil.Data;
-using Civil.Logic;
 using UnityEngine;
 namespace Civil.Data.Mission
 {

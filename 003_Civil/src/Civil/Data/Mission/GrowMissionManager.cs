@@ -69,7 +69,7 @@ namespace Civil.Data.Mission
                 // throws on index 0.
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
-                    vo.SetData(mission.missionId, GrowMissionState.Accomplish, mission.missionProgressList[0].curProgress, mission.missionProgressList[0].maxProgress);
+                    vo.SetData(mission.missionId, GrowMissionState.Unfinished, mission.missionProgressList[0].curProgress, mission.missionProgressList[0].maxProgress);
                     // Add throws on a duplicate missionId.
                     UnfinishedMissions.Add(mission.missionId,vo);
                 }
@@ -105,7 +105,7 @@ namespace Civil.Data.Mission
                 byte missionState = mission.missionState;
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
-                    vo.SetData(mission.missionId, GrowMissionState.Accomplish, mission.missionProgressList[0].curProgress, mission.missionProgressList[0].maxProgress);
+                    vo.SetData(mission.missionId, GrowMissionState.Unfinished, mission.missionProgressList[0].curProgress, mission.missionProgressList[0].maxProgress);
                     UnfinishedMissions.Add(mission.missionId,vo);
                 }
                 if (missionState == GcMissionVo.MissionState_WAIT_SUBMIT)
@@ -142,7 +142,7 @@ namespace Civil.Data.Mission
                 byte missionState = mission.missionState;
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
-                    vo.SetData(mission.missionId, GrowMissionState.Accomplish, mission.missionProgressList[0].curProgress, mission.missionProgressList[0].maxProgress);
+                    vo.SetData(mission.missionId, GrowMissionState.Unfinished, mission.missionProgressList[0].curProgress, mission.missionProgressList[0].maxProgress);
                     UnfinishedMissions.Add(mission.missionId, vo);
                 }
                 if (missionState == GcMissionVo.MissionState_WAIT_SUBMIT)

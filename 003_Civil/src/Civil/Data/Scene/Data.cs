@@ -8,7 +8,6 @@ using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Scene;
 using Civil.Data.Skill;
-using Config;
 using UnityEngine;
 
 using Object = System.Object;

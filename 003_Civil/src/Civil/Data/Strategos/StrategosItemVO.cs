@@ -222,6 +222,8 @@ namespace Civil.Data.Strategos
         public int SwordCount;
         public int HoldSword;
         public int Level;
+        // Set through StrategosVO.StrategosUpdateState.
+        public int state;
 
         public StrategosItemVO()
         {
