@@ -112,6 +112,29 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 		OnLevelup (false);
 	}
 
+	/// <summary>
+	/// Reports the role to the native SDK (OnReport) when its id, level or VIP level changed since
+	/// the last report; isLevelup tells a level-up from a server pick or a VIP upgrade.
+	/// </summary>
+	private void OnLevelup(bool isLevelup) {
+		if (userId == GlobalData.PlayerVo.playerId && level == GlobalData.PlayerVo.Level && userVipLevel == GlobalData.VipMng.CurrentVipLevel) {
+			return;
+		}
+		userId = GlobalData.PlayerVo.playerId;
+		level = GlobalData.PlayerVo.Level;
+		userVipLevel = GlobalData.VipMng.CurrentVipLevel;
+
+		JsonObject roleJson = new JsonObject ();
+		roleJson ["levelUp"] = isLevelup;
+		roleJson ["userId"] = userId;
+		roleJson ["userName"] = GlobalData.PlayerVo.playerName ?? string.Empty;
+		roleJson ["userLevel"] = level > 0 ? level : 1;
+		roleJson ["userVipLevel"] = userVipLevel >= 0 ? userVipLevel : 0;
+		roleJson ["serverId"] = GlobalData.LoginVo.LastServerId;
+		roleJson ["serverName"] = GlobalData.LoginVo.LastServerName;
+		sdkCallMethod (SDKCallMethodName.REPORT, roleJson.ToString ());
+	}
+
 	private void VIP_UPGRADE(System.Object val){
 		OnLevelup (false);
 	}
@@ -277,6 +300,8 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 		logger.Debug("LauchReqiestUrl : {0}", content);		
 		LauchRequestUrl=content;
 		Messenger.Broadcast(SDKEvent.CDN_NATIVE_RESULT.ToString());
+		// The launch address is what the start chain waits for.
+		Messenger.Broadcast(SDKEvent.SDK_EVENT_READY.ToString());
 	}	
 	
 	public void Notice(){

@@ -45,6 +45,7 @@ namespace com.syravio.sdk.bridge
         public static void OnKeyDown(int key) { }
         public static void OnLogout() { }
         public static void OnExit() { }
+        public static void OnReport(string role) { }
         public static void OnLogData(int type, string json) { }
         public static void OnUserInterface(int type, string json) { }
         public static void OnLocalNotification(int type, string json) { }
