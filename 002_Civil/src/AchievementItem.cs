@@ -1,5 +1,6 @@
 using UnityEngine;
 using Civil.Data.Mission;
+using Civil.Data.Card;
 
 /// <summary>
 /// 成就条目
@@ -59,16 +60,16 @@ public class AchievementItem : WindowControl
         //完成按钮
         goBtnGetReward = Find("BtnGet") as GameObject;
         labelBtnGetReward = Find("labelBtnGetReward") as UILabel;
-        // FINISH submits the mission and disables the collider so it can't be submitted twice;
-        // NOT_START jumps to the module named by JumpType.
+        // Reward submits the mission and disables the collider so it can't be submitted twice;
+        // Unfinished jumps to the module named by JumpType.
         UIEventListener.Get(goBtnGetReward).onClick = (go) =>
         {
-            if (Properties.State == GrowMissionState.FINISH)
+            if (Properties.State == GrowMissionState.Reward)
             {
                 MissionModel.Instance.CG_SUBMIT_MISSION(Properties.GUID);
                 go.GetComponent<BoxCollider>().enabled = false;
             }
-            else if (Properties.State == GrowMissionState.NOT_START)
+            else if (Properties.State == GrowMissionState.Unfinished)
             {
                 Util.Instance.JumpToModule(Properties.JumpType, panel);
             }
@@ -215,12 +216,12 @@ public class AchievementItem : WindowControl
 
         // Other states leave the button text and sprite as they were, which may come from an
         // earlier mission on a reused item.
-        if (Properties.State == GrowMissionState.FINISH)
+        if (Properties.State == GrowMissionState.Reward)
         {
             labelBtnGetReward.text = LS.Str("file_cs_GrowMissionEntity_0");
             goBtnGetReward.GetComponent<UISprite>().spriteName = "bth-b";
         }
-        else if (Properties.State == GrowMissionState.NOT_START)
+        else if (Properties.State == GrowMissionState.Unfinished)
         {
             labelBtnGetReward.text = LS.Str("file_cs_GrowMissionEntity_1");
             goBtnGetReward.GetComponent<UISprite>().spriteName = "bth-a";

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Evrerix.Proto.Role;
 using Assets.Scripts.utils;
 using Civil.Data;
 
@@ -238,19 +237,19 @@ public class BagPanel: JallavanDialogBase
 
 	private void UseBtnClick(GameObject go)
 	{
-		ItemUse(OperationType.使用);
+		ItemUse(OperationType.Use);
 	}
 
 	private void SellBtnClick(GameObject go)
 	{
-        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.物品出售))
+        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.BagSell))
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.物品出售));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.BagSell));
         }
         else
         {
-            ItemUse(OperationType.出售);
+            ItemUse(OperationType.Sell);
         }
     }
 

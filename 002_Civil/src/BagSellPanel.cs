@@ -2,7 +2,6 @@ using System;
 
 using UnityEngine;
 
-using Evrerix.Proto.Role;
 using Assets.Scripts.utils;
 
 /// <summary>
@@ -131,18 +130,18 @@ public class BagSellPanel : JallavanDialogBase
 	private void ClickSellHandler(GameObject go)
 	{
         // The quantity sent to the server is num.
-        if (type == OperationType.使用)	
+        if (type == OperationType.Use)	
 		{
             BagDataModel.Instance.CG_USE(item.itemId, num);
 		}
-        else if(type == OperationType.出售)
+        else if(type == OperationType.Sell)
         {
             // Sell availability is checked again, since the earlier check happened before the
             // dialog opened.
-            if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.物品出售))
+            if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.BagSell))
             {
                 AudioManager.Play(AudioEnum.Audio_Tips_Window);
-                ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(Civil.Data.EFunctions.物品出售));
+                ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(Civil.Data.EFunctions.BagSell));
             }
             else
             {
@@ -160,11 +159,11 @@ public class BagSellPanel : JallavanDialogBase
 		this.labelSellCount.text = num + "/" + item.numb;
 
 		this.labelGetMoney.text = string.Empty;
-        if (type == OperationType.出售 && item.sell_price > 0)
+        if (type == OperationType.Sell && item.sell_price > 0)
 		{
             this.labelGetMoney.text = (item.sell_price * num).ToString();    
         }
-		else if (type == OperationType.使用 && item.use_effect_num > 0)
+		else if (type == OperationType.Use && item.use_effect_num > 0)
 		{
             this.labelGetMoney.text = (item.use_effect_num * num).ToString();
         }
@@ -188,7 +187,7 @@ public class BagSellPanel : JallavanDialogBase
 
 		this.labelGetMoney.text = string.Empty;
 
-        if (type == OperationType.出售)
+        if (type == OperationType.Sell)
 		{
             if (item.sell_price > 0)
             {
@@ -198,7 +197,7 @@ public class BagSellPanel : JallavanDialogBase
             this.labelBtn.text = LS.Str("file_cs_BagSellModule_0");
 			this.labelTitle.text = LS.Str("file_cs_BagSellModule_1");
 		}
-        else if (type == OperationType.使用)
+        else if (type == OperationType.Use)
 		{
             if (item.use_effect_num > 0)
             {
@@ -211,11 +210,11 @@ public class BagSellPanel : JallavanDialogBase
 
 		// Cleared first so an unmatched operation type leaves no stale icon.
 		this.spriteGetMoney.spriteName = string.Empty;
-		if (operaType == OperationType.出售)
+		if (operaType == OperationType.Sell)
 		{
 			this.spriteGetMoney.spriteName = moneyType2SprName[item.money_type];
 		}
-		else if (operaType == OperationType.使用)
+		else if (operaType == OperationType.Use)
 		{
 			this.spriteGetMoney.spriteName = moneyType2SprName[item.use_effect_type];
         }
@@ -289,10 +288,10 @@ public class BagSellPanel : JallavanDialogBase
 		// Only gold and diamond have a flying effect, and every path closes the dialog.
 		switch(sellMoneyType)
 		{
-		case SellObtainType.金币:
+		case SellObtainType.Money:
 			this.AddSceneEffect(this.spriteGetMoney.transform.position, ObtainType.otGold);
 			break;
-		case SellObtainType.钻石:
+		case SellObtainType.Diamond:
 			this.AddSceneEffect(this.spriteGetMoney.transform.position, ObtainType.otDiamond);
 			break;
 		default:

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Civil.Data.Card;
 using System.Collections.Generic;
-using UITools.Tool;
 using System.Linq;
 using System.Collections;
 
@@ -93,7 +92,7 @@ public class CardGetWayPanel : JallavanDialogBase
         CardVO temp = listCards[index];
         UpdateInfo(temp);
 
-        if (temp.GetCardType() == Civil.Const.CardDataType.TROOP_CARD)
+        if (temp.GetCardType() == Civil.Const.CardDataType.Troop)
         {
             UpdateTroopSkillShow(temp);
         }
@@ -109,7 +108,7 @@ public class CardGetWayPanel : JallavanDialogBase
         }
         CardVO temp = listCards[index];
         UpdateInfo(temp);
-        if (temp.GetCardType() == Civil.Const.CardDataType.TROOP_CARD)
+        if (temp.GetCardType() == Civil.Const.CardDataType.Troop)
         {
             UpdateTroopSkillShow(temp);
         }
@@ -126,13 +125,13 @@ public class CardGetWayPanel : JallavanDialogBase
         btnLeft.gameObject.SetActive(isShowButton);
         btnRight.gameObject.SetActive(isShowButton);
         // Paging only visits normal-state cards of the same type as the shown card.
-        listCards = GlobalData.PlayerVo.GetCardsList().Where(vo => vo.State() == Civil.Proto.CardState.CARD_STATE_NORMAL
+        listCards = GlobalData.PlayerVo.GetCardsList().Where(vo => vo.State() == (int)Civil.Const.CardState.Nothing
             && vo.GetCardType() == arg1.GetCardType()).ToList();
         // If arg1 is not in the filtered list the index is -1, and the next right click goes to 0.
         index = listCards.IndexOf(arg1);
         UpdateInfo(arg1);
         StartCoroutine(ChangeCanClose());
-        if (arg1.GetCardType() == Civil.Const.CardDataType.TROOP_CARD)
+        if (arg1.GetCardType() == Civil.Const.CardDataType.Troop)
         {
             // With arg2 false a troop card leaves the skill row as it was before.
             if (arg2)
@@ -223,7 +222,7 @@ public class CardGetWayPanel : JallavanDialogBase
                 int outputListSize = outputs.Count;
                 for (int j = 0; j < outputListSize; ++j)
                 {
-                    bool isCruciataClosed = (GlobalData.CruciataVO.GetFrotById(outputs[j].target_id).state != FortState.TERROR_NULL);
+                    bool isCruciataClosed = (GlobalData.CruciataVO.GetFrotById(outputs[j].target_id).state != FortState.closed);
 
                     if (retOutputs.Count < 3)
                     {
@@ -235,7 +234,7 @@ public class CardGetWayPanel : JallavanDialogBase
                         retOutputs[1] = retOutputs[2];
                         retOutputs[2] = outputs[j];
                     }
-                    else if(GlobalData.CruciataVO.GetFrotById(retOutputs[retOutputs.Count - 1].target_id).state != FortState.TERROR_NULL)
+                    else if(GlobalData.CruciataVO.GetFrotById(retOutputs[retOutputs.Count - 1].target_id).state != FortState.closed)
                     {
                         retOutputs[0] = retOutputs[1];
                         retOutputs[1] = retOutputs[2];

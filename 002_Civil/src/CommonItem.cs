@@ -87,13 +87,13 @@ public class CommonItem : MonoBehaviour
         int itemid = (int)vo.outputid;
         switch (vo.ItemType)
         {
-            case OutputType.Card:
+            case OutputType.CARD:
                 type = (int)ModelConfigBinary.CardIntroConfData.CardPreviewType.EXPANDINTOEQUIPMENT;
                 break;
-            case OutputType.Item:
+            case OutputType.ITEM:
                 type = 0;
                 break;
-            case OutputType.Equip:
+            case OutputType.EQUIP:
                 type = 0;
                 ItemVo itemVo = GlobalData.ItemDataMng.GetItemData(vo.outputid);
                 break;

@@ -83,7 +83,7 @@ public class DailyMissionItem : WindowControl
 
     private void OnBtnGetClick(GameObject obj)
     {
-        if (Properties.State != DailyMissionState.Finish)
+        if (Properties.State != DailyMissionState.Reward)
         {
             return;
         }
@@ -244,7 +244,7 @@ public class DailyMissionItem : WindowControl
         // 2 disable the button below.
         goBtnGetReward.GetComponent<UIButton>().isEnabled = true;
 
-        if (Properties.State == DailyMissionState.Finish)
+        if (Properties.State == DailyMissionState.Reward)
         {
             goBtnGetReward.SetActive(true);
             btnGorForIt.SetActive(false);

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Civil.Data.Email;
-using Assets.Scripts.Model;
 
 /// <summary>
 /// One row in the mailbox list; the bag icon replaces the mail icon when the mail carries items.
@@ -51,7 +50,7 @@ public class EmailItem : WindowControl
         labelTitle.text = Properties.Title;
         labelDate.text = Properties.SendDate;
         labelAddresser.text = Properties.Addresser;
-        spriteTip.gameObject.SetActive(Properties.State == EmailState.NEW);
+        spriteTip.gameObject.SetActive(Properties.State == EmailState.Unread);
     }
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using Civil.Data.Email;
-using Assets.Scripts.Model;
 
 /// <summary>
 /// Mailbox dialog; emailDic maps each mail guid to its row and is the only record of which rows
@@ -154,7 +153,7 @@ public class EmailPanel : JallavanDialogBase
 
         // Opening a NEW mail sends the delete request with 1, which is how this panel reports it
         // as read; the reply comes back through OnDeleteEmail.
-        if (tmp.State == EmailState.NEW)
+        if (tmp.State == EmailState.Unread)
         {
             EmailController.Instance.CG_EMAIL_DELETE(tmp.Guid, 1);
         }

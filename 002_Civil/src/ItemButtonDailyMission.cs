@@ -23,7 +23,7 @@ public class ItemButtonDailyMission : MonoBehaviour
         {
             if (!isOpen)
             {
-                isOpen = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.DAILY_MISSION);
+                isOpen = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.DailyMission);
             }
             return isOpen;
         }

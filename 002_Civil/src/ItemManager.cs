@@ -25,19 +25,19 @@ public class ItemManager : MonoBehaviour
         {
             switch (outputType)
             {
-                case OutputType.card:
+                case OutputType.CARD:
                     // The sprite name is the numeric id set in UpdateInfo, so it is parsed back
                     // into the id; any other sprite name would make int.Parse throw.
                     ShowCard(int.Parse(icon.spriteName));
                     break;
-                case OutputType.general:
+                case OutputType.GENERAL:
 
                     ShowGeneral(int.Parse(icon.spriteName));
                     break;
-                case OutputType.skill:
+                case OutputType.GENERAL_SKILL:
                     ShowSkill(int.Parse(icon.spriteName));
                     break;
-                case OutputType.item:
+                case OutputType.ITEM:
                     ShowItem(int.Parse(icon.spriteName));
                     break;
             }
@@ -57,25 +57,25 @@ public class ItemManager : MonoBehaviour
         outputType = type;
         switch (outputType)
         {
-            case OutputType.card:
+            case OutputType.CARD:
                 CardData cardData = (CardData)DATA.GetItemInFileById("card", int.Parse(iconSpriteName));
                 SpriteProxy.SetSpriteProxy(icon, AtlasType.Card);
                 icon.spriteName = cardData.id.ToString();
                 bg.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)cardData.quality_level);
                 break;
-            case OutputType.skill:
+            case OutputType.GENERAL_SKILL:
                 SpriteProxy.SetSpriteProxy(icon, AtlasType.Skill);
                 Strategos_skillData skill = GlobalData.Strategosvo.GetSkillDataById(int.Parse(iconSpriteName));
                 icon.spriteName = skill.id.ToString();
                 bg.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)skill.quality);
                 break;
-            case OutputType.item:
+            case OutputType.ITEM:
                  ItemData itemData = (ItemData)DATA.GetItemInFileById("item", int.Parse(iconSpriteName));
                  SpriteProxy.SetSpriteProxy(icon, itemData.altasType);
                 icon.spriteName = itemData.id.ToString();
                 bg.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)itemData.quality);
                 break;
-            case OutputType.general:
+            case OutputType.GENERAL:
               // General rewards are looked up in the item table, not a separate table.
               ItemData generalData = (ItemData)DATA.GetItemInFileById("item",int.Parse(iconSpriteName));
               SpriteProxy.SetSpriteProxy(icon, generalData.altasType);

@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using Civil.Data.Card;
-using CLUALib.Util;
 
 /// <summary>
 /// 用于显示奖励物品的tips

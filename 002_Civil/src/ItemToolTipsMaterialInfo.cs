@@ -1,8 +1,6 @@
 using System;
 using Civil.CommonItem;
 using Civil.Data.Card;
-using Civil.Data.Item;
-using CSCLib.Net.Logic;
 using UnityEngine;
 
 /// <summary>

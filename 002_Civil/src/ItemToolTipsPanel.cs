@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using Civil;
 using Civil.CommonItem;
 using Civil.Const;
-using Data.stone_framework;
-using DestMath;
-using CustomLua;
 using UnityEngine;
 using Civil.Data.Card;
 using Civil.Data.Skill;
@@ -150,7 +147,7 @@ public class ItemToolTipsPanel : WindowLayerBase
 
         // A card award uses the card prefab view and hides the item view. Every other award type
         // shares the item view, which GetPos places.
-        if (vo.AwardType == OutputType.Card)
+        if (vo.AwardType == OutputType.CARD)
         {
             //显示卡牌
             CardVO _card = new CardVO();
@@ -175,9 +172,9 @@ public class ItemToolTipsPanel : WindowLayerBase
             offset = Vector3.zero;
             switch (vo.AwardType)
             {
-                case OutputType.Card:
+                case OutputType.CARD:
                     break;
-                case OutputType.Coins:
+                case OutputType.COIN:
                     lblItemOwn.text = string.Empty;
                     SpriteProxy.SetSpriteProxy(itemIcon, AtlasType.ATLAS_FIRSTSCREEN_ICON);
                     break;
@@ -185,11 +182,11 @@ public class ItemToolTipsPanel : WindowLayerBase
                     lblItemOwn.text = string.Empty;
                     SpriteProxy.SetSpriteProxy(itemIcon, AtlasType.ATLAS_TOP_ITEM);
                     break;
-                case OutputType.Item:
+                case OutputType.ITEM:
                     offset = itemOffest;
                     ShowItem(vo);
                     break;
-                case OutputType.Skill:
+                case OutputType.GENERAL_SKILL:
                     offset = skillOffset;
                     ShowSkill(vo);
                     break;
@@ -379,10 +376,10 @@ public class ItemToolTipsPanel : WindowLayerBase
         string spriteName = vo.Id;
         switch (vo.AwardType)
         {
-            case OutputType.Card:
+            case OutputType.CARD:
                 break;
 
-            case OutputType.Coins:
+            case OutputType.COIN:
                 lblItemOwn.text = string.Empty;
                 SpriteProxy.SetSpriteProxy(itemIcon, AtlasType.ATLAS_FIRSTSCREEN_ICON);
                 break;
@@ -390,7 +387,7 @@ public class ItemToolTipsPanel : WindowLayerBase
                 lblItemOwn.text = string.Empty;
                 SpriteProxy.SetSpriteProxy(itemIcon, AtlasType.ATLAS_TOP_ITEM);
                 break;
-            case OutputType.Item:
+            case OutputType.ITEM:
                 // This id shows the player's current experience instead of an owned count.
                 if (vo.Id == "900106")
                 {

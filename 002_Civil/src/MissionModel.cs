@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Civil.Data.Mission;
 using UnityEngine;
-using Config;
 using Civil.Data.Scene;
 
 
@@ -151,7 +150,7 @@ public class MissionModel
                     {
                         d.SetData(
                             vo.missionList[j].missionId
-                            , DailyMissionState.CanSubmit
+                            , DailyMissionState.Reward
                             , vo.missionList[j].missionProgressList[0].curProgress
                             , vo.missionList[j].missionProgressList[0].maxProgress);
                     }
@@ -159,7 +158,7 @@ public class MissionModel
                     {
                         d.SetData(
                             vo.missionList[j].missionId
-                            , DailyMissionState.UnFinish
+                            , DailyMissionState.Unfinished
                             , vo.missionList[j].missionProgressList[0].curProgress
                             , vo.missionList[j].missionProgressList[0].maxProgress);
                     }
@@ -178,7 +177,7 @@ public class MissionModel
                     {
                         GrowMissionVO grewVO = allGrowMission[vo.missionList[j].missionId];
 
-                        grewVO.SetData(vo.missionList[j].missionId, GrowMissionState.CanSubmit, vo.missionList[j].missionProgressList[0].curProgress, vo.missionList[j].missionProgressList[0].maxProgress);
+                        grewVO.SetData(vo.missionList[j].missionId, GrowMissionState.Reward, vo.missionList[j].missionProgressList[0].curProgress, vo.missionList[j].missionProgressList[0].maxProgress);
 
                         Dictionary<int, GrowMissionVO> rewardMission = GlobalData.GrowMissionMng.RewardMissions;
                         // Dictionary.Add throws if this id is already in RewardMissions, so a
@@ -192,7 +191,7 @@ public class MissionModel
 
                         // In the main city the commit notice is shown now; in other scenes
                         // FinishShow is set so it can be shown later.
-                        if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.CITY) //主城
+                        if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.sdBigMap) //主城
                         {
                             Messenger.Broadcast<int>("new_grow_mission_can_commit", vo.missionList[j].missionId);
                         }
@@ -290,7 +289,7 @@ public class MissionModel
                 TaskData taskData = GlobalData.MissionDataMng.GetMainMission();
                 SDKLogData.MissionStart(taskData.id);
                 Messenger.Broadcast<GcMissionVo>(MissionEvent.ADD_NEW_MISSION.ToString(), GlobalData.MissionDataMng.GCMissionVo);
-                if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.CITY) //主城
+                if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.sdBigMap) //主城
                 {
                     Messenger.Broadcast(MissionEvent.ADD_NEWMISSIONANDBE.ToString());
                 }

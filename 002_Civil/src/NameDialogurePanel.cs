@@ -1,13 +1,8 @@
 using Civil;
 using Civil.CommonItem;
-using Civil.Config;
 using Civil.Data.Mission;
 using Civil.Data.Scene;
 using Civil.Data.Strategos;
-using Civil.DataCollection;
-using Civil.OutputSetter;
-using Civil.PackageSpace;
-using Civil.TempleBag;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

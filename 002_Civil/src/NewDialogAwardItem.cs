@@ -1,9 +1,5 @@
 using Civil.CommonItem;
-using Civil.Config;
 using Civil.Data.Scene;
-using Civil.FormatTempleBag;
-using Civil.PackageSpace;
-using Civil.TempleBag;
 using System;
 using UnityEngine;
 /// <summary>
@@ -77,7 +73,7 @@ public class NewDialogAwardItem
 		case OutputType.EXP:
 			SpriteProxy.SetSpriteProxy(this.spriteIcon, AtlasType.Common);
 			break;
-		case OutputType.STRATEGOS:
+		case OutputType.GENERAL:
 			SpriteProxy.SetSpriteProxy(this.spriteIcon, AtlasType.Strategos);
 			break;
 		case OutputType.EQUIP:

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using Assets.Scripts.utils;
 using Civil;
 using Civil.Data.Skill;
-using Civil.TableNameDefine;
-using Config.ReusedLogic;
-using Config.RewardConfig;
-using DataTable;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

@@ -140,7 +140,7 @@ public class OutputGoToPlace : MonoBehaviour
                 {
                     // Goto must open the sweep panel synchronously, because GetWindow is called
                     // right after and the result is dereferenced.
-                    WindowQueueManager.Instance.Goto(WindowSourceType.CitySweepPanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstCitySweepPanel);
                     CitySystemItemVo cityData = GlobalData.CitySystemVo.CityDictionary[gotoData.target_id];
                     CitySweepPanel panel = WindowStack.Instance.GetWindow(WindowResId.CitySweepPanel) as CitySweepPanel;
                     panel.Show(cityData);
@@ -156,7 +156,7 @@ public class OutputGoToPlace : MonoBehaviour
                 break;
             case 5:
                 {
-                    WindowQueueManager.Instance.Goto(WindowSourceType.CruciataPanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstCruciataPanel);
                     CruciataPanel panel = WindowStack.Instance.GetWindow(WindowResId.CruciataPanel) as CruciataPanel;
                     panel.SetPanel(gotoData.target_id);
                 }
@@ -168,7 +168,7 @@ public class OutputGoToPlace : MonoBehaviour
                 break;
             case 7:
                 {
-                    WindowQueueManager.Instance.Goto(WindowSourceType.BigSailPanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstBigSailPanel);
                     BigSailPanel panel = WindowStack.Instance.GetWindow(WindowResId.BigSailPanel) as BigSailPanel;
                     panel.EnterSpecialPoint(gotoData.target_id);
                 }
@@ -188,24 +188,24 @@ public class OutputGoToPlace : MonoBehaviour
         {
             case 3:
                 {
-                    WindowQueueManager.Instance.Goto(WindowSourceType.QualifyingPanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstConquestPanel);
                 }
                 break;
             case 34:
                 {
-                    WindowQueueManager.Instance.Goto(WindowSourceType.CardBagPanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstCardBagPanel);
                 }
                 break;
             case 43:
                 {
-                    WindowQueueManager.Instance.Goto(WindowSourceType.GangPanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstGangPanel);
                     GangPanel panel = WindowStack.Instance.GetWindow(WindowResId.GangPanel) as GangPanel;
                     panel.SetRequestOpenShop();
                 }
                 break;
             case 62:
                 {
-                    WindowQueueManager.Instance.Goto(WindowSourceType.HouseShop);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstHouseShopPanel);
                 }
                 break;
             case 50:
@@ -213,7 +213,7 @@ public class OutputGoToPlace : MonoBehaviour
                     // Case 50 casts gotoData.type, not functionId, to StoreType. Within JumpShop,
                     // type is always 1.
                     GlobalData.StoresBaseVO.CurrentType = (StoreBaseVO.StoreType)gotoData.type;
-                    WindowQueueManager.Instance.Goto(WindowSourceType.StorePanel);
+                    WindowQueueManager.Instance.Goto(WindowSourceType.wstStorePanel);
                 }
                 break;
         }
@@ -227,11 +227,11 @@ public class OutputGoToPlace : MonoBehaviour
         switch (tmpName)
         {
             case 19:
-                WindowQueueManager.Instance.Goto(WindowSourceType.VipPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstVipPanel);
                 break;
             case 14:
                 AudioManager.Play(AudioEnum.Audio_Popup_Window);
-                WindowQueueManager.Instance.Goto(WindowSourceType.ActivityPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstActivityPanel);
                 break;
         }
     }
@@ -241,22 +241,22 @@ public class OutputGoToPlace : MonoBehaviour
         switch (jumpId)
         {
             case 55://挖宝
-                WindowQueueManager.Instance.Goto(WindowSourceType.ScoopDiamondPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstScoopDiamondPanel);
                 break;
             case 56://金字塔
-                WindowQueueManager.Instance.Goto(WindowSourceType.PyramidMapPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstPyramidMapPanel);
                 break;
             case 57://竞技场
-                WindowQueueManager.Instance.Goto(WindowSourceType.ColosseumPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstColosseumPanel);
                 break;
             case 58://护送
-                WindowQueueManager.Instance.Goto(WindowSourceType.EscortPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstEscortPanel);
                 break;
             case 61://vip商城
-                WindowQueueManager.Instance.Goto(WindowSourceType.VipShopPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstVipShopPanel);
                 break;
             case 65://黑暗神殿
-                WindowQueueManager.Instance.Goto(WindowSourceType.CruciataShadowPanel);
+                WindowQueueManager.Instance.Goto(WindowSourceType.wstCruciataShadowPanel);
                 break;
         }
     }
@@ -299,16 +299,16 @@ public class OutputGoToPlace : MonoBehaviour
                 switch (functionId)
                 {
                     case 3:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CAMPAIGN_PVP) ;
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Pvp) ;
                         break;
                     case 43:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.GANG) && GlobalData.GangDataMng.HasGang();
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Gang) && GlobalData.GangDataMng.HasGang();
                         break;
                     case 62:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.HOUSE_INTERNAL_SHOP);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Farm);
                         break;
                     case 34:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.DRAW_LOTTERY);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.MysteryCard);
                         break;
                     case 50:
                         isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ALL_SOG);
@@ -318,7 +318,7 @@ public class OutputGoToPlace : MonoBehaviour
             case 2:
                 // For cases 2 to 4, target_id must exist in CityDictionary, or the lookup throws.
                 isOpen = GlobalData.CitySystemVo.CityDictionary[mData.target_id].IsPassed 
-                    && GlobalData.FunctionOpenVO.GetState(EFunctions.SEARCH_CITY);
+                    && GlobalData.FunctionOpenVO.GetState(EFunctions.DISCOVERY);
                 break;
             case 3:
                 isOpen = GlobalData.CitySystemVo.CityDictionary[mData.target_id].IsPassed 
@@ -326,13 +326,13 @@ public class OutputGoToPlace : MonoBehaviour
                 break;
             case 4:
                 isOpen = GlobalData.CitySystemVo.CityDictionary[mData.target_id].IsPassed 
-                    && GlobalData.FunctionOpenVO.GetState(EFunctions.SHOP_CITY);
+                    && GlobalData.FunctionOpenVO.GetState(EFunctions.CityMarket);
                 break;
             case 5:
                 // This assumes GetFrotById returns a fort for every target_id; a null result
                 // throws here.
                 FortData fortData = GlobalData.CruciataVO.GetFrotById(mData.target_id);
-                isOpen = fortData.state != FortState.FORT_INACTIVE;
+                isOpen = fortData.state != FortState.closed;
                 break;
             case 6:
                 switch (functionId)
@@ -345,7 +345,7 @@ public class OutputGoToPlace : MonoBehaviour
                 }
                 break;
             case 7:
-                isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.SAILING)
+                isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.BigSail)
                     && GlobalData.BigSailVO.isPass(mData.target_id);
                 break;
             case 8:
@@ -355,16 +355,16 @@ public class OutputGoToPlace : MonoBehaviour
                         isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ARCHAEOLOGICAL_DIG);
                         break;
                     case 56:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.PYRAMID);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Pyramid);
                         break;
                     case 57:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.TOURNAMENT);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Colosseum);
                         break;
                     case 58:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CONVOY);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Escort);
                         break;
                     case 61:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.SP_V_SHOP);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.VipShop);
                         break;
                     case 65:
                         isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.PALE_DAWN);

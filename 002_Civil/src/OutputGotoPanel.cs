@@ -150,7 +150,7 @@ public class OutputGotoPanel : JallavanDialogBase
                 {
                     // Forts are kept in a window of three. Once three are held, every open fort
                     // shifts the window and takes the last slot, so the latest open forts win.
-                    bool isfirstOpen = (GlobalData.CruciataVO.GetFrotById(lists[j].target_id).state != FortState.FORT_INACTIVE);
+                    bool isfirstOpen = (GlobalData.CruciataVO.GetFrotById(lists[j].target_id).state != FortState.closed);
                     if (gotodata.Count < 3)
                     {
                         gotodata.Add(lists[j]);
@@ -168,7 +168,7 @@ public class OutputGotoPanel : JallavanDialogBase
                             // A closed fort replaces the last slot only if that slot is open, and
                             // then the scan stops.
                             FortData commprefortData = GlobalData.CruciataVO.GetFrotById(gotodata[gotodata.Count - 1].target_id);
-                            if (commprefortData.state != FortState.FORT_INACTIVE)
+                            if (commprefortData.state != FortState.closed)
                             {
                                 gotodata[0] = gotodata[1];
                                 gotodata[1] = gotodata[2];

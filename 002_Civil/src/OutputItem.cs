@@ -1,5 +1,5 @@
 using UnityEngine;
-using Assets.Scripts.Common.CommonWindow;
+using Assets.Scripts.utils;
 
 using Civil.CommonItem;
 

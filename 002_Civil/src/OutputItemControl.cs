@@ -86,7 +86,7 @@ public class OutputItemControl :  MonoBehaviour
 		int outPutId = data.outputid;
 		switch(data.ItemType)
 		{
-			case OutputType.Card:	
+			case OutputType.CARD:	
 				starObj.gameObject.SetActive(true);
 				CardData _card	= (CardData)DATA.GetItemInFileById("card", itemId);
 				AtlasType atlasType = _card.card_type > 1 ? AtlasType.Arousal : AtlasType.Card;
@@ -96,14 +96,14 @@ public class OutputItemControl :  MonoBehaviour
 				icon.spriteName = outPutId.ToString();
 				CivilCommonItem.SetCardStarts(spriteStars, _card.star);
 			break;
-			case OutputType.Skill:
+			case OutputType.GENERAL_SKILL:
 				starObj.gameObject.SetActive(false);
 				SpriteProxy.SetSpriteProxy(icon,AtlasType.Skill);
 				isCard = 0;
 				quality.spriteName = GameColorUtils.GetIconSpriteNameByQuality((byte)data.Quality);
 				icon.spriteName = outPutId.ToString();
 				break;
-			case OutputType.Item:
+			case OutputType.ITEM:
 				starObj.gameObject.SetActive(false);
 				isCard = 0;
 				ItemVo item = GlobalData.ItemDataMng.GetItemData(data.outputid);
@@ -138,13 +138,13 @@ public class OutputItemControl :  MonoBehaviour
 		int isCard = 0;
 		// CardPrefab is rewritten to Card on the passed vo itself, so the caller's object is
 		// changed too.
-		if (vo.outputType == OutputType.CardPrefab) {
-			vo.outputType = OutputType.Card;
+		if (vo.outputType == OutputType.CARD) {
+			vo.outputType = OutputType.CARD;
 		}
 
 		switch(vo.outputType)
 		{
-		case OutputType.Card:
+		case OutputType.CARD:
 			starObj.gameObject.SetActive(true);
 			CardData _card	= (CardData)DATA.GetItemInFileById("card", vo.id);
 			AtlasType atlasType = _card.card_type > 1 ? AtlasType.Arousal : AtlasType.Card;

@@ -2,12 +2,9 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Civil.GuildRaids;
-using Civil.RechargeGift;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Skill;
-using UI.Lottery;
 
 /// <summary>
 /// 统一界面的获得奖励的封装

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Civil.GuildModule;
 using Civil.CommonItem;
 using Civil.Const;
 using Civil.Data.Skill;

@@ -1,8 +1,6 @@
 using Civil.Data.Scene;
 using UnityEngine;
 using System;
-using Civil.Config;
-using Civil.Data.Bag;
 
 namespace Civil.CommonItem
 {
