@@ -28,6 +28,8 @@ public class TweenAlpha : UITweener
         set { if (rect != null) rect.alpha = value; }
     }
 
+    protected override bool hasMotion { get { return from != to; } }
+
     protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.Lerp(from, to, factor); }
 
     public static TweenAlpha Begin(GameObject go, float duration, float alpha)

@@ -28,6 +28,8 @@ public class TweenColor : UITweener
         set { if (widget != null) widget.color = value; }
     }
 
+    protected override bool hasMotion { get { return from != to; } }
+
     protected override void OnUpdate(float factor, bool isFinished) { value = Color.Lerp(from, to, factor); }
 
     public static TweenColor Begin(GameObject go, float duration, Color color)

@@ -18,6 +18,8 @@ public class TweenPosition : UITweener
         }
     }
 
+    protected override bool hasMotion { get { return from != to; } }
+
     protected override void OnUpdate(float factor, bool isFinished) { value = from * (1f - factor) + to * factor; }
 
     public static TweenPosition Begin(GameObject go, float duration, Vector3 pos) { return Begin(go, duration, pos, false); }

@@ -14,6 +14,8 @@ public class TweenRotation : UITweener
         set { transform.localRotation = value; }
     }
 
+    protected override bool hasMotion { get { return from != to; } }
+
     protected override void OnUpdate(float factor, bool isFinished)
     {
         value = quaternionLerp

@@ -12,6 +12,8 @@ public class TweenScale : UITweener
         set { transform.localScale = value; }
     }
 
+    protected override bool hasMotion { get { return from != to; } }
+
     protected override void OnUpdate(float factor, bool isFinished) { value = from * (1f - factor) + to * factor; }
 
     public static TweenScale Begin(GameObject go, float duration, Vector3 scale)

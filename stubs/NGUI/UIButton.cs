@@ -46,21 +46,22 @@ public class UIButton : UIButtonColor
         get
         {
             if (!mInitDone) OnInit();
+            FindWidget();
             return mNormalSprite;
         }
         set
         {
             if (!mInitDone) OnInit();
+            FindWidget();
             mNormalSprite = value;
             if (mSprite != null && !string.IsNullOrEmpty(value) && mState == State.Normal) mSprite.spriteName = value;
         }
     }
 
-    protected override void OnInit()
+    protected override void OnWidgetFound()
     {
-        base.OnInit();
         mSprite = mWidget as UISprite;
-        if (mSprite != null) mNormalSprite = mSprite.spriteName;
+        if (mSprite != null && string.IsNullOrEmpty(mNormalSprite)) mNormalSprite = mSprite.spriteName;
     }
 
     protected override void OnEnable()

@@ -29,11 +29,13 @@ public class UIButtonColor : UIWidgetContainer
         get
         {
             if (!mInitDone) OnInit();
+            FindWidget();
             return mDefaultColor;
         }
         set
         {
             if (!mInitDone) OnInit();
+            FindWidget();
             mDefaultColor = value;
         }
     }
@@ -48,10 +50,23 @@ public class UIButtonColor : UIWidgetContainer
     {
         mInitDone = true;
         if (tweenTarget == null) tweenTarget = gameObject;
-        mWidget = tweenTarget.GetComponent<UIWidget>();
-        if (mWidget != null) mDefaultColor = mWidget.color;
-        mStartingColor = mDefaultColor;
+        FindWidget();
     }
+
+    // The target's widget, taken when it is there (it may be added after the control).
+    protected bool FindWidget()
+    {
+        if (mWidget != null) return true;
+        if (tweenTarget == null) return false;
+        mWidget = tweenTarget.GetComponent<UIWidget>();
+        if (mWidget == null) return false;
+        mDefaultColor = mWidget.color;
+        mStartingColor = mDefaultColor;
+        OnWidgetFound();
+        return true;
+    }
+
+    protected virtual void OnWidgetFound() { }
 
     protected virtual void Awake()
     {
@@ -74,7 +89,7 @@ public class UIButtonColor : UIWidgetContainer
     {
         if (!mInitDone) OnInit();
         mState = state;
-        if (mWidget == null) return;
+        if (!FindWidget()) return;
         switch (state)
         {
             case State.Hover: mWidget.color = hover; break;

@@ -7,13 +7,16 @@ public class UIDragScrollView : MonoBehaviour
 {
     public UIScrollView scrollView;
 
-    void OnEnable()
+    void OnEnable() { Find(); }
+
+    void Find()
     {
         if (scrollView == null) scrollView = NGUITools.FindInParents<UIScrollView>(transform);
     }
 
     void OnPress(bool pressed)
     {
+        Find();
         if (scrollView != null && enabled && NGUITools.GetActive(gameObject)) scrollView.Press(pressed);
     }
 

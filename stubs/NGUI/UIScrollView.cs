@@ -46,7 +46,14 @@ public class UIScrollView : MonoBehaviour
     protected int mDragID = -10;
     protected bool mDragStarted = false;
 
-    public UIPanel panel { get { return mPanel; } }
+    public UIPanel panel
+    {
+        get
+        {
+            if (mPanel == null) mPanel = GetComponent<UIPanel>();
+            return mPanel;
+        }
+    }
 
     public bool isDragging { get { return mPressed && mDragStarted; } }
 
@@ -107,6 +114,12 @@ public class UIScrollView : MonoBehaviour
         mPanel = GetComponent<UIPanel>();
         if (mPanel != null && mPanel.clipping == UIDrawCall.Clipping.None)
             mPanel.clipping = UIDrawCall.Clipping.ConstrainButDontClip;
+    }
+
+    // The panel may be added after the scroll view.
+    protected virtual void Start()
+    {
+        if (mPanel == null) Awake();
     }
 
     protected virtual void OnEnable() { list.Add(this); }

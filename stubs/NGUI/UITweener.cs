@@ -5,7 +5,9 @@
 // starts over; PingPong goes back and forth. PlayForward/PlayReverse enable it (running one step
 // at once, as NGUI does); ResetToBeginning puts it back at its start; Begin adds or reuses the
 // tween on an object and starts it from the present value. A tween added to an object (as the view
-// files do) starts with from and to at the object's present value, as one added in the editor.
+// files do) starts with from and to at the object's present value, as one added in the editor; a
+// tween whose from and to are the same leaves its value alone (so a view's tween, whose designed
+// values the view files do not hold, does not pull its object back when it plays).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -177,6 +179,7 @@ public abstract class UITweener : MonoBehaviour
         else if (method == Method.BounceIn) val = BounceLogic(val);
         else if (method == Method.BounceOut) val = 1f - BounceLogic(1f - val);
 
+        if (!hasMotion) return;
         OnUpdate(animationCurve != null ? animationCurve.Evaluate(val) : val, isFinished);
     }
 
@@ -217,6 +220,9 @@ public abstract class UITweener : MonoBehaviour
     }
 
     protected abstract void OnUpdate(float factor, bool isFinished);
+
+    // Whether from and to differ.
+    protected abstract bool hasMotion { get; }
 
     // The tween of that type on the object (added when missing), set to play once over the duration
     // from factor 0.
