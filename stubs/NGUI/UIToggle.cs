@@ -81,12 +81,8 @@ public class UIToggle : UIWidgetContainer
         // Turning on one of a group turns the others off.
         if (group != 0 && state)
         {
-            for (int i = 0; i < list.size;)
-            {
-                UIToggle cb = list[i];
+            foreach (UIToggle cb in list.ToArray())
                 if (cb != this && cb.group == group) cb.Set(false);
-                if (list.size != 0 && list[i] == cb) ++i;
-            }
         }
 
         mIsActive = state;
