@@ -381,9 +381,9 @@ public class UnifyAwardPanel : WindowLayerBase
         tweenRotationCard.SetOnFinished(delegate
         {
             PlayCardIdelEffect();
-            // Only an already owned card of type Card converts to fragments. Every other card
+            // Only an already owned troop card converts to fragments. Every other card
             // unlocks clicks at once.
-            if (awardVo.IsCardAcquire == 1 && cardvo.GetCardType() == CardDataType.Card)
+            if (awardVo.IsCardAcquire == 1 && cardvo.GetCardType() == CardDataType.Troop)
             {
                 StartCoroutine(CardConvertEffect(cardvo));
             }
