@@ -70,6 +70,12 @@ function H.defclass(cls, statics, ctor, gc, tostr, eq)
       local g = c.getters[k]; if g ~= nil then return g(self) end
       c = parentOf(c)
     until not c
+    c = cls
+    repeat
+      local g = c.sgetters[k]; if g ~= nil then return g(self) end
+      local m = c.smethods[k]; if m ~= nil then return m end
+      c = parentOf(c)
+    until not c
     error(format('%s has no member %s', name, tostring(k)), 2)
   end
   mt.__newindex = function(self, k, v)

@@ -1,0 +1,88 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2007_GC_CARD_REMOVE_RED_DOT : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2007_GC_CARD_REMOVE_RED_DOT o;
+			o=new C2007_GC_CARD_REMOVE_RED_DOT();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_CmdKey(IntPtr l) {
+		try {
+			pushValue(l,C2007_GC_CARD_REMOVE_RED_DOT.CmdKey);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_status(IntPtr l) {
+		try {
+			C2007_GC_CARD_REMOVE_RED_DOT self=(C2007_GC_CARD_REMOVE_RED_DOT)checkSelf(l);
+			pushValue(l,self.status);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_status(IntPtr l) {
+		try {
+			C2007_GC_CARD_REMOVE_RED_DOT self=(C2007_GC_CARD_REMOVE_RED_DOT)checkSelf(l);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_cardModelId(IntPtr l) {
+		try {
+			C2007_GC_CARD_REMOVE_RED_DOT self=(C2007_GC_CARD_REMOVE_RED_DOT)checkSelf(l);
+			pushValue(l,self.cardModelId);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_cardModelId(IntPtr l) {
+		try {
+			C2007_GC_CARD_REMOVE_RED_DOT self=(C2007_GC_CARD_REMOVE_RED_DOT)checkSelf(l);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.cardModelId=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2007_GC_CARD_REMOVE_RED_DOT");
+		addMember(l,"CmdKey",get_CmdKey,null,false);
+		addMember(l,"status",get_status,set_status,true);
+		addMember(l,"cardModelId",get_cardModelId,set_cardModelId,true);
+		createTypeMetatable(l,constructor, typeof(C2007_GC_CARD_REMOVE_RED_DOT),typeof(Net.Package.ProtocolBase));
+	}
+}

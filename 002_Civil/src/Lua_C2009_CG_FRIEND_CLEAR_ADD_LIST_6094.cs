@@ -1,0 +1,22 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2009_CG_FRIEND_CLEAR_ADD_LIST_6094 : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2009_CG_FRIEND_CLEAR_ADD_LIST_6094 o;
+			o=new C2009_CG_FRIEND_CLEAR_ADD_LIST_6094();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2009_CG_FRIEND_CLEAR_ADD_LIST_6094");
+		createTypeMetatable(l,constructor, typeof(C2009_CG_FRIEND_CLEAR_ADD_LIST_6094),typeof(Net.Package.ProtocolBase));
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2051_CG_CHANNEL_BUY_1010 : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2051_CG_CHANNEL_BUY_1010 o;
+			o=new C2051_CG_CHANNEL_BUY_1010();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2051_CG_CHANNEL_BUY_1010");
+		createTypeMetatable(l,constructor, typeof(C2051_CG_CHANNEL_BUY_1010),typeof(Net.Package.ProtocolBase));
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2059_CG_PYRAMID_CHEST_1005 : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2059_CG_PYRAMID_CHEST_1005 o;
+			o=new C2059_CG_PYRAMID_CHEST_1005();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_index(IntPtr l) {
+		try {
+			C2059_CG_PYRAMID_CHEST_1005 self=(C2059_CG_PYRAMID_CHEST_1005)checkSelf(l);
+			pushValue(l,self.index);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_index(IntPtr l) {
+		try {
+			C2059_CG_PYRAMID_CHEST_1005 self=(C2059_CG_PYRAMID_CHEST_1005)checkSelf(l);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.index=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2059_CG_PYRAMID_CHEST_1005");
+		addMember(l,"index",get_index,set_index,true);
+		createTypeMetatable(l,constructor, typeof(C2059_CG_PYRAMID_CHEST_1005),typeof(Net.Package.ProtocolBase));
+	}
+}
