@@ -43,6 +43,17 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void ScriptBuildsPacketAndSetsItsFields()
+        {
+            using var state = NewState(Lua_C2001_CG_LOGIN_108.reg);
+            var packet = state.doString(@"
+                local p = C2001_CG_LOGIN_108()
+                p.playerId = 10000000123
+                return p");
+            Assert.Equal(10000000123L, Assert.IsType<C2001_CG_LOGIN_108>(packet).playerId);
+        }
+
+        [Fact]
         public void ScriptCallsStaticFunctionAndReadsEnumValue()
         {
             using var state = NewState(Lua_DataBase.reg, Lua_AttrData.reg, Lua_DataBaseFactory.reg, Lua_GameEvent.reg);
@@ -52,6 +63,21 @@ namespace Civil.Tests
                 return row, GameEvent.ge_heart");
             Assert.Equal(4, Assert.IsType<AttrData>(ret[0]).star);
             Assert.Equal((double)(int)GameEvent.ge_heart, ret[1]);
+        }
+
+        [Fact]
+        public void LuaFunctionIsCalledBackAsAMessengerListener()
+        {
+            using var state = NewState(Lua_ScriptMessageHandler.reg);
+            GameObject go = new GameObject("handler");
+            state["handler"] = go.AddComponent<ScriptMessageHandler>();
+            state.doString(@"
+                function onEvent(v) got = v end
+                handler:AddListener2('lua_test_event', onEvent)");
+            Messenger.Broadcast<object>("lua_test_event", "from C#");
+            Assert.Equal("from C#", state["got"]);
+            state.doString("handler:RemoveListener2('lua_test_event', onEvent)");
+            UnityEngine.Object.Destroy(go);
         }
 
         [Fact]

@@ -1,0 +1,88 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2001_GC_DELETE : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2001_GC_DELETE o;
+			o=new C2001_GC_DELETE();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_CmdKey(IntPtr l) {
+		try {
+			pushValue(l,C2001_GC_DELETE.CmdKey);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_status(IntPtr l) {
+		try {
+			C2001_GC_DELETE self=(C2001_GC_DELETE)checkSelf(l);
+			pushValue(l,self.status);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_status(IntPtr l) {
+		try {
+			C2001_GC_DELETE self=(C2001_GC_DELETE)checkSelf(l);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_playerId(IntPtr l) {
+		try {
+			C2001_GC_DELETE self=(C2001_GC_DELETE)checkSelf(l);
+			pushValue(l,self.playerId);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_playerId(IntPtr l) {
+		try {
+			C2001_GC_DELETE self=(C2001_GC_DELETE)checkSelf(l);
+			System.Int64 v;
+			checkType(l,2,out v);
+			self.playerId=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2001_GC_DELETE");
+		addMember(l,"CmdKey",get_CmdKey,null,false);
+		addMember(l,"status",get_status,set_status,true);
+		addMember(l,"playerId",get_playerId,set_playerId,true);
+		createTypeMetatable(l,constructor, typeof(C2001_GC_DELETE),typeof(Net.Package.ProtocolBase));
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2001_GC_GET_RATION_CD : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2001_GC_GET_RATION_CD o;
+			o=new C2001_GC_GET_RATION_CD();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_CmdKey(IntPtr l) {
+		try {
+			pushValue(l,C2001_GC_GET_RATION_CD.CmdKey);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_status(IntPtr l) {
+		try {
+			C2001_GC_GET_RATION_CD self=(C2001_GC_GET_RATION_CD)checkSelf(l);
+			pushValue(l,self.status);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_status(IntPtr l) {
+		try {
+			C2001_GC_GET_RATION_CD self=(C2001_GC_GET_RATION_CD)checkSelf(l);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_recoverTime(IntPtr l) {
+		try {
+			C2001_GC_GET_RATION_CD self=(C2001_GC_GET_RATION_CD)checkSelf(l);
+			pushValue(l,self.recoverTime);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_recoverTime(IntPtr l) {
+		try {
+			C2001_GC_GET_RATION_CD self=(C2001_GC_GET_RATION_CD)checkSelf(l);
+			System.Int64 v;
+			checkType(l,2,out v);
+			self.recoverTime=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2001_GC_GET_RATION_CD");
+		addMember(l,"CmdKey",get_CmdKey,null,false);
+		addMember(l,"status",get_status,set_status,true);
+		addMember(l,"recoverTime",get_recoverTime,set_recoverTime,true);
+		createTypeMetatable(l,constructor, typeof(C2001_GC_GET_RATION_CD),typeof(Net.Package.ProtocolBase));
+	}
+}

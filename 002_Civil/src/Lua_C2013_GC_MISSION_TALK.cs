@@ -1,0 +1,61 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2013_GC_MISSION_TALK : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2013_GC_MISSION_TALK o;
+			o=new C2013_GC_MISSION_TALK();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_CmdKey(IntPtr l) {
+		try {
+			pushValue(l,C2013_GC_MISSION_TALK.CmdKey);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_status(IntPtr l) {
+		try {
+			C2013_GC_MISSION_TALK self=(C2013_GC_MISSION_TALK)checkSelf(l);
+			pushValue(l,self.status);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_status(IntPtr l) {
+		try {
+			C2013_GC_MISSION_TALK self=(C2013_GC_MISSION_TALK)checkSelf(l);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2013_GC_MISSION_TALK");
+		addMember(l,"CmdKey",get_CmdKey,null,false);
+		addMember(l,"status",get_status,set_status,true);
+		createTypeMetatable(l,constructor, typeof(C2013_GC_MISSION_TALK),typeof(Net.Package.ProtocolBase));
+	}
+}

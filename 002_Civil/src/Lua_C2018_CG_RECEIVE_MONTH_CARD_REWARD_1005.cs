@@ -1,0 +1,22 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2018_CG_RECEIVE_MONTH_CARD_REWARD_1005 : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2018_CG_RECEIVE_MONTH_CARD_REWARD_1005 o;
+			o=new C2018_CG_RECEIVE_MONTH_CARD_REWARD_1005();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2018_CG_RECEIVE_MONTH_CARD_REWARD_1005");
+		createTypeMetatable(l,constructor, typeof(C2018_CG_RECEIVE_MONTH_CARD_REWARD_1005),typeof(Net.Package.ProtocolBase));
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2063_GC_VIP_SHOP_REFRESH : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			C2063_GC_VIP_SHOP_REFRESH o;
+			o=new C2063_GC_VIP_SHOP_REFRESH();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_CmdKey(IntPtr l) {
+		try {
+			pushValue(l,C2063_GC_VIP_SHOP_REFRESH.CmdKey);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_status(IntPtr l) {
+		try {
+			C2063_GC_VIP_SHOP_REFRESH self=(C2063_GC_VIP_SHOP_REFRESH)checkSelf(l);
+			pushValue(l,self.status);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_status(IntPtr l) {
+		try {
+			C2063_GC_VIP_SHOP_REFRESH self=(C2063_GC_VIP_SHOP_REFRESH)checkSelf(l);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2063_GC_VIP_SHOP_REFRESH");
+		addMember(l,"CmdKey",get_CmdKey,null,false);
+		addMember(l,"status",get_status,set_status,true);
+		createTypeMetatable(l,constructor, typeof(C2063_GC_VIP_SHOP_REFRESH),typeof(Net.Package.ProtocolBase));
+	}
+}
