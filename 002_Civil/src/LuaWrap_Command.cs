@@ -3,7 +3,6 @@ using System;
 using SLua;
 using LuaInterface;
 using Net.Package;
-using Config;
 /// <summary>
 /// Lua binding for C2010_GC_RESPONSE_FAST_CHAT. Scripts can construct it, read its fixed command
 /// key, and read or write status and id.

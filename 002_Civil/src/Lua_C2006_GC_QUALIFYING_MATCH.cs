@@ -1,6 +1,5 @@
 using Net.Package;
 using UnityEngine;
-using Config;
 using System;
 using LuaInterface;
  

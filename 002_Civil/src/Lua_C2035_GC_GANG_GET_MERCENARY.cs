@@ -1,4 +1,3 @@
-using Config;
 using LuaInterface;
 using Net.Package;
 using SLua;

@@ -1,6 +1,5 @@
 using System;
 using Net;
-using Config;
 using SLua;
 using LuaInterface;
 //自动生成，勿修改

@@ -1,7 +1,6 @@
 using System;
 using Net;
 using Net.Package;
-using Config;
 
 /// <summary>
 /// Exposes C2062_GC_GANG_WAR_GET_POINT_PROGRESS to Lua; every callback follows the SLua rule of

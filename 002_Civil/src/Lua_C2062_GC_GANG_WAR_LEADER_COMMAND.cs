@@ -1,7 +1,6 @@
 using System;
 using Net;
 using Net.Package;
-using Config;
 
 /// <summary>
 /// Exposes C2062_GC_GANG_WAR_LEADER_COMMAND to Lua; it carries only status besides its command key.

@@ -1,7 +1,6 @@
 using System;
 using Net;
 using Net.Package;
-using Config;
 
 /// <summary>
 /// Exposes C2062_GC_GANG_WAR_NOTICE_LEADER_MOVE to Lua, carrying status, the gang id and the point

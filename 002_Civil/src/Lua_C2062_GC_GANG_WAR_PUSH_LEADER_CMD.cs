@@ -1,7 +1,6 @@
 using System;
 using Net;
 using Net.Package;
-using Config;
 
 /// <summary>
 /// Exposes C2062_GC_GANG_WAR_PUSH_LEADER_CMD to Lua, carrying a leader's command code and its

@@ -1,7 +1,6 @@
 using System;
 using Net;
 using Net.Package;
-using Config;
 
 /// <summary>
 /// Exposes C2062_GC_GANG_WAR_PUSH_POINT_ALERT to Lua, carrying status and the point the alert is

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Sockets;
 using Net.Package;
-using Config;
 using LuaInterface;
 using SLua;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Mathf = DestMath;
 using SLua;
 using LuaInterface;
 using Net.Package;
