@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Threading;
+using Civil;
 
 /// <summary>
 /// 载入控制器
