@@ -72,7 +72,7 @@ public class NoticePanel : DomamolDialogBase
     private void OnClickClose(GameObject go)
     {
         Close();
-        SDKLogData.ActCompleted(PlayerActData.NOTICE, SDKActLogType.GetNameByType(PlayerActData.NOTICE));
+        SDKLogData.ActCompleted(SDKActLogType.LoginNotice, SDKActLogType.GetNameByType(SDKActLogType.LoginNotice));
     }
 
 
