@@ -38,7 +38,7 @@ public class BagDataModel
 
         //全部刷新
         Messenger.Broadcast("bagTip");
-        Messenger.Broadcast(BagEvent.REFRESH_ALL_ITEM_BAGINFO.ToString());
+        Messenger.Broadcast(BagEvent.bag_gc_container.ToString());
     }
 
     // 处理服务器返回 GC_UPDATE_ITEM_NUMB 更新物品数量
@@ -57,7 +57,7 @@ public class BagDataModel
         // -num.
         int num = GlobalData.ItemDataMng.SetItemNum(vo);
         //更新
-        Messenger.Broadcast<int>(BagEvent.REFRESH_ONLY_ITEM_BAGINFO.ToString(), vo.itemId);
+        Messenger.Broadcast<int>(BagEvent.bag_gc_update_item_num.ToString(), vo.itemId);
 
         //Little addition of friendliness
         Messenger.Broadcast("strategos_update_tip");
@@ -98,7 +98,7 @@ public class BagDataModel
         }
 
         //添加
-        Messenger.Broadcast<ItemVo>(BagEvent.REFRESH_ADD_ITEM_BAGINFO.ToString(), itemvo);
+        Messenger.Broadcast<ItemVo>(BagEvent.bag_gc_add_item.ToString(), itemvo);
         //Little addition of friendliness
         Messenger.Broadcast("strategos_update_tip");
         Messenger.Broadcast("StoneMatrixEvent_UpdateRedTips");
@@ -122,7 +122,7 @@ public class BagDataModel
         int num = GlobalData.ItemDataMng.DelItemByID(vo, out itemId);
 
         //删除
-        Messenger.Broadcast(BagEvent.REFRESH_DELETE_ITEM_BAGINFO.ToString());
+        Messenger.Broadcast(BagEvent.bag_gc_remove_item.ToString());
 
         //Little addition of friendliness
         Messenger.Broadcast("StoneMatrixEvent_UpdateRedTips");
@@ -145,7 +145,7 @@ public class BagDataModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(vo.status));
             return;
         }
-        Messenger.Broadcast(BagEvent.REFRESH_SELL_ITEM_BAGINFO.ToString());
+        Messenger.Broadcast(BagEvent.bag_gc_sell.ToString());
     }
 
     // 处理服务器返回 GC_USE
@@ -159,7 +159,7 @@ public class BagDataModel
             return;
         }
         //使用物品：成功后刷新界面 
-        Messenger.Broadcast(BagEvent.REFRESH_USE_ITEM_BAGINFO.ToString());
+        Messenger.Broadcast(BagEvent.bag_gc_use.ToString());
     }
 
     // 使用物品

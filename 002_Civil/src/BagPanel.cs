@@ -153,12 +153,12 @@ public class BagPanel: JallavanDialogBase
 		UIEventListener.Get(this.backBtn).onClick += this.BackBtnClick;
 
 		//监听
-		Messenger.AddListener(BagEvent.SELL.ToString(), this.UpdateTmpBaseItem);
-		Messenger.AddListener(BagEvent.USE.ToString(), this.UpdateTmpBaseItem);
-		Messenger.AddListener(BagEvent.UPDATE_ITEMS.ToString(), this.UpdateItemList);
-		Messenger.AddListener<ItemVo>(BagEvent.NEW_ITEM.ToString(), this.AddNewItem);
-		Messenger.AddListener(BagEvent.SELLITEM.ToString(), this.SellUpdateItem);
-		Messenger.AddListener<int>(BagEvent.UPDATE_NUM.ToString(), this.UpdateItemNum);
+		Messenger.AddListener(BagEvent.bag_gc_sell.ToString(), this.UpdateTmpBaseItem);
+		Messenger.AddListener(BagEvent.bag_gc_use.ToString(), this.UpdateTmpBaseItem);
+		Messenger.AddListener(BagEvent.bag_gc_container.ToString(), this.UpdateItemList);
+		Messenger.AddListener<ItemVo>(BagEvent.bag_gc_add_item.ToString(), this.AddNewItem);
+		Messenger.AddListener(BagEvent.bag_gc_remove_item.ToString(), this.SellUpdateItem);
+		Messenger.AddListener<int>(BagEvent.bag_gc_update_item_num.ToString(), this.UpdateItemNum);
 
 	}
 
@@ -170,13 +170,13 @@ public class BagPanel: JallavanDialogBase
 	{
 		base.Dispose();
 
-		Messenger.RemoveListener(BagEvent.UPDATE_ITEMS.ToString(), this.UpdateItemList);
-		Messenger.RemoveListener<ItemVo>(BagEvent.NEW_ITEM.ToString(), this.AddNewItem);
-		Messenger.RemoveListener(BagEvent.SELLITEM.ToString(), this.SellUpdateItem);
-		Messenger.RemoveListener<int>(BagEvent.UPDATE_NUM.ToString(), this.UpdateItemNum);
+		Messenger.RemoveListener(BagEvent.bag_gc_container.ToString(), this.UpdateItemList);
+		Messenger.RemoveListener<ItemVo>(BagEvent.bag_gc_add_item.ToString(), this.AddNewItem);
+		Messenger.RemoveListener(BagEvent.bag_gc_remove_item.ToString(), this.SellUpdateItem);
+		Messenger.RemoveListener<int>(BagEvent.bag_gc_update_item_num.ToString(), this.UpdateItemNum);
 
-		Messenger.RemoveListener(BagEvent.SELL.ToString(), this.UpdateTmpBaseItem);
-		Messenger.RemoveListener(BagEvent.USE.ToString(), this.UpdateTmpBaseItem);
+		Messenger.RemoveListener(BagEvent.bag_gc_sell.ToString(), this.UpdateTmpBaseItem);
+		Messenger.RemoveListener(BagEvent.bag_gc_use.ToString(), this.UpdateTmpBaseItem);
 
 		if (this.itemAsset != null)
 		{

@@ -93,15 +93,15 @@ public class BagSellPanel : JallavanDialogBase
 
 		// The same SELL/USE events also refresh BagPanel. Here they play the reward effect and
 		// close the dialog.
-		Messenger.AddListener(BagEvent.SELL.ToString(), this.SellCallBack);
-		Messenger.AddListener(BagEvent.USE.ToString(), this.UseCallBack);
+		Messenger.AddListener(BagEvent.bag_gc_sell.ToString(), this.SellCallBack);
+		Messenger.AddListener(BagEvent.bag_gc_use.ToString(), this.UseCallBack);
 	}
 
 	protected override void Dispose()
 	{
 		base.Dispose();
-		Messenger.RemoveListener(BagEvent.SELL.ToString(), this.SellCallBack);
-		Messenger.RemoveListener(BagEvent.USE.ToString(), this.UseCallBack);
+		Messenger.RemoveListener(BagEvent.bag_gc_sell.ToString(), this.SellCallBack);
+		Messenger.RemoveListener(BagEvent.bag_gc_use.ToString(), this.UseCallBack);
 	}
 
 	// 这里是增加道具限制的

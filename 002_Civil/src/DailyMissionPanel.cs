@@ -50,7 +50,7 @@ public class DailyMissionPanel : JallavanDialogBase
 
         // Paired with RemoveListener in Dispose. Otherwise a closed panel would still receive
         // updates.
-        Messenger.AddListener(MissionEvent.DAILY_MISSION_UPTATE.ToString(), DAILY_MISSION_UPTATE);
+        Messenger.AddListener(MissionEvent.DAILY_MISSION_UPDATE.ToString(), DAILY_MISSION_UPTATE);
 
 
 
@@ -59,7 +59,7 @@ public class DailyMissionPanel : JallavanDialogBase
     {
         base.Dispose();
 
-        Messenger.RemoveListener(MissionEvent.DAILY_MISSION_UPTATE.ToString(), DAILY_MISSION_UPTATE);
+        Messenger.RemoveListener(MissionEvent.DAILY_MISSION_UPDATE.ToString(), DAILY_MISSION_UPTATE);
 
     }
 

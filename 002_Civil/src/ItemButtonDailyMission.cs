@@ -8,7 +8,7 @@ public class ItemButtonDailyMission : MonoBehaviour
     {
         goHint = transform.Find("SpriteHint").gameObject;
 
-        Messenger.AddListener(MissionEvent.DAILY_MISSION_UPTATE.ToString(), GC_FINISH_DAILY_MISSION);
+        Messenger.AddListener(MissionEvent.DAILY_MISSION_UPDATE.ToString(), GC_FINISH_DAILY_MISSION);
 
         GC_FINISH_DAILY_MISSION();
     }
@@ -38,6 +38,6 @@ public class ItemButtonDailyMission : MonoBehaviour
 
     void OnDestroy()
     {
-        Messenger.RemoveListener(MissionEvent.DAILY_MISSION_UPTATE.ToString(), GC_FINISH_DAILY_MISSION);
+        Messenger.RemoveListener(MissionEvent.DAILY_MISSION_UPDATE.ToString(), GC_FINISH_DAILY_MISSION);
     }
 }

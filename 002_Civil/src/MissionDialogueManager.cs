@@ -38,8 +38,8 @@ public class MissionDialogueManager : WindowControl
         }
         // Listeners added here must match the removals in Dispose, or handlers stay registered
         // after the window is gone.
-        Messenger.AddListener<GcMissionVo>(MissionEvent.GET_MISSION.ToString(), GetMission);
-        Messenger.AddListener(MissionEvent.MISSION_STATE.ToString(), HandlerMission);
+        Messenger.AddListener<GcMissionVo>(MissionEvent.me_get_mission.ToString(), GetMission);
+        Messenger.AddListener(MissionEvent.me_handler_mission.ToString(), HandlerMission);
         Messenger.AddListener<List<string>>(MissionEvent.MISION_RESULT.ToString(), CommitMission);
     }
 
@@ -60,8 +60,8 @@ public class MissionDialogueManager : WindowControl
 
     public override void Dispose()
     {
-        Messenger.RemoveListener<GcMissionVo>(MissionEvent.GET_MISSION.ToString(), GetMission);
-        Messenger.RemoveListener(MissionEvent.MISSION_STATE.ToString(), HandlerMission);
+        Messenger.RemoveListener<GcMissionVo>(MissionEvent.me_get_mission.ToString(), GetMission);
+        Messenger.RemoveListener(MissionEvent.me_handler_mission.ToString(), HandlerMission);
         Messenger.RemoveListener<List<string>>(MissionEvent.MISION_RESULT.ToString(), CommitMission);
     }
 

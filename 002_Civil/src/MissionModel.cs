@@ -74,11 +74,11 @@ public class MissionModel
         {
             TaskData mainData = GlobalData.MissionDataMng.GetMainMission();
             GlobalData.DailyMissionMng.Update(vo);
-            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
+            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
 
             GlobalData.GrowMissionMng.Update(vo);
-            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
-            Messenger.Broadcast<GcMissionVo>(MissionEvent.C_MISSION_INIT.ToString(), data);
+            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
+            Messenger.Broadcast<GcMissionVo>(MissionEvent.me_get_mission.ToString(), data);
             listMission mainGcMission = GlobalData.MissionDataMng.GetPushUpMainMission();
             
             // A main mission that is already waiting for submission is submitted right away after
@@ -204,9 +204,9 @@ public class MissionModel
             }
         }
         // These are broadcast once after the whole batch, even if nothing in it changed.
-        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
-        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
-        Messenger.Broadcast(MissionEvent.MISSION_UPDATE_FINISH.ToString());
+        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
+        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
+        Messenger.Broadcast(MissionEvent.me_handler_mission.ToString());
     }
 
     private void GC_SUBMIT_MISSION(object val)
@@ -238,7 +238,7 @@ public class MissionModel
                         SDKLogData.MissionStart(gcMission.missionId);
                     }
                     SDKLogData.MissionCompleted(gcMission.missionId);
-                    Messenger.Broadcast<int>(MissionEvent.COMPLETE_MISSION.ToString(), missionId);
+                    Messenger.Broadcast<int>(MissionEvent.me_finish_main_mission.ToString(), missionId);
                 }
             }
 
@@ -247,7 +247,7 @@ public class MissionModel
         if (GlobalData.DailyMissionMng.DicDailyMissions.ContainsKey(missionId))
         {
             GlobalData.DailyMissionMng.Remove(missionId);
-            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
+            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
         }
 
         // Growth missions are removed from RewardMissions, where the wait-submit update moved
@@ -255,7 +255,7 @@ public class MissionModel
         if (GlobalData.GrowMissionMng.RewardMissions.ContainsKey(missionId))
         {
             GlobalData.GrowMissionMng.RewardMissions.Remove(missionId);
-            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
+            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
         }
 
     }
@@ -305,11 +305,11 @@ public class MissionModel
         }
 
         GlobalData.DailyMissionMng.Update(vo);
-        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
+        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
 
         //成长任务
         GlobalData.GrowMissionMng.AddGrowMission(vo);
-        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
+        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
     }
 
     private void GC_FRISH_BATTLE(object val)
