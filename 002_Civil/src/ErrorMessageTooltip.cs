@@ -1,4 +1,3 @@
-using CLUALib.Util;
 using UnityEngine;
 
 /// <summary>

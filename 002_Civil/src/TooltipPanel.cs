@@ -1,4 +1,3 @@
-using CustomLua;
 
 /// <summary>
 /// 提示Panel。

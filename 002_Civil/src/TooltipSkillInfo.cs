@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Civil.Const;
-using Skill.Settings.Vo;
 
 public class TooltipSkillInfo : WindowControl
 {

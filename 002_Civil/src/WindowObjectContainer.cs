@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using DestMath;
 
 /// <summary>
 /// 窗口容器，可以用于创建父子关系

@@ -6,21 +6,21 @@ public class WindowQueueRegister {
 
     public static void Initialize()
     {
-        RegisterGoto(WindowSourceType.CruciataPanel, WindowResId.CruciataPanel);
-        RegisterGoto(WindowSourceType.BigSailPanel, WindowResId.BigSailPanel);
-        RegisterGoto(WindowSourceType.QualifyingPanel, WindowResId.QualifyingPanel);
-        RegisterGoto(WindowSourceType.CardBagPanel, WindowResId.CardBagPanel);
-        RegisterGoto(WindowSourceType.GangPanel, WindowResId.GangPanel);
-        RegisterGoto(WindowSourceType.VipPanel, WindowResId.VipPanel);
-        RegisterGoto(WindowSourceType.ActivityPanel, WindowResId.ActivityPanel);
-        RegisterGoto(WindowSourceType.ScoopDiamondPanel, WindowResId.ScoopDiamondPanel);
-        RegisterGoto(WindowSourceType.PyramidMapPanel, WindowResId.PyramidMapPanel);
-        RegisterGoto(WindowSourceType.ColosseumPanel, WindowResId.ColosseumPanel);
-        RegisterGoto(WindowSourceType.VipShopPanel,WindowResId.VipShopPanel);
-        RegisterGoto(WindowSourceType.EscortPanel, WindowResId.EscortPanel);
-        RegisterGoto(WindowSourceType.CruciataShadowPanel, WindowResId.CruciataShadowPanel);
-        RegisterGoto(WindowSourceType.CitySweepPanel, WindowResId.CitySweepPanel);
-        RegisterGoto(WindowSourceType.StorePanel, WindowResId.StorePanel);
+        RegisterGoto(WindowSourceType.wstCruciataPanel, WindowResId.CruciataPanel);
+        RegisterGoto(WindowSourceType.wstBigSailPanel, WindowResId.BigSailPanel);
+        RegisterGoto(WindowSourceType.wstConquestPanel, WindowResId.QualifyingPanel);
+        RegisterGoto(WindowSourceType.wstCardBagPanel, WindowResId.CardBagPanel);
+        RegisterGoto(WindowSourceType.wstGangPanel, WindowResId.GangPanel);
+        RegisterGoto(WindowSourceType.wstVipPanel, WindowResId.VipPanel);
+        RegisterGoto(WindowSourceType.wstActivityPanel, WindowResId.ActivityPanel);
+        RegisterGoto(WindowSourceType.wstScoopDiamondPanel, WindowResId.ScoopDiamondPanel);
+        RegisterGoto(WindowSourceType.wstPyramidMapPanel, WindowResId.PyramidMapPanel);
+        RegisterGoto(WindowSourceType.wstColosseumPanel, WindowResId.ColosseumPanel);
+        RegisterGoto(WindowSourceType.wstVipShopPanel,WindowResId.VipShopPanel);
+        RegisterGoto(WindowSourceType.wstEscortPanel, WindowResId.EscortPanel);
+        RegisterGoto(WindowSourceType.wstCruciataShadowPanel, WindowResId.CruciataShadowPanel);
+        RegisterGoto(WindowSourceType.wstCitySweepPanel, WindowResId.CitySweepPanel);
+        RegisterGoto(WindowSourceType.wstStorePanel, WindowResId.StorePanel);
         RegisterHouseShop();
         RegisterExceptiond();
     }
@@ -32,7 +32,7 @@ public class WindowQueueRegister {
         WindowQueue windowQueue_shanghai = new WindowQueue();
         {
             WindowQueuePath windowQueuePath = new WindowQueuePath();
-            windowQueuePath.EventType = WindowEventType.OPEN_WINDOW;
+            windowQueuePath.EventType = WindowEventType.wetWindow;
             windowQueuePath.window = windowResId;
             // lastWindow is false for the queue step of these single-window routes.
             windowQueuePath.lastWindow = false;
@@ -40,7 +40,7 @@ public class WindowQueueRegister {
         }
         {
             WindowQueuePath windowQueuePath = new WindowQueuePath();
-            windowQueuePath.EventType = WindowEventType.OPEN_WINDOW;
+            windowQueuePath.EventType = WindowEventType.wetWindow;
             windowQueuePath.window = windowResId;
             windowQueue_shanghai.AddConditionPath(windowQueuePath);
         }
@@ -55,14 +55,14 @@ public class WindowQueueRegister {
             WindowQueuePath windowQueuePath = new WindowQueuePath();
             // The house shop route first changes to the house shop scene, then opens the store
             // window there.
-            windowQueuePath.EventType = WindowEventType.CHANGE_SCENE;
-            windowQueuePath.NextSceneDefine = SceneDefinition.HOUSESHOPUI;//中途
+            windowQueuePath.EventType = WindowEventType.wetScene;
+            windowQueuePath.NextSceneDefine = SceneDefinition.sdHomestead;//中途
             windowQueue_IratheHouse_Store.AddQueuePath(windowQueuePath);
         }
 
         {
             WindowQueuePath windowQueuePath = new WindowQueuePath();
-            windowQueuePath.EventType = WindowEventType.OPEN_WINDOW;
+            windowQueuePath.EventType = WindowEventType.wetWindow;
             windowQueuePath.window = WindowResId.HouseStorePanel;
             windowQueue_IratheHouse_Store.AddQueuePath(windowQueuePath);
         }
@@ -71,13 +71,13 @@ public class WindowQueueRegister {
             // The condition path expects a change from the house shop scene to the main city
             // scene.
             WindowQueuePath windowQueuePath = new WindowQueuePath();
-            windowQueuePath.EventType = WindowEventType.CHANGE_SCENE;
-            windowQueuePath.LastSceneDefine = SceneDefinition.HOUSESHOPUI; //小岛商店的
-            windowQueuePath.NextSceneDefine = SceneDefinition.MAINCITYUI;//终点
+            windowQueuePath.EventType = WindowEventType.wetScene;
+            windowQueuePath.LastSceneDefine = SceneDefinition.sdHomestead; //小岛商店的
+            windowQueuePath.NextSceneDefine = SceneDefinition.sdBigMap;//终点
             windowQueue_IratheHouse_Store.AddConditionPath(windowQueuePath);
         }
 
-        WindowQueueManager.Instance.Register(WindowSourceType.HouseShop, windowQueue_IratheHouse_Store);
+        WindowQueueManager.Instance.Register(WindowSourceType.wstHouseShopPanel, windowQueue_IratheHouse_Store);
     }
 
     static void RegisterExceptiond()

@@ -24,6 +24,8 @@ public class WindowEffectManager
                 windowEffect = go.GetIfNotAdd<WindowOpenScaleEffect>();
                 break;
             case UIEffectType.uetOpenNull:
+            case UIEffectType.Dialogue:
+            case UIEffectType.CityFight:
                 windowEffect = go.GetIfNotAdd<WindowOpenNullEffect>();
                 break;
             case UIEffectType.uetOpenSecond:
