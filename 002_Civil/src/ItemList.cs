@@ -3,21 +3,21 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// A vertical list under a clipped UIPanel and UIScrollView: one clone of itemPrefab per entry of
-/// objectList, from the top of the clip region down, each itemHeight apart and xOffset across;
-/// initFun fills each clone with its entry.
+/// A plain vertical list: one copy of itemPrefab per entry of objectList, each item height below
+/// the one before, under a mount xOffset to the right; initFun fills each item with its entry.
 /// </summary>
 public class ItemList : MonoBehaviour
 {
     public GameObject itemPrefab;
     public float xOffset;
-    protected List<object> objectList;
-    protected Action<GameObject, object> initFun;
+    public List<object> objectList;
+    public Action<GameObject, object> initFun;
 
-    private int itemHeight;
+    private float itemHeight;
+    private GameObject mount;
     private readonly List<GameObject> items = new List<GameObject>();
 
-    public void SetHeight(int height)
+    public void SetHeight(float height)
     {
         itemHeight = height;
     }
@@ -25,24 +25,24 @@ public class ItemList : MonoBehaviour
     public void SetMountLoc(float x)
     {
         xOffset = x;
-        for (int i = 0; i < items.Count; i++)
-        {
-            items[i].transform.localPosition = ItemPosition(i);
-        }
+        Mount().transform.localPosition = new Vector3(x, 0f, 0f);
     }
 
+    /// <summary>
+    /// Makes the items of objectList again.
+    /// </summary>
     public void SetData()
     {
         ClearAllItem();
-        if (objectList == null)
+        if (objectList == null || itemPrefab == null)
         {
             return;
         }
         for (int i = 0; i < objectList.Count; i++)
         {
-            GameObject go = NGUITools.AddChild(gameObject, itemPrefab);
+            GameObject go = NGUITools.AddChild(Mount(), itemPrefab);
             go.SetActive(true);
-            go.transform.localPosition = ItemPosition(i);
+            go.transform.localPosition = new Vector3(0f, -i * itemHeight, 0f);
             items.Add(go);
             if (initFun != null)
             {
@@ -54,13 +54,19 @@ public class ItemList : MonoBehaviour
 
     public void ClearAllItem()
     {
-        for (int i = 0; i < items.Count; i++)
+        foreach (GameObject go in items)
         {
-            NGUITools.Destroy(items[i]);
+            if (go != null)
+            {
+                Destroy(go);
+            }
         }
         items.Clear();
     }
 
+    /// <summary>
+    /// Scrolls back to the first item.
+    /// </summary>
     public void ResetPosition()
     {
         UIScrollView scroll = GetComponent<UIScrollView>();
@@ -70,6 +76,9 @@ public class ItemList : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Scrolls to the last item.
+    /// </summary>
     public void ResetToBottom()
     {
         UIScrollView scroll = GetComponent<UIScrollView>();
@@ -79,11 +88,14 @@ public class ItemList : MonoBehaviour
         }
     }
 
-    // The first item's centre sits half an item below the clip region's top edge.
-    private Vector3 ItemPosition(int index)
+    private GameObject Mount()
     {
-        UIPanel panel = GetComponent<UIPanel>();
-        float top = panel == null ? 0f : panel.finalClipRegion.y + panel.finalClipRegion.w / 2f;
-        return new Vector3(xOffset, top - itemHeight / 2f - index * itemHeight, 0f);
+        if (mount == null)
+        {
+            mount = NGUITools.AddChild(gameObject);
+            mount.name = "Mount";
+            mount.transform.localPosition = new Vector3(xOffset, 0f, 0f);
+        }
+        return mount;
     }
 }
