@@ -2,6 +2,7 @@ using System;
 using LuaInterface;
 using SLua;
 using Net.Package;
+using com.drateza.service.protocol.csproto;
 
 
 /// <summary>

@@ -62,7 +62,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_status(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.status);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -88,7 +90,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_score(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.score);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.score=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -114,7 +118,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_rank(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.rank);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.rank=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -140,7 +146,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_maxRankId(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.maxRankId);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.maxRankId=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -166,7 +174,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_woodCDTime(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.woodCDTime);
+			System.Int64 v;
+			checkType(l,2,out v);
+			self.woodCDTime=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -192,7 +202,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_woodResetTime(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.woodResetTime);
+			System.Int64 v;
+			checkType(l,2,out v);
+			self.woodResetTime=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -222,7 +234,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
 			// This replaces the whole list reference. Element-wise changes made from Lua are not
 			// merged in here.
-			checkType(l,2,out self.woodList);
+			listWood[] v;
+			checkType(l,2,out v);
+			self.woodList=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -248,7 +262,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_cwtbResetTime(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.cwtbResetTime);
+			System.Int64 v;
+			checkType(l,2,out v);
+			self.cwtbResetTime=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -274,7 +290,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_nextCwNum(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.nextCwNum);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.nextCwNum=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -300,7 +318,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_cwtbList(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.cwtbList);
+			listCwtb[] v;
+			checkType(l,2,out v);
+			self.cwtbList=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -326,7 +346,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_curConWinNum(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.curConWinNum);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.curConWinNum=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -352,7 +374,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_goldReset(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.goldReset);
+			System.String v;
+			checkType(l,2,out v);
+			self.goldReset=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -378,7 +402,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_goldList(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.goldList);
+			listGold[] v;
+			checkType(l,2,out v);
+			self.goldList=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -404,7 +430,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_cbResetTime(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.cbResetTime);
+			System.Int64 v;
+			checkType(l,2,out v);
+			self.cbResetTime=v;
 			return 0;
 		}
 		catch(Exception e) {
@@ -430,7 +458,9 @@ public class Lua_C2006_GC_QUALIFYING_INFO : SLua.LuaObject {
 	static public int set_cbResetList(IntPtr l) {
 		try {
 			C2006_GC_QUALIFYING_INFO self=(C2006_GC_QUALIFYING_INFO)checkSelf(l);
-			checkType(l,2,out self.cbResetList);
+			listCbReset[] v;
+			checkType(l,2,out v);
+			self.cbResetList=v;
 			return 0;
 		}
 		catch(Exception e) {

@@ -55,7 +55,9 @@ public class Lua_C2006_GC_QUALIFYING_MATCH : SLua.LuaObject {
 			C2006_GC_QUALIFYING_MATCH self=(C2006_GC_QUALIFYING_MATCH)checkSelf(l);
 			// If stack slot 2 does not convert to the type of status, checkType fails and the
 			// field keeps its old value.
-			checkType(l,2,out self.status);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
 			return 0;
 		}
 		catch(Exception e) {

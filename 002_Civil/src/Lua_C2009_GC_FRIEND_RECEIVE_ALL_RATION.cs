@@ -1,6 +1,7 @@
 using System;
 using LuaInterface;
 using SLua;
+using Net.Package;
 /// <summary>
 /// Lua binding for C2009_GC_FRIEND_RECEIVE_ALL_RATION, the reply that carries a gift id list and
 /// several counters alongside status.

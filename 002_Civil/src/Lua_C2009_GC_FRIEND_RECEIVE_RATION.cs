@@ -1,6 +1,7 @@
 using System;
 using LuaInterface;
 using SLua;
+using Net.Package;
 /// <summary>
 /// Lua binding for C2009_GC_FRIEND_RECEIVE_RATION, the reply for one gift, identified by id.
 /// </summary>

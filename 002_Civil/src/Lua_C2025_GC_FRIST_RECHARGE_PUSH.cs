@@ -2,6 +2,7 @@ using System;
 using SLua;
 using LuaInterface;
 using Object = UnityEngine.Object;
+using Net.Package;
 
 /// <summary>
 /// Lua binding for C2025_GC_FRIST_RECHARGE_PUSH, which exposes only CmdKey and status.

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 /// <summary>
 /// A field-less request; Lua can only construct it.
 /// </summary>

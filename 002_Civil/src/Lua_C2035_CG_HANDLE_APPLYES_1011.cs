@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 /// <summary>
 /// Exposes the application handling request with a long playerId and a byte isAgree.
 /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 /// <summary>
 /// Exposes the info update request with an int iconId and a string gangNotice.
 /// </summary>

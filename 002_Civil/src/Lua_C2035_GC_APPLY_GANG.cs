@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 
 /// <summary>
 /// Exposes C2035_GC_APPLY_GANG to Lua; every entry point returns the count of values it pushed onto

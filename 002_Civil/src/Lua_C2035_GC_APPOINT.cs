@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 
 /// <summary>
 /// Lua binding for C2035_GC_APPOINT; the reply carries only a status beside the constant CmdKey.

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 
 /// <summary>
 /// Lua binding for C2035_GC_CREATE_GANG; like the appoint reply it exposes only status and CmdKey.

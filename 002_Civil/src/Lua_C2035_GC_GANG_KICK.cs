@@ -13,7 +13,7 @@ public class Lua_C2035_GC_GANG_KICK : SLua.LuaObject
 		try
 		{
 			// Each call creates a new, default-initialised message.
-			global::C2035_GC_GANG_KICK o = new global::C2035_GC_GANG_KICK();
+			Net.Package.C2035_GC_GANG_KICK o = new Net.Package.C2035_GC_GANG_KICK();
 			SLua.LuaObject.pushValue(l, o);
 			result = 1;
 		}
@@ -50,7 +50,7 @@ public class Lua_C2035_GC_GANG_KICK : SLua.LuaObject
 		int result;
 		try
 		{
-			global::C2035_GC_GANG_KICK c2035_GC_GANG_KICK = (global::C2035_GC_GANG_KICK)SLua.LuaObject.checkSelf(l);
+			Net.Package.C2035_GC_GANG_KICK c2035_GC_GANG_KICK = (Net.Package.C2035_GC_GANG_KICK)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l, c2035_GC_GANG_KICK.status);
 			result = 1;
 		}
@@ -67,7 +67,7 @@ public class Lua_C2035_GC_GANG_KICK : SLua.LuaObject
 		int result;
 		try
 		{
-			global::C2035_GC_GANG_KICK c2035_GC_GANG_KICK = (global::C2035_GC_GANG_KICK)SLua.LuaObject.checkSelf(l);
+			Net.Package.C2035_GC_GANG_KICK c2035_GC_GANG_KICK = (Net.Package.C2035_GC_GANG_KICK)SLua.LuaObject.checkSelf(l);
 			// status is 16-bit. The out local must stay Int16 so it matches the field.
 			System.Int16 status;
 			SLua.LuaObject.checkType(l, 2, out status);
@@ -92,6 +92,6 @@ public class Lua_C2035_GC_GANG_KICK : SLua.LuaObject
 		// CmdKey is static and read-only from Lua, as in the other messages.
 		SLua.LuaObject.addMember(l, "CmdKey", new LuaInterface.LuaCSFunction(Lua_C2035_GC_GANG_KICK.get_CmdKey), null, false);
 		SLua.LuaObject.addMember(l, "status", new LuaInterface.LuaCSFunction(Lua_C2035_GC_GANG_KICK.get_status), new LuaInterface.LuaCSFunction(Lua_C2035_GC_GANG_KICK.set_status), true);
-		SLua.LuaObject.createTypeMetatable(l, new LuaInterface.LuaCSFunction(Lua_C2035_GC_GANG_KICK.constructor), typeof(global::C2035_GC_GANG_KICK), typeof(Net.Package.ProtocolBase));
+		SLua.LuaObject.createTypeMetatable(l, new LuaInterface.LuaCSFunction(Lua_C2035_GC_GANG_KICK.constructor), typeof(Net.Package.C2035_GC_GANG_KICK), typeof(Net.Package.ProtocolBase));
 	}
 }

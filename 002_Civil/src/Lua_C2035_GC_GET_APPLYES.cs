@@ -2,6 +2,7 @@ using LuaInterface;
 using SLua;
 using System;
 using UnityEngine;
+using Net.Package;
 /// <summary>
 /// Lua binding for C2035_GC_GET_APPLYES. It follows the same stack protocol as the other message
 /// bindings: getters return 1 and setters return 0.

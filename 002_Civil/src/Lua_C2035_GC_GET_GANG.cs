@@ -2,6 +2,7 @@ using LuaInterface;
 using SLua;
 using System;
 using UnityEngine;
+using Net.Package;
 /// <summary>
 /// Lua binding for C2035_GC_GET_GANG, which carries guild details. Every field except CmdKey is an
 /// instance property that can be read and written.

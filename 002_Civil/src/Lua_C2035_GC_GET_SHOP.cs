@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 /// <summary>
 /// Binds the guild shop message to Lua, exposing status, the guild coin balance and the goods list.
 /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 /// <summary>
 /// Binds the message for accepting or refusing a join request, with the target player and the
 /// decision.

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using Net.Package;
 /// <summary>
 /// Binds the pushed join request notice to Lua, carrying status and a guild name.
 /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using LuaInterface;
 using o = UnityEngine.Object;
+using Net.Package;
 
 /// <summary>
 /// Lua binding for C2067_CG_GET_FUBEN_INFO_1001, which has no fields; scripts can only construct

@@ -1,6 +1,7 @@
 using System;
 using LuaInterface;
 using o = UnityEngine.Object;
+using Net.Package;
 
 /// <summary>
 /// Lua binding for C2067_GC_GET_FUBEN_INFO, exposing status and the dungeon list.

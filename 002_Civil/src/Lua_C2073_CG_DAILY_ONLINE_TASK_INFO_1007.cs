@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// Script binding for the client-to-server task info request; exposes only a constructor and the
 /// typeId field.

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// Binding for the status request message, which has no fields of its own, so only the constructor
 /// is registered.

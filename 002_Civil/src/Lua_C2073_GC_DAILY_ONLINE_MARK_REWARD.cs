@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// Binding for the server reply that marks a reward; scripts can read and change status, countDown
 /// and typeId.

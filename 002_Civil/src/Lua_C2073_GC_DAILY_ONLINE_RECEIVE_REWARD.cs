@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// Binding for the server reply to claiming a reward; carries status, rewardId and typeId.
 /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using SLua;
 using LuaInterface;
+using com.drateza.service.protocol.csproto;
 /// <summary>
 /// Binding for the server reply with task info: status, today's online time, typeId and the reward
 /// list.

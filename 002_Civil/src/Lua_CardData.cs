@@ -294,14 +294,14 @@ public class Lua_CardData : LuaObject {
 		}
 	}
 	/// <summary>
-	/// The Lua member "__name" maps to a field whose name differs from the Lua key, so renaming the
-	/// field means changing both accessors here.
+	/// The Lua member "__name" is the untranslated name field, so renaming the field means
+	/// changing both accessors here.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int get___name(IntPtr l) {
 		try {
 			CardData self=(CardData)checkSelf(l);
-			pushValue(l,self.__nca6f1ddeec46a8300f84674b);
+			pushValue(l,self.__name);
 			return 1;
 		}
 		catch(Exception e) {
@@ -317,7 +317,7 @@ public class Lua_CardData : LuaObject {
 			checkType(l,2,out v);
 			// Assignments go straight to the field with no validation, so a nil from Lua is stored
 			// as a null string.
-			self.__nca6f1ddeec46a8300f84674b=v;
+			self.__name=v;
 			return 0;
 		}
 		catch(Exception e) {

@@ -348,7 +348,7 @@ public class Lua_Chaos_dunData : SLua.LuaObject {
 	static public int get___name(System.IntPtr l) {
 		try {
 			Chaos_dunData self=(Chaos_dunData)SLua.LuaObject.checkSelf(l);
-			SLua.LuaObject.pushValue(l,self.__nca6f1ddeec46a8300f84674b);
+			SLua.LuaObject.pushValue(l,self.__name);
 			return 1;
 		}
 		catch(System.Exception e) {
@@ -362,7 +362,7 @@ public class Lua_Chaos_dunData : SLua.LuaObject {
 			Chaos_dunData self=(Chaos_dunData)SLua.LuaObject.checkSelf(l);
 			System.String v;
 			SLua.LuaObject.checkType(l,2,out v);
-			self.__nca6f1ddeec46a8300f84674b=v;
+			self.__name=v;
 			return 0;
 		}
 		catch(System.Exception e) {

@@ -105,7 +105,7 @@ public class Lua_City_taxData : SLua.LuaObject {
 	static public int get___name(IntPtr l) {
 		try {
 			City_taxData self=(City_taxData)SLua.LuaObject.checkSelf(l);
-			SLua.LuaObject.pushValue(l,self.__nca6f1ddeec46a8300f84674b);
+			SLua.LuaObject.pushValue(l,self.__name);
 			return 1;
 		}
 		catch(Exception e) {
@@ -121,7 +121,7 @@ public class Lua_City_taxData : SLua.LuaObject {
 			SLua.LuaObject.checkType(l,2,out v);
 			// Writes to the same field that get___name reads, so a round trip through "__name" is
 			// consistent.
-			self.__nca6f1ddeec46a8300f84674b=v;
+			self.__name=v;
 			return 0;
 		}
 		catch(Exception e) {

@@ -409,9 +409,7 @@ public class Lua_Item_equipData : LuaObject {
 	static public int get___name(IntPtr l) {
 		try {
 			Item_equipData self=(Item_equipData)checkSelf(l);
-			// The Lua name "__name" maps to a C# field with a different name. Code that uses one
-			// must use the other.
-			pushValue(l,self.__nca6f1ddeec46a8300f84674b);
+			pushValue(l,self.__name);
 			return 1;
 		} catch(Exception e) {
 			LuaDLL.luaL_error(l, e.ToString());
@@ -424,7 +422,7 @@ public class Lua_Item_equipData : LuaObject {
 			Item_equipData self=(Item_equipData)checkSelf(l);
 			System.String v;
 			checkType(l,2,out v);
-			self.__nca6f1ddeec46a8300f84674b=v;
+			self.__name=v;
 			return 0;
 		} catch(Exception e) {
 			LuaDLL.luaL_error(l, e.ToString());

@@ -30,8 +30,7 @@ static public void reg(System.IntPtr l) {
 	SLua.LuaObject.addMember(l,"effects",get_effects,set_effects,true);
 	SLua.LuaObject.addMember(l,"card_id",get_card_id,set_card_id,true);
 	SLua.LuaObject.addMember(l,"model_id",get_model_id,set_model_id,true);
-	// The Lua name "__name" is backed by a differently named field, so renaming either side breaks
-	// scripts that use this key; it is separate from "name" below.
+	// The Lua name "__name" is the untranslated field; it is separate from "name" below.
 	SLua.LuaObject.addMember(l,"__name",get___name,set___name,true);
 	SLua.LuaObject.addMember(l,"name",get_name,set_name,true);
 	// Closing the type table with DataBase as the parent lets scripts reach members bound for
@@ -507,7 +506,7 @@ static public int set_model_id(System.IntPtr l) {
 static public int get___name(System.IntPtr l) {
 	try {
 		TroopData self=(TroopData)SLua.LuaObject.checkSelf(l);
-		SLua.LuaObject.pushValue(l,self.__nca6f1ddeec46a8300f84674b);
+		SLua.LuaObject.pushValue(l,self.__name);
 		return 1;
 	}
 	catch(System.Exception e) {
@@ -521,7 +520,7 @@ static public int set___name(System.IntPtr l) {
 		TroopData self=(TroopData)SLua.LuaObject.checkSelf(l);
 		string v;
 		SLua.LuaObject.checkType(l,2,out v);
-		self.__nca6f1ddeec46a8300f84674b=v;
+		self.__name=v;
 		return 0;
 	}
 	catch(System.Exception e) {

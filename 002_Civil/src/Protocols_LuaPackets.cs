@@ -83,7 +83,9 @@ public class Lua_C2050_GC_LUCKY_DRAW : LuaObject
             C2050_GC_LUCKY_DRAW v = (C2050_GC_LUCKY_DRAW)o;
             // Argument 1 is the object and argument 2 is the new value. If the value cannot
             // convert to the field's type, checkType fails and the field is left unchanged.
-            checkType(l, 2, out v.status);
+            System.Int16 val;
+            checkType(l, 2, out val);
+            v.status = val;
             // A setter leaves nothing for Lua, so it returns 0.
             return 0;
         }
@@ -117,7 +119,9 @@ public class Lua_C2050_GC_LUCKY_DRAW : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_LUCKY_DRAW v = (C2050_GC_LUCKY_DRAW)o;
-            checkType(l, 2, out v.activityId);
+            System.Int32 val;
+            checkType(l, 2, out val);
+            v.activityId = val;
             return 0;
         }
         catch (Exception e)
@@ -150,7 +154,9 @@ public class Lua_C2050_GC_LUCKY_DRAW : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_LUCKY_DRAW v = (C2050_GC_LUCKY_DRAW)o;
-            checkType(l, 2, out v.id);
+            System.Int32 val;
+            checkType(l, 2, out val);
+            v.id = val;
             return 0;
         }
         catch (Exception e)
@@ -247,7 +253,9 @@ public class Lua_C2050_GC_LUCKY_DRAW_LIST : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_LUCKY_DRAW_LIST v = (C2050_GC_LUCKY_DRAW_LIST)o;
-            checkType(l, 2, out v.status);
+            System.Int16 val;
+            checkType(l, 2, out val);
+            v.status = val;
             return 0;
         }
         catch (Exception e)
@@ -280,7 +288,9 @@ public class Lua_C2050_GC_LUCKY_DRAW_LIST : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_LUCKY_DRAW_LIST v = (C2050_GC_LUCKY_DRAW_LIST)o;
-            checkType(l, 2, out v.activityId);
+            System.Int32 val;
+            checkType(l, 2, out val);
+            v.activityId = val;
             return 0;
         }
         catch (Exception e)
@@ -313,7 +323,9 @@ public class Lua_C2050_GC_LUCKY_DRAW_LIST : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_LUCKY_DRAW_LIST v = (C2050_GC_LUCKY_DRAW_LIST)o;
-            checkType(l, 2, out v.startDate);
+            System.Int64 val;
+            checkType(l, 2, out val);
+            v.startDate = val;
             return 0;
         }
         catch (Exception e)
@@ -346,7 +358,9 @@ public class Lua_C2050_GC_LUCKY_DRAW_LIST : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_LUCKY_DRAW_LIST v = (C2050_GC_LUCKY_DRAW_LIST)o;
-            checkType(l, 2, out v.endDate);
+            System.Int64 val;
+            checkType(l, 2, out val);
+            v.endDate = val;
             return 0;
         }
         catch (Exception e)
@@ -383,7 +397,9 @@ public class Lua_C2050_GC_LUCKY_DRAW_LIST : LuaObject
             C2050_GC_LUCKY_DRAW_LIST v = (C2050_GC_LUCKY_DRAW_LIST)o;
             // Assigning drawList replaces the whole field with the converted Lua value and does
             // not merge it into the old one.
-            checkType(l, 2, out v.drawList);
+            listDraw[] val;
+            checkType(l, 2, out val);
+            v.drawList = val;
             return 0;
         }
         catch (Exception e)
@@ -474,7 +490,9 @@ public class Lua_C2050_GC_PUSH_ACTIVITY_STATE : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_PUSH_ACTIVITY_STATE v = (C2050_GC_PUSH_ACTIVITY_STATE)o;
-            checkType(l, 2, out v.status);
+            System.Int16 val;
+            checkType(l, 2, out val);
+            v.status = val;
             return 0;
         }
         catch (Exception e)
@@ -511,7 +529,9 @@ public class Lua_C2050_GC_PUSH_ACTIVITY_STATE : LuaObject
             C2050_GC_PUSH_ACTIVITY_STATE v = (C2050_GC_PUSH_ACTIVITY_STATE)o;
             // Replaces activityList with the value at argument 2. A value of the wrong type raises
             // a Lua error.
-            checkType(l, 2, out v.activityList);
+            listActivitys[] val;
+            checkType(l, 2, out val);
+            v.activityList = val;
             return 0;
         }
         catch (Exception e)
@@ -599,7 +619,9 @@ public class Lua_C2050_GC_RECEIVE_BETA_RECHARGE : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_RECEIVE_BETA_RECHARGE v = (C2050_GC_RECEIVE_BETA_RECHARGE)o;
-            checkType(l, 2, out v.status);
+            System.Int16 val;
+            checkType(l, 2, out val);
+            v.status = val;
             return 0;
         }
         catch (Exception e)
@@ -634,7 +656,9 @@ public class Lua_C2050_GC_RECEIVE_BETA_RECHARGE : LuaObject
             C2050_GC_RECEIVE_BETA_RECHARGE v = (C2050_GC_RECEIVE_BETA_RECHARGE)o;
             // diamond is converted to the field's type by checkType. A non-convertible value
             // raises a Lua error.
-            checkType(l, 2, out v.diamond);
+            System.Int32 val;
+            checkType(l, 2, out val);
+            v.diamond = val;
             return 0;
         }
         catch (Exception e)
@@ -723,7 +747,9 @@ public class Lua_C2050_GC_RECEIVE_CONSUME_BACK : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_RECEIVE_CONSUME_BACK v = (C2050_GC_RECEIVE_CONSUME_BACK)o;
-            checkType(l, 2, out v.status);
+            System.Int16 val;
+            checkType(l, 2, out val);
+            v.status = val;
             return 0;
         }
         catch (Exception e)
@@ -756,7 +782,9 @@ public class Lua_C2050_GC_RECEIVE_CONSUME_BACK : LuaObject
         {
             object o = checkSelf(l);
             C2050_GC_RECEIVE_CONSUME_BACK v = (C2050_GC_RECEIVE_CONSUME_BACK)o;
-            checkType(l, 2, out v.activityId);
+            System.Int32 val;
+            checkType(l, 2, out val);
+            v.activityId = val;
             return 0;
         }
         catch (Exception e)
@@ -791,7 +819,9 @@ public class Lua_C2050_GC_RECEIVE_CONSUME_BACK : LuaObject
             C2050_GC_RECEIVE_CONSUME_BACK v = (C2050_GC_RECEIVE_CONSUME_BACK)o;
             // The new diamond value comes from argument 2. Argument 1 is always the message
             // itself.
-            checkType(l, 2, out v.diamond);
+            System.Int32 val;
+            checkType(l, 2, out val);
+            v.diamond = val;
             return 0;
         }
         catch (Exception e)

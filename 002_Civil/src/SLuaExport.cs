@@ -1,4 +1,5 @@
 using LuaInterface;
+using com.drateza.service.protocol.csproto;
 
 /// <summary>
 /// Script binding for C2056_GC_CONVERT_FARMLAND_SYSTEM. Each accessor follows the Lua C function

@@ -1,0 +1,88 @@
+using System;
+using LuaInterface;
+using SLua;
+public class Lua_C2056_GC_CONVERT_FARMLAND_ONE : LuaObject {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE o;
+			o=new com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE();
+			pushValue(l,o);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_CmdKey(IntPtr l) {
+		try {
+			pushValue(l,com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE.CmdKey);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_status(IntPtr l) {
+		try {
+			com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE self=(com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE)checkSelf(l);
+			pushValue(l,self.status);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_status(IntPtr l) {
+		try {
+			com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE self=(com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE)checkSelf(l);
+			System.Int16 v;
+			checkType(l,2,out v);
+			self.status=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int get_index(IntPtr l) {
+		try {
+			com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE self=(com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE)checkSelf(l);
+			pushValue(l,self.index);
+			return 1;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static public int set_index(IntPtr l) {
+		try {
+			com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE self=(com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE)checkSelf(l);
+			System.Byte v;
+			checkType(l,2,out v);
+			self.index=v;
+			return 0;
+		}
+		catch(Exception e) {
+			LuaDLL.luaL_error(l, e.ToString());
+			return 0;
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"C2056_GC_CONVERT_FARMLAND_ONE");
+		addMember(l,"CmdKey",get_CmdKey,null,false);
+		addMember(l,"status",get_status,set_status,true);
+		addMember(l,"index",get_index,set_index,true);
+		createTypeMetatable(l,constructor, typeof(com.drateza.service.protocol.csproto.C2056_GC_CONVERT_FARMLAND_ONE),typeof(Net.Package.ProtocolBase));
+	}
+}
