@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Evrerix.Proto.Role;
 using Assets.Scripts.utils;
 using Civil.Data;
 
@@ -154,12 +153,12 @@ public class BagPanel: JallavanDialogBase
 		UIEventListener.Get(this.backBtn).onClick += this.BackBtnClick;
 
 		//监听
-		Messenger.AddListener(BagEvent.SELL.ToString(), this.UpdateTmpBaseItem);
-		Messenger.AddListener(BagEvent.USE.ToString(), this.UpdateTmpBaseItem);
-		Messenger.AddListener(BagEvent.UPDATE_ITEMS.ToString(), this.UpdateItemList);
-		Messenger.AddListener<ItemVo>(BagEvent.NEW_ITEM.ToString(), this.AddNewItem);
-		Messenger.AddListener(BagEvent.SELLITEM.ToString(), this.SellUpdateItem);
-		Messenger.AddListener<int>(BagEvent.UPDATE_NUM.ToString(), this.UpdateItemNum);
+		Messenger.AddListener(BagEvent.bag_gc_sell.ToString(), this.UpdateTmpBaseItem);
+		Messenger.AddListener(BagEvent.bag_gc_use.ToString(), this.UpdateTmpBaseItem);
+		Messenger.AddListener(BagEvent.bag_gc_container.ToString(), this.UpdateItemList);
+		Messenger.AddListener<ItemVo>(BagEvent.bag_gc_add_item.ToString(), this.AddNewItem);
+		Messenger.AddListener(BagEvent.bag_gc_remove_item.ToString(), this.SellUpdateItem);
+		Messenger.AddListener<int>(BagEvent.bag_gc_update_item_num.ToString(), this.UpdateItemNum);
 
 	}
 
@@ -171,13 +170,13 @@ public class BagPanel: JallavanDialogBase
 	{
 		base.Dispose();
 
-		Messenger.RemoveListener(BagEvent.UPDATE_ITEMS.ToString(), this.UpdateItemList);
-		Messenger.RemoveListener<ItemVo>(BagEvent.NEW_ITEM.ToString(), this.AddNewItem);
-		Messenger.RemoveListener(BagEvent.SELLITEM.ToString(), this.SellUpdateItem);
-		Messenger.RemoveListener<int>(BagEvent.UPDATE_NUM.ToString(), this.UpdateItemNum);
+		Messenger.RemoveListener(BagEvent.bag_gc_container.ToString(), this.UpdateItemList);
+		Messenger.RemoveListener<ItemVo>(BagEvent.bag_gc_add_item.ToString(), this.AddNewItem);
+		Messenger.RemoveListener(BagEvent.bag_gc_remove_item.ToString(), this.SellUpdateItem);
+		Messenger.RemoveListener<int>(BagEvent.bag_gc_update_item_num.ToString(), this.UpdateItemNum);
 
-		Messenger.RemoveListener(BagEvent.SELL.ToString(), this.UpdateTmpBaseItem);
-		Messenger.RemoveListener(BagEvent.USE.ToString(), this.UpdateTmpBaseItem);
+		Messenger.RemoveListener(BagEvent.bag_gc_sell.ToString(), this.UpdateTmpBaseItem);
+		Messenger.RemoveListener(BagEvent.bag_gc_use.ToString(), this.UpdateTmpBaseItem);
 
 		if (this.itemAsset != null)
 		{
@@ -238,19 +237,19 @@ public class BagPanel: JallavanDialogBase
 
 	private void UseBtnClick(GameObject go)
 	{
-		ItemUse(OperationType.使用);
+		ItemUse(OperationType.Use);
 	}
 
 	private void SellBtnClick(GameObject go)
 	{
-        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.物品出售))
+        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.BagSell))
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.物品出售));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.BagSell));
         }
         else
         {
-            ItemUse(OperationType.出售);
+            ItemUse(OperationType.Sell);
         }
     }
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Civil.Data.Mission;
 using UnityEngine;
-using Config;
 using Civil.Data.Scene;
 
 
@@ -75,11 +74,11 @@ public class MissionModel
         {
             TaskData mainData = GlobalData.MissionDataMng.GetMainMission();
             GlobalData.DailyMissionMng.Update(vo);
-            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
+            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
 
             GlobalData.GrowMissionMng.Update(vo);
-            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
-            Messenger.Broadcast<GcMissionVo>(MissionEvent.C_MISSION_INIT.ToString(), data);
+            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
+            Messenger.Broadcast<GcMissionVo>(MissionEvent.me_get_mission.ToString(), data);
             listMission mainGcMission = GlobalData.MissionDataMng.GetPushUpMainMission();
             
             // A main mission that is already waiting for submission is submitted right away after
@@ -151,7 +150,7 @@ public class MissionModel
                     {
                         d.SetData(
                             vo.missionList[j].missionId
-                            , DailyMissionState.CanSubmit
+                            , DailyMissionState.Reward
                             , vo.missionList[j].missionProgressList[0].curProgress
                             , vo.missionList[j].missionProgressList[0].maxProgress);
                     }
@@ -159,7 +158,7 @@ public class MissionModel
                     {
                         d.SetData(
                             vo.missionList[j].missionId
-                            , DailyMissionState.UnFinish
+                            , DailyMissionState.Unfinished
                             , vo.missionList[j].missionProgressList[0].curProgress
                             , vo.missionList[j].missionProgressList[0].maxProgress);
                     }
@@ -178,7 +177,7 @@ public class MissionModel
                     {
                         GrowMissionVO grewVO = allGrowMission[vo.missionList[j].missionId];
 
-                        grewVO.SetData(vo.missionList[j].missionId, GrowMissionState.CanSubmit, vo.missionList[j].missionProgressList[0].curProgress, vo.missionList[j].missionProgressList[0].maxProgress);
+                        grewVO.SetData(vo.missionList[j].missionId, GrowMissionState.Reward, vo.missionList[j].missionProgressList[0].curProgress, vo.missionList[j].missionProgressList[0].maxProgress);
 
                         Dictionary<int, GrowMissionVO> rewardMission = GlobalData.GrowMissionMng.RewardMissions;
                         // Dictionary.Add throws if this id is already in RewardMissions, so a
@@ -192,7 +191,7 @@ public class MissionModel
 
                         // In the main city the commit notice is shown now; in other scenes
                         // FinishShow is set so it can be shown later.
-                        if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.CITY) //主城
+                        if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.sdBigMap) //主城
                         {
                             Messenger.Broadcast<int>("new_grow_mission_can_commit", vo.missionList[j].missionId);
                         }
@@ -205,9 +204,9 @@ public class MissionModel
             }
         }
         // These are broadcast once after the whole batch, even if nothing in it changed.
-        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
-        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
-        Messenger.Broadcast(MissionEvent.MISSION_UPDATE_FINISH.ToString());
+        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
+        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
+        Messenger.Broadcast(MissionEvent.me_handler_mission.ToString());
     }
 
     private void GC_SUBMIT_MISSION(object val)
@@ -239,7 +238,7 @@ public class MissionModel
                         SDKLogData.MissionStart(gcMission.missionId);
                     }
                     SDKLogData.MissionCompleted(gcMission.missionId);
-                    Messenger.Broadcast<int>(MissionEvent.COMPLETE_MISSION.ToString(), missionId);
+                    Messenger.Broadcast<int>(MissionEvent.me_finish_main_mission.ToString(), missionId);
                 }
             }
 
@@ -248,7 +247,7 @@ public class MissionModel
         if (GlobalData.DailyMissionMng.DicDailyMissions.ContainsKey(missionId))
         {
             GlobalData.DailyMissionMng.Remove(missionId);
-            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
+            Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
         }
 
         // Growth missions are removed from RewardMissions, where the wait-submit update moved
@@ -256,7 +255,7 @@ public class MissionModel
         if (GlobalData.GrowMissionMng.RewardMissions.ContainsKey(missionId))
         {
             GlobalData.GrowMissionMng.RewardMissions.Remove(missionId);
-            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
+            Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
         }
 
     }
@@ -290,7 +289,7 @@ public class MissionModel
                 TaskData taskData = GlobalData.MissionDataMng.GetMainMission();
                 SDKLogData.MissionStart(taskData.id);
                 Messenger.Broadcast<GcMissionVo>(MissionEvent.ADD_NEW_MISSION.ToString(), GlobalData.MissionDataMng.GCMissionVo);
-                if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.CITY) //主城
+                if (ApplicationGlobal.gameController.sceneDefinition == SceneDefinition.sdBigMap) //主城
                 {
                     Messenger.Broadcast(MissionEvent.ADD_NEWMISSIONANDBE.ToString());
                 }
@@ -306,11 +305,11 @@ public class MissionModel
         }
 
         GlobalData.DailyMissionMng.Update(vo);
-        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATA.ToString());
+        Messenger.Broadcast(MissionEvent.DAILY_MISSION_UPDATE.ToString());
 
         //成长任务
         GlobalData.GrowMissionMng.AddGrowMission(vo);
-        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATA.ToString());
+        Messenger.Broadcast(MissionEvent.GROW_MISSION_UPDATE.ToString());
     }
 
     private void GC_FRISH_BATTLE(object val)

@@ -2,12 +2,9 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Civil.GuildRaids;
-using Civil.RechargeGift;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Skill;
-using UI.Lottery;
 
 /// <summary>
 /// 统一界面的获得奖励的封装
@@ -384,9 +381,9 @@ public class UnifyAwardPanel : WindowLayerBase
         tweenRotationCard.SetOnFinished(delegate
         {
             PlayCardIdelEffect();
-            // Only an already owned card of type Card converts to fragments. Every other card
+            // Only an already owned troop card converts to fragments. Every other card
             // unlocks clicks at once.
-            if (awardVo.IsCardAcquire == 1 && cardvo.GetCardType() == CardDataType.Card)
+            if (awardVo.IsCardAcquire == 1 && cardvo.GetCardType() == CardDataType.Troop)
             {
                 StartCoroutine(CardConvertEffect(cardvo));
             }
