@@ -137,27 +137,23 @@ namespace Start
         }
 
         /// <summary>
-        /// A touch on the object: NGUI sends OnClick to it, where UIButton and UIEventListener
-        /// answer.
+        /// A touch on the object: NGUI's press, release and click reach its handlers.
         /// </summary>
         public static void Click(GameObject target)
         {
-            target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+            if (!UICamera.Click(target))
+                Console.WriteLine(target.name + " can't be touched (inactive or its collider is off)");
         }
 
         /// <summary>
-        /// Typing into the field and submitting it.
+        /// Typing into the object's UIInput and pressing Enter.
         /// </summary>
         public static void Type(GameObject target, string text)
         {
-            UIInput input = target.GetComponent<UIInput>();
-            if (input == null)
-            {
+            if (target.GetComponent<UIInput>() == null)
                 Console.WriteLine(target.name + " has no UIInput");
-                return;
-            }
-            input.value = text;
-            input.Submit();
+            else
+                UICamera.Type(target, text);
         }
 
         /// <summary>
