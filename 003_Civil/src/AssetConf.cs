@@ -4,6 +4,9 @@
 /// </summary>
 public class AssetConf
 {
+    /// <summary>
+    /// The md5 of the folder's archive (lower-case hex).
+    /// </summary>
     public string md5;
 
     /// <summary>

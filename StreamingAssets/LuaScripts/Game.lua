@@ -1,0 +1,96 @@
+-- Game: the login on the game server, the script LoginNoBackgroundLoader starts with the login
+-- scene. When the server-select panel enters a server it connects to that server and signs in
+-- with the SDK's key; the server answers with the account's role, or with none, and then (after
+-- ROLE_WAIT_FRAMES frames) a role is created. The role logs in, the login reply goes to the C#
+-- Game ("save_player": the player's data, the heartbeat) and the big map is entered.
+local Game = { ROLE_WAIT_FRAMES = 30 }
+
+function Game:Awake()
+	self.messages = ScriptMessageHandler()
+	Messenger.AddListener("login_enter_server", function() self:Connect() end)
+	NetService.Add(C2001_GC_PLATFORM_AUTH.CmdKey, function(msg) self:OnAuth(msg) end)
+	NetService.Add(C2001_GC_PLAYER.CmdKey, function(msg) self:OnRole(msg) end)
+	NetService.Add(C2001_GC_CREATE.CmdKey, function(msg) self:OnCreate(msg) end)
+	NetService.Add(C2001_GC_LOGIN.CmdKey, function(msg) self:OnLogin(msg) end)
+end
+
+-- connects to the server LoginVO names and signs in (the request waits for the link)
+function Game:Connect()
+	local loginVo = GlobalData.LoginVo
+	local server = loginVo:GetServerById(loginVo.LastServerId)
+	NetService.Connect(server.Ip, server.port)
+	local auth = C2001_CG_PLATFORM_AUTH_200()
+	auth.platform = loginVo.Platform
+	auth.auth_key = loginVo.AuthKey
+	auth.serverId = loginVo.LastServerId
+	NetService.Send(auth)
+end
+
+function Game:OnAuth(msg)
+	if msg.status ~= 0 then
+		print("Game: sign-in refused, status " .. msg.status)
+		return
+	end
+	GlobalData.LoginVo.Session = msg.sessionKey
+	GlobalData.LogingameVo.gameKey = msg.sessionKey
+	self.waitRole = 0
+end
+
+-- counts the frames since sign-in while no role has come
+function Game:Update()
+	if self.waitRole == nil then
+		return
+	end
+	self.waitRole = self.waitRole + 1
+	if self.waitRole >= self.ROLE_WAIT_FRAMES then
+		self.waitRole = nil
+		self:CreateRole()
+	end
+end
+
+function Game:OnRole(msg)
+	self.waitRole = nil
+	if msg.status ~= 0 or msg.playerId == 0 then
+		self:CreateRole()
+		return
+	end
+	GlobalData.LogingameVo.Role = GlobalData.LogingameVo:SetRoles(msg)
+	self:LoginRole(msg.playerId)
+end
+
+-- a role named after the SDK user, of the first country, with the account's default icon
+function Game:CreateRole()
+	local account = GlobalData.LoginVo.Account
+	local create = C2001_CG_CREATE_104()
+	create.playerName = GlobalData.LoginVo.Userid
+	create.country = 1
+	create.icon = account.CreateIconID
+	create.sex = 1
+	NetService.Send(create)
+end
+
+function Game:OnCreate(msg)
+	if msg.status ~= 0 then
+		print("Game: role not created, status " .. msg.status)
+		return
+	end
+	GlobalData.LogingameVo:CreatRoles(msg)
+	self:LoginRole(msg.playerId)
+end
+
+function Game:LoginRole(playerId)
+	local login = C2001_CG_LOGIN_108()
+	login.playerId = playerId
+	NetService.Send(login)
+end
+
+function Game:OnLogin(msg)
+	if msg.status ~= 0 then
+		print("Game: login refused, status " .. msg.status)
+		return
+	end
+	self.messages:Broadcast("save_player", msg)
+	ApplicationGlobal.gameController:EnterScene(SceneDefinition.sdBigMap, nil, LoadType.ltNormal, false)
+end
+
+return Game
