@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Config;
-using GameDataEditor;
 
 /// <summary>
 /// 路径
@@ -116,4 +114,63 @@ public class Edge
     public double Weight;
 
     public City_waypointData WayPoints;
+}
+
+/// <summary>
+/// 路径规划: the shortest route between two cities over the open cities' edges (Dijkstra).
+/// </summary>
+public class RoutePlanner
+{
+    /// <summary>
+    /// Plans from originID to destID over nodeList (EdgeNode). The result lists the nodes passed
+    /// before destID, origin first; it is empty when destID cannot be reached.
+    /// </summary>
+    public RoutePlanResult Paln(ArrayList nodeList, string originID, string destID)
+    {
+        Hashtable paths = new Hashtable();
+        Hashtable nodes = new Hashtable();
+        foreach (EdgeNode node in nodeList)
+        {
+            paths[node.ID] = new PassedPath(node.ID);
+            nodes[node.ID] = node;
+        }
+        PassedPath origin = paths[originID] as PassedPath;
+        PassedPath dest = paths[destID] as PassedPath;
+        if (origin == null || dest == null)
+        {
+            return new RoutePlanResult(new string[0], Double.MaxValue);
+        }
+        origin.Weight = 0;
+
+        PassedPath current = origin;
+        while (current != null)
+        {
+            current.BeProcessed = true;
+            foreach (Edge edge in ((EdgeNode)nodes[current.CurNodeID]).EdgeList)
+            {
+                PassedPath next = paths[edge.EndNodeID] as PassedPath;
+                if (next == null || next.BeProcessed || current.Weight + edge.Weight >= next.Weight)
+                {
+                    continue;
+                }
+                next.Weight = current.Weight + edge.Weight;
+                next.PassedIDList.Clear();
+                next.PassedIDList.AddRange(current.PassedIDList);
+                next.PassedIDList.Add(current.CurNodeID);
+            }
+            if (current == dest)
+            {
+                break;
+            }
+            current = null;
+            foreach (PassedPath path in paths.Values)
+            {
+                if (!path.BeProcessed && path.Weight < Double.MaxValue && (current == null || path.Weight < current.Weight))
+                {
+                    current = path;
+                }
+            }
+        }
+        return new RoutePlanResult((string[])dest.PassedIDList.ToArray(typeof(string)), dest.Weight);
+    }
 }

@@ -353,7 +353,7 @@ public class CitySystemVo : IDispose
                 if (list[i].CastellanId == data.playerId)
                 {
                     list[i].CastellanName = data.name;
-                    Messenger.Broadcast<CitySystemItemVo>(CitySystemModuleEvent.GC_UPDATE_CITY_INFO.ToString(), list[i]);
+                    Messenger.Broadcast<CitySystemItemVo>(CitySystemModuleEvent.GC_CITY_UPDATE_INFO.ToString(), list[i]);
                 }
             }
         }

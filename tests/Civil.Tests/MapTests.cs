@@ -1,0 +1,86 @@
+using System.Collections;
+using Xunit;
+
+// The big map and cities part (issue 9): cities, dungeons, routes, sweeps, explores, chests,
+// revenue and the city war.
+public class MapTests
+{
+    static EdgeNode Node(ArrayList nodes, string id)
+    {
+        EdgeNode node = new EdgeNode(id);
+        nodes.Add(node);
+        return node;
+    }
+
+    static void Road(EdgeNode a, EdgeNode b, double length)
+    {
+        a.EdgeList.Add(new Edge { StartNodeID = a.ID, EndNodeID = b.ID, Weight = length });
+        b.EdgeList.Add(new Edge { StartNodeID = b.ID, EndNodeID = a.ID, Weight = length });
+    }
+
+    [Fact]
+    public void RouteTakesTheShorterWayAndListsTheCitiesBeforeTheEnd()
+    {
+        ArrayList nodes = new ArrayList();
+        EdgeNode c1 = Node(nodes, "1"), c2 = Node(nodes, "2"), c3 = Node(nodes, "3"), c4 = Node(nodes, "4");
+        Node(nodes, "5");
+        Road(c1, c2, 10);
+        Road(c2, c4, 10);
+        Road(c1, c3, 3);
+        Road(c3, c4, 4);
+
+        RoutePlanner planner = new RoutePlanner();
+        Assert.Equal(new[] { "1", "3" }, planner.Paln(nodes, "1", "4").getPassedNodeIDs());
+        Assert.Equal(new[] { "4", "3" }, planner.Paln(nodes, "4", "1").getPassedNodeIDs());
+        Assert.Empty(planner.Paln(nodes, "1", "5").getPassedNodeIDs());
+    }
+
+    [Fact]
+    public void CityIsPassedWithItsLastDungeonAndOpenOncePassed()
+    {
+        CitySystemGroupVo group = new CitySystemGroupVo();
+        group.SetData(new City_groupData { id = 101 });
+        CitySystemItemVo city = new CitySystemItemVo();
+        city.SetData(new CityData { id = 2, group = 101 });
+        CitySystemItemVo first = new CitySystemItemVo();
+        first.SetData(new CityData { id = 1, group = 101 });
+        city.BelongGroup = group;
+        first.BelongGroup = group;
+        CitySystemDungeonVo d2 = new CitySystemDungeonVo(), d1 = new CitySystemDungeonVo();
+        d2.SetData(new City_dungeonData { id = 1002, city = 2, enemies = "3001,3002" });
+        d1.SetData(new City_dungeonData { id = 1001, city = 2, enemies = "" });
+        d2.BelongCity = city;
+        d1.BelongCity = city;
+
+        Assert.Same(first, group.FirstCity());
+        Assert.Same(d1, city.GetFirstDugeon());
+        Assert.Equal(new[] { "3001", "3002" }, d2.Enemies);
+        Assert.Empty(d1.Enemies);
+        Assert.False(first.IsPassed);
+        Assert.False(city.IsOpen);
+
+        d1.SetData(new listCityDungeon { id = 1001 });
+        Assert.False(city.IsPassed);
+        d2.SetData(new C3036_GC_UPDATE_CITY_DUN_STAR { cityDungeon = 1002 });
+        Assert.True(city.IsPassed);
+        Assert.True(city.IsOpen);
+    }
+
+    [Fact]
+    public void CityTakesItsHolderFromTheServer()
+    {
+        CitySystemItemVo city = new CitySystemItemVo();
+        city.SetData(new CityData { id = 3 });
+        Assert.False(city.isHold);
+
+        city.SetData(new listCity { id = 3, isAttack = 1, castellanId = 20002, castellanName = "Bera", cityIconId = 1002, protectEndTime = 1800000000, isPraise = 1 });
+        Assert.True(city.isHold);
+        Assert.True(city.IsAttack);
+        Assert.True(city.CanPraise);
+        Assert.Equal(1800000000000L, city.ProtectEndTime);
+
+        city.SetData(new C3036_GC_UPDATE_CITY_INFO { id = 3, castellanId = 0, castellanName = null });
+        Assert.False(city.isHold);
+        Assert.Equal(string.Empty, city.CastellanName);
+    }
+}
