@@ -13,6 +13,12 @@ public class BigMapCoordinate {
     }
     public static Dictionary<int, Vector3> Map = new Dictionary<int, Vector3>();
 
+    // Where the map first looks for a player of each country (bigmap_coordinate ids).
+    public const int PositionOfT1 = 9101;
+    public const int PositionOfT2 = 9102;
+    public const int PositionOfT3 = 9103;
+    public const int PositionOfT4 = 9104;
+
     public readonly static BigMapCoordinate Instance = new BigMapCoordinate();
 
 

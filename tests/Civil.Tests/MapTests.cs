@@ -1,4 +1,6 @@
 using System.Collections;
+using System.IO;
+using UnityEngine;
 using Xunit;
 
 // The big map and cities part (issue 9): cities, dungeons, routes, sweeps, explores, chests,
@@ -82,5 +84,34 @@ public class MapTests
         city.SetData(new C3036_GC_UPDATE_CITY_INFO { id = 3, castellanId = 0, castellanName = null });
         Assert.False(city.isHold);
         Assert.Equal(string.Empty, city.CastellanName);
+    }
+
+    // The tables the map ships, as DeployDataLoader loads them.
+    static void LoadTables(params string[] names)
+    {
+        // Launcher points the tables' texts at LS.Str, which gives an untranslated key back as is.
+        if (LSTransfer.lsGet == null)
+        {
+            LSTransfer.lsGet = name => name;
+        }
+        foreach (string name in names)
+        {
+            DATA.LoadConfigData(name, Path.Combine(Application.streamingAssetsPath, "Config/data/" + name + ".dat"));
+        }
+    }
+
+    [Fact]
+    public void ExploreTellsEachCitysAwardsAndADialogueInOrder()
+    {
+        LoadTables("city_award", "city_dialogue");
+        CityDiscoveryDataManager discovery = new CityDiscoveryDataManager();
+        discovery.Initialize();
+
+        Assert.Equal(new[] { 100021, 900102, 900101 }, discovery.GetAwardByCityId(1).Awards);
+        Assert.Null(discovery.GetAwardByCityId(99));
+        var chest = discovery.GetDialogueByDialogueType(1);
+        Assert.Equal(new[] { "A locked chest lies in the cellar.", "The lock gives way. Inside:" }, chest.ConvertAll(d => d.Content));
+        Assert.Contains("##", discovery.GetDialogueByDialogueType(0)[0].Content);
+        Assert.Empty(discovery.GetDialogueByDialogueType(7));
     }
 }
