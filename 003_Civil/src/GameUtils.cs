@@ -87,7 +87,7 @@ public class GameUtils
     /// <summary>
     /// Minutes are not wrapped into hours: 3725 s with length 2 gives "62:05".
     /// </summary>
-    public static string GetStringTime(int second, int length)
+    public static string GetStringTime(int second, int length = 2)
     {
         int minutes = second / Minute2Second;
         int second1 = second % Minute2Second;

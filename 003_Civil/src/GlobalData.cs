@@ -5,7 +5,6 @@ using UnityEngine;
 using Civil.Data.Scene;
 using Civil.Data.Login;
 using Civil.Data.Strategos;
-using Civil.Data.Cruciata;
 using Civil.Data.Skill;
 using Civil.Data.Troop;
 using Civil.Data.Vip;

@@ -1,10 +1,66 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using Civil.Data.Email;
+using Civil.Data.Localization;
+using GameServer;
 using UnityEngine;
 using Xunit;
 
 // The globals part: the event bus, timers, localization and the state the managers keep.
 public class GlobalsTests
 {
+    // Writes a table file as DATA reads it (header, then each row's id and fields) with the game's
+    // own WriteData and row Write, and loads it.
+    static void LoadTable(string name, string itemType, params KeyValuePair<int, DataBase>[] rows)
+    {
+        WriteData wd = new WriteData();
+        wd.Write(itemType);
+        wd.Write(0);
+        foreach (KeyValuePair<int, DataBase> row in rows)
+        {
+            wd.Write(row.Key);
+            row.Value.Write(wd);
+        }
+        string path = Path.Combine(Path.GetTempPath(), "globals_" + Guid.NewGuid().ToString("N") + ".dat");
+        File.WriteAllBytes(path, wd.GetData());
+        DATA.LoadConfigData(name, path);
+        File.Delete(path);
+    }
+
+    static KeyValuePair<int, DataBase> Text(int id, string name, string content)
+    {
+        return new KeyValuePair<int, DataBase>(id, new LocalizationData { id = id, name = name, content = content });
+    }
+
+    [Fact]
+    public void LocalizationGivesTextsFollowsAliasesAndFallsBackToTheKey()
+    {
+        GlobalData.LocalizationMng = new LocalizationManager();
+        LoadTable("localization", "map",
+            Text(1, "gang_job_1", "Leader"),
+            Text(2, "gang_job_boss", "@gang_job_1"),
+            Text(3, "cost_fmt", "Costs {0} gold"));
+        LSTransfer.lsGet = LS.Str;
+
+        Assert.Equal("Leader", LS.Str("gang_job_1"));
+        Assert.Equal("Leader", LS.Str("gang_job_boss"));
+        Assert.Equal("no_such_key", LS.Str("no_such_key"));
+        Assert.Equal("Costs 30 gold", LS.StrFormat("cost_fmt", 30));
+        Assert.Equal("Leader", new Gang_jobData { __name = "gang_job_1" }.name);
+        Assert.Equal("OK", LS.StrFromXml("button_confirm"));
+    }
+
+    [Fact]
+    public void LocalizationWithoutItsTableGivesBackTheKey()
+    {
+        DATA.data.Remove("localization");
+        GlobalData.LocalizationMng = new LocalizationManager();
+
+        Assert.Equal("gang_job_1", LS.Str("gang_job_1"));
+        Assert.Equal("cost_fmt", LS.StrFormat("cost_fmt", 30));
+    }
+
     [Fact]
     public void MessengerDeliversByNameWithAndWithoutArgumentsUntilRemoved()
     {
@@ -85,5 +141,66 @@ public class GlobalsTests
         for (int i = 0; i < 5; i++) EngineLoop.Step(0.1f);
         Assert.Equal(1, once);
         Assert.Equal(stopped, loop);
+    }
+
+    [Fact]
+    public void RepliesFromTheServerLeaveTheValuesTheScreensRead()
+    {
+        string state = Path.Combine(Path.GetTempPath(), "globals_state_" + Guid.NewGuid().ToString("N") + ".json");
+        File.WriteAllText(state, @"{ ""replies"": {
+            ""C2001_GC_LOGIN"": { ""playerId"": 10001, ""playerName"": ""Aldric"", ""silver"": 500, ""gold"": 880, ""level"": 12, ""vipLevel"": 2 },
+            ""C2029_GC_EMAIL_LIST"": { ""emailList"": [
+                { ""id"": 7, ""modelId"": 0, ""title"": ""Welcome"", ""content"": ""Hello"", ""from"": ""GM"", ""state"": 0, ""date"": 1000 },
+                { ""id"": 8, ""modelId"": 3, ""state"": 1, ""date"": 2000,
+                  ""textParamsMap"": [ { ""paramKey"": ""PLAYER_NAME"", ""paramValue"": ""Aldric"" } ] } ] } } }");
+        GlobalData.LocalizationMng = new LocalizationManager();
+        LSTransfer.lsGet = LS.Str;
+        LoadTable("localization", "map", Text(1, "mail_reward_title", "Reward"), Text(2, "mail_reward_body", "Well done, {PLAYER_NAME}"));
+        LoadTable("mail_tip", "map", new KeyValuePair<int, DataBase>(3,
+            new Mail_tipData { id = 3, __title = "mail_reward_title", __content = "mail_reward_body", __signature = "mail_reward_title" }));
+        GlobalData.EmailMng.Initialize();
+        GlobalData.GameTextResolve.Initialize();
+
+        int handled = 0;
+        ProtocolAction onLogin = p => { GlobalData.PlayerVo.setPlayerBaseData((C2001_GC_LOGIN)p); handled++; };
+        ProtocolAction onMails = p => { GlobalData.EmailMng.ReceiveAll((C2029_GC_EMAIL_LIST)p); handled++; };
+        using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = state }))
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+            NetService.Add(C2001_GC_LOGIN.CmdKey, onLogin);
+            NetService.Add(C2029_GC_EMAIL_LIST.CmdKey, onMails);
+            try
+            {
+                NetService.Connect("127.0.0.1", server.Game.Port);
+                NetService.Send(new C2001_CG_LOGIN_108 { playerId = 10001 });
+                NetService.Send(new C2029_CG_EMAIL_LIST_8102());
+                Assert.True(EngineLoop.Run(() => handled == 2, 5));
+            }
+            finally
+            {
+                NetService.Remove(C2001_GC_LOGIN.CmdKey, onLogin);
+                NetService.Remove(C2029_GC_EMAIL_LIST.CmdKey, onMails);
+                NetClient.Instance.LogOut();
+                File.Delete(state);
+            }
+        }
+
+        // The login reply's silver is the player's gold and its gold the diamonds.
+        Assert.Equal("Aldric", GlobalData.PlayerVo.playerName);
+        Assert.Equal(500, GlobalData.PlayerVo.gold);
+        Assert.Equal(880, GlobalData.PlayerVo.diamond);
+        Assert.Equal(12, GlobalData.PlayerVo.Level);
+        Assert.Equal(2, GlobalData.VipMng.CurrentVipLevel);
+        EmailData plain = GlobalData.EmailMng.GetEmailById(7);
+        EmailData template = GlobalData.EmailMng.GetEmailById(8);
+        Assert.Equal(2, GlobalData.EmailMng.GetEmails().Count);
+        Assert.Equal(new[] { "Welcome", "Hello", "GM" }, new[] { plain.Title, plain.Content, plain.Addresser });
+        Assert.Equal(EmailState.Unread, plain.State);
+        Assert.Equal(new[] { "Reward", "Well done, Aldric" }, new[] { template.Title, template.Content });
+        Assert.True(GlobalData.EmailMng.HasUnread);
     }
 }

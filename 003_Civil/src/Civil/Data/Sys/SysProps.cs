@@ -22,7 +22,7 @@ namespace Civil.Data.Sys
         /// With a filled cache, this broadcasts a notify for the key. Otherwise it requests a
         /// remote load only once while loading is pending. The handler argument is not used.
         /// </summary>
-        public void GetPropByKey(int key, Action<SysProps> handler)
+        public void GetPropByKey(int key, Action<SysProps> handler = null)
         {
             if (this.props.Count > 0)
             {
