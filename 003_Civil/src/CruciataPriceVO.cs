@@ -1,6 +1,5 @@
 using UnityEngine;
 using Civil.Data.Skill;
-using Civil.Data.Common;
 
 /// <summary>
 /// One reset price tier: how many resets it covers and its crystal cost.
