@@ -40,7 +40,6 @@ public class TimeManager
 			}
         }
     }
-    private int gapTimeMS;
     private long _serverTime;
     private float _centenTime;
 
@@ -55,9 +54,6 @@ public class TimeManager
         // Until login this holds the local time of day in ms, not a 1970-based time, so date
         // lookups before login are off.
         ServerTimeNow = (long)System.DateTime.Now.TimeOfDay.TotalMilliseconds;
-        var val = ((CommonData)DATA.GetItemInFileById("common", 401)).val;
-        // Stamina gap in ms: the table value in seconds times the second-to-ms factor.
-        gapTimeMS = GameUtils.Second2MillionSecond * int.Parse(val);
 
         Messenger.AddListener<C2001_GC_LOGIN>(GeneralEvent.enter_game_succ_with_data.ToString(), enter_game_succ_with_data);
 
@@ -66,8 +62,11 @@ public class TimeManager
 
     void UpdatePower(object arg1, object arg2, object arg3)
     {
-        // Each power update moves the next recovery time one gap later.
-        LastFatigueGetTime += gapTimeMS;
+        // Each power update moves the next recovery time one gap later. The gap is read here, not
+        // when the instance is made: Game's frame loop makes it before the tables are loaded.
+        var val = ((CommonData)DATA.GetItemInFileById("common", 401)).val;
+        // Stamina gap in ms: the table value in seconds times the second-to-ms factor.
+        LastFatigueGetTime += GameUtils.Second2MillionSecond * int.Parse(val);
     }
 
     public void UpdatePowerTime(long recoverTime)
