@@ -122,7 +122,8 @@ return H
 
         // every C# function Lua can call, by index (the closure's first upvalue)
         static readonly List<LuaCSFunction> functions = new List<LuaCSFunction>();
-        static readonly Dictionary<LuaCSFunction, int> functionIndex = new Dictionary<LuaCSFunction, int>();
+        // by method (a delegate's own hash code is its type's for static methods)
+        static readonly Dictionary<System.Reflection.MethodInfo, int> functionIndex = new Dictionary<System.Reflection.MethodInfo, int>();
         static readonly Dictionary<int, LuaState> statesById = new Dictionary<int, LuaState>();
         static readonly Dictionary<IntPtr, LuaState> statesByL = new Dictionary<IntPtr, LuaState>();
         static int nextId = 1;
@@ -444,11 +445,11 @@ return H
             lock (functions)
             {
                 int idx;
-                if (!functionIndex.TryGetValue(f, out idx))
+                if (f.Target != null || !functionIndex.TryGetValue(f.Method, out idx))
                 {
                     idx = functions.Count;
                     functions.Add(f);
-                    functionIndex[f] = idx;
+                    if (f.Target == null) functionIndex[f.Method] = idx;
                 }
                 return idx;
             }
