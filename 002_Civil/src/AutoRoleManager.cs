@@ -1,5 +1,3 @@
-using Config;
-using GameDataEditor;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 using Civil.Const;
-using Civil.Xml;
-using Civil.Const.Path;
 
 /// <summary>
 /// Map screen layer that owns the draggable camera: drag, pinch zoom, bounds clamping and tweened

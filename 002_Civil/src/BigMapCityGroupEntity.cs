@@ -1,18 +1,4 @@
 using System.Collections;
-using Config.ExternCfg.ConfigVo;
-using Config.ExternCfg.Map;
-using Config.ExternCfg.Partner;
-using Config.ExternCfg.Root;
-using Config.ExternCfg.Scene;
-using Config.Lan;
-using Config.MapMap;
-using Config.MissionMap;
-using Config.Other;
-using Config.ui;
-using Config.UIMap;
-using DataModel;
-using game.main;
-using game.proto;
 using UnityEngine;
 using Assets.Scripts.utils;
 

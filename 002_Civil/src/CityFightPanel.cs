@@ -1,8 +1,5 @@
 using UnityEngine;
 using Assets.Scripts.utils;
-using Assets.Scripts.Common.Notifications;
-using Assets.Scripts.Common.Managers;
-using Config;
 using System.Collections.Generic;
 
 /// <summary>

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Config;
-using Assets.Scripts.Common.Notifications;
-using Assets.Scripts.Common.Managers;
 using Assets.Scripts.utils;
-using GameDataEditor;
 public class CityFightPanelControl : MonoBehaviour
 {
     /// <summary>

@@ -1,19 +1,3 @@
-using Config.ExternCfg.ConfigVo;
-using Config.ExternCfg.EventName;
-using Config.ExternCfg.Job;
-using Config.ExternCfg.Login;
-using Config.ExternCfg.Root;
-using Config.ExternCfg.Scene;
-using Config.Lan;
-using Config.MapMap;
-using Config.MissionMap;
-using Config.Other;
-using Config.ui;
-using Config.UIMap;
-using DataModel;
-using game.main;
-using game.proto;
-using pelveto.protocol;
 using UnityEngine;
 
 

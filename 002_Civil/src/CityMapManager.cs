@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Config;
-using GameDataEditor;
 
 /***
  * 文件描述: 在这个类中定义了所有的城市和城市之间的连接关系（然后利用Dijkstra算法计算出最短的城市路径）

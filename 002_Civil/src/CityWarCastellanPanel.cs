@@ -1,6 +1,3 @@
-using DisplayObject;
-using DataUtil;
-using Config;
 using Civil.Data.Scene;
 using System.Collections.Generic;
 using System.Linq;
@@ -126,7 +123,7 @@ public class CityWarCastellanPanel : JallavanDialogBase
         // at 1. timeValue[n] is the length, in seconds, of tax period n.
         for (int i = 0, max = obj.Count; i < max; i++)
         {
-            timeValue.Add(((Config.City_revenue_timeData)obj[i + 1]).time);
+            timeValue.Add(((City_revenue_timeData)obj[i + 1]).time);
         }
 
         UIEventListener.Get(bannerButton).onClick = OnClickBanner;

@@ -1,4 +1,3 @@
-using DisplayObject;
 using UnityEngine;
 /// <summary>
 /// Dialog that raises the city bounty. Each press of Add raises the step by 10: +10, then +20, then

@@ -1,4 +1,3 @@
-using DisplayObject;
 using UnityEngine;
 /// <summary>
 /// Drag item that, when cloneOnDrag is set, drags a raised copy and broadcasts where it was

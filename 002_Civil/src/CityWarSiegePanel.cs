@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using CityPart;
 
 /// <summary>
 /// Siege view. Opening it requests the defender data from the server, and Show fills in the panel

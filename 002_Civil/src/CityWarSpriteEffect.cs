@@ -1,9 +1,6 @@
 using UnityEngine;
-using Config;
-using DestMath;
 using SimpleJson;
 using Civil.CommonItem;
-using Civil.Core;
 using Civil.Const;
 using Civil.Data.Card;
 

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
-using Config;
-using DestMath;
 using SimpleJson;
 using Civil.CommonItem;
-using Civil.Core;
 using Civil.Data.Card;
 using Civil.Const;
 

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Civil;
 using Civil.CommonItem;
-using Civil.SoundAndEffect;
 
 /// <summary>
 /// Exploration result dialog. Type 0 lists the rewards with a Get button. Type 1 shows a gift box,

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using DataModel;
 using UnityEngine;
-using Config;
 /// <summary>
 /// 城市探索管理
 /// </summary>

@@ -1,10 +1,5 @@
 using System;
 using Civil.Data.Scene;
-using Civil.Net;
-using Civil.Utility;
-using Config;
-using DestMath;
-using Engine.Database;
 using UnityEngine;
 
 /// <summary>

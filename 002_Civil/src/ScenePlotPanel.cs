@@ -1,5 +1,4 @@
 using Civil.Data.Scene;
-using Civil.Save;
 using System;
 using System.Collections;
 using UnityEngine;

@@ -1,9 +1,4 @@
 using System.Collections;
-using Config.ExternCfg.Scene;
-using Config.Lan;
-using Config.ui;
-using Config.UIMap;
-using game.main;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,4 @@
-using ProtoBuf;
 using System.Collections.Generic;
-using table;
 using UnityEngine;
 
 /// <summary>
