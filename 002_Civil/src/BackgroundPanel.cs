@@ -47,7 +47,7 @@ public class BackgroundPanel: WindowLayerBase
 
         // Every listener added here has a matching RemoveListener in Dispose, so add and remove
         // them as pairs.
-        Messenger.AddListener<int>(EventName.NewGuideEvent.MoveToCity.ToString(), MoveToByCityID);
+        Messenger.AddListener<int>(NewGuideEvent.OnMoveStart.ToString(), MoveToByCityID);
         Messenger.AddListener<int>("move_to_coordinate_by_id", MoveToByCoordinateId);
         Messenger.AddListener<bool>("bm_switch_drag_big_map", OnSwitchDragBigMap);
         Messenger.AddListener<int>(EventName.CitySystemModuleEvent.MoveToCityDirectly.ToString(), OnMoveToCityDirectly);
@@ -55,7 +55,7 @@ public class BackgroundPanel: WindowLayerBase
 
     public override void Dispose()
     {
-        Messenger.RemoveListener<int>(EventName.NewGuideEvent.MoveToCity.ToString(), MoveToByCityID);
+        Messenger.RemoveListener<int>(NewGuideEvent.OnMoveStart.ToString(), MoveToByCityID);
         Messenger.RemoveListener<int>("move_to_coordinate_by_id", MoveToByCoordinateId);
         Messenger.RemoveListener<bool>("bm_switch_drag_big_map", OnSwitchDragBigMap);
         Messenger.RemoveListener<int>(EventName.CitySystemModuleEvent.MoveToCityDirectly.ToString(), OnMoveToCityDirectly);

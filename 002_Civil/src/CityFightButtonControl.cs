@@ -40,8 +40,8 @@ public class CityFightButtonControl : WindowControl
         if (citySystemDungeonVo == null || citySystemDungeonVo.Id != GlobalData.CitySystemVo.CurrentDungeon.Id)
             return;
 
-        // Raises FightCity with the owning city and 2 as the second argument.
-        Messenger.Broadcast(CitySystemModuleEvent.FightCity.ToString(), citySystemDungeonVo.BelongCity, 2);
+        // Raises ON_FIGHTCITY with the owning city and 2 as the second argument.
+        Messenger.Broadcast(CitySystemModuleEvent.ON_FIGHTCITY.ToString(), citySystemDungeonVo.BelongCity, 2);
     }
 
     /// <summary>

@@ -220,7 +220,7 @@ public partial class CityPanelControl : WindowLayerBase
             return;
         }
 
-        Messenger.Broadcast( CitySystemModuleEvent.ON_BEGIN_CITY_WAR.ToString(),curCity.citySystemItemVo );
+        Messenger.Broadcast( CitySystemModuleEvent.OPEN_CITY_WAR.ToString(),curCity.citySystemItemVo );
     }
 
     void OnCityWar0(GameObject go)
@@ -247,7 +247,7 @@ public partial class CityPanelControl : WindowLayerBase
     void OnGoToCity(GameObject go)
     {
         Messenger.Broadcast("bm_switch_drag_big_map", true);
-        Messenger.Broadcast<int>( CitySystemModuleEvent.ON_GO_TO_CITY.ToString(),curCity.citySystemItemVo.Id );
+        Messenger.Broadcast<int>( CitySystemModuleEvent.GOTO_CITY.ToString(),curCity.citySystemItemVo.Id );
     }
 
     void OnEnterCity(GameObject go)
@@ -259,7 +259,7 @@ public partial class CityPanelControl : WindowLayerBase
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_CityPanelControl_1") + level + LS.Str("file_cs_CityPanelControl_2"));
             return;
         }
-        Messenger.Broadcast(CitySystemModuleEvent.ON_ENTER_CITY.ToString(),curCity.citySystemItemVo);
+        Messenger.Broadcast(CitySystemModuleEvent.CITY_INNER_OPEN.ToString(),curCity.citySystemItemVo);
     }
 
     /// <summary>

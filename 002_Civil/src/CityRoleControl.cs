@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// Walks a map character along waypoint edges between cities, switching to a ship on middle legs of
-/// ship routes, and broadcasts ReachPoint when a leg ends.
+/// ship routes, and broadcasts UPDATE_CURRENT_CITY when a leg ends.
 /// </summary>
 public class CityRoleControl : WindowControl
 {
@@ -92,7 +92,7 @@ public class CityRoleControl : WindowControl
                 isMoving = false;
                 Stop();
 
-                Messenger.Broadcast(CitySystemModuleEvent.ReachPoint.ToString(), to, RoleId, RoleType);
+                Messenger.Broadcast(CitySystemModuleEvent.UPDATE_CURRENT_CITY.ToString(), to, RoleId, RoleType);
             }
         }
 
@@ -305,7 +305,7 @@ public class CityRoleControl : WindowControl
         string[] list = currentPoint.Waypoint.way_points.Split(',');
         to = currentPoint.Waypoint.to;
         roleWayType = (CityRoleType)currentPoint.Waypoint.type;
-        // Stored edge order is reversed when not inverse; to then becomes from so ReachPoint names
+        // Stored edge order is reversed when not inverse; to then becomes from so UPDATE_CURRENT_CITY names
         // the city actually reached.
         if (currentPoint.IsInverse == false)
         {

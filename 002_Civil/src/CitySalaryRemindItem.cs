@@ -32,7 +32,7 @@ public class CitySalaryRemindItem : BaseCustomItem
         {
             // The panel closes before the broadcast so the map moves with it out of the way.
             ParControl.Close();
-            Messenger.Broadcast<int>(CitySystemModuleEvent.CS_MAP_MOVE_TO_CITY.ToString(), id);
+            Messenger.Broadcast<int>(EventName.CitySystemModuleEvent.MoveToCityDirectly.ToString(), id);
         }
     }
 

@@ -149,7 +149,7 @@ public class CitySweepAwardItemControl : MonoBehaviour
         itemHeight = -140f * Mathf.Ceil(itemIndex * 1f / lineNum);
 
         // Sent only after all icons are shown, so listeners see the final itemHeight.
-        Messenger.Broadcast(CitySystemModuleEvent.OPEN_CASTELLAN_MIDDLE_PANEL.ToString());
+        Messenger.Broadcast(CitySystemModuleEvent.ShowSweepResult.ToString());
     }
 
     /// <summary>

@@ -38,6 +38,20 @@ public class CitySweepPanel : JallavanDialogBase
         UIEventListener.Get(btnClose.gameObject).onClick = OnClose;
         UIEventListener.Get(btnOnce.gameObject).onClick = OnSweepOnce;
         UIEventListener.Get(btnMultiple.gameObject).onClick = OnSweepMultiple;
+        Messenger.AddListener(CitySystemModuleEvent.GC_CITY_SWEEP.ToString(), ShowSweepResult);
+    }
+
+    /// <summary>
+    /// Each sweep's runs are shown in the result panel, opened over this dialog the first time.
+    /// </summary>
+    private void ShowSweepResult()
+    {
+        SweepResultPanel panel = WindowStack.Instance.GetWindow(WindowResId.SweepResultPanel) as SweepResultPanel;
+        if (panel == null)
+        {
+            panel = WindowStack.Instance.OpenWindow(WindowResId.SweepResultPanel, this, false) as SweepResultPanel;
+        }
+        panel.Show(0);
     }
 
     private void OnClose(GameObject go)
@@ -98,6 +112,6 @@ public class CitySweepPanel : JallavanDialogBase
 
     protected override void Dispose()
     {
-
+        Messenger.RemoveListener(CitySystemModuleEvent.GC_CITY_SWEEP.ToString(), ShowSweepResult);
     }
 }

@@ -6,7 +6,6 @@ public static class EventName
 {
     public enum NewGuideEvent
     {
-        MoveToCity,
         TwoSecround,
         FinishAll,
     }

@@ -88,7 +88,7 @@ public class SceneCityPanel : WindowLayerBase
         Messenger.AddListener<CitySystemGroupVo>(CitySystemModuleEvent.GC_CITY_EXPLORE.ToString(), GC_EXPLORE);
         Messenger.AddListener<CitySystemDungeonVo>(CitySystemModuleEvent.GC_CITYDUN_UPDATE_STAR.ToString(), GC_UPDATE_CITY_DUN_STAR);
         Messenger.AddListener<CitySystemItemVo>(CitySystemModuleEvent.GC_CITY_UPDATE_INFO.ToString(), GC_UPDATE_CITY_INFO);
-        Messenger.AddListener(CitySystemModuleEvent.SHOW_FIGHT_PANEL.ToString(), OnShowFightPanel);
+        Messenger.AddListener(CitySystemModuleEvent.ON_FIGHTCITY.ToString(), OnShowFightPanel);
         Messenger.AddListener<int>(CitySystemModuleEvent.SHOW_CITY_PANEL.ToString(), OnShowCityPanel);
 
         Messenger.AddListener(CitySystemModuleEvent.HIDE_PANEL.ToString(), HideAllPanel);
@@ -98,7 +98,7 @@ public class SceneCityPanel : WindowLayerBase
         Messenger.AddListener(MissionEvent.CITY_MOUDLE_GO_MISSION.ToString(), OnRoleGotoMission);
         Messenger.AddListener<int>(MissionEvent.SHOW_CITY_PANEL.ToString(), OnShowCityPanelHandler);
 
-        Messenger.AddListener(NewGuideEvent.OnArriveHandler.ToString(), OnCameraArrive);//剧情引导走到指定位置
+        Messenger.AddListener(EventName.NewGuideEvent.TwoSecround.ToString(), OnCameraArrive);//剧情引导走到指定位置
         Messenger.AddListener(MissionEvent.FIRSTOPEN.ToString(), GotoFirstCity);        //开场CG
         //定位到当前城市,并且打开操作菜单
         Messenger.AddListener("move_camera_to_current_city_and_open_option", OnMoveToRole);               //剧情控制，镜头跳转到角色     
@@ -125,7 +125,7 @@ public class SceneCityPanel : WindowLayerBase
         Messenger.RemoveListener<CitySystemDungeonVo>(CitySystemModuleEvent.GC_CITYDUN_UPDATE_STAR.ToString(), GC_UPDATE_CITY_DUN_STAR);
         Messenger.RemoveListener<CitySystemItemVo>(CitySystemModuleEvent.GC_CITY_UPDATE_INFO.ToString(), GC_UPDATE_CITY_INFO);
 
-        Messenger.RemoveListener(CitySystemModuleEvent.SHOW_FIGHT_PANEL.ToString(), OnShowFightPanel);
+        Messenger.RemoveListener(CitySystemModuleEvent.ON_FIGHTCITY.ToString(), OnShowFightPanel);
         Messenger.RemoveListener<int>(CitySystemModuleEvent.SHOW_CITY_PANEL.ToString(), OnShowCityPanel);
         Messenger.RemoveListener(CitySystemModuleEvent.HIDE_PANEL.ToString(), HideAllPanel);
         Messenger.RemoveListener<int>(CitySystemModuleEvent.GOTO_CITY.ToString(), OnGotoCity);
@@ -134,7 +134,7 @@ public class SceneCityPanel : WindowLayerBase
         Messenger.RemoveListener(MissionEvent.CITY_MOUDLE_GO_MISSION.ToString(), OnRoleGotoMission);
         Messenger.RemoveListener<int>(MissionEvent.SHOW_CITY_PANEL.ToString(), OnShowCityPanelHandler);
 
-        Messenger.RemoveListener(NewGuideEvent.OnArriveHandler.ToString(), OnCameraArrive);
+        Messenger.RemoveListener(EventName.NewGuideEvent.TwoSecround.ToString(), OnCameraArrive);
         Messenger.RemoveListener(MissionEvent.FIRSTOPEN.ToString(), GotoFirstCity);
 
         Messenger.RemoveListener("move_camera_to_current_city_and_open_option", OnMoveToRole);

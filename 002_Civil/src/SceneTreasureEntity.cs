@@ -36,7 +36,7 @@ public class SceneTreasureEntity : WindowControl
 		}
 		if (ChestVo.isReceive == 1)
         {
-			Messenger.Broadcast<int>(CitySystemModuleEvent.CG_RECEIVE.ToString(), ChestVo.BaseData.id);
+			Messenger.Broadcast<int>(CitySystemModuleEvent.FLY_TO_TARGET.ToString(), ChestVo.BaseData.id);
 			return;
         }
     }

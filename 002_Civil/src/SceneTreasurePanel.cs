@@ -28,11 +28,11 @@ public class SceneTreasurePanel : WindowLayerBase
         Messenger.AddListener(CitySystemModuleEvent.DEFENDCITY.ToString(), new Callback(this.ChestCity));
         Messenger.AddListener(CitySystemModuleEvent.UPDATE_CHEST.ToString(), new Callback(this.ChestCity));
         Messenger.AddListener<int>(CitySystemModuleEvent.FLY_TO_TARGET.ToString(), new Callback<int>(this.OnClickBox));
-        Messenger.AddListener(NewGuideEvent.NEW_GUIDE_CITY_CHEST.ToString(), new Callback(this.PlayAreaBoxEff));
+        Messenger.AddListener(EventName.NewGuideEvent.TwoSecround.ToString(), new Callback(this.PlayAreaBoxEff));
     }
 
     /// <summary>
-    /// Remembers the chest so the arrival effect can play on it once the guide event fires.
+    /// Remembers the chest so the arrival effect can play on it once the camera arrives.
     /// </summary>
     private void OnClickBox(int boxId)
     {
@@ -98,6 +98,6 @@ public class SceneTreasurePanel : WindowLayerBase
         Messenger.RemoveListener(CitySystemModuleEvent.DEFENDCITY.ToString(), new Callback(this.ChestCity));
         Messenger.RemoveListener(CitySystemModuleEvent.UPDATE_CHEST.ToString(), new Callback(this.ChestCity));
         Messenger.RemoveListener<int>(CitySystemModuleEvent.FLY_TO_TARGET.ToString(), new Callback<int>(this.OnClickBox));
-        Messenger.RemoveListener(NewGuideEvent.NEW_GUIDE_CITY_CHEST.ToString(), new Callback(this.PlayAreaBoxEff));
+        Messenger.RemoveListener(EventName.NewGuideEvent.TwoSecround.ToString(), new Callback(this.PlayAreaBoxEff));
     }
 }
