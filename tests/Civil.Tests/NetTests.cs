@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using GameServer;
 using Net.Package;
 using UnityEngine;
@@ -68,6 +69,59 @@ namespace Civil.Tests
                     NetClient.Instance.LogOut();
                 }
             }
+        }
+
+        [Fact]
+        public void HeartbeatEveryThreeSecondsSetsTheServerTime()
+        {
+            if (!DATA.IsConfigLoaded("common"))
+            {
+                LoadTable("common", 401, new CommonData { id = 401, __val = "360" });
+            }
+            LSTransfer.lsGet = LS.Str;
+            using (StandIn server = StartServer())
+            {
+                WireNetService();
+                HeartModel.Instance.Init();
+                List<float> beats = new List<float>();
+                ProtocolAction onBeat = o => beats.Add(Time.time);
+                NetService.Add(C2001_GC_CONN_HEART.CmdKey, onBeat);
+                try
+                {
+                    NetService.Connect("127.0.0.1", server.Game.Port);
+                    long before = Packets.Now();
+                    HeartModel.Instance.Start();
+                    Assert.True(EngineLoop.Run(() => beats.Count == 1, 5));
+                    Assert.InRange(TimeManager.Instance.ServerTimeNow, before, Packets.Now());
+
+                    for (int i = 0; i < 50 && beats.Count < 2; i++)
+                    {
+                        EngineLoop.Step(0.1f);
+                        Thread.Sleep(10);
+                    }
+                    Assert.Equal(2, beats.Count);
+                    Assert.InRange(beats[1] - beats[0], 2.9f, 3.5f);
+                }
+                finally
+                {
+                    HeartModel.Instance.Stop();
+                    NetService.Remove(C2001_GC_CONN_HEART.CmdKey, onBeat);
+                    NetClient.Instance.LogOut();
+                }
+            }
+        }
+
+        static void LoadTable(string name, int id, DataBase row)
+        {
+            WriteData wd = new WriteData();
+            wd.Write("map");
+            wd.Write(0);
+            wd.Write(id);
+            row.Write(wd);
+            string path = Path.Combine(Path.GetTempPath(), "net_" + Guid.NewGuid().ToString("N") + ".dat");
+            File.WriteAllBytes(path, wd.GetData());
+            DATA.LoadConfigData(name, path);
+            File.Delete(path);
         }
 
         [Fact]
