@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZyGames.Framework.Model;
 using System;
 
 [CustomLuaClass]
