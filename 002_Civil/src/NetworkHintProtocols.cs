@@ -3,6 +3,7 @@ using SLua;
 using LuaInterface;
 using System;
 using Net.Package;
+using com.drateza.service.protocol.csproto;
 
 /// <summary>
 /// Lua binding for the outgoing battle-team message. Scripts build it with the constructor and fill
