@@ -331,7 +331,14 @@ namespace SLua
                     break;
                 case LuaTypes.LUA_TNUMBER:
                 case LuaTypes.LUA_TSTRING:
-                    if (t == typeof(string)) return LuaDLL.lua_tostring(l, p);
+                    if (t == typeof(string))
+                    {
+                        // a copy, so that a number at p stays a number
+                        LuaDLL.lua_pushvalue(l, p);
+                        string str = LuaDLL.lua_tostring(l, -1);
+                        LuaDLL.lua_pop(l, 1);
+                        return str;
+                    }
                     break;
                 case LuaTypes.LUA_TTABLE:
                     if (t == typeof(LuaTable)) return new LuaTable(l, refValue(l, p));
