@@ -20,7 +20,7 @@ namespace SLua
         /// Fixed total, not computed from the list below. Adding or removing an entry does not
         /// update it, so it must be kept in step by hand wherever it is read.
         /// </summary>
-        public static int Steps = 1240;
+        public static int Steps = 1239;
 
         /// <summary>
         /// Returns the registration callbacks for the script-side types. Each callback takes the
@@ -81,7 +81,6 @@ namespace SLua
                                         Lua_Util.reg,
                                         Lua_LeanTweenType.reg,
                                         Lua_LTDescr.reg,
-                                        Lua_LTRect.reg,
                                         Lua_LeanTween.reg,
                                         Lua_SimpleJson_JsonArray.reg,
                                         Lua_SimpleJson_JsonObject.reg,
