@@ -1,15 +1,14 @@
 /// <summary>
-/// The order UIPriorityManager runs queued pop-ups in, lower first: what the last fight or sweep
-/// gave, then what it unlocked, then the story and the camera, then offers.
+/// The order in which UIPriorityManager runs the queued pop-ups: lower values first.
 /// </summary>
 public enum UIPriority
 {
-    SweepReward = 1,
-    MissionReward = 2,
-    RoleLevelup = 3,
-    OpenCity = 4,
-    FunctionOpen = 5,
-    MissionDialogue = 6,
-    CameraOrStep = 7,
-    RechargeGift = 8,
+    MissionDialogue,
+    CameraOrStep,
+    OpenCity,
+    MissionReward,
+    RoleLevelup,
+    FunctionOpen,
+    RechargeGift,
+    SweepReward,
 }
