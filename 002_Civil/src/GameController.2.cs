@@ -67,7 +67,7 @@ public class GameController : SingletonMono<GameController>, SceneEventBase {
         log.Debug("EnterScene " + sceneDefine.ToString() + " name : " + sceneName);
         if (sceneInstance != null)
         {
-            Notify(SceneEvent.EXIT, sceneInstance);
+            Notify(SceneEvent.seExit, sceneInstance);
             sceneInstance.ExitScene();
             // The outgoing instance is kept so the new scene can read LastSceneDefine.
             lastSceneInstance = sceneInstance;
@@ -81,7 +81,7 @@ public class GameController : SingletonMono<GameController>, SceneEventBase {
     {
         if (lastSceneInstance != null)
         {
-            Notify(SceneEvent.DESTROY, lastSceneInstance);
+            Notify(SceneEvent.seDestory, lastSceneInstance);
             lastSceneInstance.DestoryScene();
             lastSceneInstance.Dispose();
         }

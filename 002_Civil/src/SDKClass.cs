@@ -232,7 +232,7 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 	/// with an empty product and zero goods, diamonds and type.
 	/// </summary>
 	public void Pay(string money,int rechargeId){
-		if (!GlobalData.PlayerVo.IsFunctionOpen (FunctionStateType.FUNCTION_RECHARGE) || !GameCommonValue.OpenRecharge) {
+		if (!GlobalData.PlayerVo.IsFunctionOpen (FunctionStateType.Rechager) || !GameCommonValue.OpenRecharge) {
 			ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("vip_recharge_function_not_open"));
 			return;
 		}

@@ -31,7 +31,7 @@ public abstract class SceneInstance : MonoBehaviour, IGameInstance
         SingletonMono<UIPriorityManager>.Instance.StartWork();
         // Other systems learn that the scene is entered only after the loading UI has closed and
         // UI priority work has resumed.
-        SingletonMono<GameController>.Instance.Notify(SceneEvent.Entered, this);
+        SingletonMono<GameController>.Instance.Notify(SceneEvent.seInto, this);
     }
 
     //退出当先场景

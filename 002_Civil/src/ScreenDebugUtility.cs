@@ -88,7 +88,7 @@ public class ScreenDebugUtility: SingletonMono<ScreenDebugUtility>
 		FightModel.Instance.CG_BATTLE_WIN();
 		
 		Messenger.Broadcast(GameEvent.GAME_CITY_CHALLENGE_EXIT.ToString());
-		GameController.GetInstance().EnterScene(SceneDefinition.CITY, null);
+		GameController.GetInstance().EnterScene(SceneDefinition.sdBigMap, null);
 	}
 
 	void OnSwitchLogger()
