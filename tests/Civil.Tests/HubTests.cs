@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Civil.Data.Scene;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+namespace Civil.Tests
+{
+    /// <summary>
+    /// The player and main hub part: the player's own requests and pushes (profile, another
+    /// player, level, stamina and currencies), rankings and online rewards, through the models and
+    /// NetService against the server stand-in on loopback.
+    /// </summary>
+    public class HubTests
+    {
+        static bool modelsReady;
+
+        /// <summary>
+        /// What Launcher.Awake and GlobalModule.Initialize do for these models, once per run.
+        /// </summary>
+        static void Wire()
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+            if (!modelsReady)
+            {
+                modelsReady = true;
+                // What GlobalData.ResetPlayer does for the stores these jobs fill, over the tables
+                // they read (as DeployDataLoader loads them).
+                if (LSTransfer.lsGet == null)
+                {
+                    LSTransfer.lsGet = name => name;
+                }
+                foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "*.dat"))
+                {
+                    DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
+                }
+                GlobalData.CitySystemVo.Initialize();
+                GlobalData.CheckRoleDetailsVo.Initialize();
+                PlayerModel.Instance.Init();
+                SettingModel.Instance.Init();
+                RankDataModel.Instance.Init();
+            }
+        }
+
+        /// <summary>
+        /// The stand-in with the sample state, or with a state of the test's own.
+        /// </summary>
+        static StandIn Connect(string stateJson = null)
+        {
+            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
+            if (stateJson != null)
+            {
+                file = Path.GetTempFileName();
+                File.WriteAllText(file, stateJson);
+            }
+            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            Wire();
+            NetService.Connect("127.0.0.1", server.Game.Port);
+            return server;
+        }
+
+        static void Disconnect(StandIn server)
+        {
+            NetClient.Instance.LogOut();
+            EngineLoop.RunFrames(2);
+            server.Dispose();
+        }
+
+        /// <summary>
+        /// Counts the broadcasts of the named events while the test runs.
+        /// </summary>
+        sealed class Heard : IDisposable
+        {
+            readonly Dictionary<string, Callback> listeners = new Dictionary<string, Callback>();
+            public readonly List<string> Events = new List<string>();
+
+            public Heard(params object[] events)
+            {
+                foreach (object e in events)
+                {
+                    string name = e.ToString();
+                    Callback c = () => Events.Add(name);
+                    listeners[name] = c;
+                    Messenger.AddListener(name, c);
+                }
+            }
+
+            public void Dispose()
+            {
+                foreach (KeyValuePair<string, Callback> l in listeners)
+                {
+                    Messenger.RemoveListener(l.Key, l.Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void ProfileRenameIconSettingsAndCdkey()
+        {
+            StandIn server = Connect();
+            GlobalData.PlayerVo.playerId = 10001;
+            GlobalData.PlayerVo.hasRenamePlayerName = 1;
+            using (Heard heard = new Heard(PlayerInformationEvent.NOTIFICATION_PLAYER_CHANGE_NAME, PlayerInformationEvent.NOTIFICATION_PLAYER_CHANGE_ICON, SettingEvent.se_commit_cdkey))
+            {
+                try
+                {
+                    PlayerModel.Instance.CG_PLAYER_UPDATE_NAME("Aldwin");
+                    PlayerModel.Instance.CG_PLAYER_UPDATE_ICON(5);
+                    SettingModel.Instance.CG_SETTING();
+                    SettingModel.Instance.CG_CDKEY("SPRING-2024");
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 3, 5));
+                    Assert.Equal("Aldwin", GlobalData.PlayerVo.playerName);
+                    Assert.Equal(0, GlobalData.PlayerVo.hasRenamePlayerName);
+                    Assert.Equal(5, GlobalData.PlayerVo.playerIconId);
+                    Assert.Equal("True,True,True", GlobalData.SettingVo.CombineSetting());
+                }
+                finally
+                {
+                    Disconnect(server);
+                }
+            }
+        }
+
+        [Fact]
+        public void AnotherPlayersDetailsFillTheDetailsStore()
+        {
+            StandIn server = Connect();
+            using (Heard heard = new Heard(PlayerEvent.GET_PLAYER_INFO))
+            {
+                try
+                {
+                    PlayerModel.Instance.CG_GET_PLAYER_INFO(10002, CommonConstants.RANK_TYPE_LEVEL);
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.Equal(10002, GlobalData.CheckRoleDetailsVo.PlayerId);
+                    Assert.Equal("Brenna", GlobalData.CheckRoleDetailsVo.PlayerName);
+                    Assert.Equal(15, GlobalData.CheckRoleDetailsVo.PlayerLevel);
+                }
+                finally
+                {
+                    Disconnect(server);
+                }
+            }
+        }
+
+        [Fact]
+        public void BuyingStaminaUpdatesStaminaDiamondsAndPurchasesLeft()
+        {
+            StandIn server = Connect();
+            GlobalData.PlayerVo.diamond = 880;
+            GlobalData.PlayerVo.CurrPower = 60;
+            List<int> diamonds = new List<int>();
+            List<object> power = new List<object>();
+            Callback<int> onDiamond = diamonds.Add;
+            Callback1 onPower = (current, max, update) => power.Add(current);
+            Messenger.AddListener<int>(PlayerEvent.DIAMOND_UPDATE.ToString(), onDiamond);
+            Messenger.AddListener(PlayerEvent.POWER_UPDATE.ToString(), onPower);
+            try
+            {
+                PlayerModel.Instance.CG_BUY_RATIONS();
+                Assert.True(EngineLoop.Run(() => diamonds.Count == 1 && power.Count == 1, 5));
+                Assert.Equal(860, GlobalData.PlayerVo.diamond);
+                Assert.Equal(180, GlobalData.PlayerVo.CurrPower);
+                Assert.Equal(4, GlobalData.PlayerVo.RemainingPurchaseFatigueTime);
+                Assert.Equal(new[] { 860 }, diamonds);
+            }
+            finally
+            {
+                Messenger.RemoveListener<int>(PlayerEvent.DIAMOND_UPDATE.ToString(), onDiamond);
+                Messenger.RemoveListener(PlayerEvent.POWER_UPDATE.ToString(), onPower);
+                Disconnect(server);
+            }
+        }
+
+        [Fact]
+        public void TwoRankingListsAreKeptApartByType()
+        {
+            StandIn server = Connect();
+            using (Heard heard = new Heard(RankEvent.GetRankList))
+            {
+                try
+                {
+                    RankDataModel.Instance.CG_RANKLIST_LIST(1, CommonConstants.RANK_TYPE_PLAYER);
+                    RankDataModel.Instance.CG_RANKLIST_LIST(1, CommonConstants.RANK_TYPE_LEVEL);
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 5));
+                    Dictionary<short, RankListVO> lists = GlobalData.RankVo.AllRankList[1];
+                    Assert.Equal(3, lists[CommonConstants.RANK_TYPE_PLAYER].RankList.Count);
+                    RankSingleItemVO first = (RankSingleItemVO)lists[CommonConstants.RANK_TYPE_LEVEL].RankList[0];
+                    Assert.Equal("Brenna", first.PlayerName);
+                    Assert.Equal(CommonConstants.RANK_TYPE_LEVEL, first.Type);
+                }
+                finally
+                {
+                    Disconnect(server);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A refused request leaves the player's state as it was and shows the server's error.
+        /// </summary>
+        [Fact]
+        public void ARefusedRenameOrPurchaseChangesNothingAndShowsTheError()
+        {
+            StandIn server = Connect("{ \"replies\": { \"C2001_GC_PLAYER_UPDATE_NAME\": { \"status\": 12, \"playerId\": 10001 }, \"C2001_GC_BUY_RATIONS\": { \"status\": 7 } } }");
+            GlobalData.PlayerVo.playerId = 10001;
+            GlobalData.PlayerVo.playerName = "Aldric";
+            GlobalData.PlayerVo.RemainingPurchaseFatigueTime = 5;
+            List<short> errors = new List<short>();
+            Callback<short> onError = errors.Add;
+            Messenger.AddListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
+            try
+            {
+                PlayerModel.Instance.CG_PLAYER_UPDATE_NAME("Aldwin");
+                PlayerModel.Instance.CG_BUY_RATIONS();
+                Assert.True(EngineLoop.Run(() => errors.Count == 2, 5));
+                Assert.Equal(new short[] { 12, 7 }, errors);
+                Assert.Equal("Aldric", GlobalData.PlayerVo.playerName);
+                Assert.Equal(5, GlobalData.PlayerVo.RemainingPurchaseFatigueTime);
+            }
+            finally
+            {
+                Messenger.RemoveListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
+                Disconnect(server);
+            }
+        }
+    }
+}
