@@ -1,5 +1,5 @@
+using com.drateza.service.protocol.csproto;
 using UnityEngine;
-using Torbedex.Util;
 
 /// <summary>
 /// Registers and sends first-recharge and daily-online reward messages; the numeric ids are
@@ -119,10 +119,7 @@ public class ActivityModel
 			{
                 if (vo.listStatus[i].status == 0)
 				{
-                    // Sent as int here but as long with the countdown in
-                    // GC_DAILY_ONLINE_MARK_REWARD; listeners see two payload types on the same
-                    // event.
-                    Messenger.Broadcast<int>(OnLineRewardManage.ONLINERWARD_CHANGEBUTTONSTATE,-1);
+                    Messenger.Broadcast<long>(OnLineRewardManage.ONLINERWARD_CHANGEBUTTONSTATE,-1);
 				}
 				else
 				{

@@ -2,8 +2,6 @@ using System;
 using Civil;
 using UnityEngine;
 using System.Collections.Generic;
-using Civil.Data.CardFoster;
-using DG.Tweening;
 using Civil.Data.Card;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using Civil.Const;
 using Civil.Data.Card;
-using Config;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using Config;
 using UnityEngine;
 [CustomLuaClass]
 public class ConsumeItemControl : MonoBehaviour

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Config;
 
 [CustomLuaClass]
 public class ConsumeManager

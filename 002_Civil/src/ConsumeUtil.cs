@@ -1,5 +1,4 @@
 using UnityEngine;
-using Civil.Controller.SceneController.LegionScene.Impl;
 
 public class ConsumeUtil
 {

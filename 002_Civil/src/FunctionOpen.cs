@@ -23,7 +23,7 @@ public class FunctionOpen : WindowControl
         Messenger.AddListener("fo_need_check_function_open", CheckOpen);
         Messenger.AddListener("bm_fog_of_war_first_time", OnGCLogin);
         Messenger.AddListener(EventName.NewGuideEvent.FinishAll.ToString(), CheckOpen);
-        Messenger.AddListener<bool>(EventName.RoleEvent.UpdateLevel.ToString(), OnLevelup);
+        Messenger.AddListener<bool>(RoleEvent.PLAYER_EXP_CHANGED.ToString(), OnLevelup);
         Messenger.AddListener<int>(EventName.MissionEvent.CurrentMainMissionFinish.ToString(), OnMainMissionFinish);
 
         BindScripts();
@@ -60,8 +60,8 @@ public class FunctionOpen : WindowControl
         var functions = GlobalData.FunctionOpenVO.Functions;
         for (int i = 0; i < functions.Count; i++)
         {
-            // Only functions of type Invalid get bound to buttons. Every other type is skipped.
-            if (functions[i].type != Civil.Data.FunctionOpenVO.Type.Invalid)
+            // Only big functions get bound to buttons. Every other type is skipped.
+            if (functions[i].type != Civil.Data.FunctionOpenVO.Type.Big)
             {
                 continue;
             }
@@ -245,7 +245,7 @@ public class FunctionOpen : WindowControl
         }
 
         // Only the first time PK or Gang is open is the server asked for its state.
-        if (GlobalData.FunctionOpenVO.GetState(EFunctions.Pk) && isOpenPvp)
+        if (GlobalData.FunctionOpenVO.GetState(EFunctions.Pvp) && isOpenPvp)
         {
             QualifyingModel.Instance.CG_QUALIFYING_STATE();
             isOpenPvp = false;
@@ -281,7 +281,7 @@ public class FunctionOpen : WindowControl
     {
         Messenger.RemoveListener("bm_fog_of_war_first_time", OnGCLogin);
         Messenger.RemoveListener(EventName.NewGuideEvent.FinishAll.ToString(), CheckOpen);
-        Messenger.RemoveListener<bool>(EventName.RoleEvent.UpdateLevel.ToString(), OnLevelup);
+        Messenger.RemoveListener<bool>(RoleEvent.PLAYER_EXP_CHANGED.ToString(), OnLevelup);
         Messenger.RemoveListener("fo_need_check_function_open", CheckOpen);
         Messenger.RemoveListener<int>(EventName.MissionEvent.CurrentMainMissionFinish.ToString(), OnMainMissionFinish);
     }

@@ -398,7 +398,7 @@ public class MainUIButton : WindowControl
     {
         // The share button follows the server's share-function state each time the protocol
         // message arrives.
-        NGUITools.SetActive(FacebookButton, GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.IS_SHARE_DIY));
+        NGUITools.SetActive(FacebookButton, GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.Facebook));
     }
 
     private void GetContestEffect()
@@ -491,7 +491,7 @@ public class MainUIButton : WindowControl
     {
         // Conquest effects are ignored while the Conquest function is closed, so a hidden effect
         // stays in its last state.
-        if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.Conquest))
+        if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.Pvp))
         {
             return;
         }
@@ -666,7 +666,7 @@ public class MainUIButton : WindowControl
     /// <param name="go"></param>
     private void LoadStrategosModule(GameObject go)
     {
-        if (!IsOpenFunction(Civil.Data.EFunctions.Strategos))
+        if (!IsOpenFunction(Civil.Data.EFunctions.General))
         {
             return;
         }
@@ -706,7 +706,7 @@ public class MainUIButton : WindowControl
             GlobalData.PlayerVo.isRestPos = true;
             WindowStack.Instance.OpenWindow(WindowResId.CardPanel, null);
         }
-        else if (obj.name.Equals(PKButton.name) && IsOpenFunction(Civil.Data.EFunctions.Conquest))
+        else if (obj.name.Equals(PKButton.name) && IsOpenFunction(Civil.Data.EFunctions.Pvp))
         {
             GlobalData.QualifyingMng.isMusic = true;
             WindowStack.Instance.OpenWindow(WindowResId.QualifyingPanel, null);
@@ -733,7 +733,7 @@ public class MainUIButton : WindowControl
         {
             WindowStack.Instance.OpenWindow(WindowResId.FriendPanel, null);
         }
-        else if (obj.name.Equals(RankingButton.name) && IsOpenFunction(Civil.Data.EFunctions.Ranking))
+        else if (obj.name.Equals(RankingButton.name) && IsOpenFunction(Civil.Data.EFunctions.Rank))
         {
             // The cast result is used without a null check; ShowPage(101) selects the opening
             // page.
@@ -758,7 +758,7 @@ public class MainUIButton : WindowControl
         {
             WindowStack.Instance.OpenWindow(WindowResId.BagPanel, null);
         }
-        else if (obj.name.Equals(MysteryButton.name) && IsOpenFunction(Civil.Data.EFunctions.DailyCardbagTask))
+        else if (obj.name.Equals(MysteryButton.name) && IsOpenFunction(Civil.Data.EFunctions.MysteryCard))
         {
             WindowStack.Instance.OpenWindow(WindowResId.CardBagPanel, null);
         }

@@ -1,10 +1,7 @@
 using System;
-using Assets.Scripts.Model;
 using Civil.Const;
 using UnityEngine;
 using Assets.Scripts;
-using Assets.Scripts.model;
-using com.tencent.gamejoy.api.unity;
 
 public class MainUIGeneralModel : ReplaceWindowModel
 {

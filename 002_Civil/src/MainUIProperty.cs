@@ -4,8 +4,6 @@ using System.Linq;
 using Assets.Scripts.utils;
 using Civil.Data.Mission;
 using Civil.Data.Scene;
-using Civil.Utils;
-using Logic.Service.Effect;
 using UnityEngine;
 
 public class MainUIProperty : WindowLayerBase
@@ -138,7 +136,7 @@ public class MainUIProperty : WindowLayerBase
     protected void InitEventListener()
     {
         Messenger.AddListener(RoleEvent.PLAYER_UPDATE.ToString(), UpdateRoleInfo);
-        Messenger.AddListener<bool>(RoleEvent.PLAYER_UPDATE_EXP1.ToString(), OnUpdateExp1);
+        Messenger.AddListener<bool>(RoleEvent.PLAYER_EXP_CHANGED.ToString(), OnUpdateExp1);
         Messenger.AddListener(RoleEvent.VIP_GOODS_GC_VIP_UPGRADE_PUSH.ToString(), GC_VIP_UPGRADE_PUSH);
         Messenger.AddListener(RoleEvent.VIP_GOODS_GC_VIP_GOODS_LIST.ToString(), GC_VIP_GOODS_LIST);
         Messenger.AddListener<int>(RoleEvent.VIP_GOODS_GC_VIP_RECEIVE_GOODS.ToString(), GC_VIP_RECEIVE_GOODS);
@@ -185,7 +183,7 @@ public class MainUIProperty : WindowLayerBase
         // generic argument counts. Otherwise a removal misses its listener and the handler keeps
         // firing on a disposed window.
         Messenger.RemoveListener(RoleEvent.PLAYER_UPDATE.ToString(), UpdateRoleInfo);
-        Messenger.RemoveListener<bool>(RoleEvent.PLAYER_UPDATE_EXP1.ToString(), OnUpdateExp1);
+        Messenger.RemoveListener<bool>(RoleEvent.PLAYER_EXP_CHANGED.ToString(), OnUpdateExp1);
         Messenger.RemoveListener(RoleEvent.VIP_GOODS_GC_VIP_UPGRADE_PUSH.ToString(), GC_VIP_UPGRADE_PUSH);
         Messenger.RemoveListener(RoleEvent.VIP_GOODS_GC_VIP_GOODS_LIST.ToString(), GC_VIP_GOODS_LIST);
         Messenger.RemoveListener<int>(RoleEvent.VIP_GOODS_GC_VIP_RECEIVE_GOODS.ToString(), GC_VIP_RECEIVE_GOODS);

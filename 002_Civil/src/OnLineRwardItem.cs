@@ -1,6 +1,6 @@
+using com.drateza.service.protocol.csproto;
 using UnityEngine;
 using System.Collections.Generic;
-using Assets.Scripts.Act.TreasureCard;
 
 /// <summary>
 /// One row of the online-time reward list: reward icons, required time and a claim button whose

@@ -1,6 +1,5 @@
 using Civil.Data.Scene;
 using UnityEngine;
-using Civil.Protocols.CGPB;
 
 /// <summary>
 /// Logic behind the player information dialog. The panel owns one instance, and it stays subscribed

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Civil.Data.Scene;
-using Civil.Protocols.CGPB;
 using UnityEngine;
-using Civil.Communicating;
 using System;
 
 /// <summary>
@@ -298,13 +296,13 @@ public class PlayerInformationPanel : JallavanDialogBase
     {
         if (sdkUserButton.ContainsKey("userCenter"))
         {
-            NGUITools.SetActive(sdkUserButton["userCenter"], GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.USER_CENTER_HALL_O_ICON));
+            NGUITools.SetActive(sdkUserButton["userCenter"], GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.UserCenter));
         }
-        NGUITools.SetActive(btnCdkey.gameObject, GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.CDKEY_O_ICON));
-        NGUITools.SetActive(btnNoticeObj.gameObject, GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.ANNOUNCEMENT_HALL_O_ICON));
+        NGUITools.SetActive(btnCdkey.gameObject, GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.CDK));
+        NGUITools.SetActive(btnNoticeObj.gameObject, GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.LoginNotice));
         if (sdkUserButton.ContainsKey("gm"))
         {
-            NGUITools.SetActive(sdkUserButton["gm"], GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.CONTACT_GM_HALL_O_ICON));
+            NGUITools.SetActive(sdkUserButton["gm"], GlobalData.PlayerVo.IsFunctionOpen(FunctionStateType.GM));
         }
         btnGrid.repositionNow = true;
     }

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using field;
 using UnityEngine;
 
 /// <summary>
@@ -82,8 +81,8 @@ public class RankSingleControl : WindowControl
         funButtons = new UIButton[5];
         for (int i = 0; i < 5; i++)
         {
-            // The buttons must be named button101 to button105, because their names are parsed as
-            // the rank type in OnClickFunButton.
+            // The buttons must be named button101 to button105, because the number in their names
+            // is parsed as the rank type in OnClickFunButton.
             funButtons[i] = panel.Find("button10"+(i+1)) as UIButton;
             UIEventListener.Get(funButtons[i].gameObject).onClick += OnClickFunButton;
         }
@@ -172,8 +171,8 @@ public class RankSingleControl : WindowControl
     private void OnClickFunButton(GameObject go)
     {
 
-        // A button name that is not a number makes short.Parse throw.
-        currentType = short.Parse(go.name);
+        // The rank type is the number after "button" in the button's name.
+        currentType = short.Parse(go.name.Substring("button".Length));
         SetCurrentState();
 
         Dictionary<byte, Dictionary<short, RankListVO>> temp = GlobalData.RankVo.AllRankList;

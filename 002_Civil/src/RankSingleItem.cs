@@ -1,5 +1,4 @@
 using System;
-using field;
 using Assets.Scripts.utils;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Config;
 
 /// <summary>
 /// One avatar choice; it starts blacked out, and type 1 is always unlocked, type 2 unlocks by level
