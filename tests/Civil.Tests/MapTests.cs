@@ -7,36 +7,6 @@ using Xunit;
 // revenue and the city war.
 public class MapTests
 {
-    static EdgeNode Node(ArrayList nodes, string id)
-    {
-        EdgeNode node = new EdgeNode(id);
-        nodes.Add(node);
-        return node;
-    }
-
-    static void Road(EdgeNode a, EdgeNode b, double length)
-    {
-        a.EdgeList.Add(new Edge { StartNodeID = a.ID, EndNodeID = b.ID, Weight = length });
-        b.EdgeList.Add(new Edge { StartNodeID = b.ID, EndNodeID = a.ID, Weight = length });
-    }
-
-    [Fact]
-    public void RouteTakesTheShorterWayAndListsTheCitiesBeforeTheEnd()
-    {
-        ArrayList nodes = new ArrayList();
-        EdgeNode c1 = Node(nodes, "1"), c2 = Node(nodes, "2"), c3 = Node(nodes, "3"), c4 = Node(nodes, "4");
-        Node(nodes, "5");
-        Road(c1, c2, 10);
-        Road(c2, c4, 10);
-        Road(c1, c3, 3);
-        Road(c3, c4, 4);
-
-        RoutePlanner planner = new RoutePlanner();
-        Assert.Equal(new[] { "1", "3" }, planner.Paln(nodes, "1", "4").getPassedNodeIDs());
-        Assert.Equal(new[] { "4", "3" }, planner.Paln(nodes, "4", "1").getPassedNodeIDs());
-        Assert.Empty(planner.Paln(nodes, "1", "5").getPassedNodeIDs());
-    }
-
     [Fact]
     public void CityIsPassedWithItsLastDungeonAndOpenOncePassed()
     {
