@@ -1,6 +1,4 @@
 using System;
-using Assets.Scripts.Common.Notifications;
-using Config;
 using UnityEngine;
 using Assets.Scripts.utils;
 
