@@ -1,7 +1,6 @@
 using System;
 using Civil.Const;
 using UnityEngine;
-using DataUtils;
 
 /// <summary>
 /// 开始战斗界面显示谋臣动作脚本控制类
@@ -23,7 +22,7 @@ public class GeneralAnimationController : MonoBehaviour
         // runs every frame.
         if (!info.IsName("Base Layer.Idea1") && info.normalizedTime > 0.5f)
         {
-            PlayAnimation(GeneralState.idle,generalId);
+            PlayAnimation(GeneralState.Idle1,generalId);
         }
     }
 
@@ -40,9 +39,9 @@ public class GeneralAnimationController : MonoBehaviour
         generalId = generalid;
         switch (state)
         {
-            case(Civil.Const.GeneralState.idle):
-            case(Civil.Const.GeneralState.actoinone):
-            case(Civil.Const.GeneralState.actiontwo):
+            case(Civil.Const.GeneralState.Idle1):
+            case(Civil.Const.GeneralState.Idle2):
+            case(Civil.Const.GeneralState.Idle3):
                 {
                     break;
                 }
