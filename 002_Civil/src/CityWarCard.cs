@@ -52,7 +52,7 @@ public class CityWarCard
         NGUITools.SetActive(spriteIcon.gameObject, true);
         // Troop cards use the Troop atlas and all others use the Card atlas; this throws if the
         // model Id is unknown.
-        SpriteProxy.SetSpriteProxy(spriteIcon, GlobalData.PlayerVo.GetCardVoByModelId(cardModelId).FixedData.CardType == Civil.Const.CardDataType.TROOP ? AtlasType.Troop : AtlasType.Card);
+        SpriteProxy.SetSpriteProxy(spriteIcon, GlobalData.PlayerVo.GetCardVoByModelId(cardModelId).FixedData.CardType == Civil.Const.CardDataType.Troop ? AtlasType.Troop : AtlasType.Card);
         spriteIcon.spriteName = cardModelId.ToString();
         spriteQuality.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6(quality);
         NGUITools.SetActive(transStars.gameObject, true);
@@ -76,7 +76,7 @@ public class CityWarCard
     public virtual void UpdateSkillCard(int cardModelId, byte quality, int provision)
     {
         NGUITools.SetActive(spriteIcon.gameObject, true);
-        SpriteProxy.SetSpriteProxy(spriteIcon, GlobalData.PlayerVo.GetCardVoByModelId(cardModelId).FixedData.CardType == Civil.Const.CardDataType.TROOP ? AtlasType.Troop : AtlasType.Card);
+        SpriteProxy.SetSpriteProxy(spriteIcon, GlobalData.PlayerVo.GetCardVoByModelId(cardModelId).FixedData.CardType == Civil.Const.CardDataType.Troop ? AtlasType.Troop : AtlasType.Card);
         spriteIcon.spriteName = cardModelId.ToString();
         spriteQuality.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6(quality);
 
@@ -93,10 +93,10 @@ public class CityWarCard
         // Card types other than SKILL and TROOP leave the card unchanged.
         switch (cardvo.GetCardType())
         {
-            case Civil.Const.CardDataType.SKILL:
+            case Civil.Const.CardDataType.Skill:
                 UpdateSkillCard(cardvo.CardModelId, cardvo.CardQuality, cardvo.FixedData.Provision);
                 break;
-            case Civil.Const.CardDataType.TROOP:
+            case Civil.Const.CardDataType.Troop:
                 UpdateTroopCard(cardvo.CardModelId, cardvo.CardQuality, cardvo.CardStar, cardvo.FixedData.Provision);
                 break;
         }

@@ -371,7 +371,7 @@ public class CityWarLineupPanel : JallavanDialogBase
 	{;
 		// Each later OrderBy replaces the primary key, and LINQ sorting is stable, so the result
 		// is quality descending, then star descending, then model id ascending.
-		List<CardVO> troopCardList = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.ARMIES && vo0.CardAcquire == 1)
+		List<CardVO> troopCardList = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Troop && vo0.CardAcquire == 1)
 			.OrderBy(vo1 => vo1.CardModelId)
 			.OrderByDescending(vo1 => vo1.CardStar)
 			.OrderByDescending(vo1 => vo1.CardQuality).ToList();
@@ -449,7 +449,7 @@ public class CityWarLineupPanel : JallavanDialogBase
 	{
 		// Same ordering as SortTroop: quality descending, then star descending, then model id
 		// ascending.
-		List<CardVO> skillCardList = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.SKILL && vo0.CardAcquire == 1)
+		List<CardVO> skillCardList = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && vo0.CardAcquire == 1)
 			.OrderBy(vo1 => vo1.CardModelId)
 			.OrderByDescending(vo1 => vo1.CardStar)
 			.OrderByDescending(vo1 => vo1.CardQuality).ToList();
