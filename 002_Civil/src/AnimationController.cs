@@ -1,11 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Setting;
-using DataUtils;
 using Civil.Modules.Battle.Misc;
 using Civil.Const;
-using Civil.Module.Troop;
-using DestUtils.frompyunity;
 
 /// <summary>
 /// Drives one squad. Child animators named "1" to "9" are troops, and "1" is the leader. The other
@@ -210,14 +206,14 @@ public class AnimationController : MonoBehaviour
     public void PlayAnimation(AnimState state,float speed = 1f,float delay = 0f)
     {
         // Death states are final. Once one is recorded, no later request replaces it.
-        if (this.state == AnimState.death ||this.state ==  AnimState.movedeath)
+        if (this.state == AnimState.Death1 ||this.state ==  AnimState.Death2)
             return;
 
         if(animSotp) return;
 
         if(leader == null) return;
         // While the leader is in its run state, every new request is dropped, including death.
-        if(IsCurrentAnimState(AnimState.run)) return;
+        if(IsCurrentAnimState(AnimState.Run1)) return;
         this.state = state;
         leader.speed = speed;
         leader.Play(Civil.Modules.Battle.Misc.TroopUtil.AnimName(state));
@@ -230,22 +226,20 @@ public class AnimationController : MonoBehaviour
             f.SetFollowAction(false);
             switch (state)
             {
-                case AnimState.move:
-                case AnimState.run://跑步攻击攻击
-                case AnimState.magic://法术
+                case AnimState.Run1://跑步攻击攻击
+                case AnimState.Skill://法术
                     {
                         f.Reset(leader.transform.rotation);
                         f.PlayAnimation(state,speed);
                         break;
                     }
                     
-                case (AnimState.idle):
-                case (AnimState.ready)://原地攻击
+                case (AnimState.Idle1)://原地攻击
                     {
                         f.SetFollowAction(true);
                         break;
                     }
-                case (AnimState.death):
+                case (AnimState.Death1):
                     {
                         f.PlayAnimation(state,speed);
                         // Adds a random yaw between -90 and 89 degrees so the fallen troops do not

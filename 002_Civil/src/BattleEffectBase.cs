@@ -17,7 +17,7 @@ public abstract class BattleEffectBase
     /// </summary>
     /// <param name="effectName">effect Name</param>
     /// <param name="ownerId">主属性 包括技能buff id </param>
-    public void Play(string effectName, int ownerId)
+    public void Play(string effectName, int ownerId = 0)
     {
         // An empty name plays nothing, and ownerId keeps its previous value.
         if (string.IsNullOrEmpty(effectName))

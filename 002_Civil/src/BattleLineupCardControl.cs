@@ -1,14 +1,10 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Game.Module;
-using Com.Game;
-using Com.Game.Data;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Strategos;
 using Assets.Scripts;
-using Assets.Scripts.Core;
 using Assets.Scripts.utils;
 
 /// <summary>

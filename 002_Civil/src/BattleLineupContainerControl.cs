@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Collections;
 using Civil.Data.Card;
-using Com.Game;
 using Assets.Scripts;
 
 /// <summary>

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Com.Game;
-using Com.Game.Module;
-using Com.Game.Data;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Strategos;

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Strategos;
-using Civil.Manager.Card.CardModeManager;
-using RO;
 using UnityEngine;
 
 public class BattleLineupPanel : JallavanDialogBase

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-using Evrerix.Proto.Fight;
-using Evrerix.Lua;
 
 /// <summary>
 /// Exposed to SLua. Each handler forwards a battle event to the script method of the same name.

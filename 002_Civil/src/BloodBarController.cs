@@ -114,7 +114,7 @@ public class BloodBarController
 		Puppet player = SceneUtil.GetPlayer(data.target_id);
 		if(player == null) return;
 		// State 1 hides the bar for units that are not the player's; own bars stay visible.
-		_bloodBarList[player.Viewer].SetActive(data.state != 1 || player.VO.BelongForce == Civil.Const.Force.PLAYER);
+		_bloodBarList[player.Viewer].SetActive(data.state != 1 || player.VO.BelongForce == Civil.Const.Force.Mine);
 	}
 	
 	private void UpdatePhysicalNumber(object arg1, object arg2, object arg3)

@@ -3,20 +3,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
 using Civil.Const;
-using Civil.Data.Bag;
 using Civil.Data.Skill;
 using Civil.Data.Scene;
-using Civil.Data.Hero;
 using Civil.Modules.Battle.Misc;
 using Civil.Skill;
 using Civil.Data.Card;
-using JetBrains.Annotations;
-using libx;
-using Calvibex.NPC;
-using Civil.Activity;
-using Civil.Data.TroopMaterial;
-using Civil.Build;
-using Civil.Scene;
 using Dest.Math;
 
 /// <summary>
@@ -529,7 +520,7 @@ public class DragAndDropManager : MonoBehaviour {
         isWorked = true;
         UITool.CAMERA_STATE = UITool.UiCameraState.CARD;
 		Messenger.Broadcast(BattleGuideEvent.drap_and_drop_enter_guide.ToString(), this, cardVO);
-        if (cardVO.FixedData.CardType == CardDataType.TROOP) {
+        if (cardVO.FixedData.CardType == CardDataType.Troop) {
 			int troopMId = cardVO.FixedData.TroopModelId;
 			// A troop model that fails to load is logged and reported by a popup with the model
 			// id, rather than breaking the drag.
@@ -567,7 +558,7 @@ public class DragAndDropManager : MonoBehaviour {
                 showWarning(checkResult);
             } else {
 				bool posOk = true;
-				if (cardVO.FixedData.CardType == CardDataType.TROOP) {
+				if (cardVO.FixedData.CardType == CardDataType.Troop) {
 					// World z and x are swapped into the born-area frame, the same swap SetCurrPos
 					// applies.
 					Vector2 pos = GetTroopBornPos(_troop.position.z, _troop.position.x);

@@ -3,11 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Civil.Const;
-using Config;
-using DestMath;
 using Civil.Modules.Battle.Misc;
-using Civil.Misc;
-using Civil.Network;
 
 /// <summary>
 /// Battle effect hub exposed to Lua. Static entry points return early when no instance is alive, so

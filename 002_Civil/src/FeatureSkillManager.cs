@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using Civil.Const;
-using Config;
 
 /// <summary>
 /// Shows the commander skill banner and, when enabled, a highlight that moves units to layer 23 and
@@ -265,7 +264,7 @@ class FeatureSkillManager : MonoBehaviour
     {
         switch (puppet.VO.BType)
         {
-            case BForce.CATAPULT:
+            case BForce.Instrument:
             case BForce.CROSSBOW:
             case BForce.CAMEL:
                 return false;

@@ -221,21 +221,21 @@ public class FlagManager : MonoBehaviour
         string spriteBlood = string.Empty;
         switch (puppet.VO.BelongForce)
         {
-            case Force.VIEWER:
+            case Force.Mine:
                 //是我的兵种
                 isMine = true;
                 spriteBlood = "hp03";
                 break;
-            case Force.VIEWEROBT:
+            case Force.NPC:
                 //电脑的兵种
                 spriteBlood = "hp04";
                 break;
-            case Force.VIEWERALLY:
+            case Force.Ally:
                 //兵种是盟友
                 spriteBlood = "hp03";
                 isMine = true;
                 break;
-            case Force.VIEWERENEMY:
+            case Force.Enemy:
                 spriteBlood = "hp04";
                 break;
             default:
@@ -253,19 +253,19 @@ public class FlagManager : MonoBehaviour
         string spriteIcon = string.Empty;
         switch (puppet.VO.BType)
         {
-            case BForce.GLOD:
+            case BForce.Granary:
                 spriteIcon = "Battle-icon-6";
                 break;
-            case BForce.SOLDIER:
+            case BForce.Infantry:
                 spriteIcon = "Battle-icon-2";
                 break;
-            case BForce.HORSE:
+            case BForce.Cavalry:
                 spriteIcon = "Battle-icon-3";
                 break;
-            case BForce.ARCHERY:
+            case BForce.Archer:
                 spriteIcon = "Battle-icon-4";
                 break;
-            case BForce.CASTLE:
+            case BForce.MainBuilding:
                 spriteIcon = "Battle-icon-5";
                 break;
             case BForce.CASTLEWALL:
@@ -327,21 +327,21 @@ public class FlagManager : MonoBehaviour
         string spriteBlood = string.Empty;
         switch (puppet.VO.BelongForce)
         {
-            case Force.VIEWER:
+            case Force.Mine:
                 //是我的兵种
                 isMine = true;
                 spriteBlood = "hp03";
                 break;
-            case Force.VIEWEROBT:
+            case Force.NPC:
                 //电脑的兵种
                 spriteBlood = "hp04";
                 break;
-            case Force.VIEWERALLY:
+            case Force.Ally:
                 //兵种是盟友
                 spriteBlood = "hp03";
                 isMine = true;
                 break;
-            case Force.VIEWERENEMY:
+            case Force.Enemy:
                 spriteBlood = "hp04";
                 break;
             default:

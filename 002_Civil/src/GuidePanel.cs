@@ -1,9 +1,6 @@
 using Civil.Const;
 using Civil.Data.Card;
-using Civil.Data.Container;
 using Civil.Data.Mission;
-using CitySystem;
-using Config;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

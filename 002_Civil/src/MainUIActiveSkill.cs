@@ -1,5 +1,4 @@
 using Civil.Const;
-using Civil.Interface;
 using UnityEngine;
 
 //主界面技能按钮

@@ -1,5 +1,4 @@
 using Civil.Data.Card;
-using DestMath;
 using UnityEngine;
 
 /// <summary>

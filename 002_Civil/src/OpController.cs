@@ -263,7 +263,7 @@ public class OpController : MonoBattleOperteBase
 	
 	private bool isMyTroop(EntityVO vo)
 	{
-		return vo.BelongForce == Force.PLAYER;
+		return vo.BelongForce == Force.Mine;
 	}
 	
 	private void Log(object msg)

@@ -2,11 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using Civil.Modules.Battle.VO;
 using Civil.Modules.Battle.Misc;
-using Loyal.Modules.Battle.Misc.Skills.VO;
 using Civil.Const;
-using Civil.Attack;
-using Civil.Modules.Skill.Controler;
-using Civil.Policy.Frame;
 
 [CustomLuaClass]
 public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
@@ -275,7 +271,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 		{
 			if (Time.time >= lockedTime)
 			{
-				PlayAnim(AnimState.stand);
+				PlayAnim(AnimState.Idle1);
 				State = PlayerState.idle;
 			}
 		}
@@ -287,7 +283,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 			{
 				UpdateBounds(Position.z, Position.x);
 				stateFixed = false;
-				PlayAnim(AnimState.stand);
+				PlayAnim(AnimState.Idle1);
 				State = PlayerState.idle;
 			}
 		}
@@ -295,7 +291,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 		{
 			if (wayPoints == null || wayPoints.Count < 1)
 			{
-				PlayAnim(AnimState.stand);
+				PlayAnim(AnimState.Idle1);
 				State = PlayerState.idle;
 			}
 		}
@@ -404,7 +400,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 		needStop = false;
 		wayPoints = points;
 		startMove();
-		PlayAnim(AnimState.run);
+		PlayAnim(AnimState.Run1);
 		State = PlayerState.move;
 		stateFixed = false;
 	}
@@ -475,7 +471,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 		}
 		else
 		{
-			PlayAnim(AnimState.die, false);
+			PlayAnim(AnimState.Death1, false);
 			State = PlayerState.dead;
 			Dispose(false);
 		}
@@ -493,7 +489,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 		if (!IsLive)
 		{
 			isDead = true;
-			PlayAnim(AnimState.die, false);
+			PlayAnim(AnimState.Death1, false);
 			State = PlayerState.dead;
 			Dispose(false);// 演戏逻辑死了但是模型可能没隐藏
 		}
@@ -557,7 +553,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
         Trans.position = pos;
         if (idle)
         {
-            PlayAnim(AnimState.stand);
+            PlayAnim(AnimState.Idle1);
             State = PlayerState.idle;
         }
         UpdateBounds(Position.z, Position.x);
@@ -575,7 +571,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
         // Once dead, no later animation can replace the death pose.
         if (this.State.Equals(PlayerState.dead))
             return;
-        if (n == AnimState.die)
+        if (n == AnimState.Death1)
         {
             Play_Dead(n);
         }
@@ -631,7 +627,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
                 SetRotation(Quaternion.LookRotation(forward, Vector3.up));
         }
 
-        AnimState state = animIndex == 2 ? AnimState.attack2 : AnimState.attack1;
+        AnimState state = animIndex == 2 ? AnimState.Attack2 : AnimState.Attack1;
         PlayAction(state, attack_speed, AttackEffectDelay);
     }
 
@@ -685,13 +681,13 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
                 SetRotation(Quaternion.LookRotation(forward, Vector3.up));
         }
 
-        PlayAction(AnimState.attack3, speed: 1);
+        PlayAction(AnimState.Skill, speed: 1);
     }
 
     #region 播放技能动作
     protected void Play_Idle()
     {
-        PlayAction(AnimState.stand, speed: 1, delay: 0);
+        PlayAction(AnimState.Idle1, speed: 1, delay: 0);
         State = PlayerState.idle;
     }
 
@@ -705,7 +701,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 
         if (isDead)
             return;
-        animationController.PlayAnimation(AnimState.win, speed: 1, delay: 0);
+        animationController.PlayAnimation(AnimState.Cheer, speed: 1, delay: 0);
     }
     #endregion
 
@@ -714,7 +710,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
         if (State.Equals(PlayerState.move))
         {
             // Passing !OpOff skips the OpOff check only when the unit is paused.
-            PlayAnim(AnimState.stand, !OpOff);
+            PlayAnim(AnimState.Idle1, !OpOff);
         }
     }
 
@@ -722,7 +718,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
     {
         if (State.Equals(PlayerState.move))
         {
-            PlayAnim(AnimState.run);
+            PlayAnim(AnimState.Run1);
         }
     }
     

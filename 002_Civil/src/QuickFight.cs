@@ -1,5 +1,4 @@
 using UnityEngine;
-using MiniJSON;
 
 #pragma warning disable 0219, 0642
 public class QuickFight : MonoBehaviour

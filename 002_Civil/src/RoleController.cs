@@ -49,7 +49,7 @@ public class RoleController : MonoBehaviour
     public void SetMatrialGhost(Puppet vo)
     {
         // Own units are ghosted at alpha 0.5 and enemies at 0.25, so allies stay easier to see.
-        if (vo.VO.BelongForce == Civil.Const.Force.SELF)
+        if (vo.VO.BelongForce == Civil.Const.Force.Mine)
         {
             ghostColor.a = 0.5f;
         }

@@ -421,7 +421,7 @@ public class SceneManager : MonoBehaviour
 			else
 			{
 				//败一方不做任何动作
-				vp.PlayAnim(AnimState.Idle);
+				vp.PlayAnim(AnimState.Idle1);
 			}
 		}
 	}
@@ -467,7 +467,7 @@ public class SceneManager : MonoBehaviour
             yield return new WaitForSeconds(1f);
 
 			Messenger.Broadcast(GameEvent.BATTLE_SCENE_PAUSE.ToString());
-            ApplicationGlobal.gameController.EnterScene(SceneDefinition.CITY_SCE);
+            ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBigMap);
         }
     }
 
@@ -554,7 +554,7 @@ public class SceneManager : MonoBehaviour
                 {
                     initTroopAttributes(go, vo);
                     Puppet troop = null;
-                    if (vo.BelongForce != Force.Our)
+                    if (vo.BelongForce != Force.Mine)
                     {
                         troop = new Puppet(go, vo);
                     }
@@ -562,7 +562,7 @@ public class SceneManager : MonoBehaviour
                     {
                         // Our main building sets the direction that every later troop of ours
                         // uses, so its direction only reaches troops added after it.
-                        if (vo.BType == BForce.MAIN_BUILDING)
+                        if (vo.BType == BForce.MainBuilding)
                             GlobalData.SceneVo.TroopDirection = vo.direction;
                         vo.direction = (byte)GlobalData.SceneVo.TroopDirection;
                         troop = new NewAi(go, vo, TBAIFactory.CreateTBAI(vo.TroopAiId));
@@ -599,10 +599,10 @@ public class SceneManager : MonoBehaviour
             return;
         if (puppet.VO == null)
             return;
-	if (puppet.VO .BType != BForce.MAIN_BUILDING)
+	if (puppet.VO .BType != BForce.MainBuilding)
 		return;
 	bool isMine = false;
-	if (puppet.VO.BelongForce == Force.Our)
+	if (puppet.VO.BelongForce == Force.Mine)
 		isMine = true;
 	else
 		isMine = false;
@@ -823,7 +823,7 @@ public class SceneManager : MonoBehaviour
         }
 
         // Our own attacks are decided locally, so server echoes for them are ignored.
-        if (attack.VO.BelongForce == Force.Our)
+        if (attack.VO.BelongForce == Force.Mine)
         {
             return;
         }
@@ -937,7 +937,7 @@ public class SceneManager : MonoBehaviour
 
     private bool isMyTroop(EntityVO vo)
     {
-        return vo.BelongForce == Force.Our;
+        return vo.BelongForce == Force.Mine;
     }
     
     private void initTroopAttributes(GameObject go, EntityVO vo)
@@ -948,7 +948,7 @@ public class SceneManager : MonoBehaviour
         // settings and any tag lookups.
         go.layer = 10;
 
-        if (vo.BelongForce == Force.Our)
+        if (vo.BelongForce == Force.Mine)
             TroopUtil.ChangeToBlueColor(go, vo.TroopBaseId.ToString());
 
         // Buildings get no dust trail; moving troops get one after a 1 second delay.
@@ -1213,7 +1213,7 @@ public class SceneManager : MonoBehaviour
 			WindowLayer.Apply (uiObj, WindowLayerDefinition.BATTLE);	
 		} else {
 			Messenger.Broadcast(GameEvent.BATTLE_SCENE_PAUSE.ToString());
-			ApplicationGlobal.gameController.EnterScene(SceneDefinition.CITY_SCE);
+			ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBigMap);
 		}
 	}
      #endregion

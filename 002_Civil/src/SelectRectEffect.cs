@@ -2,11 +2,7 @@
 #pragma warning disable
 	using System;
 	using UnityEngine;
-	using Protocol;
 	
-	using DestEssenseTool;
-	using GSGameLogic;
-	using GSSgLogic;
 
 #endregion auto class end
 

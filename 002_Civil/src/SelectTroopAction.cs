@@ -2,7 +2,6 @@ using UnityEngine;
 using SimpleJson;
 using Civil;
 using Civil.Data.Card;
-using Config;
 
 /// <summary>
 /// Tutorial step that spotlights one live unit and waits until the player clicks that exact unit.
@@ -87,7 +86,7 @@ public class SelectTroopAction : BasicAction
             return null;
         }
 
-        Const.Force force;
+        Civil.Const.Force force;
         foreach (Puppet troop in SceneUtil.Avatar)
         {
             if (troop.IsLive && troop.VO.BaseId == troopId)
@@ -95,7 +94,7 @@ public class SelectTroopAction : BasicAction
                 force = troop.VO.BelongForce;
                 // camp 0 accepts any side, 1 only FRIEND units, 2 only SELF units; any other value
                 // never matches.
-                if (camp == 0 || (camp == 1 && force == Const.Force.FRIEND) || (camp == 2 && force == Const.Force.SELF))
+                if (camp == 0 || (camp == 1 && force == Civil.Const.Force.Ally) || (camp == 2 && force == Civil.Const.Force.Mine))
                 {
                     return troop;
                 }

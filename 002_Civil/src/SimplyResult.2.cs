@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Civil.Data;
-using Config;
 using UnityEngine;
 using System.Linq;
 /// <summary>

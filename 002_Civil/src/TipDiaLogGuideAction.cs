@@ -1,9 +1,5 @@
 using UnityEngine;
 using SimpleJson;
-using Config;
-using Cross;
-using GameResource;
-using Civil.View.Window;
 
 /// <summary>
 /// Shows a tip bubble under a circular spotlight and advances one entry per mouse click.

@@ -1,12 +1,8 @@
 #region auto class begin
 #pragma warning disable
     using UnityEngine;
-    using Protocol;
   
-	using DestEssenseTool;
 	using System.Linq;
-	using GSGameLogic;
-	using GSSgLogic;
 
 #endregion auto class end
 /// <summary>

@@ -2,8 +2,6 @@ using UnityEngine;
 using SimpleJson;
 using Civil;
 using Civil.Data.Card;
-using Civil.View.Module;
-using Cross;
 
 /// <summary>
 /// Step that makes the player drag a specific card to the ground point (tx, 0, tz).

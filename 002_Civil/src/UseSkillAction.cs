@@ -1,9 +1,6 @@
 using UnityEngine;
 using SimpleJson;
-using Config;
-using Civil.View.Module;
 using Civil;
-using Cross;
 
 /// <summary>
 /// Step that makes the player drag the general skill to the ground point (tx, 0, tz).

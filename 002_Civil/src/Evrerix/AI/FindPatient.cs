@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DestMath;
-using Config;
 using Evrerix;
 using Evrerix.AI;
 using Evrerix.Entity;

@@ -20,5 +20,14 @@ namespace Civil.Const
         PLAYER = 12,
         CASTLEWALL = 13,
         SOIDOUT = 14,
+        ARMY = 15,
+        HERO = 16,
+        INVATE_WALL = 17,
+        CROSSBOW = 18,
+        CAMEL = 19,
+        HorseGuard = 20,
+        HorseShooter = 21,
+        AmbushChariot = 22,
+        AmbushHorseGuard = 23,
     }
 }

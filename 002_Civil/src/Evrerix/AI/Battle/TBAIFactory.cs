@@ -1,5 +1,3 @@
-using DestMath;
-using Config;
 using Evrerix;
 using Evrerix.AI;
 using Evrerix.Entity;

@@ -23,20 +23,20 @@ namespace Civil.Modules.Battle.Misc
             // unmapped state falls back to the default.
             switch (state)
             { 
-                case AnimState.E_BATTLE_0:                  
+                case AnimState.Attack1:                  
                     return "Attack1";                  
-                case AnimState.E_BATTLE_1:
+                case AnimState.Attack2:
                     return "Attack2";                    
-                case AnimState.E_BATTLE_2:
+                case AnimState.Skill:
                     return "Skill";                   
-                case AnimState.E_MOVE:
+                case AnimState.Run1:
                     return "Run";                   
-                case AnimState.E_DIE_0:                  
-                case AnimState.E_DIE_1:                  
+                case AnimState.Death1:                  
+                case AnimState.Death2:                  
                     return "Death";                 
-                case AnimState.E_OTHER_0:                   
+                case AnimState.Cheer:                   
                     return "Cheer";                  
-                case AnimState.E_OTHER_1:
+                case AnimState.Appear:
                     return "Appear";
                 default:
                     return "Idea1";                

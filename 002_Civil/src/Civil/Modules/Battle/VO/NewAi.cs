@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Civil.Message;
 using UnityEngine;
 using Evrerix.AI;
 using Evrerix.Entity;
@@ -113,7 +112,7 @@ namespace Civil.Modules.Battle.VO
 
                 if (!controller.Has(ControlMode.manual))
                 {
-                    PlayAnim(Const.AnimState.IDLE, true);
+                    PlayAnim(Const.AnimState.Idle1, true);
                     State = PlayerState.idle;
                 }
             }
@@ -122,13 +121,13 @@ namespace Civil.Modules.Battle.VO
             {
                 if (Time.time >= this.lockedTime)
                 {
-                    PlayAnim(Const.AnimState.IDLE, true);
+                    PlayAnim(Const.AnimState.Idle1, true);
                     State = PlayerState.idle;
                 }
             }
             else if (State.Equals(PlayerState.move) && (wayPoints == null || wayPoints.Count < 1) || isAttackRadius())
             {
-                PlayAnim(Const.AnimState.IDLE, true);
+                PlayAnim(Const.AnimState.Idle1, true);
 				State = PlayerState.idle;
             }
             
@@ -177,7 +176,7 @@ namespace Civil.Modules.Battle.VO
                 if (!State.Equals(PlayerState.move))
                 {
                     State = PlayerState.move;
-                    PlayAnim(Const.AnimState.RUN, true);
+                    PlayAnim(Const.AnimState.Run1, true);
                 }
                 // A waypoint counts as reached within 0.1; the next one is started only if more
                 // remain.
@@ -194,7 +193,7 @@ namespace Civil.Modules.Battle.VO
             else if (State.Equals(PlayerState.move))
             {
                 State = PlayerState.idle;
-                PlayAnim(Const.AnimState.IDLE, true);
+                PlayAnim(Const.AnimState.Idle1, true);
             }
             return false;
         }
@@ -505,7 +504,7 @@ namespace Civil.Modules.Battle.VO
             // always succeeds.
             if (wayPoints != null && wayPoints.Count > 0)
             {
-                PlayAnim(Const.AnimState.IDLE, true);
+                PlayAnim(Const.AnimState.Idle1, true);
                 State = PlayerState.idle;
                 wayPoints.Clear();
                 sendStopMsg();

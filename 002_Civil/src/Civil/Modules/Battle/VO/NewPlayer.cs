@@ -84,7 +84,7 @@ public class NewPlayer : Puppet
 		}
 		this.controller.Add(ControlMode.freeze);
 		State = PlayerState.idle;	
-		PlayAnim(AnimState.idle);
+		PlayAnim(AnimState.Idle1);
 	}
 	
 	public override void Do_Break(bool clearCurrWay = false, bool autoFight = true)
@@ -213,7 +213,7 @@ public class NewPlayer : Puppet
 	{
 		controller.SetIdle();
 		State = PlayerState.idle;
-		PlayAnim(AnimState.idle);
+		PlayAnim(AnimState.Idle1);
 		clearNav();
 	}
 	
