@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Civil.Data.Card;
+using Civil.Data.Strategos;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+// The battle part (issue 10): the lineup, the battle field's path grid and the units' AI.
+public class BattleTests
+{
+    static StrategosItemVO General(int id)
+    {
+        StrategosItemVO general = new StrategosItemVO();
+        GlobalData.Strategosvo.StrategosDictionary[id] = general;
+        return general;
+    }
+
+    static CardVO OwnCard(int id, int modelId)
+    {
+        CardVO card = new CardVO { Id = id, CardModelId = modelId };
+        GlobalData.PlayerVo.GetCardsList().Add(card);
+        return card;
+    }
+
+    static List<CardVO> Slots(params CardVO[] first)
+    {
+        List<CardVO> slots = new List<CardVO>(first);
+        while (slots.Count < BattleLineDataModel.SLOT_COUNT) slots.Add(null);
+        return slots;
+    }
+
+    // Sends the lineup to the server stand-in (with the state given, if any) and waits for the
+    // reply the model hands to the lineup panel; false when none came.
+    static bool SendLineup(int general, List<CardVO> slots, string state)
+    {
+        string stateFile = null;
+        if (state != null)
+        {
+            stateFile = Path.Combine(Path.GetTempPath(), "battle-state-" + Guid.NewGuid() + ".json");
+            File.WriteAllText(stateFile, state);
+        }
+        int replies = 0;
+        Callback onReply = () => replies++;
+        Callback<short> onError = status => replies++;
+        using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = stateFile }))
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+            BattleLineDataModel.Instance.init();
+            Messenger.AddListener(StrategosModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), onReply);
+            Messenger.AddListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
+            try
+            {
+                NetService.Connect("127.0.0.1", server.Game.Port);
+                BattleLineDataModel.Instance.CG_EMBATTLE_UPDATE(general, (int)BattleType.City_Dungeon, slots);
+                return EngineLoop.Run(() => replies > 0, 5);
+            }
+            finally
+            {
+                Messenger.RemoveListener(StrategosModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), onReply);
+                Messenger.RemoveListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
+                NetClient.Instance.LogOut();
+                if (stateFile != null) File.Delete(stateFile);
+            }
+        }
+    }
+
+    [Fact]
+    public void LineupGoesToTheServerAndItsReplyFillsTheGeneralsSlots()
+    {
+        StrategosItemVO general = General(7);
+        CardVO archers = OwnCard(101, 5001), pikes = OwnCard(102, 5002);
+
+        Assert.True(SendLineup(7, Slots(archers, null, pikes), null));
+
+        List<object> cards = general.GetCardList();
+        Assert.Equal(12, cards.Count);
+        Assert.Same(archers, cards[0]);
+        Assert.Null(cards[1]);
+        Assert.Same(pikes, cards[2]);
+        Assert.Equal(5002, general.StrategosCardList[2]);
+    }
+
+    [Fact]
+    public void LineupTheServerRefusesLeavesTheSlotsAsTheyWere()
+    {
+        StrategosItemVO general = General(8);
+        CardVO archers = OwnCard(103, 5003);
+
+        Assert.True(SendLineup(8, Slots(archers), @"{ ""replies"": { ""C2008_GC_EMBATTLE_UPDATE"": { ""status"": 30101 } } }"));
+
+        Assert.Empty(general.GetCardList());
+        Assert.Equal(0, general.StrategosCardList[0]);
+    }
+
+    [Fact]
+    public void EquipTakesTheFirstFreeSlotAndUnequipEmptiesTheCardsSlot()
+    {
+        List<object> sent = new List<object>();
+        NetService.SendFun = sent.Add;
+        try
+        {
+            CardVO a = new CardVO { Id = 1, CardModelId = 11 }, b = new CardVO { Id = 2, CardModelId = 12 };
+            List<CardVO> slots = Slots(a, null, null);
+
+            BattleLineDataModel.Instance.EmbattleWithMercenary(3, b, slots, true);
+            Assert.Same(b, slots[1]);
+            BattleLineDataModel.Instance.EmbattleWithMercenary(3, a, slots, false);
+            Assert.Null(slots[0]);
+
+            C2008_CG_EMBATTLE_UPDATE_6019 last = (C2008_CG_EMBATTLE_UPDATE_6019)sent[1];
+            Assert.Equal(3, last.modelId);
+            Assert.Equal(new[] { 0, 12, 0 }, new[] { last.cardModelIdList[0].cardModelId, last.cardModelIdList[1].cardModelId, last.cardModelIdList[2].cardModelId });
+        }
+        finally
+        {
+            NetService.SendFun = null;
+        }
+    }
+
+    // A map of w x h cells, walkable but for the cells listed as (x, y) pairs.
+    static PathFinder2D Grid(int w, int h, params int[] walls)
+    {
+        byte[,] mask = new byte[w, h];
+        for (int x = 0; x < w; x++)
+            for (int y = 0; y < h; y++)
+                mask[x, y] = 1;
+        for (int i = 0; i < walls.Length; i += 2)
+            mask[walls[i], walls[i + 1]] = 0;
+        GameObject go = new GameObject("PathFinder");
+        PathFinder2D finder = go.AddComponent<PathFinder2D>();
+        finder.Tilesize = 0.5f;
+        finder.MoveDiagonal = true;
+        finder.MapStartPosition = Vector2.zero;
+        finder.GridData = mask;
+        finder.LoadGridData();
+        return finder;
+    }
+
+    [Fact]
+    public void PathGoesRoundAWallAndStopsNearestAnEndItCannotReach()
+    {
+        // A wall at column 2 from row 0 to row 3; the way round passes row 4.
+        PathFinder2D finder = Grid(5, 5, 2, 0, 2, 1, 2, 2, 2, 3);
+        List<Vector3> path = null;
+        finder.InsertInQueue(new Vector3(0, 0), new Vector2(2f, 0), null, p => path = p);
+        Assert.Null(path);
+        EngineLoop.RunFrames(1);
+
+        Assert.Equal(new Vector3(0, 0), path[0]);
+        Assert.Equal(new Vector3(2f, 0), path[path.Count - 1]);
+        Assert.Contains(path, p => p.y == 2f);
+        for (int i = 1; i < path.Count; i++)
+        {
+            Node cell = finder.GetNodeByXY(path[i].x, path[i].y);
+            Assert.True(cell.walkable);
+            Assert.True(Vector3.Distance(path[i - 1], path[i]) < 0.75f);
+        }
+
+        // Column 2 closed from top to bottom: the path ends beside the wall.
+        finder.GridData[2, 4] = 0;
+        finder.LoadGridData();
+        List<Vector3> blocked = finder.FindPath(new Vector2(0, 0), new Vector2(2f, 0), null);
+        Assert.Equal(new Vector3(0.5f, 0), blocked[blocked.Count - 1]);
+
+        // A unit's block rect (in cells) closes its cells to the search as well.
+        BetterList<Rect> units = new BetterList<Rect>();
+        units.Add(Rect.MinMaxRect(1, 0, 1, 4));
+        Assert.Empty(finder.FindPath(new Vector2(0, 0), new Vector2(2f, 0), units));
+        UnityEngine.Object.Destroy(finder.gameObject);
+    }
+}
