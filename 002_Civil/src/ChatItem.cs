@@ -134,7 +134,7 @@ public class ChatItem : ScriptBehaviour
   {
     heightLabel = label;
     int num = 0;
-    if (data.chatType == ChatInfoType.IType_Chat)
+    if (data.chatType == ChatInfoType.OTHER)
     {
       // Cleared so that SetType does not also build the system layout on a reused row.
       systemData = null;
@@ -208,7 +208,7 @@ public class ChatItem : ScriptBehaviour
 
         // In the private channel your own messages show the recipient's id and name. Other
         // messages show the sender's. The url tag carries the role id.
-        if(GlobalData.Chatvo.CurrentChannelType == ChannelType.ITYPE_PRIVATE)
+        if(GlobalData.Chatvo.CurrentChannelType == ChannelType.ChannelPrivate)
         {
             if (! msg.isMy)
                 str = "[47d44a][u][url=" + msg.RoleId + "]" + msg.RoleName + LS.Str("file_cs_ChatControler_0");

@@ -14,7 +14,7 @@ public class ChatListener : WindowListener
 	
 	public void Execute(WindowEvent evt, WindowBase window)
 	{
-		if (evt == WindowEvent.OPEN)
+		if (evt == WindowEvent.weOpen)
 		{
 			// Already raised to the chat layer, so further opens do nothing.
 			if (GlobalData.Chatvo.currentChatLayerDefine == WindowLayerDefinition.Chat_UI)
@@ -28,7 +28,7 @@ public class ChatListener : WindowListener
 				GlobalData.Chatvo.currentChatLayerDefine = WindowLayerDefinition.Chat_UI;
 			}
 		}
-		else if (evt == WindowEvent.CLOSE)
+		else if (evt == WindowEvent.weClose)
 		{
 			if (GlobalData.Chatvo.currentChatLayerDefine == WindowLayerDefinition.UI)
 			{

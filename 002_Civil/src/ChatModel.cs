@@ -57,12 +57,12 @@ public class ChatModel
                     SDKLogData.Chat(data.Msg, (int) ChannelType.TOTAL);
                 }
             }
-            else if (fastChatData.Channel == (int) ChannelType.WORLD)
+            else if (fastChatData.Channel == (int) ChannelType.ChanenelWorld)
             {
-                Messenger.Broadcast<ChannelType>(ChatEvent.CHAT_NEW_MSG.ToString(), ChannelType.WORLD);
+                Messenger.Broadcast<ChannelType>(ChatEvent.CHAT_NEW_MSG.ToString(), ChannelType.ChanenelWorld);
                 if (result.playerId == ((Civil.Data.Scene.ScenePlayerVO) GlobalData.PlayerVo).playerId)
                 {
-                    SDKLogData.Chat(data.Msg, (int) ChannelType.WORLD);
+                    SDKLogData.Chat(data.Msg, (int) ChannelType.ChanenelWorld);
                 }
                 // 跑马灯
                 BigMapInstance bigMapInstance = ApplicationGlobal.gameController.GetSceneInstance() as BigMapInstance;

@@ -67,7 +67,7 @@ public class ChatOpenURLOnClick : MonoBehaviour {
 			{
                 // Outside the world channel the whole link is a player id; in the world channel
                 // only "id_1" links open a profile.
-                if (GlobalData.Chatvo.CurrentChannelType != ChannelType.WORLD)
+                if (GlobalData.Chatvo.CurrentChannelType != ChannelType.ChanenelWorld)
                 {
                     long tmpLong = long.Parse(url);
                     Messenger.Broadcast<long>(ChatEvent.CHAT_OpenPlayerInfoSync.ToString(), tmpLong);

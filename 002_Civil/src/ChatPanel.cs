@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Assets.Scripts.Model.Country;
 using Assets.Scripts.utils;
 using UnityEngine;
 
@@ -133,7 +132,7 @@ public class ChatPanel : WindowLayerBase
         msgInput.onDeselectAction = OnInputNoSeletce;
         Invoke("SetScrollClip", 0.30f);
 
-        SetTabBtnEffect(ChannelType.World, true);
+        SetTabBtnEffect(ChannelType.ChanenelWorld, true);
         #endregion
     }
 
@@ -147,7 +146,7 @@ public class ChatPanel : WindowLayerBase
         Messenger.RemoveListener<ChannelType>(ChatEvent.UpdatedMsgList.ToString(), OnUpdatedMsgList);
         Messenger.RemoveListener<long>(ChatEvent.OnSelectFriend.ToString(), OnSelectFriend);
         Messenger.RemoveListener(ChatEvent.UpdatedSystemMsgList.ToString(), UpdatedSystemMsgList);
-        GlobalData.Chatvo.CurrentChannelType = ChannelType.World;
+        GlobalData.Chatvo.CurrentChannelType = ChannelType.ChanenelWorld;
     }
     /// <summary>
     /// 恢复聊天界面
@@ -216,13 +215,13 @@ public class ChatPanel : WindowLayerBase
         {
             switch (type)
             {
-                case ChannelType.World:
+                case ChannelType.ChanenelWorld:
                     inputLabel.text = LS.Str("chat_click_input");
                     break;
-                case ChannelType.Gang:
+                case ChannelType.ChannelGang:
                     inputLabel.text = LS.Str("chat_click_input");
                     break;
-                case ChannelType.Private:
+                case ChannelType.ChannelPrivate:
                     if (currentId != 0)
                     {
                         inputLabel.text = string.Format(LS.Str("chat_siliaoduixiang"), chatName);
@@ -242,7 +241,7 @@ public class ChatPanel : WindowLayerBase
     /// </summary>
     private void UpdatedSystemMsgList()
     {
-        OnUpdatedMsgList(ChannelType.System);
+        OnUpdatedMsgList(ChannelType.ChannelSystem);
     }
     public static void SelectPrivateChannel(long playerId, string roleName)
     {
@@ -267,11 +266,11 @@ public class ChatPanel : WindowLayerBase
     /// <param name="roleName"></param>
     public void SetPlayerData(long playerId, string roleName)
     {
-        GlobalData.Chatvo.CurrentChannelType = ChannelType.Private;
+        GlobalData.Chatvo.CurrentChannelType = ChannelType.ChannelPrivate;
 
         SetPrivatePanelData(playerId, roleName);
         
-        Show(ChannelType.Private);
+        Show(ChannelType.ChannelPrivate);
         PlayTween(true,(ChannelType)(-1));
         GlobalData.Chatvo.ChatState = true;
     }
@@ -369,12 +368,12 @@ public class ChatPanel : WindowLayerBase
     /// <param name="obj"></param>
     private void OnWorldBtn(GameObject obj)
     {
-        if (chatVo.CurrentChannelType == ChannelType.World)
+        if (chatVo.CurrentChannelType == ChannelType.ChanenelWorld)
         {
             return;
         }
-        chatVo.CurrentChannelType = ChannelType.World;
-        SetTabBtnEffect(ChannelType.World, false);
+        chatVo.CurrentChannelType = ChannelType.ChanenelWorld;
+        SetTabBtnEffect(ChannelType.ChanenelWorld, false);
     }
     /// <summary>
     /// 求援按钮
@@ -382,12 +381,12 @@ public class ChatPanel : WindowLayerBase
     /// <param name="obj"></param>
     private void OnSupportBtn(GameObject obj)
     {
-        if (chatVo.CurrentChannelType == ChannelType.Support)
+        if (chatVo.CurrentChannelType == ChannelType.ChannelWarGod)
         {
             return;
         }
-        chatVo.CurrentChannelType = ChannelType.Support;
-        SetTabBtnEffect(ChannelType.Support, false);
+        chatVo.CurrentChannelType = ChannelType.ChannelWarGod;
+        SetTabBtnEffect(ChannelType.ChannelWarGod, false);
     }
     private void OnSelectFriend(long roleId)
     {
@@ -403,13 +402,13 @@ public class ChatPanel : WindowLayerBase
     /// <param name="obj"></param>
     private void OnCountryBtn(GameObject obj)
     {
-        if (chatVo.CurrentChannelType == ChannelType.Gang)
+        if (chatVo.CurrentChannelType == ChannelType.ChannelGang)
         {
             return;
         }
-        chatVo.CurrentChannelType = ChannelType.Gang;
+        chatVo.CurrentChannelType = ChannelType.ChannelGang;
         labelSend.text = LS.Str("file_cs_ChatModule_7");
-        SetTabBtnEffect(ChannelType.Gang, false);
+        SetTabBtnEffect(ChannelType.ChannelGang, false);
 
     }
     /// <summary>
@@ -417,24 +416,24 @@ public class ChatPanel : WindowLayerBase
     /// </summary>
     private void OnPrivateBtn(GameObject obj)
     {
-        if (chatVo.CurrentChannelType == ChannelType.Private)
+        if (chatVo.CurrentChannelType == ChannelType.ChannelPrivate)
         {
             return;
         }
-        chatVo.CurrentChannelType = ChannelType.Private;
-        SetTabBtnEffect(ChannelType.Private, false);
+        chatVo.CurrentChannelType = ChannelType.ChannelPrivate;
+        SetTabBtnEffect(ChannelType.ChannelPrivate, false);
     }
     /// <summary>
     /// 系统按钮
     /// </summary>
     private void OnSystemBtn(GameObject obj)
     {
-        if (chatVo.CurrentChannelType == ChannelType.System)
+        if (chatVo.CurrentChannelType == ChannelType.ChannelSystem)
         {
             return;
         }
-        chatVo.CurrentChannelType = ChannelType.System;
-        SetTabBtnEffect(ChannelType.System, false);
+        chatVo.CurrentChannelType = ChannelType.ChannelSystem;
+        SetTabBtnEffect(ChannelType.ChannelSystem, false);
 
     }
     /// <summary>
@@ -467,7 +466,7 @@ public class ChatPanel : WindowLayerBase
 
 
         ChatFiltler.filter(msgInput.value, out chatStr, 1, false);
-        if (chatVo.CurrentChannelType == ChannelType.Private)
+        if (chatVo.CurrentChannelType == ChannelType.ChannelPrivate)
         {
             if (currentId == 0)
             {
@@ -478,7 +477,7 @@ public class ChatPanel : WindowLayerBase
         }
         else
         {
-            if (chatVo.CurrentChannelType == ChannelType.World)
+            if (chatVo.CurrentChannelType == ChannelType.ChanenelWorld)
             {
                 if (GlobalData.PlayerVo.Level < 5)
                 {
@@ -501,7 +500,7 @@ public class ChatPanel : WindowLayerBase
                 }
 
             }
-            else if (chatVo.CurrentChannelType == ChannelType.Gang)
+            else if (chatVo.CurrentChannelType == ChannelType.ChannelGang)
             {
                 if (!GlobalData.GangDataMng.HasGang())
                 {
@@ -596,23 +595,23 @@ public class ChatPanel : WindowLayerBase
         supportLabel.color = GameColorUtils.TitleGrayColor;
         switch (channelType)
         {
-            case ChannelType.World:
+            case ChannelType.ChanenelWorld:
                 worldSprite.spriteName = "bth-paihang-b";
                 worldLabel.color = GameColorUtils.TitleChooseColor;
                 break;
-            case ChannelType.Gang:
+            case ChannelType.ChannelGang:
                 gangSprite.spriteName = "bth-paihang-b";
                 gangLabel.color = GameColorUtils.TitleChooseColor;
                 break;
-            case ChannelType.Private:
+            case ChannelType.ChannelPrivate:
                 privateSprite.spriteName = "bth-paihang-b";
                 privateLabel.color = GameColorUtils.TitleChooseColor;
                 break;
-            case ChannelType.System:
+            case ChannelType.ChannelSystem:
                 systemSprite.spriteName = "bth-paihang-b";
                 sysytemLabel.color = GameColorUtils.TitleChooseColor;
                 break;
-            case ChannelType.Support:
+            case ChannelType.ChannelWarGod:
                 supportSprite.spriteName = "bth-paihang-b";
                 supportLabel.color = GameColorUtils.TitleChooseColor;
                 break;
@@ -647,23 +646,23 @@ public class ChatPanel : WindowLayerBase
         ChangeInputTip();
         switch (type)
         {
-            case ChannelType.World:
+            case ChannelType.ChanenelWorld:
                 list = GlobalData.Chatvo.GetMsgsByChannelType2(type);
                 quickBtn.gameObject.SetActive(true);
                 break;
-            case ChannelType.Gang:
+            case ChannelType.ChannelGang:
                 list = GlobalData.Chatvo.GetMsgsByChannelType2(type);
                 break;
-            case ChannelType.Private:
+            case ChannelType.ChannelPrivate:
                 list = GlobalData.Chatvo.GetMsgsByChannelType2(type);
                 friendBtn.SetActive(true);
                 break;
-            case ChannelType.System:
+            case ChannelType.ChannelSystem:
                 list = GlobalData.Chatvo.GetSystemMsg2();
                 msgInput.gameObject.SetActive(false);
                 sendBtn.SetActive(false);
                 break;
-            case ChannelType.Support:
+            case ChannelType.ChannelWarGod:
                 list = GlobalData.Chatvo.GetMsgsByChannelType2(type);
                 msgInput.gameObject.SetActive(false);
                 sendBtn.SetActive(false);
@@ -691,7 +690,7 @@ public class ChatPanel : WindowLayerBase
         List<object> list = new List<object>();
         if (type == GlobalData.Chatvo.CurrentChannelType)
         {
-            if (type != ChannelType.System)
+            if (type != ChannelType.ChannelSystem)
             {
                 list = GlobalData.Chatvo.GetMsgsByChannelType2(type);
             }
@@ -740,7 +739,7 @@ public class ChatPanel : WindowLayerBase
     protected override void Update()
     {
         base.Update();
-        if (GlobalData.Chatvo.CurrentChannelType != ChannelType.World)
+        if (GlobalData.Chatvo.CurrentChannelType != ChannelType.ChanenelWorld)
         {
 
             labelSend.text = LS.Str("file_cs_ChatModule_7");

@@ -1,8 +1,6 @@
 using System.Net.Sockets;
 using UnityEngine;
-using Cross;
-using Config;
-using DestMath;
+using Net.Package;
 
 /// <summary>
 /// Singleton that registers the friend message handlers and sends the friend requests. Every

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using DeliveryNoticeMessage = LocalConsts.DeliveryNoticeMessage;
 
 public class FriendGivePowerItem:WindowControl
 {

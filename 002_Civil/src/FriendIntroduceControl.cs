@@ -1,6 +1,5 @@
 using Assets.Scripts.utils;
 using Civil.Data.Conq;
-using Civil.Data.lib;
 using UnityEngine;
 
 public class FriendIntroduceControl : BaseCustomItem

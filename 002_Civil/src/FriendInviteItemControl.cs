@@ -1,5 +1,4 @@
 using Civil.Data.Conq;
-using Civil.Data.lib;
 using UnityEngine;
 
 public class FriendInviteItemControl : BaseCustomItem

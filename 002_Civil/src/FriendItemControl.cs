@@ -1,5 +1,4 @@
 using Assets.Scripts.utils;
-using Civil.Data.lib;
 using UnityEngine;
 
 public class FriendItemControl : BaseCustomItem

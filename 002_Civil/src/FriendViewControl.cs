@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using md.pb.code;
-using md.common;
 
 /// <summary>
 /// Window for the friends screen: one of four views (friends, invites, recommendations, search

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using md.pb.code;
 
 /// <summary>
 /// Dialog for claiming stamina gifts from friends, with an option to send stamina back when

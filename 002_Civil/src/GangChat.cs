@@ -29,7 +29,7 @@ public class GangChat : WindowControl
             {
                 // The chat panel is moved to the gang channel with false passed, the opposite of
                 // the true used when the chat button is clicked.
-                instance.chatPanel.PlayTween(false, ChannelType.Gang);
+                instance.chatPanel.PlayTween(false, ChannelType.ChannelGang);
             }
         }
 
@@ -57,7 +57,7 @@ public class GangChat : WindowControl
         BigMapInstance instance = ApplicationGlobal.gameController.GetSceneInstance() as BigMapInstance;
         if (instance != null && instance.chatPanel != null)
         {
-            instance.chatPanel.PlayTween(true, ChannelType.Gang);
+            instance.chatPanel.PlayTween(true, ChannelType.ChannelGang);
         }
     }
     #endregion

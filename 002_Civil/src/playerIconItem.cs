@@ -1,5 +1,5 @@
 using UnityEngine;
-using Config;
+using Assets.Scripts.utils;
 
 /// <summary>
 /// One avatar choice; it starts blacked out, and type 1 is always unlocked, type 2 unlocks by level
