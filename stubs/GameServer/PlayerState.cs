@@ -6,7 +6,9 @@
 //   }
 // "replies" gives field values for a reply class: they are set on that reply whenever it is sent.
 // "follow" names replies sent after the answer to a request, each only if "replies" names it
-// (so a state without a role sends no C2001_GC_PLAYER after C2001_GC_PLATFORM_AUTH).
+// (so a state without a role sends no C2001_GC_PLAYER after C2001_GC_PLATFORM_AUTH). A followed
+// name may be "<reply class>:<variant>": that class, with the values "replies" gives under the
+// whole name (one reply class filled two ways, e.g. a chat push to the world and to one player).
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
@@ -58,12 +60,12 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Sets the values the state gives for this reply's class, if any.
+        /// Sets the values the state gives for this reply's class (or for the followed name), if any.
         /// </summary>
-        public void Fill(ProtocolBase reply)
+        public void Fill(ProtocolBase reply, string name = null)
         {
             JsonElement values;
-            if (replies.TryGetValue(reply.GetType().Name, out values))
+            if (replies.TryGetValue(name ?? reply.GetType().Name, out values))
             {
                 Packets.Apply(reply, values);
             }

@@ -126,14 +126,14 @@ namespace GameServer
             {
                 if (state.Has(name))
                 {
-                    replies.Add(Build(request, Packets.Create(name)));
+                    replies.Add(Build(request, Packets.Create(name.Split(':')[0]), name));
                 }
             }
             Console.WriteLine("game server: " + request.GetType().Name + " -> " + string.Join(", ", replies.ConvertAll(r => r.GetType().Name)));
             return replies;
         }
 
-        ProtocolBase Build(ProtocolBase request, ProtocolBase reply)
+        ProtocolBase Build(ProtocolBase request, ProtocolBase reply, string stateName = null)
         {
             Packets.CopySameNamed(request, reply);
             PropertyInfo status = reply.GetType().GetProperty("status");
@@ -148,7 +148,7 @@ namespace GameServer
                 beat.clientTime = heart.delayTime;
                 beat.serverTime = Packets.Now();
             }
-            state.Fill(reply);
+            state.Fill(reply, stateName);
             return reply;
         }
     }
