@@ -102,9 +102,8 @@ public class Launcher : MonoBehaviour {
 			UnityEngine.Object.Destroy(toDestory);
 		}
 		
-		// The login scene is entered before the global panels are built. Any use of the tooltip or
-		// alert while entering would find them null.
-		ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdLogin);
+		// The first entry: the global panels are built after it, so nothing is cleared from them.
+		ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdLogin, null, LoadType.ltNormal, true);
 		ApplicationGlobal.EnterGameBefore();
         // The launcher object is destroyed, and the progress components attached to it go with it.
         DestroyObject(this.gameObject);

@@ -7,7 +7,7 @@ local Game = { ROLE_WAIT_FRAMES = 30 }
 
 function Game:Awake()
 	self.messages = ScriptMessageHandler()
-	Messenger.AddListener("login_enter_server", function() self:Connect() end)
+	self.messages:AddListener("login_enter_server", function() self:Connect() end)
 	NetService.Add(C2001_GC_PLATFORM_AUTH.CmdKey, function(msg) self:OnAuth(msg) end)
 	NetService.Add(C2001_GC_PLAYER.CmdKey, function(msg) self:OnRole(msg) end)
 	NetService.Add(C2001_GC_CREATE.CmdKey, function(msg) self:OnCreate(msg) end)

@@ -9,7 +9,8 @@ function SelectServerPanel:Awake()
 	self.nameLabel = panel:Find("Label_ServerName"):GetComponent("UILabel")
 	self.enterButton = panel:Find("Button_Enter").gameObject
 	UIEventListener.Get(self.enterButton).onClick = function(go) self:Enter() end
-	Messenger.AddListener("sdk_login_servers_callback", function() self:Show() end)
+	self.messages = ScriptMessageHandler()
+	self.messages:AddListener("sdk_login_servers_callback", function() self:Show() end)
 end
 
 function SelectServerPanel:Show()
@@ -41,7 +42,7 @@ function SelectServerPanel:Enter()
 	loginVo.LastServerId = self.server.serverId
 	loginVo.LastServerName = self.server.name
 	SDKRequest.Instance:NotifyLoginServer()
-	Messenger.Broadcast("login_enter_server")
+	self.messages:Broadcast("login_enter_server")
 end
 
 return SelectServerPanel
