@@ -36,9 +36,9 @@ namespace Civil.Tests
                 {
                     LSTransfer.lsGet = name => name;
                 }
-                foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "*.dat"))
+                foreach (string table in new[] { "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "rank" })
                 {
-                    DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
+                    DATA.LoadConfigData(table, Path.Combine(Application.streamingAssetsPath, "Config/data/" + table + ".dat"));
                 }
                 GlobalData.CitySystemVo.Initialize();
                 GlobalData.CheckRoleDetailsVo.Initialize();
@@ -227,6 +227,37 @@ namespace Civil.Tests
             {
                 Messenger.RemoveListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
                 Disconnect(server);
+            }
+        }
+
+        /// <summary>
+        /// The too-low-level tip lights the city dungeons always and the daily missions only while
+        /// one is unfinished; a way's button closes the tip.
+        /// </summary>
+        [Fact]
+        public void NoLevelTipLightsTheWaysOpenNow()
+        {
+            GlobalData.DailyMissionMng.Initialize();
+            WindowStack stack = WindowStack.Instance;
+            try
+            {
+                NoLevelTipPanel tip = (NoLevelTipPanel)stack.OpenWindow(WindowResId.NoLevelTipPanel);
+                tip.SetData();
+                Assert.True(tip.transform.Find("Way1/Button_Go").gameObject.activeSelf);
+                Assert.False(tip.transform.Find("Way2/Button_Go").gameObject.activeSelf);
+
+                GlobalData.DailyMissionMng.DicDailyMissions[1] = new Civil.Data.Mission.DailyMissionVO { ProgressNum = 1, CompletionNum = 5 };
+                tip.SetData();
+                Assert.True(tip.transform.Find("Way2/Button_Go").gameObject.activeSelf);
+
+                Assert.True(UICamera.Click(tip.transform.Find("Way1/Button_Go").gameObject));
+                Assert.False(stack.IsWindowExist(WindowResId.NoLevelTipPanel));
+            }
+            finally
+            {
+                stack.DestoryAll();
+                GlobalData.DailyMissionMng.Initialize();
+                EngineLoop.Step(0.1f);
             }
         }
     }
