@@ -1,5 +1,8 @@
+using System;
 using System.Collections;
 using System.IO;
+using Civil.Data;
+using GameServer;
 using UnityEngine;
 using Xunit;
 
@@ -83,5 +86,60 @@ public class MapTests
         Assert.Equal(new[] { "A locked chest lies in the cellar.", "The lock gives way. Inside:" }, chest.ConvertAll(d => d.Content));
         Assert.Contains("##", discovery.GetDialogueByDialogueType(0)[0].Content);
         Assert.Empty(discovery.GetDialogueByDialogueType(7));
+    }
+
+    /// <summary>
+    /// The server stand-in on free ports with the sample state, and the network wired as
+    /// Launcher.Awake wires it.
+    /// </summary>
+    static StandIn StartServer()
+    {
+        NetService.SendFun = NetClient.SendData;
+        NetService.AddListenFun = NetClient.Add;
+        NetService.RemoveListenFun = NetClient.Remove;
+        NetService.ConnectFun = NetClient.Connect;
+        SingletonMono<NetClient>.GetInstance();
+        StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
+        NetService.Connect("127.0.0.1", server.Game.Port);
+        return server;
+    }
+
+    static void StopServer(StandIn server)
+    {
+        NetClient.Instance.LogOut();
+        server.Dispose();
+    }
+
+    [Fact]
+    public void PushedMapEventJoinsTheQueueWithItsTableData()
+    {
+        LoadTables("big_map_event");
+        BigMapEventManager events = GlobalData.BigMapEventManager;
+        events.Initialize();
+        // What the map event module (its script, through Lua_C2037_MAIN) does with protocol 2037.
+        ProtocolAction onAll = msg => events.RecieveAll((C2037_GC_BM_GET_EVENT)msg);
+        ProtocolAction onNew = msg => events.RecieveNewEvent((C2037_GC_BM_PUSH_NEW_EVENT)msg);
+        NetService.Add(C2037_GC_BM_GET_EVENT.CmdKey, onAll);
+        NetService.Add(C2037_GC_BM_PUSH_NEW_EVENT.CmdKey, onNew);
+        StandIn server = StartServer();
+        try
+        {
+            NetService.Send(new C2037_CG_BM_GET_EVENT_1001());
+            Assert.True(EngineLoop.Run(() => events.Events.Count == 2, 5));
+            Assert.Equal(501, events.Events[0].GUID);
+            Assert.Equal("A stranded caravan", events.Events[0].Title);
+            Assert.Equal("A wounded scout", events.Events[1].Title);
+            Assert.Equal("7002", events.Events[1].DeasInfos[0].OutputID);
+
+            // The same event pushed again is not queued twice.
+            events.RecieveNewEvent(new C2037_GC_BM_PUSH_NEW_EVENT { eventId = 502, modelId = 2, position = 3 });
+            Assert.Equal(2, events.Events.Count);
+        }
+        finally
+        {
+            NetService.Remove(C2037_GC_BM_GET_EVENT.CmdKey, onAll);
+            NetService.Remove(C2037_GC_BM_PUSH_NEW_EVENT.CmdKey, onNew);
+            StopServer(server);
+        }
     }
 }
