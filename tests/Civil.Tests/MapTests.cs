@@ -119,9 +119,9 @@ public class MapTests
         // What the map event module (its script, through Lua_C2037_MAIN) does with protocol 2037.
         ProtocolAction onAll = msg => events.RecieveAll((C2037_GC_BM_GET_EVENT)msg);
         ProtocolAction onNew = msg => events.RecieveNewEvent((C2037_GC_BM_PUSH_NEW_EVENT)msg);
+        StandIn server = StartServer();
         NetService.Add(C2037_GC_BM_GET_EVENT.CmdKey, onAll);
         NetService.Add(C2037_GC_BM_PUSH_NEW_EVENT.CmdKey, onNew);
-        StandIn server = StartServer();
         try
         {
             NetService.Send(new C2037_CG_BM_GET_EVENT_1001());
