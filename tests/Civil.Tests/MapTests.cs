@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using Civil.Data;
 using GameServer;
@@ -139,6 +140,294 @@ public class MapTests
         {
             NetService.Remove(C2037_GC_BM_GET_EVENT.CmdKey, onAll);
             NetService.Remove(C2037_GC_BM_PUSH_NEW_EVENT.CmdKey, onNew);
+            StopServer(server);
+        }
+    }
+
+    // ---- through CitySystemDataModel and NetService against the server stand-in ----
+
+    static bool modelReady;
+
+    /// <summary>
+    /// What Launcher, GlobalData and GlobalModule do for the map before it is asked for: the
+    /// network wired, the tables loaded, the city data built from them and the model's replies
+    /// registered (once).
+    /// </summary>
+    static StandIn StartMap()
+    {
+        StandIn server = StartServer();
+        if (!modelReady)
+        {
+            CitySystemDataModel.Instance.init();
+            modelReady = true;
+        }
+        LoadTables("audio", "item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
+        GlobalData.CitySystemVo.Initialize();
+        GlobalData.CityDiscoveryDataMng.Initialize();
+        return server;
+    }
+
+    /// <summary>
+    /// Counts a Messenger event while the test runs.
+    /// </summary>
+    sealed class Heard : IDisposable
+    {
+        readonly string name;
+        readonly Callback onEvent;
+        public int Count;
+        public Heard(string name)
+        {
+            this.name = name;
+            onEvent = () => Count++;
+            Messenger.AddListener(name, onEvent);
+        }
+        public void Dispose() { Messenger.RemoveListener(name, onEvent); }
+    }
+
+    sealed class Heard<T> : IDisposable
+    {
+        readonly string name;
+        readonly Callback<T> onEvent;
+        public List<T> Got = new List<T>();
+        public Heard(string name)
+        {
+            this.name = name;
+            onEvent = Got.Add;
+            Messenger.AddListener<T>(name, onEvent);
+        }
+        public void Dispose() { Messenger.RemoveListener<T>(name, onEvent); }
+    }
+
+    static void GetCity()
+    {
+        using (Heard got = new Heard(CitySystemModuleEvent.GC_GET_CITY.ToString()))
+        {
+            CitySystemDataModel.Instance.CG_GET_CITY();
+            Assert.True(EngineLoop.Run(() => got.Count == 1, 5));
+        }
+    }
+
+    [Fact]
+    public void BigMapShowsItsCitiesAndExploringLiftsTheNextGroup()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            GetCity();
+            CitySystemVo map = GlobalData.CitySystemVo;
+            Assert.Equal(3, map.CurrentCity);
+            Assert.True(map.CityGroupDictionary[101].IsOpen);
+            Assert.True(map.CityDictionary[3].IsPassed);
+            Assert.Equal(1007, map.CurrentDungeon.Id);
+            Assert.False(map.CityDictionary[4].IsOpen);
+            Assert.Equal("Bera", map.CityDictionary[1].CastellanName);
+            Assert.Equal(102, map.NextGroup.GroupId);
+
+            using (Heard<CitySystemGroupVo> explored = new Heard<CitySystemGroupVo>(CitySystemModuleEvent.GC_EXPLORE.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_EXPLORE(102);
+                Assert.True(EngineLoop.Run(() => explored.Got.Count == 1, 5));
+                Assert.Equal(102, explored.Got[0].GroupId);
+            }
+            Assert.True(map.CityGroupDictionary[102].IsOpen);
+            Assert.True(map.CityDictionary[4].IsOpen);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void WonStagePassesTheCityAndMovesOnToTheNextStage()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            GetCity();
+            CitySystemVo map = GlobalData.CitySystemVo;
+            CitySystemDataModel.Instance.CG_EXPLORE(102);
+            Assert.True(EngineLoop.Run(() => map.CityDictionary[4].IsOpen, 5));
+
+            using (Heard<int> result = new Heard<int>(CitySystemModuleEvent.GC_CITY_DUNGEON_RESULT.ToString()))
+            using (Heard<CitySystemDungeonVo> star = new Heard<CitySystemDungeonVo>(CitySystemModuleEvent.GC_CITYDUN_UPDATE_STAR.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_CITY_DUNGEON(1007);
+                Assert.True(EngineLoop.Run(() => star.Got.Count == 1, 5));
+                Assert.Equal(new[] { 4 }, result.Got);
+            }
+            Assert.True(map.CityDungeonDictionary[1007].IsPass);
+            Assert.Equal(1008, map.CurrentDungeon.Id);
+            Assert.False(map.CityDictionary[4].IsPassed);
+            Assert.Null(map.PassCity);
+
+            CitySystemDataModel.Instance.CG_CITY_DUNGEON(1008);
+            Assert.True(EngineLoop.Run(() => map.PassCity != null, 5));
+            Assert.Same(map.CityDictionary[4], map.PassCity);
+            Assert.True(map.PassCity.isJustPass);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void SweepKeepsEachRunAndTheirTotal()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            GetCity();
+            CitySystemVo map = GlobalData.CitySystemVo;
+            for (int sweep = 0; sweep < 2; sweep++)
+            {
+                using (Heard swept = new Heard(CitySystemModuleEvent.GC_CITY_SWEEP.ToString()))
+                {
+                    CitySystemDataModel.Instance.CG_CITY_SWEEP(1, 2);
+                    Assert.True(EngineLoop.Run(() => swept.Count == 1, 5));
+                }
+                Assert.Equal(1, map.SweepCity);
+                Assert.Equal(2, map.SweepTimes);
+                Assert.Equal(new byte[] { 1, 2 }, map.SweepDictionary.Keys);
+                Assert.Equal(3, map.SweepDictionary[1].GoodList.Count);
+                Assert.Equal(240, map.TotalSweepVo.TotalGoodItemVos[900102].GoodNum);
+                Assert.Equal(5, map.TotalSweepVo.TotalGoodItemVos[900101].GoodNum);
+            }
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void ExploreCountsItsAttemptsAndHandsOverItsReward()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            CityDiscoveryDataManager discovery = GlobalData.CityDiscoveryDataMng;
+            using (Heard times = new Heard(CityDiscoveryEvent.Refresh_Explore_Times.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_GET_EXPLORE_INFO(2);
+                Assert.True(EngineLoop.Run(() => times.Count == 1, 5));
+            }
+            Assert.Equal(5, discovery.exploreCount);
+
+            using (Heard<C3036_GC_EXPLORE_CITY> explored = new Heard<C3036_GC_EXPLORE_CITY>(CityDiscoveryEvent.GC_EXPLORE_CITY.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_EXPLORE_CITY(2, 1);
+                Assert.True(EngineLoop.Run(() => explored.Got.Count == 1, 5));
+                Assert.Equal(100021, explored.Got[0].rewardList[0].id);
+            }
+            Assert.Equal(4, discovery.exploreCount);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void OpenedChestIsMarkedReceived()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            GetCity();
+            CitySystemVo map = GlobalData.CitySystemVo;
+            Assert.Equal(1, map.CityChsetDictionary[1].isReceive);
+            using (Heard chest = new Heard(CitySystemModuleEvent.UPDATE_CHEST.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_RECEIVE_CITY_CHEST(1);
+                Assert.True(EngineLoop.Run(() => chest.Count == 1, 5));
+            }
+            Assert.Equal(CitySystemChestVo.Received, map.CityChsetDictionary[1].isReceive);
+            Assert.Equal(0, map.CityChsetDictionary[2].isReceive);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void RevenueListsTheCitiesToCollectAndTheChestsTaken()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            CitySystemVo map = GlobalData.CitySystemVo;
+            using (Heard revenues = new Heard(CitySystemModuleEvent.GC_GET_REVENUES.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_GET_REVENUES();
+                Assert.True(EngineLoop.Run(() => revenues.Count == 1, 5));
+            }
+            Assert.Equal(new object[] { 2 }, map.RevenuesList);
+
+            using (Heard<C3036_GC_CITY_REVENUE> collected = new Heard<C3036_GC_CITY_REVENUE>(CityWarEvent.GC_CITY_REVENUE.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_CITY_REVENUE(2, 1);
+                CitySystemDataModel.Instance.CG_CITY_REVENUE(2, 2);
+                Assert.True(EngineLoop.Run(() => collected.Got.Count == 2, 5));
+            }
+            Assert.Equal(new[] { 1, 2 }, map.RevenueBoxList);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void SiegeShowsTheDefendersAndKeepsTheOutcomeForTheMap()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            CitySystemVo map = GlobalData.CitySystemVo;
+            using (Heard<C3036_GC_GET_HOLD_STRATEGOS> defenders = new Heard<C3036_GC_GET_HOLD_STRATEGOS>(CityWarEvent.GC_GET_HOLD_STRATEGOS.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_GET_HOLD_STRATEGOS(1);
+                Assert.True(EngineLoop.Run(() => defenders.Got.Count == 1, 5));
+                Assert.Equal(1, defenders.Got[0].cityId);
+                Assert.Equal("Bera", defenders.Got[0].name);
+                Assert.Equal(2, defenders.Got[0].cardList.Length);
+            }
+
+            map.GC_PUSH_CITY_ATTACK = null;
+            CitySystemDataModel.Instance.CG_ATTACK_CITY(1, 0);
+            Assert.True(EngineLoop.Run(() => map.GC_PUSH_CITY_ATTACK != null, 5));
+            Assert.Equal(1, map.GC_PUSH_CITY_ATTACK.cityId);
+            Assert.Equal(1, map.GC_PUSH_CITY_ATTACK.isWin);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void CastellanSeesTheCityPageAndCommitsADefenceLineup()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            using (Heard<C3036_GC_GET_CITY_SHOW> page = new Heard<C3036_GC_GET_CITY_SHOW>(CityWarEvent.GC_GET_CITY_SHOW.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_GET_CITY_SHOW(2);
+                Assert.True(EngineLoop.Run(() => page.Got.Count == 1, 5));
+                Assert.Equal(2, page.Got[0].cityId);
+            }
+            using (Heard committed = new Heard(CityWarEvent.COMMIT_LINEUP.ToString()))
+            {
+                CitySystemDataModel.Instance.CG_SET_HOLD_STRATEGOS(2, 0, new List<int> { 3001, 3002 });
+                Assert.True(EngineLoop.Run(() => committed.Count == 1, 5));
+            }
+        }
+        finally
+        {
             StopServer(server);
         }
     }
