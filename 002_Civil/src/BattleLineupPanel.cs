@@ -206,7 +206,7 @@ public class BattleLineupPanel : JallavanDialogBase
             return;
         }
         SetCurrentStrategos(GlobalData.Strategosvo.MainStrategos);
-        CitySystemController.Instance.CG_GET_EMBATTLE_INFO();
+        CitySystemDataModel.Instance.CG_GET_EMBATTLE_INFO();
        
     }
 
