@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using Civil.Data.Card;
 using Civil.Data.Strategos;
@@ -26,14 +27,14 @@ public class BattleLineDataModel
     /// <summary>
     /// Sends the lineup: one entry a slot, an empty slot as null.
     /// </summary>
-    public void CG_EMBATTLE_UPDATE(int strategosId, int battleType, List<CardVO> cards)
+    public void CG_EMBATTLE_UPDATE(int strategosId, int battleType, IList cards)
     {
         C2008_CG_EMBATTLE_UPDATE_6019 send = new C2008_CG_EMBATTLE_UPDATE_6019();
         send.modelId = strategosId;
         send.cardModelIdList = new listCardModelId[cards.Count];
         for (int i = 0; i < cards.Count; i++)
         {
-            CardVO card = cards[i];
+            CardVO card = (CardVO)cards[i];
             send.cardModelIdList[i] = new listCardModelId() { id = card == null ? 0 : card.Id, cardModelId = card == null ? 0 : card.CardModelId };
         }
         NetService.Send(send);
@@ -43,7 +44,7 @@ public class BattleLineDataModel
     /// Puts the card into the first free slot (equip) or takes it out of its slot, then sends the
     /// lineup.
     /// </summary>
-    public void EmbattleWithMercenary(int strategosId, CardVO card, List<CardVO> cards, bool equip = true)
+    public void EmbattleWithMercenary(int strategosId, CardVO card, IList cards, bool equip = true)
     {
         Place(card, cards, equip);
         CG_EMBATTLE_UPDATE(strategosId, (int)GameCommonValue.Battle, cards);
@@ -52,7 +53,7 @@ public class BattleLineDataModel
     /// <summary>
     /// The same for the lineup a general holds cities with (its lists offer no hired cards).
     /// </summary>
-    public void EmbattleWithOutMercenary(int strategosId, CardVO card, List<CardVO> cards, bool equip = true)
+    public void EmbattleWithOutMercenary(int strategosId, CardVO card, IList cards, bool equip = true)
     {
         Place(card, cards, equip);
         C3036_CG_EMBATTLE_1059 send = new C3036_CG_EMBATTLE_1059();
@@ -60,7 +61,7 @@ public class BattleLineDataModel
         send.cardIdList = new listCardId[cards.Count];
         for (int i = 0; i < cards.Count; i++)
         {
-            CardVO slot = cards[i];
+            CardVO slot = (CardVO)cards[i];
             send.cardIdList[i] = new listCardId() { cardId = slot == null ? 0 : slot.Id };
         }
         NetService.Send(send);
@@ -74,7 +75,7 @@ public class BattleLineDataModel
         EmbattleWithOutMercenary(strategosId, null, empty);
     }
 
-    private static void Place(CardVO card, List<CardVO> cards, bool equip)
+    private static void Place(CardVO card, IList cards, bool equip)
     {
         if (card == null)
             return;

@@ -321,7 +321,7 @@ public class BattleLineupCardControl : ScriptBehaviour
 		
 		lblCost.text = Cardvo.FixedData.Provision.ToString();
 
-        bool isTroop = Cardvo.GetCardType() == CardDataType.TYPE;
+        bool isTroop = Cardvo.GetCardType() == CardDataType.Troop;
         var altasType = isTroop ? AtlasType.TROOP : AtlasType.SKILL;
         SpriteProxy.SetSpriteProxy(spriteIcon, altasType);
 		spriteIcon.spriteName = Cardvo.FixedData.CardId.ToString();

@@ -152,7 +152,7 @@ public class BattleLineupEquipedCardControl : ScriptBehaviour
 			return;
 		}
 
-        var isTroop = Cardvo.GetCardType() == CardDataType.TYPE;
+        var isTroop = Cardvo.GetCardType() == CardDataType.Troop;
         AtlasType altasType = isTroop ? AtlasType.TROOP : AtlasType.SKILL;
         SpriteProxy.SetSpriteProxy(spriteIcon, altasType);
 		spriteIcon.spriteName = cardvo.FixedData.CardId.ToString();

@@ -297,7 +297,7 @@ public class BattleLineupPanel : JallavanDialogBase
     private static List<CardVO> GetSkillCardList()
     {
         // Only acquired cards (CardAcquire == 1) of the Shili type are listed as advisors.
-        return GlobalData.PlayerVo.GetCardsList().Where(i => i.GetCardType() == CardDataType.Shili && i.CardAcquire == 1).OrderBy(i => i.CardModelId).
+        return GlobalData.PlayerVo.GetCardsList().Where(i => i.GetCardType() == CardDataType.Skill && i.CardAcquire == 1).OrderBy(i => i.CardModelId).
             OrderByDescending(i => i.CardStar).OrderByDescending(i => i.CardQuality).ToList();
     }
 
@@ -305,7 +305,7 @@ public class BattleLineupPanel : JallavanDialogBase
     {
         return
             GlobalData.PlayerVo.GetCardsList().Where(
-                i => i.GetCardType() == CardDataType.Shili && i.CardAcquire == 1 && i.CardRedHot == 1).ToList();
+                i => i.GetCardType() == CardDataType.Skill && i.CardAcquire == 1 && i.CardRedHot == 1).ToList();
     }
 
     /// <summary>
@@ -314,7 +314,7 @@ public class BattleLineupPanel : JallavanDialogBase
     private static List<CardVO> GetTroopCardList()
     {
         // Only acquired cards (CardAcquire == 1) of the Wujiang type are listed as troops.
-        return GlobalData.PlayerVo.GetCardsList().Where(i => i.GetCardType() == CardDataType.Wujiang && i.CardAcquire == 1).OrderBy(i => i.CardModelId).
+        return GlobalData.PlayerVo.GetCardsList().Where(i => i.GetCardType() == CardDataType.Troop && i.CardAcquire == 1).OrderBy(i => i.CardModelId).
             OrderByDescending(i => i.CardStar).OrderByDescending(i => i.CardQuality).ToList();
     }
 
@@ -322,7 +322,7 @@ public class BattleLineupPanel : JallavanDialogBase
     {
         return
             GlobalData.PlayerVo.GetCardsList().Where(
-                i => i.GetCardType() == CardDataType.Wujiang && i.CardAcquire == 1 && i.CardRedHot == 1).ToList();
+                i => i.GetCardType() == CardDataType.Troop && i.CardAcquire == 1 && i.CardRedHot == 1).ToList();
     }
 
     /// <summary>
@@ -464,7 +464,7 @@ public class BattleLineupPanel : JallavanDialogBase
     /// </summary>
     private void OnClickMercenary(GameObject go)
     {
-        currentCardType = CardDataType.PARTNER;
+        currentCardType = CardDataType.Mercenary;
         UpdateCurrentButton(containerMercenary.gameObject, buttonMercenary);
     }
 
@@ -473,7 +473,7 @@ public class BattleLineupPanel : JallavanDialogBase
     /// </summary>
     private void OnClickSkill(GameObject go)
     {
-        currentCardType = CardDataType.Shili;
+        currentCardType = CardDataType.Skill;
         UpdateCurrentButton(containerSkill.gameObject, buttonSkill);
     }
 
@@ -482,7 +482,7 @@ public class BattleLineupPanel : JallavanDialogBase
     /// </summary>
     private void OnClickTroop(GameObject go)
     {
-        currentCardType = CardDataType.Wujiang;
+        currentCardType = CardDataType.Troop;
         UpdateCurrentButton(containerTroop.gameObject, buttonTroop);
     }
 
@@ -491,7 +491,7 @@ public class BattleLineupPanel : JallavanDialogBase
     /// </summary>
     private void OnClickAll(GameObject go)
     {
-        currentCardType = CardDataType.ALL;
+        currentCardType = CardDataType.All;
         containerTroop.gameObject.SetActive(true);
         containerSkill.gameObject.SetActive(true);
         containerMercenary.gameObject.SetActive(false);
@@ -532,16 +532,16 @@ public class BattleLineupPanel : JallavanDialogBase
         containerMercenaryControl.UpdateList(LineupCardType.MERCENARY);
         switch (currentCardType)
         {
-            case CardDataType.ALL:
+            case CardDataType.All:
                 OnClickAll(null);
                 break;
-            case CardDataType.Shili:
+            case CardDataType.Skill:
                 OnClickSkill(null);
                 break;
-            case CardDataType.Wujiang:
+            case CardDataType.Troop:
                 OnClickTroop(null);
                 break;
-            case CardDataType.PARTNER:
+            case CardDataType.Mercenary:
                 OnClickMercenary(null);
                 break;
         }

@@ -578,30 +578,30 @@ public class GuideStageControl
         }
         bool isFinish = false;
         switch (StageData.endStageType) {
-            case GuideStageendType.STAR:
+            case GuideStageendType.FINISH_CARD_STAR_UP:
                 // Each check below calls FinishStage itself when it is met, so checking can move
                 // StageData to the next stage as a side effect.
                 isFinish = CheckCardList(CheckHasUpStar);
                 break;
-            case GuideStageendType.QUALITY:
+            case GuideStageendType.FINISH_CARD_QUALITY_UP:
                 isFinish = CheckCardList(CheckHasUpQuality);
                 break;
-            case GuideStageendType.EQUIP:
+            case GuideStageendType.FINISH_ADD_CARD_EQUIP:
                 isFinish = CheckCardList(CheckHasEquip);
                 break;
-            case GuideStageendType.STRATEGOS:
+            case GuideStageendType.FINISH_ADD_STRATEGOS_EQUIP:
                 isFinish = CheckStrategosEquip();
                 break;
-            case GuideStageendType.STRENQTHEN:
+            case GuideStageendType.FINISH_STRENGTHEN_EQUIP:
                 isFinish = CheckStrengthenEquip();
                 break;
-            case GuideStageendType.ACHIEVE :
+            case GuideStageendType.GET_ACHIEVEMENT_AWARD :
                 isFinish = CheckAchievementAward();
                 break;
-            case GuideStageendType.DAILY:
+            case GuideStageendType.GET_LEVEL_UP_AWARD:
                 isFinish = CheckDailyAward();
                 break;
-            case GuideStageendType.GROUP:
+            case GuideStageendType.FINISH_OPEN_CITY_GROUP:
                 isFinish = CheckCityGroup();
                 break;
         }
@@ -691,7 +691,7 @@ public class GuideStageControl
         for (int i = 0; i < cardCount; i++) {
             // Only player cards with a nonzero CardAcquire count; other cards never finish a card
             // stage.
-            if (cardVoList[i].GetCardType() != CardDataType.PLAYERCARD || cardVoList[i].CardAcquire == 0) {
+            if (cardVoList[i].GetCardType() != CardDataType.Troop || cardVoList[i].CardAcquire == 0) {
                 continue;
             }
             if(CheckCondition(cardVoList[i])) {

@@ -100,7 +100,7 @@ public class GuideStepControl : WindowControl, WindowListener
     {
         // CLOSING is ignored, so the name and window recorded below always come from the other
         // events.
-        if(eventType == WindowEvent.CLOSING)
+        if(eventType == WindowEvent.weClose)
         {
             return;
         }
@@ -117,9 +117,9 @@ public class GuideStepControl : WindowControl, WindowListener
 
         switch (eventType)
         {
-            case WindowEvent.OPENING://打开后时
+            case WindowEvent.weOpen://打开后时
                 break;
-            case WindowEvent.CLOSED://关闭前
+            case WindowEvent.weCloseBefore://关闭前
                 viewIsOpen = false;
                 OnCloseBefore();
                 break;
@@ -319,7 +319,7 @@ public class GuideStepControl : WindowControl, WindowListener
         this.need_find_target = false;
         // A SHOW condition starts from whether the condition object is already active, because the
         // SHOWN event that would set viewIsOpen may already have fired.
-        if (stepData.guideConditionType == GuideNewConditionType.SHOW) {
+        if (stepData.guideConditionType == GuideNewConditionType.VIEW_ACTIVITY) {
             var viewController = GameObject.Find(stepData.guideCondition);
             this.viewIsOpen = viewController != null && viewController.activeInHierarchy;
         }
@@ -347,27 +347,27 @@ public class GuideStepControl : WindowControl, WindowListener
 
         switch (stepData.guideConditionType)
         {
-            case GuideNewConditionType.STAGE: // 完成关卡
+            case GuideNewConditionType.GUIDE_STAGE: // 完成关卡
                 has = GlobalData.GuideNewData.FinishStageList.Contains(result);
                 break;
-            case GuideNewConditionType.TASK: // 完成任务
+            case GuideNewConditionType.MISSION: // 完成任务
                 if (GlobalData.MissionDataMng.GCMissionVo != null)
                 {
                     has = GlobalData.MissionDataMng.GCMissionVo.IsFinish(result);
                 }
                 break;
-            case GuideNewConditionType.SHOW:// 看到界面
+            case GuideNewConditionType.VIEW_ACTIVITY:// 看到界面
                 has = CheckViewActivity(timeCheck);
                 // Keeps the view marked for checking until it is seen while a step is running.
                 this.isNeedCheckView = !has || !GlobalData.GuideNewData.IsDoing;
                 this.needShowView = isNeedCheckView ? timeCheck : string.Empty;
                 break;
-            case GuideNewConditionType.FORT:// 坞堡状态
+            case GuideNewConditionType.FINISH_FIGHT:// 坞堡状态
                 // A missing fort counts as met, so the step does not stall.
                 FortData fortData = GlobalData.CruciataVO.GetFrotById(result);
                 if (fortData != null)
                 {
-                    if (fortData.state == FortState.Finish)
+                    if (fortData.state == FortState.capture)
                     {
                         has = true;
                     }
@@ -405,11 +405,11 @@ public class GuideStepControl : WindowControl, WindowListener
         switch (stepData.guideActionType)
         {
             case GuideActionType.NONE:
-            case GuideActionType.CLICK:
+            case GuideActionType.CLICK_OBJECT:
                 this.startPlayGuideTime = Time.realtimeSinceStartup;
                 this.PlayGuide();
                 break;
-            case GuideActionType.MOVE:
+            case GuideActionType.MOVE_CAMERA:
                 // MOVE steps make this step current at once and hand off to the map camera; there
                 // is no control to find.
                 GlobalData.GuideNewData.SetCurStep(this.stepData);
@@ -457,37 +457,37 @@ public class GuideStepControl : WindowControl, WindowListener
         yield return new WaitForSeconds(0.5f);
         find_target = true;
         switch (stepData.guideAddListener) {
-            case GuideNewAddListenerType.CardQualityUp:
+            case GuideNewAddListenerType.CARD_CAN_LEVEL_UP:
                 find_target = CheckCardQualityUp();
                 break;
-            case GuideNewAddListenerType.CardStarUp:
+            case GuideNewAddListenerType.CARD_CAN_STAR_UP:
                 find_target = CheckCardStarUp();
                 break;
-            case GuideNewAddListenerType.CardEquip:
+            case GuideNewAddListenerType.GET_CAN_ADD_EQUIP_CARD:
                 find_target = this.CheckCardList(this.CompareCardEquip);
                 break;
-            case GuideNewAddListenerType.CardQuality:
+            case GuideNewAddListenerType.GET_CAN_LEVEL_UP_CARD:
                 find_target = this.CheckCardList(this.CompareCardQuality);
                 break;
-            case GuideNewAddListenerType.StrategosSkillLevel:
+            case GuideNewAddListenerType.GET_CAN_LEVEL_UP_SKILL:
                 find_target = this.CheckStrategos(CheckSkillPosition, this.OnGetSkillButton);
                 break;
-            case GuideNewAddListenerType.StrategosLevelup:
+            case GuideNewAddListenerType.GET_CAN_LEVEL_UP_STRATEGOS:
                 find_target = this.GetLevelUpStrategosTarget(CheckSelectedStrategos);
                 break;
-            case GuideNewAddListenerType.CardStar:
+            case GuideNewAddListenerType.GET_CAN_UP_STAR_CARD:
                 find_target = this.CheckCardList(this.CompareCardStar);
                 break;
-            case GuideNewAddListenerType.CardEquipPos:
+            case GuideNewAddListenerType.GET_EQUIP_POSITION_CARD:
                 find_target = this.CheckCardEquipPosition();
                 break;
-            case GuideNewAddListenerType.StrategosEquip:
+            case GuideNewAddListenerType.GET_EQUIP_POSITION_STRATEGOS:
                 find_target = CheckStrategos(this.CheckEquipPosition);
                 break;
-            case GuideNewAddListenerType.CardStrength:
+            case GuideNewAddListenerType.GET_EQUIP_STRENGTHEN_POSITION:
                 find_target = CheckEquipStrengthenPosition();
                 break;
-            case GuideNewAddListenerType.StrengthenStrategos:
+            case GuideNewAddListenerType.GET_CAN_STRENGTHEN_STRATEGOS:
                 find_target = GetStrengthenStrategosTarget(CheckStrength);
                 break;
         }

@@ -378,7 +378,7 @@ public class SimplyResult : WindowControl
             pos = new Vector3(337f-330f, 20f-340f, 0);//330, 20
             AudioPlayer.instance.PlayAudio(AudioEnum.Audio_Success_Battle);
             //打胜
-            if (FightType == (int)BattleType.CORE || FightType == (int)BattleType.TowerBattle || FightType == (int)BattleType.BATTLE_XYZL || FightType == (int)BattleType.BOSS_FIGHT || FightType == (int)BattleType.MEETING_POINT || FightType == (int)BattleType.GUARDBATTLE || FightType == (int)BattleType.FIRST_SINGLE_BATTLE || FightType == (int)BattleType.GANG_WAR_ATTACk || FightType == (int)BattleType.GANG_WAR_ATTACk_CITY || FightType == (int)BattleType.JIAOYOUBUT)
+            if (FightType == (int)BattleType.CORE || FightType == (int)BattleType.TowerBattle || FightType == (int)BattleType.BATTLE_XYZL || FightType == (int)BattleType.BOSS_FIGHT || FightType == (int)BattleType.MEETING_POINT || FightType == (int)BattleType.GUARDBATTLE || FightType == (int)BattleType.FIRST_SINGLE_BATTLE || FightType == (int)BattleType.GangWar || FightType == (int)BattleType.GangWar_AI || FightType == (int)BattleType.JIAOYOUBUT)
             {
                 winEffect1.SetActive(true);
                 rewardLayer2.SetActive(false);
@@ -428,7 +428,7 @@ public class SimplyResult : WindowControl
         battleAgainOnce.SetActive(!isWin && IsHasBattleAgain());
 
         ResultBytWarType(isWin, result);
-        bool isGangWarActon = (FightType == (int)BattleType.GANG_WAR_ATTACk || FightType == (int)BattleType.GANG_WAR_ATTACk_CITY);
+        bool isGangWarActon = (FightType == (int)BattleType.GangWar || FightType == (int)BattleType.GangWar_AI);
         gangWarWinGrid.gameObject.SetActive(isWin && isGangWarActon);
         gangWarLoseGrid.gameObject.SetActive(!isWin && isGangWarActon);
         if (isGangWarActon)
@@ -635,7 +635,7 @@ public class SimplyResult : WindowControl
             GlobalData.CitySystemVo.CityDictionary != null &&
             GlobalData.CitySystemVo.CityDictionary.ContainsKey(6) &&
             GlobalData.CitySystemVo.CityDictionary[6].IsPassed &&
-            FightType != (int)BattleType.GANG_WAR_ATTACk && FightType != (int)BattleType.GANG_WAR_ATTACk_CITY &&
+            FightType != (int)BattleType.GangWar && FightType != (int)BattleType.GangWar_AI &&
             !GlobalData.GuideNewData.IsFinishStep(guidId);
     }
 
@@ -718,7 +718,7 @@ public class SimplyResult : WindowControl
         // LastSceneWindow chooses which window opens once the city scene has loaded.
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.StrategosPanel;//显示将军府窗口
         SingletonMono<GameController>.Instance.EnterScene((SceneDefinition)SceneDefinitionProto._CITY, null
-            , LoadType.LoadWithEffect, false);
+            , LoadType.ltNormal, false);
         Close();
     }
 	
@@ -750,7 +750,7 @@ public class SimplyResult : WindowControl
         }
 
         SingletonMono<GameController>.Instance.EnterScene((SceneDefinition)SceneDefinitionProto._CITY, null
-            , LoadType.LoadWithEffect, false);
+            , LoadType.ltNormal, false);
 
         Close();
     }
@@ -776,7 +776,7 @@ public class SimplyResult : WindowControl
                 break;
             // Guild war, meeting point and JIAOYOUBUT hide experience and gold. ShowReward(0)
             // shows nothing, so Junxian and GongXunBi keep the hidden state set in Awake.
-            case (int)BattleType.GANG_WAR_ATTACk:
+            case (int)BattleType.GangWar:
             case (int)BattleType.MEETING_POINT:
             case (int)BattleType.JIAOYOUBUT:
                 rewards[0].gameObject.SetActive(false);
@@ -853,7 +853,7 @@ public class SimplyResult : WindowControl
             isClick = true;
 
             SingletonMono<GameController>.Instance.EnterScene((SceneDefinition)SceneDefinitionProto._CITY, null
-                , LoadType.LoadWithEffect, false);
+                , LoadType.ltNormal, false);
             Close();
         }
     }
@@ -891,7 +891,7 @@ public class BattleAgainOnceWaitTask : MonoBehaviour
     {
         switch (battleType)
         {
-            case (int)BattleType.ENTERWAR_ATTACK://攻打城池
+            case (int)BattleType.City_War://攻打城池
             case (int)BattleType.BOSS_FIGHT://世界BOSS
                 {
                     return true;
@@ -923,7 +923,7 @@ public class BattleAgainOnceWaitTask : MonoBehaviour
         {
             case (int)BattleType.BOSS_FIGHT://世界BOSS
                 SingletonMono<GameController>.Instance.EnterScene((SceneDefinition)SceneDefinitionProto._CITY, null
-           , LoadType.LoadWithEffect, false);
+           , LoadType.ltNormal, false);
                 Messenger.Broadcast(GameEvent.HIDE_FORM.ToString());//关闭结果界面
                 // StartFightFun is set after the scene load has begun. The lineup window opened in
                 // the city then uses it to re-enter this boss fight.
@@ -933,12 +933,12 @@ public class BattleAgainOnceWaitTask : MonoBehaviour
                 WindowQueueManager.Instance.Clear();//清理窗口队列
                 ApplicationGlobal.gameController.LastSceneWindow = WindowResId.BattleLineupPanel;
                 break;
-            case (int)BattleType.ENTERWAR_ATTACK://攻打城池
+            case (int)BattleType.City_War://攻打城池
                 SingletonMono<GameController>.Instance.EnterScene((SceneDefinition)SceneDefinitionProto._CITY, null
-            , LoadType.LoadWithEffect, false);
+            , LoadType.ltNormal, false);
                 Messenger.Broadcast(GameEvent.HIDE_FORM.ToString());//关闭结果界面
                 GlobalData.StartFightFun = FightCallFun;            //战斗之前的处理
-                GameCommonValue.Battle = BattleType.ENTERWAR_ATTACK;
+                GameCommonValue.Battle = BattleType.City_War;
                 Messenger.Broadcast(CitySystemModuleEvent.CLOSE_MAIN_CITY_PRO.ToString());
                 WindowQueueManager.Instance.Clear();//清理窗口队列
                 ApplicationGlobal.gameController.LastSceneWindow = WindowResId.BattleLineupPanel;
@@ -969,7 +969,7 @@ public class BattleAgainOnceWaitTask : MonoBehaviour
         if (b)//跳转到战斗界面
         {
             GlobalData.StartFightFun = FightCallFun;
-            GameCommonValue.Battle = BattleType.ENTERWAR_ATTACK;
+            GameCommonValue.Battle = BattleType.City_War;
             WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel,null,false);
         }
         else

@@ -43,6 +43,14 @@ public class Simulator
         skills.Remove(id);
     }
 
+    /// <summary>
+    /// A dead unit fires nothing more.
+    /// </summary>
+    public void TroopDie(int id)
+    {
+        RemoveSkill(id);
+    }
+
     public void Dispose()
     {
         skills.Clear();

@@ -147,9 +147,9 @@ class UseSkillAction : BasicAction
         }
         // Comparison is against skillId, which nothing shown ever assigns, so it keeps its default
         // of 0.
-        if (((Const.GeneralSkillDataVO)generalSkillDataVo).SkillId == skillId)
+        if (((Civil.Const.GeneralSkillDataVO)generalSkillDataVo).SkillId == skillId)
         {
-            useProvision = ((Const.GeneralSkillDataVO)generalSkillDataVo).FoodConsume;
+            useProvision = ((Civil.Const.GeneralSkillDataVO)generalSkillDataVo).FoodConsume;
             mng = (DragAndDropManager)skillsManager;
             mng.LimitedPos = limitedPos;
         }
