@@ -311,10 +311,10 @@ public class MainUIRightPvpEnemyItem : WindowControl
             // tooltip.
             switch (enemyActionVO.ActionType)
             {
-                case EnemyActionType.CARD:
+                case EnemyActionType.Use_Card:
                     ApplicationGlobal.tooltip.TooltipCardInfo(enemyActionVO.cardVO);
                     break;
-                case EnemyActionType.SKILL:
+                case EnemyActionType.Use_Skill:
                     ApplicationGlobal.tooltip.TooltipSkillInfo(enemyActionVO.skillVO, vect3);
                     break;
             }
@@ -333,19 +333,19 @@ public class MainUIRightPvpEnemyItem : WindowControl
         var quality = (byte)0;
         switch (vo.ActionType)
         {
-            case EnemyActionType.CARD:
-                qualityIcon.SetSpriteProxy(ResPath.BattleAtlasPath + "Battle");
+            case EnemyActionType.Use_Card:
+                SpriteProxy.SetSpriteProxy(qualityIcon, ResPath.BattleAtlasPath + "Battle");
                 quality = enemyActionVO.cardVO.CardQuality;
-                var atlasType = enemyActionVO.cardVO.GetCardType() == CardDataType.CARD_GENERAL ? AtlasType.GeneralCard : AtlasType.ZhaoShenCard;
-                itemIcon.SetSpriteProxy(atlasType);
+                var atlasType = enemyActionVO.cardVO.GetCardType() == CardDataType.Troop ? AtlasType.GeneralCard : AtlasType.ZhaoShenCard;
+                SpriteProxy.SetSpriteProxy(itemIcon, atlasType);
                 itemIcon.spriteName = enemyActionVO.cardVO.FixedData.CardId.ToString();
 
                 qualityIcon.spriteName = GameColorUtils.GetV5FightIconSpriteNameByQuality(quality);
                 SetStarsState(enemyActionVO.cardVO.CardStar);
                 break;
-            case EnemyActionType.SKILL:
-                qualityIcon.SetSpriteProxy(ResPath.BattleAtlasPath + "Battle");
-                itemIcon.SetSpriteProxy(ResPath.SkillAtlasPath + "Skill");
+            case EnemyActionType.Use_Skill:
+                SpriteProxy.SetSpriteProxy(qualityIcon, ResPath.BattleAtlasPath + "Battle");
+                SpriteProxy.SetSpriteProxy(itemIcon, ResPath.SkillAtlasPath + "Skill");
                 itemIcon.spriteName = enemyActionVO.skillVO.IconId.ToString();
                 qualityIcon.spriteName = "Battle-box-4";
                 SetStarsState(0);
@@ -604,7 +604,7 @@ public partial class MainUIQuickChatPanel : WindowControl
             return false;
         }
 
-        if (puppet.VO.BType != BForce.BFORCE_BASE)
+        if (puppet.VO.BType != BForce.MainBuilding)
         {
             return false;
         }
@@ -652,6 +652,23 @@ public partial class MainUIQuickChatPanel : WindowControl
         return true;
     }
 
+    /// <summary>
+    /// Where the top of the unit shows on the screen, through the battle camera; false when the
+    /// unit has no model or stands behind the camera.
+    /// </summary>
+    bool GetHeadScreenPos(Puppet puppet, out Vector2 screenPos)
+    {
+        screenPos = Vector2.zero;
+        Camera camera = SceneManager.Instance.SceneCamera;
+        if (puppet.Viewer == null || camera == null)
+        {
+            return false;
+        }
+        Vector3 point = camera.WorldToScreenPoint(puppet.Position + Vector3.up * puppet.BodyRadius() * 2);
+        screenPos = new Vector2(point.x, point.y);
+        return point.z > 0;
+    }
+
     void FindMainBuildingLoc(out bool findMine, out bool findEnemy, out Vector2 mineLoc, out Vector2 enemyLoc)
     {
         findMine = false;
@@ -684,7 +701,7 @@ public partial class MainUIQuickChatPanel : WindowControl
 
             // Any base not belonging to FORCE_MINE counts as the enemy. If several match, the last
             // one in the list wins.
-            if (obj.VO.BelongForce == Force.FORCE_MINE)
+            if (obj.VO.BelongForce == Force.Mine)
             {
                 findMine = true;
                 mineLoc = screenPos;
