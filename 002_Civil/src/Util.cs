@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using Assets.Scripts.Events;
 using Civil.Data;
 using Civil.Data.Skill;
 using Assets.Scripts.utils;
@@ -222,18 +221,18 @@ public class Util
 
             switch (outputVo.NewOwnLists[i].ItemType)
             {
-                case OutputType.Card:
+                case OutputType.CARD:
                     type = 1;
 
                     quality = outputVo.NewOwnLists[i].Quality.ToString();
                     break;
-                case OutputType.Tactic:
+                case OutputType.TROOP_SKILL:
                     type = 4;
                     break;
-                case OutputType.Skill:
+                case OutputType.GENERAL_SKILL:
                     type = 2;
                     break;
-                case OutputType.Item:
+                case OutputType.ITEM:
                     // Item ids below 900000 become award type 3, all others type 0. Only cards
                     // carry a quality string.
                     if (outputVo.NewOwnLists[i].outputid < 900000)
@@ -832,7 +831,7 @@ public class Util
     {
         // Only id, type, quality and extra are filled in. Every other field stays empty.
         string id = cardModuleId.ToString();
-        OutputType type = OutputType.Card;
+        OutputType type = OutputType.CARD;
         string name = string.Empty;
         string count = string.Empty;
         string describe = string.Empty;
@@ -856,7 +855,7 @@ public class Util
         // The tooltip always shows level-1 data. need_count carries that level number.
         Strategos_skill_levelData skillLevelData = GlobalData.Strategosvo.GetSkillLevelDataById(skillModuleId, 1);
         string id = skilldata.id.ToString();
-        OutputType type = OutputType.Skill;
+        OutputType type = OutputType.GENERAL_SKILL;
         string name = Instance.GetColorByQuality(skilldata.name, (byte)skilldata.quality);
         string count = string.Empty;
         string describe = skillLevelData.info;
@@ -881,7 +880,7 @@ public class Util
     {
         ItemData item = (ItemData)DATA.GetItemInFileById("item", itemModuleId);
         string id = item.id.ToString();
-        OutputType type = OutputType.Item;
+        OutputType type = OutputType.ITEM;
         string name = Instance.GetColorByQuality(item.name, (byte)item.quality);
         string count = string.Empty;
         string describe = item.info;
@@ -936,7 +935,7 @@ public class Util
     {
         BaseSkill skillData = SkillDataManager.GetBasicSkillData(skillModuleId);
         string id = skillData == null ? string.Empty : skillData.id.ToString();
-        OutputType type = OutputType.TroopSkill;
+        OutputType type = OutputType.TROOP_SKILL;
         // Missing skill data leaves id, name and description empty instead of throwing. The name
         // is always coloured as quality 1.
         string name = Instance.GetColorByQuality(skillData == null ? string.Empty : skillData.name, 1);
@@ -1028,7 +1027,7 @@ public class Util
     {
         // All three must hold: the function is unlocked, every equipment slot is filled, and
         // quality is below MAXQUALITY (5). A card at quality 5 can never be raised.
-        return GlobalData.FunctionOpenVO.GetState(EFunctions.CARD_UP_QUALITY) && cardVo.IsEquipFull() && cardVo.CardQuality < this.MAXQUALITY;
+        return GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralQualityUp) && cardVo.IsEquipFull() && cardVo.CardQuality < this.MAXQUALITY;
 
     }
 
@@ -1053,7 +1052,7 @@ public class Util
     {
         // Only cards with CardAcquire 1, and only while the equip function is open, can take
         // equipment. -1 means nothing can be equipped.
-        if (tmpCardVo.CardAcquire != 1 || !GlobalData.FunctionOpenVO.GetState(EFunctions.CARD_EQUIP))
+        if (tmpCardVo.CardAcquire != 1 || !GlobalData.FunctionOpenVO.GetState(EFunctions.CardEquip))
         {
             return -1;
         }
@@ -1237,7 +1236,7 @@ public class Util
         if (moduleId == WindowResId.CardBagPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CARDS);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Card);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.CardBagPanel, panel, true);
 
@@ -1245,7 +1244,7 @@ public class Util
         else if (moduleId == WindowResId.CardPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.GENERAL);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.General);
             if (isOpen)
             {
                 GlobalData.PlayerVo.isRestPos = true;
@@ -1262,7 +1261,7 @@ public class Util
         else if (moduleId == WindowResId.CruciataPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CRUCIATA_GOD);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Chaos);
             if (isOpen)
             {
                 CruciataPanel cruciataPanel = WindowStack.Instance.OpenWindow(WindowResId.CruciataPanel, panel, true) as CruciataPanel;
@@ -1282,7 +1281,7 @@ public class Util
         else if (moduleId == WindowResId.QualifyingPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.QUALIFYING);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Pvp);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.QualifyingPanel, panel, true);
 
@@ -1298,7 +1297,7 @@ public class Util
         else if (moduleId == WindowResId.GangPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.GANG);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Gang);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.GangPanel, panel, true);
 
@@ -1306,7 +1305,7 @@ public class Util
         else if (moduleId == WindowResId.RankPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.RANKING);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Rank);
             if (isOpen)
             {
                 RankPanel rankPanel = WindowStack.Instance.OpenWindow(WindowResId.RankPanel, panel, true) as RankPanel;
@@ -1317,7 +1316,7 @@ public class Util
         else if (moduleId == WindowResId.AchievementPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ACHIEVEMENT);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.GrowMission);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.AchievementPanel, panel, true);
 
@@ -1325,37 +1324,37 @@ public class Util
         else if (moduleId == WindowResId.StorePanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.SHOP);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.FootStore);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.StorePanel, panel, true);
         }
         else if (moduleId == 62) //家园
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.HOUSETERR);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Farm);
             if (isOpen)
             {
                 needClosePanel = true;
                 GlobalData.HouseDataMng.OpenShop = false;
-                ApplicationGlobal.gameController.EnterScene(SceneDefinition.HOME_FORMAL_SCENE, null, LoadType.LoadToTravel, false);
+                ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdHomestead, null, LoadType.ltNormal, false);
             }
             else
             {
-                Messenger.Broadcast<string>(Civil.NetBase.GameEvent.LOGICAL_ERRORMSG.ToString(), GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.HOUSETERR));
+                Messenger.Broadcast<string>(GameEvent.ERROR_CONTENT.ToString(), GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.Farm));
             }
         }
 
         else if (moduleId == WindowResId.BigSailPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CRUISE);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.BigSail);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.BigSailPanel, null, false);
         }
         else if (moduleId == WindowResId.StoneMatrixPanel.Id)
         {
 			needVerify = true;
-			isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.MATRIXSTONE);
+			isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.StoneMatrix);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.StoneMatrixPanel, panel, true);
         }
@@ -1369,14 +1368,14 @@ public class Util
         else if (moduleId == WindowResId.ScoopDiamondPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.SCOOPDIAMOND);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ScoopDiamond);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.ScoopDiamondPanel, panel, true);
         }
         else if (moduleId == WindowResId.PyramidMapPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.PYRAMID);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Pyramid);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.PyramidMapPanel, panel, true);
         }
@@ -1390,14 +1389,14 @@ public class Util
         else if (moduleId == WindowResId.EscortPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.GESCORT);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Escort);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.EscortPanel, panel, true);
         }
         else if (moduleId == WindowResId.VipShopPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.VIP_SHOP);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.VipShop);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.VipShopPanel, panel, true);
         }
@@ -1525,7 +1524,7 @@ public class Util
         Dictionary<int, byte> result = new Dictionary<int, byte>();
         for (int i = 0; i < outputData.NewOwnLists.Count; i++)
         {
-            if (outputData.NewOwnLists[i].ItemType == OutputType.Card)
+            if (outputData.NewOwnLists[i].ItemType == OutputType.CARD)
             {
                 int moduleId = outputData.NewOwnLists[i].Id;
                 if (result.ContainsKey(moduleId))
