@@ -30,6 +30,22 @@ public class MissionModel
         NetService.Add(20131008,GC_ADD_MISSION);
         NetService.Add(20131014, GC_FRISH_BATTLE);
         NetService.Add(20131012, GC_MISSION_PLAYER_NAME);
+        NetService.Add(20010144, GC_OUTPUT_REWARD);
+    }
+
+    /// <summary>
+    /// What the server granted (a submitted mission's reward among others) goes to the output
+    /// totals, which the reward popup (CommonPopupWindow) shows in its mission-reward turn.
+    /// </summary>
+    private void GC_OUTPUT_REWARD(object obj)
+    {
+        C2001_GC_OUTPUT_REWARD vo = (C2001_GC_OUTPUT_REWARD)obj;
+        if (vo.status != ErrorCode.kSuccess)
+        {
+            return;
+        }
+        GlobalData.OutputDataMng.SetOutPutRewardData(vo);
+        Messenger.Broadcast<int>(UnifyAwardEvent.GetUnifyAwardListByOutputId.ToString(), vo.source);
     }
 
     private void GC_MISSION_PLAYER_NAME(object obj)
