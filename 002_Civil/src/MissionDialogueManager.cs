@@ -119,10 +119,7 @@ public class MissionDialogueManager : WindowControl
                         panelData1.dialogudId = baseData.talkId;
                         panelData1.isMissionDialgue = true;
                         panelData1.lay = 8;
-                        // Opens the GeneralDialoguePanel resource and casts it to
-                        // IntroDialoguePanel; a failed cast gives null, and the SetData call below
-                        // then throws.
-                        IntroDialoguePanel panel1 =  WindowStack.Instance.OpenWindow(WindowResId.GeneralDialoguePanel) as IntroDialoguePanel;
+                        IntroDialoguePanel panel1 =  WindowStack.Instance.OpenWindow(WindowResId.IntroDialoguePanel) as IntroDialoguePanel;
                         panel1.SetData(panelData1);
                         break;
                     case 3:
@@ -130,7 +127,7 @@ public class MissionDialogueManager : WindowControl
                         AudioManager.Play(AudioEnum.Audio_Tips_Window);
                         DialoguePanelData panelData = new DialoguePanelData();
                         panelData.dialogudId = baseData.talkId;
-                        MovieClipDialoguePanel panel = WindowStack.Instance.OpenWindow(WindowResId.GeneralDialoguePanel) as MovieClipDialoguePanel;
+                        MovieClipDialoguePanel panel = WindowStack.Instance.OpenWindow(WindowResId.MovieClipDialoguePanel) as MovieClipDialoguePanel;
                         panel.SetData(panelData);
                         break;
                     case 4:

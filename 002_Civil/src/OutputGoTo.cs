@@ -311,7 +311,7 @@ public class OutputGoToPlace : MonoBehaviour
                         isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.MysteryCard);
                         break;
                     case 50:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ALL_SOG);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.FootStore);
                         break;
                 }
                 break;
@@ -322,7 +322,7 @@ public class OutputGoToPlace : MonoBehaviour
                 break;
             case 3:
                 isOpen = GlobalData.CitySystemVo.CityDictionary[mData.target_id].IsPassed 
-                    && GlobalData.FunctionOpenVO.GetState(EFunctions.DIG_CITY);
+                    && GlobalData.FunctionOpenVO.GetState(EFunctions.SweepCity);
                 break;
             case 4:
                 isOpen = GlobalData.CitySystemVo.CityDictionary[mData.target_id].IsPassed 
@@ -352,7 +352,7 @@ public class OutputGoToPlace : MonoBehaviour
                 switch (functionId)
                 {
                     case 55:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ARCHAEOLOGICAL_DIG);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ScoopDiamond);
                         break;
                     case 56:
                         isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Pyramid);
@@ -367,7 +367,7 @@ public class OutputGoToPlace : MonoBehaviour
                         isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.VipShop);
                         break;
                     case 65:
-                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.PALE_DAWN);
+                        isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CruciataShadow);
                         break;
                 }
                 break;

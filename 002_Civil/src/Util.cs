@@ -1361,7 +1361,7 @@ public class Util
         else if (moduleId == WindowResId.CruciataShadowPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.GRUCIATE_DEVIL);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CruciataShadow);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.CruciataShadowPanel, panel, true);
         }
@@ -1382,7 +1382,7 @@ public class Util
         else if (moduleId == WindowResId.ColosseumPanel.Id)
         {
             needVerify = true;
-            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.ZHANCHANG);
+            isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.Colosseum);
             if (isOpen)
                 WindowStack.Instance.OpenWindow(WindowResId.ColosseumPanel, panel, true);
         }
