@@ -1,9 +1,7 @@
 using UnityEngine;
-using DataProtoBuf;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Skill;
-using Civil.Data.Socket;
 
 /// <summary>
 /// 卡牌进阶成功界面
@@ -115,7 +113,7 @@ public class CardAdvanceSuccessPanel : JallavanDialogBase
         // Weapon cards take their icons from the defence atlas and every other card type from the
         // Skill atlas; the atlas must be set before spriteName or the name is looked up in the
         // wrong atlas.
-        var isTroop = entityCardVo.GetCardType() == CardDataType.Weapon;
+        var isTroop = entityCardVo.GetCardType() == CardDataType.Troop;
 
         AtlasType atlasType = isTroop ? AtlasType.defence : AtlasType.Skill;
         SpriteProxy.SetSpriteProxy(card0Icon, atlasType);

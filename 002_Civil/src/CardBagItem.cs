@@ -2,13 +2,8 @@ using Civil.Data.Card;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Civil.CommonItem;
-using Assets.Scripts.Common.ShaderEffect;
-using Assets.Scripts.Sdk.data;
 using Civil.Const;
 using Assets.Scripts.utils;
-using Assets.Scripts.Pub.player.equipPkg;
-using Civil.Data.Item;
-using ItemData = Civil.Data.Item.ItemData;
 
 /// <summary>
 /// One slot in the draw result view: an item or a card, with quality effect, stars, count and
@@ -258,7 +253,7 @@ public class CardBagItem : WindowControl
                 }
 
                 // The arguments are boxed so they match the three-object broadcast signature.
-                Messenger.Broadcast(CardSystemEvent.CONVERTCARDINFO.ToString(), (object)data.cardModelId, (object)convert, (object)convertNum);
+                Messenger.Broadcast(CardSystemEvent.ShowCardInfo.ToString(), (object)data.cardModelId, (object)convert, (object)convertNum);
             }
         });
 
@@ -299,7 +294,7 @@ public class CardBagItem : WindowControl
         {
             awardItemTweenPosition.AddOnFinished(() =>
             {
-                Messenger.Broadcast(CardSystemEvent.RESETHOLECARD.ToString());
+                Messenger.Broadcast(CardSystemEvent.ChangeButtonState.ToString());
                 GlobalData.PlayerVo.ClearMailCardVoList();
             });
         }

@@ -5,7 +5,6 @@ using Civil.CommonItem;
 
 using Civil.Data.Scene;
 using System.Collections;
-using Civil.Interface;
 using Civil.Const;
 
 /// <summary>
@@ -150,8 +149,8 @@ public class CardBagPanel : JallavanDialogBase
         btnBuyOne = Find("btnBuyOne") as UIButton;  //一次抽
         btnAwardBack = Find("btnAwardBack") as UIButton;   //玉牌获得面板中 返回按钮
         btnAwardAgain = Find("btnAgain") as UIButton;   //玉牌获得面板中 再次抽的按钮
-        btnExchange = Find("btnExchange").GetComponent<UIButton>();   //提示面板中,兑换金币
-        btnGoldBuyOne = Find("btnGoldBuyOne").GetComponent<UIButton>();   //提示面板中,兑换金币
+        btnExchange = Find("btnExchange") as UIButton;   //提示面板中,兑换金币
+        btnGoldBuyOne = Find("btnGoldBuyOne") as UIButton;   //提示面板中,兑换金币
         consumeDiamondType = Find("spriteConsumeType") as UISprite;  //装备分解消耗资源的类型
         consumeGoldType = Find("oneAwardCost") as UISprite;  //装备分解消耗资源的类型
         spriteAwardCost = Find("spriteAwardCost") as UISprite;  //兑换dialog中，玉牌的价值
@@ -280,8 +279,8 @@ public class CardBagPanel : JallavanDialogBase
         UIEventListener.Get(OneAwardBackClick).onClick = OnClickAwardBack;
         UIEventListener.Get(Mask).onClick = OnClickAwardBack;
         //事件监听
-        Messenger.AddListener(CardSystemEvent.GC_CARD_FREE_DEAL.ToString(), GC_CARD_FREE_DEAL);   //兑换比变更
-        Messenger.AddListener<C2020_GC_PUB_DRINK>(CardSystemEvent.GC_CARD_DEAL.ToString(), UpdateAward);   //显示玉牌获得面板
+        Messenger.AddListener(CardSystemEvent.CARD_FREE_DEAL.ToString(), GC_CARD_FREE_DEAL);   //兑换比变更
+        Messenger.AddListener<C2020_GC_PUB_DRINK>(CardSystemEvent.CARD_DEAL.ToString(), UpdateAward);   //显示玉牌获得面板
         Messenger.AddListener(CardSystemEvent.ShowCardInfo.ToString(), new Callback1(UpdateCard));   //显示玉牌
         Messenger.AddListener(CardSystemEvent.ChangeButtonState.ToString(), EnableButton);  //文字变换为再次抽取
         Messenger.AddListener(CardSystemEvent.OpenCardSoul.ToString(), UpdateGoldDiamond);  //文字变换为再次抽取
@@ -300,8 +299,8 @@ public class CardBagPanel : JallavanDialogBase
         CityData data = (CityData)DATA.GetItemInFileById("city",GlobalData.CitySystemVo.CurrentCity);
 	    if (data!=null) AudioPlayer.instance.PlayBackgroundMusic(data.city_background_audio.ToString());
         base.Dispose();
-        Messenger.RemoveListener(CardSystemEvent.GC_CARD_FREE_DEAL.ToString(), GC_CARD_FREE_DEAL);   //兑换比变更
-        Messenger.RemoveListener<C2020_GC_PUB_DRINK>(CardSystemEvent.GC_CARD_DEAL.ToString(), UpdateAward);   //显示玉牌获得面板
+        Messenger.RemoveListener(CardSystemEvent.CARD_FREE_DEAL.ToString(), GC_CARD_FREE_DEAL);   //兑换比变更
+        Messenger.RemoveListener<C2020_GC_PUB_DRINK>(CardSystemEvent.CARD_DEAL.ToString(), UpdateAward);   //显示玉牌获得面板
         // A new Callback1 is built here for removal. It matches the one added only if the
         // messenger compares delegates by target and method.
         Messenger.RemoveListener(CardSystemEvent.ShowCardInfo.ToString(), new Callback1(UpdateCard));   //显示玉牌
@@ -1146,7 +1145,7 @@ public class CardBagPanel : JallavanDialogBase
         tpCardPrefab.SetOnFinished(delegate()
         {
             PlayCardIdelEffect();       //玉牌闪动特效 
-            if ((bool)convert && data.GetCardType() == CardDataType.CDT_CARD)    //如果是玉牌且已经抽取过
+            if ((bool)convert && data.GetCardType() == CardDataType.Troop)    //如果是玉牌且已经抽取过
             {
                 StartCoroutine(CardConvertEffect(data, convertNum));   //播放玉牌转化成金镑动画
             }

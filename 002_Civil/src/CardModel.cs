@@ -138,11 +138,11 @@ public class CardModel
         }
         // The event chosen depends on the card type after conversion; a type other than HERO or
         // GENERAL broadcasts nothing.
-        if (cardVo.GetCardType() == CardDataType.HERO)
+        if (cardVo.GetCardType() == CardDataType.Troop)
         {
             Messenger.Broadcast<int>(CardSystemEvent.CARD_ADD_SOLDIER.ToString(), cardVo.CardModelId);
         }
-        else if (cardVo.GetCardType() == CardDataType.GENERAL)
+        else if (cardVo.GetCardType() == CardDataType.Skill)
         {
             Messenger.Broadcast<int>(CardSystemEvent.CARD_ADD_GENERAL.ToString(), cardVo.CardModelId);
         }

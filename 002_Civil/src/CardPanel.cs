@@ -1,5 +1,4 @@
 using UnityEngine;
-using DataProtoBuf;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
@@ -242,7 +241,7 @@ public class CardPanel : JallavanDialogBase
     /// </summary>
     public void UpdateTroopNew()
     {
-        List<CardVO> voList = GlobalData.PlayerVo.GetCardsList().Where(v0 => v0.FixedData.CardType == CardDataType.Weapon).ToList();
+        List<CardVO> voList = GlobalData.PlayerVo.GetCardsList().Where(v0 => v0.FixedData.CardType == CardDataType.Troop).ToList();
         {
             CardVO voTmp = null;
             for (int i = 0, count = voList.Count; i < count; i++)
@@ -263,7 +262,7 @@ public class CardPanel : JallavanDialogBase
     /// </summary>
     public void UpdateSkillNew()
     {
-        List<CardVO> voList = GlobalData.PlayerVo.GetCardsList().Where(v0 => v0.FixedData.CardType == CardDataType.Sorcery).ToList();
+        List<CardVO> voList = GlobalData.PlayerVo.GetCardsList().Where(v0 => v0.FixedData.CardType == CardDataType.Skill).ToList();
         {
             CardVO voTmp = null;
             for (int i = 0, count = voList.Count; i < count; i++)

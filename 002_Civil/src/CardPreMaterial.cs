@@ -1,7 +1,6 @@
 using Civil.Const;
 using Civil.Data;
 using Civil.Data.Card;
-using Civil.Plugins;
 using UnityEngine;
 
 /// <summary>
@@ -50,7 +49,7 @@ public class CardPreMaterial : MonoBehaviour {
   }
 
   private void OnClickItem(GameObject go) {
-        if (GlobalData.FunctionOpenVO.GetState(EFunctions.TroopMaterial)) {
+        if (GlobalData.FunctionOpenVO.GetState(EFunctions.CardEquip)) {
             if (!isTake) {
                 AudioManager.Play(AudioEnum.Audio_Tips_Window);
                 // Sends the model id, the state and the slot index parsed from the name. Nothing
@@ -58,7 +57,7 @@ public class CardPreMaterial : MonoBehaviour {
                 Messenger.Broadcast(CardSystemEvent.SHOW_PREMATERIAL_INFO.ToString(), itemVo.itemModelId, itemState, int.Parse(name));
             }
         } else {
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.TroopMaterial));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.CardEquip));
         }
   }
 

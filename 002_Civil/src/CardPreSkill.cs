@@ -1,6 +1,4 @@
 using Civil.Data.Card;
-using Civil.Language;
-using Civil.Util;
 using UnityEngine;
 
 public class CardPreSkill : MonoBehaviour {

@@ -74,7 +74,7 @@ public class CardPrefabInfoManager : MonoBehaviour
 
         // The flag is true for SoldierCard; those cards draw their icon from the Content atlas and
         // show attack, hp and stars.
-        bool isMagicCard = cardVo.FixedData.CardType == CardDataType.SoldierCard;
+        bool isMagicCard = cardVo.FixedData.CardType == CardDataType.Troop;
 
         AtlasType atlas = isMagicCard ? AtlasType.Content : AtlasType.Card;
         SpriteProxy.SetSpriteProxy(cardIcon, atlas);

@@ -2,11 +2,9 @@ using System.Collections;
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Scripts.Sdk.data;
 using Civil.Data.Card;
 using Civil.Const;
 using Object = UnityEngine.Object;
-using Civil.GameUtils;
 
 /// <summary>
 /// Dialog that shows one card as a fixed base-quality preview, plus its troop skills for player
@@ -61,7 +59,7 @@ public class CardPreviewPanel : JallavanDialogBase
         // Mask clicks stay blocked until canClostTimer has passed.
         StartCoroutine(ChangeCanClose());
 
-        if (arg1.GetCardType() == CardDataType.PLAYERCARD)
+        if (arg1.GetCardType() == CardDataType.Troop)
         {
             // When arg2 is false the skill row keeps whatever active state and contents it had
             // before.

@@ -1,17 +1,10 @@
 using System.Linq;
-using Config;
 using UnityEngine;
 using System.Collections;
 using System;
 using System.Collections.Generic;
-using DataTable;
-using ProtoObject;
-using DestroyGod.Model.CardModel;
 using Civil.CommonItem;
 using Civil.Data.Card;
-using DestroyGod.Card.Property;
-using DestroyGod.Card.Compound;
-using DestroyGod.Card.Equipment;
 
 public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
 {
@@ -224,13 +217,13 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
         // to avoid callbacks on a destroyed panel.
         Messenger.AddListener(CardSystemEvent.GC_UPDATE_CARD_EQUIPMENT_ITEM_INFO.ToString(), UpdateItemInfo);
         Messenger.AddListener<int>(CardSystemEvent.GC_UPDATE_COMPARE_ITEM_INFO.ToString(), UpdateCompareItemInfo);
-        Messenger.AddListener<int>(CardSystemEvent.GC_CARD_STAR_LEVEL.ToString(), GC_CARD_STAR_LEVEL_Callback);
-        Messenger.AddListener(CardSystemEvent.GC_CARD_BEGINNER.ToString(), GC_CARD_BEGINNER);
-        Messenger.AddListener(CardSystemEvent.GC_CARD_EQUIP.ToString(), GC_CARD_EQUIP);
-        Messenger.AddListener<int>(CardSystemEvent.GC_CARD_ITEM_COMPOSE.ToString(), CG_CARD_ITEM_COMPOSE);
+        Messenger.AddListener<int>(CardSystemEvent.CARD_MERGE_RESULT.ToString(), GC_CARD_STAR_LEVEL_Callback);
+        Messenger.AddListener(CardSystemEvent.CARD_BEGINNER_STATUS.ToString(), GC_CARD_BEGINNER);
+        Messenger.AddListener(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), GC_CARD_EQUIP);
+        Messenger.AddListener<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), CG_CARD_ITEM_COMPOSE);
         Messenger.AddListener(CardSystemEvent.CS_GO_BACK_CARD_VIEW.ToString(), message_goBackCardView);
-        Messenger.AddListener<int>(CardSystemEvent.GC_CARD_SWORD.ToString(), GC_CARD_SWORD);
-        Messenger.AddListener<int>(CardSystemEvent.GC_CARD_FAST_EQUIP.ToString(), GC_CARD_FAST_EQUIP);
+        Messenger.AddListener<int>(CardSystemEvent.CARD_CHANGE_STATUS.ToString(), GC_CARD_SWORD);
+        Messenger.AddListener<int>(CardSystemEvent.CARD_FAST_EQUIP.ToString(), GC_CARD_FAST_EQUIP);
     }
 
 
@@ -239,13 +232,13 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
         base.Dispose();
         Messenger.RemoveListener(CardSystemEvent.GC_UPDATE_CARD_EQUIPMENT_ITEM_INFO.ToString(), UpdateItemInfo);
         Messenger.RemoveListener<int>(CardSystemEvent.GC_UPDATE_COMPARE_ITEM_INFO.ToString(), UpdateCompareItemInfo);
-        Messenger.RemoveListener<int>(CardSystemEvent.GC_CARD_STAR_LEVEL.ToString(), GC_CARD_STAR_LEVEL_Callback);
-        Messenger.RemoveListener(CardSystemEvent.GC_CARD_BEGINNER.ToString(), GC_CARD_BEGINNER);
-        Messenger.RemoveListener(CardSystemEvent.GC_CARD_EQUIP.ToString(), GC_CARD_EQUIP);
-        Messenger.RemoveListener<int>(CardSystemEvent.GC_CARD_ITEM_COMPOSE.ToString(), CG_CARD_ITEM_COMPOSE);
+        Messenger.RemoveListener<int>(CardSystemEvent.CARD_MERGE_RESULT.ToString(), GC_CARD_STAR_LEVEL_Callback);
+        Messenger.RemoveListener(CardSystemEvent.CARD_BEGINNER_STATUS.ToString(), GC_CARD_BEGINNER);
+        Messenger.RemoveListener(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), GC_CARD_EQUIP);
+        Messenger.RemoveListener<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), CG_CARD_ITEM_COMPOSE);
         Messenger.RemoveListener(CardSystemEvent.CS_GO_BACK_CARD_VIEW.ToString(), message_goBackCardView);
-        Messenger.RemoveListener<int>(CardSystemEvent.GC_CARD_SWORD.ToString(), GC_CARD_SWORD);
-        Messenger.RemoveListener<int>(CardSystemEvent.GC_CARD_FAST_EQUIP.ToString(), GC_CARD_FAST_EQUIP);
+        Messenger.RemoveListener<int>(CardSystemEvent.CARD_CHANGE_STATUS.ToString(), GC_CARD_SWORD);
+        Messenger.RemoveListener<int>(CardSystemEvent.CARD_FAST_EQUIP.ToString(), GC_CARD_FAST_EQUIP);
     }
 
     public void ShowCardProperyPanel(CardVO cardVo)
@@ -302,9 +295,9 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
 
     private void OnClickLevelupButton(GameObject go)
     {
-        if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.CardStartup))
+        if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.LevelupCard))
         {
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(Civil.Data.EFunctions.CardStartup));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(Civil.Data.EFunctions.LevelupCard));
             return;
         }
         // Clicks closer together than 0.4 seconds are dropped to avoid duplicate requests.
@@ -373,10 +366,10 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
         if (!isClick) return;
         if (isAdvance)//进阶
         {
-            if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.CardAdvance))
+            if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.AdvanceCard))
             {
                 AudioManager.Play(AudioEnum.Audio_Tips_Window);
-                ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(Civil.Data.EFunctions.CardAdvance));
+                ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(Civil.Data.EFunctions.AdvanceCard));
                 return;
             }
             int playerShowMoney = GlobalData.PlayerVo.gold;
@@ -1542,7 +1535,7 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
                 for (int j = 0, m = tmpDataList0.Count; j < m; j++)
                 {
                     // A fort counts as open when its state is anything other than FORT_CLOSE.
-                    bool isOpen = (GlobalData.CruciataVO.GetFrotById(tmpDataList0[j].target_id).state == FortState.FORT_CLOSE) ? false : true;
+                    bool isOpen = (GlobalData.CruciataVO.GetFrotById(tmpDataList0[j].target_id).state == FortState.closed) ? false : true;
                     // The first three entries are always kept. After that an open fort shifts the
                     // window left and takes the last slot, so the three shown lean toward the
                     // latest open forts.
@@ -1556,7 +1549,7 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
                         tmpDataList1[1] = tmpDataList1[2];
                         tmpDataList1[2] = tmpDataList0[j];
                     }
-                    else if (GlobalData.CruciataVO.GetFrotById(tmpDataList1[tmpDataList1.Count - 1].target_id).state != FortState.FORT_CLOSE)
+                    else if (GlobalData.CruciataVO.GetFrotById(tmpDataList1[tmpDataList1.Count - 1].target_id).state != FortState.closed)
                     {
                         tmpDataList1[0] = tmpDataList1[1];
                         tmpDataList1[1] = tmpDataList1[2];

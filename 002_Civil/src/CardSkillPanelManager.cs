@@ -32,11 +32,11 @@ public class CardSkillPanelManager : WindowControl
         missTex = transform.Find("Line/Label_Lint").GetComponent<UILabel>();
 		missTex.text = LS.Str("card_magic_not_get");
 		gameObject.SetActive(false);
-		Messenger.AddListener<int>(CardSystemEvent.CG_CONVERT.ToString(), GC_CARD_CONVERT);
+		Messenger.AddListener<int>(CardSystemEvent.CARD_ADD_GENERAL.ToString(), GC_CARD_CONVERT);
 	}
 	public override void Dispose()
 	{
-		Messenger.RemoveListener<int>(CardSystemEvent.CG_CONVERT.ToString(), GC_CARD_CONVERT);
+		Messenger.RemoveListener<int>(CardSystemEvent.CARD_ADD_GENERAL.ToString(), GC_CARD_CONVERT);
 	}
     public void ShowSkillPanel()
     {
@@ -44,8 +44,8 @@ public class CardSkillPanelManager : WindowControl
         if (mapManager == null){
             // Owned means acquired or State() is 1; missing means not acquired and State() is 0.
             // Entries are keyed by CardModelId, so a repeated model id throws.
-            List<CardVO> listAll = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.MagicCard && ((vo0.CardAcquire == 1) || (vo0.State() == 1))).ToList(); 
-            List<CardVO> listAllFrag = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.MagicCard && ((vo0.CardAcquire == 0) && (vo0.State() == 0))).ToList();          
+            List<CardVO> listAll = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 1) || (vo0.State() == 1))).ToList(); 
+            List<CardVO> listAllFrag = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 0) && (vo0.State() == 0))).ToList();          
 
             mapManager = new Dictionary<int, SmallCardPrefabInfoManager>();
             listOwn = new List<SmallCardPrefabInfoManager>();
@@ -143,7 +143,7 @@ public class CardSkillPanelManager : WindowControl
     public void UpdateOwnSkillCard()
     {
         // The second OrderBy replaces the first, so the list is sorted by CardModelId only.
-        List<CardVO> listOwnMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.MagicCard && ((vo0.CardAcquire == 1) || (vo0.State() == 1))).OrderBy(vo1 => vo1.State()).OrderBy(vo2=>vo2.CardModelId).ToList();
+        List<CardVO> listOwnMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 1) || (vo0.State() == 1))).OrderBy(vo1 => vo1.State()).OrderBy(vo2=>vo2.CardModelId).ToList();
         for (int i=0,imax=listOwnMagic.Count;i<imax;i++)
         {
             listOwn[i].UpdateInfo(listOwnMagic[i]);
@@ -151,7 +151,7 @@ public class CardSkillPanelManager : WindowControl
     }
     public void UpdateMissSkillCard()
     {
-        List<CardVO> listMissMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.MagicCard && ((vo0.CardAcquire == 0) && (vo0.State() == 0))).OrderBy(vo1=>vo1.CardModelId).ToList();
+        List<CardVO> listMissMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 0) && (vo0.State() == 0))).OrderBy(vo1=>vo1.CardModelId).ToList();
         for (int i = 0, imax = listMissMagic.Count; i < imax; i++)
         {
             listMiss[i].UpdateInfo(listMissMagic[i]);

@@ -47,13 +47,13 @@ public class CardTroopPanelManager : WindowControl
 
         // Both listeners are removed in Dispose; keep the event names and handler signatures
         // matching or the removal has no effect.
-        Messenger.AddListener<int>(CardSystemEvent.GC_CARD_CONVERT.ToString(), GC_CARD_CONVERT);
+        Messenger.AddListener<int>(CardSystemEvent.CARD_ADD_SOLDIER.ToString(), GC_CARD_CONVERT);
         Messenger.AddListener<int>(NewGuideEvent.FightingPlayer_EVENT.ToString(), UpdateNewGuidCard);
     }
 
     public override void Dispose()
     {
-        Messenger.RemoveListener<int>(CardSystemEvent.GC_CARD_CONVERT.ToString(), GC_CARD_CONVERT);
+        Messenger.RemoveListener<int>(CardSystemEvent.CARD_ADD_SOLDIER.ToString(), GC_CARD_CONVERT);
         Messenger.RemoveListener<int>(NewGuideEvent.FightingPlayer_EVENT.ToString(), UpdateNewGuidCard);
     }
 
@@ -63,10 +63,10 @@ public class CardTroopPanelManager : WindowControl
         // LINQ OrderByDescending re-sorts the whole list on each call, so the last key decides
         // first: fighting cards first, then quality, grade, star, and model id last. Use
         // ThenByDescending if this order is rewritten.
-        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Arm && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == (int)Civil.Const.CardState.Fight).ToList();
+        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == (int)Civil.Const.CardState.Fight).ToList();
         // Same effect here: the last key, item count, is the primary sort and model id only breaks
         // ties.
-        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Arm && vo0.CardAcquire == 0 && vo0.State() == (int)Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
+        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && vo0.CardAcquire == 0 && vo0.State() == (int)Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
         transLine.gameObject.SetActive(true);
         // Number of rows, rounded up. Example: 7 owned cards with maxPerLine 4 give 1 + 1 = 2
         // rows.
@@ -196,7 +196,7 @@ public class CardTroopPanelManager : WindowControl
 
     public void UpdateOwnCard()
     {
-        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Arm && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == (int)Civil.Const.CardState.Fight).ToList();
+        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == (int)Civil.Const.CardState.Fight).ToList();
         // The list is indexed by item count; if more items exist than filtered cards, ownCards[i]
         // throws.
         for (int i = 0, iMax = listOwnCard.Count; i < iMax; i++)
@@ -207,7 +207,7 @@ public class CardTroopPanelManager : WindowControl
     //未拥有
     public void UpdateMissCard()
     {
-        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Arm && vo0.CardAcquire == 0 && vo0.State() == (int)Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
+        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && vo0.CardAcquire == 0 && vo0.State() == (int)Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
         for (int i = 0, iMax = listMissCard.Count; i < iMax; i++)
         {
             listMissCard[i].UpdateInfo(missCards[i]);
@@ -222,7 +222,7 @@ public class CardTroopPanelManager : WindowControl
         // The sort keys are again applied in reverse order: the card passed in comes first, then
         // fighting cards, quality, grade and star. Model id is not used as a tie-break here,
         // unlike UpdateOwnCard.
-        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Arm && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight))
+        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight))
             .OrderByDescending(vo1 => vo1.CardStar)
             .OrderByDescending(vo2 => vo2.CardGrade)
             .OrderByDescending(vo3 => vo3.CardQuality)

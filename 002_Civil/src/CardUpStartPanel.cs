@@ -1,5 +1,4 @@
 using Civil.Data.Card;
-using Civil.Resource.Card;
 using System.Collections;
 using UnityEngine;
 

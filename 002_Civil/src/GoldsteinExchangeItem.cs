@@ -2,7 +2,6 @@ using Civil.Data.Card;
 using UnityEngine;
 using System;
 using Civil.Data;
-using Civil.Data.Item;
 
 /// <summary>
 /// One entry in the cup exchange list: the card to win, its cup cost, the VIP level it needs and

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Assets.Scripts.Sdk.data;
 using Civil.Const;
 using UnityEngine;
 
@@ -16,7 +15,7 @@ public class GoldsteinExchangePanel : JallavanDialogBase
         base.Initialize();
         allowMaskClick = true;
         UpdateItemInfo();
-        Messenger.AddListener(CardSystemEvent.UPDATEGOLDSTEIN.ToString(), UpdateItemInfo);
+        Messenger.AddListener(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString(), UpdateItemInfo);
     }
 
     private void UpdateItemInfo()
@@ -44,7 +43,7 @@ public class GoldsteinExchangePanel : JallavanDialogBase
     {
         base.Dispose();
         // The listener added in Initialize is removed here so a closed panel is not redrawn.
-        Messenger.RemoveListener(CardSystemEvent.UPDATEGOLDSTEIN.ToString(), UpdateItemInfo);
+        Messenger.RemoveListener(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString(), UpdateItemInfo);
     }
 
     protected override void Show()

@@ -15,13 +15,13 @@ public class ItemButtonDailyCard : BaseRedTips
     {
         base.Awake();
         transNew = transform.Find("SpriteNew").gameObject;
-        Messenger.AddListener(CardSystemEvent.UPDATECARDTIPS.ToString(), OnUpdateRedTips);
+        Messenger.AddListener(CardSystemEvent.CARD_CHECK_RED_POINT.ToString(), OnUpdateRedTips);
     }
 
     protected override void OnDestroy()
     {
         base.OnDestroy();
-        Messenger.RemoveListener(CardSystemEvent.UPDATECARDTIPS.ToString(), OnUpdateRedTips);
+        Messenger.RemoveListener(CardSystemEvent.CARD_CHECK_RED_POINT.ToString(), OnUpdateRedTips);
     }
 
 
@@ -31,7 +31,7 @@ public class ItemButtonDailyCard : BaseRedTips
         transNew.SetActive(false);
         goHint.SetActive(false);
         var cards = GlobalData.PlayerVo.GetCardsList()
-            .Where(v0 => v0.FixedData.CardType == CardDataType.PLAYERCARD || v0.FixedData.CardType == CardDataType.ORINGIN).ToList();
+            .Where(v0 => v0.FixedData.CardType == CardDataType.Troop || v0.FixedData.CardType == CardDataType.ORINGIN).ToList();
         // State 1 marks a newly obtained card.
         var newCards = cards.Where(card => card.State() == 1).ToList();
         if (newCards.Count > 0)

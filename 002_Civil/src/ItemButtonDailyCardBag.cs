@@ -9,7 +9,7 @@ public class ItemButtonDailyCardBag : BaseRedTips
     protected override void Awake()
     {
         base.Awake();
-        Messenger.AddListener(CardSystemEvent.UPDATEDAILYCARD.ToString(), OnUpdateRedTips);
+        Messenger.AddListener(CardSystemEvent.CARD_FREE_DEAL.ToString(), OnUpdateRedTips);
     }
 
     private bool IsOpen
@@ -20,7 +20,7 @@ public class ItemButtonDailyCardBag : BaseRedTips
             // again on every call.
             if (!isOpen)
             {
-                isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.CardFree);
+                isOpen = GlobalData.FunctionOpenVO.GetState(EFunctions.MysteryCard);
             }
             return isOpen;
         }
@@ -44,6 +44,6 @@ public class ItemButtonDailyCardBag : BaseRedTips
     protected override void OnDestroy()
     {
         base.OnDestroy();
-        Messenger.RemoveListener(CardSystemEvent.UPDATEDAILYCARD.ToString(), OnUpdateRedTips);
+        Messenger.RemoveListener(CardSystemEvent.CARD_FREE_DEAL.ToString(), OnUpdateRedTips);
     }
 }

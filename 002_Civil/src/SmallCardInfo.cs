@@ -1,6 +1,4 @@
 using UnityEngine;
-using DataMgr;
-using Const;
 using Civil.Const;
 
 
@@ -86,7 +84,7 @@ public class SmallCardInfo : MonoBehaviour
 
 
         }
-        else if (cardVo.CardAcquire == 1 && cardVo.GetCardType() == CardDataType.Magic)
+        else if (cardVo.CardAcquire == 1 && cardVo.GetCardType() == CardDataType.Skill)
         {
 
             CardMagicPanel cardMagicPanel = WindowStack.Instance.OpenWindow(WindowResId.CardMagicPanel, cardGroupPrefabInfoManager.cardGroupPanelManager.cardPanel, false) as CardMagicPanel;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Const;
-using DataMgr;
 using Civil.Const;
 using Civil.Data;
 using System.Collections.Generic;
@@ -91,7 +89,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 	{
 		// Order matters: the NEED checks come before the owned checks, and CAN_CREATE is tested
 		// last, so a card matching an earlier branch never sends the forge request.
-		if (cardVo.State() == CardState.NEED && cardVo.GetCardType() == CardDataType.Magic)
+		if (cardVo.State() == CardState.NEED && cardVo.GetCardType() == CardDataType.Skill)
 		{
             AudioManager.Play(AudioEnum.Audio_Popup_Window);
             CardGetWayPanel cardGetWayPanel = WindowStack.Instance.OpenWindow(WindowResId.CardGetWayPanel, cardSkillPanelManager.skillCardPanel, false) as CardGetWayPanel;
@@ -116,7 +114,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 			cardPropertyPanel.ShowCardProperyPanel(cardVo);
 			
 		}
-		else if (cardVo.CardAcquire == 1 && cardVo.GetCardType() == CardDataType.Magic)
+		else if (cardVo.CardAcquire == 1 && cardVo.GetCardType() == CardDataType.Skill)
 		{
 			if (cardVo.IsNew)
 			{
@@ -184,7 +182,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
             // Only troops hide the skill text here; for spells SetCardAcquire decides it.
             NGUITools.SetActive(skillInfo.gameObject, false);
         }
-        else if (cardVo.GetCardType()==CardDataType.Magic)
+        else if (cardVo.GetCardType()==CardDataType.Skill)
         {
             spriteType.spriteName = "card-icon-9";
         }
@@ -270,7 +268,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 					NGUITools.SetActive(levelUpMissTex.gameObject,false);					
 					
 				}
-                else if (cardVo.GetCardType() == CardDataType.Magic)
+                else if (cardVo.GetCardType() == CardDataType.Skill)
 				{
 					NGUITools.SetActive(transStars.gameObject, false);
 					NGUITools.SetActive(transMaterials.gameObject, false);
@@ -289,7 +287,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 				spriteType.color = Color.black;
 				typeBg.color=Color.black;
 				// Unowned cards always show the White quality frame, whatever their real quality.
-				spriteQuality.spriteName= Util.Instance.GetItemFrameSpriteNameByQualityV6((int)QualityType.White);
+				spriteQuality.spriteName= Util.Instance.GetItemFrameSpriteNameByQualityV6((int)ItemQualityType.White);
 				NGUITools.SetActive(spriteMask.gameObject,true);
 				NGUITools.SetActive(transStars.gameObject, false);
 				NGUITools.SetActive(transMaterials.gameObject, false);
@@ -320,7 +318,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 								break;
 					}
 				}
-                else if (cardVo.GetCardType() == CardDataType.Magic)
+                else if (cardVo.GetCardType() == CardDataType.Skill)
 				{
 					NGUITools.SetActive(proBarLevelUpMiss.gameObject,false);
 					NGUITools.SetActive(levelUpMissTex.gameObject,false);
@@ -366,8 +364,8 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 			{
 				// The can-do mark stays hidden until both the quality and star functions are
 				// unlocked.
-				if (!GlobalData.FunctionOpenVO.GetState(EFunctions.Card_Quality)
-					|| !GlobalData.FunctionOpenVO.GetState(EFunctions.Card_Star))
+				if (!GlobalData.FunctionOpenVO.GetState(EFunctions.AdvanceCard)
+					|| !GlobalData.FunctionOpenVO.GetState(EFunctions.LevelupCard))
 				{
 					NGUITools.SetActive(spriteNew.gameObject, false);
 					NGUITools.SetActive(spriteCanDo.gameObject, false);
@@ -425,7 +423,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
 						}
 					}
 				}
-				else if (cardVo.FixedData.CardType == CardDataType.Magic)
+				else if (cardVo.FixedData.CardType == CardDataType.Skill)
 				{
 					NGUITools.SetActive(spriteCanDo.gameObject,false);
 				}

@@ -4,6 +4,15 @@ using UnityEngine;
 //镶嵌系统穿戴槽
 public class StoneMatrixEntity : MonoBehaviour
 {
+	// The three kinds of stone (Law_stone_attrData.runeType) and their slot groups.
+	public const int JINGHUACAO = 0;
+	public const int FUWEN = 1;
+	public const int YINGJI = 2;
+
+	// State: an unlocked slot is empty (UNHAD) until a stone is set in it (HAD).
+	public const int UNHAD = 1;
+	public const int HAD = 2;
+
 	protected GameObject gObjStone;
 
 	protected GameObject gObjFuwenstone;

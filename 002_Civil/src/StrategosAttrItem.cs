@@ -48,9 +48,9 @@ public class StrategosAttrItem : MonoBehaviour
 	private void ClickHandler(GameObject go)
 	{
 		// Type 0 opens commander level up, but only once the commander function is unlocked.
-		if (this.attrType == 0 && !GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS))
+		if (this.attrType == 0 && !GlobalData.FunctionOpenVO.GetState(EFunctions.General))
 		{
-			ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.STRATEGOS));
+			ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.General));
 			return;
 		}
 		if (this.attrType == 0)

@@ -102,14 +102,14 @@ public class StrategosCardItemControl : BaseCustomItem
 		{
 			return;
 		}
-		bool flag2 = this.cardvo.FixedData.CardType == CardDataType.HEROCARD;
+		bool flag2 = this.cardvo.FixedData.CardType == CardDataType.Troop;
 		AtlasType altas = (!flag2) ? AtlasType.Soldier : AtlasType.Hero;
 		SpriteProxy.SetSpriteProxy(this.icon, altas);
 		// Soldier cards take quality from fixed data; other cards use their own card quality.
-		byte b = (this.cardvo.GetCardType() != CardDataType.SOLDIERCARD) ? this.cardvo.CardQuality : ((byte)this.cardvo.FixedData.QualityLevel);
+		byte b = (this.cardvo.GetCardType() != CardDataType.Skill) ? this.cardvo.CardQuality : ((byte)this.cardvo.FixedData.QualityLevel);
 		this.quality.spriteName = GameColorUtils.GetV5FightIconSpriteNameByQuality(b);
 		this.icon.spriteName = this.cardvo.FixedData.CardId.ToString();
-		this.lblLevel.text = ((this.cardvo.FixedData.CardType != CardDataType.HEROCARD) ? string.Empty : (LS.Str("tongyidengjixianshi") + this.cardvo.CardStar));
+		this.lblLevel.text = ((this.cardvo.FixedData.CardType != CardDataType.Troop) ? string.Empty : (LS.Str("tongyidengjixianshi") + this.cardvo.CardStar));
 	}
 
 	private IEnumerator CheckIsOpen()

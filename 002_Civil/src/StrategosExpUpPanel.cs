@@ -185,7 +185,7 @@ public class StrategosExpUpPanel : JallavanDialogBase
         generalTexture.SetReplaceModelPath("Models/General/" + vo.BaseData.Model);
         WindowModelManager.GetInstance().StartRenderer(generalTexture);
 
-        var itemList = DATA.GetItemsByFilename("item_equip");
+        var itemList = (Dictionary<int, object>)DATA.GetItemsByFilename("item_equip");
         var items_data = new List<Item_equipData>();
 
         foreach (var item in itemList)

@@ -128,7 +128,7 @@ public class StrategosItemControl : BaseCustomItem
             TweenScale.Begin(this.gameObject, 0.2f, Vector3.one);
             this.selected.gameObject.SetActive(true);
             this.iconBg.gameObject.SetActive(false);
-            Messenger.Broadcast(StrategosModuleEvent.STRATEGOSITEMSELECTED.ToString());
+            Messenger.Broadcast(StrategosModuleEvent.SELECTED.ToString());
         }        
     }
 
@@ -234,7 +234,7 @@ public class StrategosItemControl : BaseCustomItem
         this.isStrar = equipFlag;
         this.SetTipIcon();
         this.SkillLvTip();
-        if (GlobalData.FunctionOpenVO.GetState(EFunctions.LEVELUP_BTN) && this.strategosvo.HasNow)
+        if (GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralLevelup) && this.strategosvo.HasNow)
         {
             equipFlag = GlobalData.Strategosvo.IsShoStrategosLv(this.strategosvo.StrategosId);
             this.isLevel = equipFlag;
@@ -245,7 +245,7 @@ public class StrategosItemControl : BaseCustomItem
     private void SkillLvTip()
     {
         this.isSkill = false;
-        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.UPGRADE_SKILL_BTN))
+        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralSkill))
         {
             return;
         }
@@ -275,7 +275,7 @@ public class StrategosItemControl : BaseCustomItem
 
     private void SetlvTip()
     {
-        if (GlobalData.FunctionOpenVO.GetState(EFunctions.LEVELUP_BTN) && this.strategosvo.HasNow)
+        if (GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralLevelup) && this.strategosvo.HasNow)
         {
             bool levelFlag = GlobalData.Strategosvo.IsShoStrategosLv(this.strategosvo.StrategosId);
             this.SetTipIcon();

@@ -228,9 +228,9 @@ public class StrategosPanel : JallavanDialogBase , WindowSrcBase
 		// not yet owned; its label is switched to match in InitCurrentStrategos.
 		if (CurrentStrategos.HasNow)
 		{
-			if(!GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS_EQUIP_STRENGTHEN))
+			if(!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralEquipStrengthen))
 			{
-				ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.STRATEGOS_EQUIP_STRENGTHEN));
+				ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.GeneralEquipStrengthen));
 				return;
 			}
 			AudioManager.Play( AudioEnum.Audio_Popup_Window );
@@ -477,10 +477,10 @@ public class StrategosPanel : JallavanDialogBase , WindowSrcBase
 			return;
 		}
 
-		if (!GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS_EQUIP_UPSTAR))
+		if (!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralQualityUp))
 		{
 			AudioManager.Play( AudioEnum.Audio_Tips_Window );
-			ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.STRATEGOS_EQUIP_UPSTAR));
+			ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.GeneralQualityUp));
 			return;
 		}
 		// Snapshot the pre-upgrade star, attack and defence here, before CG_ADD_STAR; once the
@@ -721,10 +721,10 @@ public class StrategosPanel : JallavanDialogBase , WindowSrcBase
 			return;
 		}
 
-		if (!GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS_EQUIP_UPLEVEL))
+		if (!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralLevelup))
 		{
 			AudioManager.Play( AudioEnum.Audio_Tips_Window );
-			ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.STRATEGOS_EQUIP_UPLEVEL));
+			ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.GeneralLevelup));
 			return;
 		}
 		
@@ -734,7 +734,7 @@ public class StrategosPanel : JallavanDialogBase , WindowSrcBase
 	
 	private void OnClickSkill()
 	{
-		if(!GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS_EQUIP_SKILL))return;
+		if(!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralSkill))return;
 		List<object> skills = CurrentStrategos.GetSkillList();
 
 		StrategosSkillHoleVO temp;

@@ -54,11 +54,11 @@ public class StrategosSkillItemControl : BaseCustomItem
         if (state)
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
-            Messenger.Broadcast(StrategosModuleEvent.CLICK_STRATEGOS_SKILL_ITEM.ToString(), skillvo, transform);
+            Messenger.Broadcast(StrategosModuleEvent.SKILL_TIPS_INFO.ToString(), skillvo, transform);
         }
         else
         {
-            Messenger.Broadcast(StrategosModuleEvent.HIDE_SKILL_TOOLTIP.ToString());
+            Messenger.Broadcast(StrategosModuleEvent.SKILL_TIPS_CLOSE.ToString());
         }
     }
 
@@ -70,10 +70,10 @@ public class StrategosSkillItemControl : BaseCustomItem
     private void OnClickUpdate(GameObject go)
     {
         skillvo.isUpLevel = false;
-        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS_SKILL))
+        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralSkill))
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.STRATEGOS_SKILL));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.GeneralSkill));
             return;
         }
         if (!skillvo.IsOpen)
@@ -106,7 +106,7 @@ public class StrategosSkillItemControl : BaseCustomItem
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_StrategosSkillItemControl_2"));
             return;
         }
-        Messenger.Broadcast(StrategosModuleEvent.UPDATE_STRATEGOS_SKKIL.ToString(), skillvo, itemIndex);
+        Messenger.Broadcast(StrategosModuleEvent.SKILL_UPGRADE.ToString(), skillvo, itemIndex);
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ public class StrategosSkillItemControl : BaseCustomItem
 
         if (skillvo.IsOpen)
         {
-            if (!GlobalData.FunctionOpenVO.GetState(EFunctions.STRATEGOS_SKILL))
+            if (!GlobalData.FunctionOpenVO.GetState(EFunctions.GeneralSkill))
             {
                 return;
             }

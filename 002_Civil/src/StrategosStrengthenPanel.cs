@@ -103,7 +103,7 @@ public class StrategosStrengthenPanel : JallavanDialogBase
         UIEventListener.Get(btnAutoStrengthen).onClick = OnClickAutoStrengthen;
         UIEventListener.Get(btnStrengthen.gameObject).onClick = OnClickStrengthen;
         UIEventListener.Get(btnClose).onClick = OnCloseView;
-        Messenger.AddListener<int>(StrategosModuleEvent.ADVANCED_SUCCCESS.ToString(), UpdateStrengthenExp);
+        Messenger.AddListener<int>(StrategosModuleEvent.Strengthen_Exp_Change.ToString(), UpdateStrengthenExp);
         Messenger.AddListener<byte>(StrategosModuleEvent.ADVANCED_DATA_RES.ToString(), UpdateStrengthenView);
     }
 
@@ -521,7 +521,7 @@ public class StrategosStrengthenPanel : JallavanDialogBase
             strategosItemAsset = null;
         }
         Messenger.RemoveListener<byte>(StrategosModuleEvent.ADVANCED_DATA_RES.ToString(), UpdateStrengthenView);
-        Messenger.RemoveListener<int>(StrategosModuleEvent.ADVANCED_SUCCCESS.ToString(), UpdateStrengthenExp);
+        Messenger.RemoveListener<int>(StrategosModuleEvent.Strengthen_Exp_Change.ToString(), UpdateStrengthenExp);
 
     }
 

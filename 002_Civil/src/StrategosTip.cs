@@ -36,7 +36,7 @@ public class StrategosTip : BaseRedTips
     private bool CheckStrategosTip()
     {
         // isOpen latches to true, so the feature state is not queried again once it has opened.
-        isOpen = isOpen || GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.Strategos);
+        isOpen = isOpen || GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.General);
         if (!isOpen) return false;
         // Checks run from cheapest meaning to last; the first hit shows the dot.
         if (CheckStrategos()) return true;
@@ -80,7 +80,7 @@ public class StrategosTip : BaseRedTips
     /// </summary>
     private bool CanUpdateSkill(Civil.Data.Strategos.StrategosItemVO strategosVo)
     {
-        if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.StrategosSkill)) return false;
+        if (!GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.GeneralSkill)) return false;
         var skillHoles = strategosVo.GetSkillList();
         Civil.Data.Strategos.StrategosSkillHoleVO skillHole;
         for (int i = 0, length = skillHoles.Count; i < length; i++)

@@ -129,7 +129,7 @@ public class TroopPropertyManager : MonoBehaviour {
     this.infoTex.text = cardVo.FixedData.Info;
     this.cardScoreTex.text = cardVo.CardSword.ToString();
     // Only troop cards change the type icon. A TroopType outside 1 to 8 sets an empty sprite name.
-    if (cardVo.GetCardType() == CardDataType.troop) {
+    if (cardVo.GetCardType() == CardDataType.Troop) {
       string spriteName = string.Empty;
       switch (cardVo.FixedData.TroopType) {
         case 1:

@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Keeps the models that windows show through textures: AddModel puts a model object under the
-/// texture's object, StartRenderer shows it, RemoveModel disposes and destroys it.
+/// texture's object, StartRenderer shows it, StopRenderer hides it, RemoveModel disposes and destroys it.
 /// </summary>
 public class WindowModelManager
 {
@@ -39,6 +39,14 @@ public class WindowModelManager
         if (model != null)
         {
             model.gameObject.SetActive(true);
+        }
+    }
+
+    public void StopRenderer(ReplaceWindowModel model)
+    {
+        if (model != null)
+        {
+            model.gameObject.SetActive(false);
         }
     }
 
