@@ -1,6 +1,6 @@
 /// <summary>
-/// What Util.CalItemState tells of an equipment slot's item: 1 it can be composed (or the bag holds
-/// it), 2 the bag holds it (CardPreMaterial's state for an item in the bag).
+/// What can be done with an equipment a card lacks: Util.CalItemState gives 1 when it can be
+/// made from what the bag holds, a material slot 2 when the bag holds it.
 /// </summary>
 public enum EquipState
 {
