@@ -56,12 +56,10 @@ namespace Civil.Tests
         [Fact]
         public void ScriptCallsStaticFunctionAndReadsEnumValue()
         {
-            using var state = NewState(Lua_DataBase.reg, Lua_AttrData.reg, Lua_DataBaseFactory.reg, Lua_GameEvent.reg);
+            using var state = NewState(Lua_GameStringUtils.reg, Lua_GameEvent.reg);
             var ret = (object[])state.doString(@"
-                local row = DataBaseFactory.CreateDataBase('attr')
-                row.star = 4
-                return row, GameEvent.ge_heart");
-            Assert.Equal(4, Assert.IsType<AttrData>(ret[0]).star);
+                return GameStringUtils.Replace('a?b?', '\\?', { '1', '2' }), GameEvent.ge_heart");
+            Assert.Equal("a1b2", ret[0]);
             Assert.Equal((double)(int)GameEvent.ge_heart, ret[1]);
         }
 
