@@ -12,6 +12,60 @@ namespace Civil.Tests
 {
     public class StartTests
     {
+        /// <summary>
+        /// A stage of the start that completes at once, or never (a stage whose work fails).
+        /// </summary>
+        class Stage : MonoProcessBase
+        {
+            public static List<string> Log = new List<string>();
+            public bool fails;
+
+            protected override void onStartProcess()
+            {
+                Log.Add("start " + name);
+                if (!fails)
+                {
+                    CompleteProcess();
+                }
+            }
+
+            protected override void onCompleteProcess()
+            {
+                Log.Add("complete " + name);
+            }
+        }
+
+        [Fact]
+        public void StagesRunInOrderAndAStageThatFailsStopsTheChain()
+        {
+            Stage.Log.Clear();
+            Stage[] stages = new Stage[3];
+            for (int i = 0; i < stages.Length; i++)
+            {
+                stages[i] = new GameObject("stage" + i).AddComponent<Stage>();
+                if (i > 0)
+                {
+                    stages[i - 1].AddChild(stages[i]);
+                }
+            }
+            bool done = false;
+            stages[2].OnCompleteAction += () => done = true;
+            stages[0].StartProcess();
+            Assert.True(done);
+            Assert.Equal(new[] { "start stage0", "complete stage0", "start stage1", "complete stage1", "start stage2", "complete stage2" }, Stage.Log);
+
+            Stage.Log.Clear();
+            done = false;
+            stages[1].fails = true;
+            stages[0].StartProcess();
+            Assert.False(done);
+            Assert.Equal(new[] { "start stage0", "complete stage0", "start stage1" }, Stage.Log);
+            foreach (Stage stage in stages)
+            {
+                UnityEngine.Object.Destroy(stage.gameObject);
+            }
+        }
+
         static string NewFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "civil-start-" + Guid.NewGuid().ToString("N"));
