@@ -31,11 +31,14 @@ public class LaunchRequest : MonoProcessBase
 	private void onRequestSuccess(string successStr)
 	{
 		bool isData = SingletonMono<SDKClass>.Instance.OnLaunchData(successStr);
-		if(isData)
-			CompleteProcess();
-		// The count resets on every successful response, even when the data was rejected and the
-		// process did not complete.
+		// A reply that does not parse is retried as a failed request.
+		if(!isData)
+		{
+			onRequestFailure(successStr);
+			return;
+		}
 		errorCount = 0;
+		CompleteProcess();
 	}
 
 	private void onRequestFailure(string errorStr)

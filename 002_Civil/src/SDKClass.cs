@@ -473,8 +473,8 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 	}
 
 	/// <summary>
-	/// cdnurl, notice and servers are required; a missing one shows the retry alert. It returns
-	/// true either way, so callers cannot tell the two cases apart.
+	/// cdnurl, notice and servers are required; a missing one shows the retry alert and returns
+	/// false.
 	/// </summary>
 	public bool OnLaunchData(String centent) {
 		try{
@@ -501,6 +501,7 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 				alert = ApplicationGlobal.loadingAlert.Alert;
 			}
 			alert.ShowSingleButtonWin(LS.StrFromXml("chonglianchangshi"),LS.StrFromXml("login_networkbusy_retry"),null,true);
+			return false;
 		}
 		return true;
 	}
