@@ -1,14 +1,10 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Game.Module;
-using Com.Game;
-using Com.Game.Data;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Strategos;
 using Assets.Scripts;
-using Assets.Scripts.Core;
 using Assets.Scripts.utils;
 
 /// <summary>
@@ -325,7 +321,7 @@ public class BattleLineupCardControl : ScriptBehaviour
 		
 		lblCost.text = Cardvo.FixedData.Provision.ToString();
 
-        bool isTroop = Cardvo.GetCardType() == CardDataType.TYPE;
+        bool isTroop = Cardvo.GetCardType() == CardDataType.Troop;
         var altasType = isTroop ? AtlasType.TROOP : AtlasType.SKILL;
         SpriteProxy.SetSpriteProxy(spriteIcon, altasType);
 		spriteIcon.spriteName = Cardvo.FixedData.CardId.ToString();

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Com.Game;
-using Com.Game.Module;
-using Com.Game.Data;
 using Civil.Const;
 using Civil.Data.Card;
 using Civil.Data.Strategos;
@@ -155,7 +152,7 @@ public class BattleLineupEquipedCardControl : ScriptBehaviour
 			return;
 		}
 
-        var isTroop = Cardvo.GetCardType() == CardDataType.TYPE;
+        var isTroop = Cardvo.GetCardType() == CardDataType.Troop;
         AtlasType altasType = isTroop ? AtlasType.TROOP : AtlasType.SKILL;
         SpriteProxy.SetSpriteProxy(spriteIcon, altasType);
 		spriteIcon.spriteName = cardvo.FixedData.CardId.ToString();
