@@ -309,7 +309,8 @@ public class AudioPlayer {
     bool GetAudioData(string Key, out AudioData data) {
         try {
             data = (AudioData)DATA.GetItemInFileById("audio", int.Parse(Key));
-            return true;
+            // An id the table lacks gives null.
+            return data != null;
         }
         catch (System.Exception) {
             log.Error("audio configure error : " + Key);

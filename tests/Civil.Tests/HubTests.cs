@@ -36,10 +36,12 @@ namespace Civil.Tests
                 {
                     LSTransfer.lsGet = name => name;
                 }
-                foreach (string table in new[] { "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "rank" })
+                string data = Path.Combine(Application.streamingAssetsPath, "Config/data");
+                foreach (string table in Directory.GetFiles(data, "city*.dat"))
                 {
-                    DATA.LoadConfigData(table, Path.Combine(Application.streamingAssetsPath, "Config/data/" + table + ".dat"));
+                    DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
                 }
+                DATA.LoadConfigData("rank", Path.Combine(data, "rank.dat"));
                 GlobalData.CitySystemVo.Initialize();
                 GlobalData.CheckRoleDetailsVo.Initialize();
                 PlayerModel.Instance.Init();
@@ -257,6 +259,38 @@ namespace Civil.Tests
             {
                 stack.DestoryAll();
                 GlobalData.DailyMissionMng.Initialize();
+                EngineLoop.Step(0.1f);
+            }
+        }
+
+        /// <summary>
+        /// The notices come as the SDK hands them over: one entry each, stacked under the one
+        /// before; OK closes the panel.
+        /// </summary>
+        [Fact]
+        public void NoticesShowOneEntryEachAndOkCloses()
+        {
+            WindowStack stack = WindowStack.Instance;
+            try
+            {
+                NoticePanel notices = (NoticePanel)stack.OpenWindow(WindowResId.NoticePanel);
+                SimpleJson.JsonArray data = new SimpleJson.JsonArray
+                {
+                    new SimpleJson.JsonObject { { "title", "Maintenance" }, { "content", "Servers rest at dawn." } },
+                    new SimpleJson.JsonObject { { "title", "Festival" }, { "content", "Double rewards this week." } },
+                };
+                notices.SetData(data);
+                Transform list = notices.transform.Find("Scroll View");
+                Assert.Equal(2, list.childCount);
+                Assert.Equal("Festival", list.GetChild(1).Find("Label_Title").GetComponent<UILabel>().text);
+                Assert.True(list.GetChild(1).localPosition.y <= list.GetChild(0).localPosition.y);
+
+                Assert.True(UICamera.Click(notices.transform.Find("Button_Certain").gameObject));
+                Assert.False(stack.IsWindowExist(WindowResId.NoticePanel));
+            }
+            finally
+            {
+                stack.DestoryAll();
                 EngineLoop.Step(0.1f);
             }
         }
