@@ -47,6 +47,23 @@ public class PlayerInformationController
         Messenger.Broadcast(PlayerInformationEvent.EditorNameSuccess.ToString());
     }
 
+    /// <summary>
+    /// Fills the panel's player lines from the player's data: portrait, id, name, VIP level, level
+    /// and the share of the experience the next level needs.
+    /// </summary>
+    public void UpdateInfo()
+    {
+        PlayerVO vo = GlobalData.PlayerVo;
+        playerInformationPanel.spriteIcon.spriteName = Util.Instance.GetPlayerIcon(vo.playerIconId);
+        playerInformationPanel.idLabel.text = vo.playerId.ToString();
+        playerInformationPanel.nameLabel.text = vo.playerName;
+        playerInformationPanel.vipLabel.text = GlobalData.VipMng.CurrentVipLevel.ToString();
+        playerInformationPanel.levelLabel.text = vo.Level.ToString();
+        float progress = vo.UpgradeExp > 0 ? (float)vo.Experience / vo.UpgradeExp : 0;
+        playerInformationPanel.expSlider.value = progress;
+        playerInformationPanel.expPrecentLabel.text = Mathf.FloorToInt(progress * 100) + "%";
+    }
+
     public void OnClickVip()
     {
         WindowStack.Instance.OpenWindow(WindowResId.VipPanel, null, false);
@@ -98,22 +115,21 @@ public class PlayerInformationController
     }
 
     /// <summary>
-    /// Toggles the local flag rather than the stored setting. The flag starts false, so the first
-    /// click always turns sound on, whatever GlobalData.SettingVo held.
+    /// Turns the stored sound setting over and applies it.
     /// </summary>
     public void OnClickSound()
     {
-        isOpenSound = !isOpenSound;
+        isOpenSound = !GlobalData.SettingVo.IsOpenSound;
         GlobalData.SettingVo.IsOpenSound = isOpenSound;
         GlobalData.SettingVo.ControlMusicSound();
     }
 
     /// <summary>
-    /// Same as OnClickSound: the local flag starts false, so the first click always sets music on.
+    /// Turns the stored music setting over and applies it.
     /// </summary>
     public void OnClickMusic()
     {
-        isOpenMusic = !isOpenMusic;
+        isOpenMusic = !GlobalData.SettingVo.IsOpenMusic;
         GlobalData.SettingVo.IsOpenMusic = isOpenMusic;
         GlobalData.SettingVo.ControlMusicSound();
     }
