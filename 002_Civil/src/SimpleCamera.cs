@@ -1,6 +1,4 @@
 using UnityEngine;
-using Civil.Battle.Operate;
-using Civil.Modules.Battle.Operate;
 using Civil.Modules.Battle.Data;
 
 /// <summary>
