@@ -175,3 +175,104 @@ public class BattleTests
         UnityEngine.Object.Destroy(finder.gameObject);
     }
 }
+
+// A unit on the field for the behaviour tree: position, side, kind, hit points and reach; its
+// actions only note what the tree made it do.
+class FieldUnit : Evrerix.Entity.IEntityBase
+{
+    public static readonly List<FieldUnit> Field = new List<FieldUnit>();
+    public Vector3 Pos;
+    public int Camp, Kind, Hp = 10, Max = 10;
+    public float Reach = 1;
+    public Evrerix.Entity.IEntityBase Enemy;
+    public readonly List<string> Did = new List<string>();
+    float lastFind;
+
+    public FieldUnit(int camp, int kind, float x, float z) { Camp = camp; Kind = kind; Pos = new Vector3(x, 0, z); Field.Add(this); }
+
+    public int MaxHp() { return Max; }
+    public int CurHp() { return Hp; }
+    public float WarningRadius() { return 5; }
+    public float AttackRadius() { return Reach; }
+    public float ViewRadius() { return 10; }
+    public float BodyRadius() { return 0.5f; }
+    public Rect GetBlockRect() { return new Rect(); }
+    public float LastFindPathTime() { return 0; }
+    public float LastFindEnemyTime() { return lastFind; }
+    public void UpdateFindEnemyTime(float delay) { lastFind = Time.time + delay; }
+    public void UpdateFindPathTime(float delay) { }
+    public bool IsInRadius(Vector3 a, Vector3 b, float r) { return (a - b).sqrMagnitude <= r * r; }
+    public Vector3 GetPosition() { return Pos; }
+    public Evrerix.Entity.IEntityBase FindMinHpRatioTarget(List<Evrerix.Entity.IEntityBase> l) { return null; }
+    public Evrerix.Entity.IEntityBase FindNearTarget(List<Evrerix.Entity.IEntityBase> l)
+    {
+        Evrerix.Entity.IEntityBase best = null;
+        foreach (Evrerix.Entity.IEntityBase e in l)
+            if (best == null || (e.GetPosition() - Pos).sqrMagnitude < (best.GetPosition() - Pos).sqrMagnitude) best = e;
+        return best;
+    }
+    public Evrerix.Entity.IEntityBase FindFarTarget(List<Evrerix.Entity.IEntityBase> l) { return null; }
+    public Evrerix.Entity.IEntityBase FindRandomTarget(List<Evrerix.Entity.IEntityBase> l) { return null; }
+    public List<Evrerix.Entity.IEntityBase> FindAllList() { return Field.FindAll(u => u.Hp > 0).ConvertAll(u => (Evrerix.Entity.IEntityBase)u); }
+    public List<Evrerix.Entity.IEntityBase> FindOurList() { return Field.FindAll(u => u.Hp > 0 && u.Camp == Camp).ConvertAll(u => (Evrerix.Entity.IEntityBase)u); }
+    public List<Evrerix.Entity.IEntityBase> FindEnemyList() { return Field.FindAll(u => u.Hp > 0 && u.Camp != Camp).ConvertAll(u => (Evrerix.Entity.IEntityBase)u); }
+    public List<Evrerix.Entity.IEntityBase> FindSameTypeList(List<Evrerix.Entity.IEntityBase> l, int[] types) { return l.FindAll(e => Array.IndexOf(types, ((FieldUnit)e).Kind) >= 0); }
+    public List<Evrerix.Entity.IEntityBase> CheckRadiusList(List<Evrerix.Entity.IEntityBase> l, Vector3 pos, float r) { return l.FindAll(e => IsInRadius(e.GetPosition(), pos, r + e.BodyRadius())); }
+    public void SetEnemy(Evrerix.Entity.IEntityBase enemy) { Enemy = enemy; }
+    public Evrerix.Entity.IEntityBase GetEnemy() { return Enemy; }
+    public bool NormalAttackAction(Evrerix.Entity.IEntityBase target) { Did.Add("attack " + Field.IndexOf((FieldUnit)target)); return true; }
+    public bool SkillAttackAction(Evrerix.Entity.IEntityBase target) { return false; }
+    public bool HitAction() { return true; }
+    public bool MoveToAction() { Did.Add("move"); return true; }
+    public bool FindPathAction(Evrerix.Entity.IEntityBase target, List<Evrerix.Entity.IEntityBase> blocks) { Did.Add("path " + blocks.Count); return true; }
+    public bool FindEnemyAction() { UpdateFindEnemyTime(0); return true; }
+    public bool StopMoveAction() { return true; }
+    public bool IsAnimState(Civil.Const.AnimState state) { return false; }
+    public int GetPuppetType() { return Kind; }
+}
+
+public class BattleAiTests
+{
+    [Fact]
+    public void UnitSeeksTheNearestEnemyPrefersBuildingsAndStrikesOnceInReach()
+    {
+        FieldUnit.Field.Clear();
+        FieldUnit me = new FieldUnit(1, (int)Civil.Const.BForce.Infantry, 0, 0);
+        FieldUnit far = new FieldUnit(2, (int)Civil.Const.BForce.Archer, 9, 0);
+        FieldUnit near = new FieldUnit(2, (int)Civil.Const.BForce.Cavalry, 4, 0);
+        FieldUnit tower = new FieldUnit(2, (int)Civil.Const.BForce.ArrowTower, 6, 0);
+        new FieldUnit(1, (int)Civil.Const.BForce.Archer, 1, 0);
+
+        // Attack what is in reach; else look for a target (buildings first) and walk to it.
+        Evrerix.AI.BehaviorTreeRoot tree = new Evrerix.AI.BehaviorTreeRoot().AddChild(new Evrerix.AI.SelectorNode()
+            .AddChild(new Evrerix.AI.SequenceNode().AddChild(new Evrerix.AI.HasCurrEnemy()).AddChild(new Evrerix.AI.InAttackRadius()).AddChild(new Evrerix.AI.NormalAttackAction()))
+            .AddChild(new Evrerix.AI.ParallelNode()
+                .AddChild(new Evrerix.AI.SequenceNode()
+                    .AddChild(new Evrerix.AI.ReverseValueNode().Proxy(new Evrerix.AI.HasCurrEnemy()))
+                    .AddChild(new Evrerix.AI.SelectorNode().AddChild(new Evrerix.AI.FindNearBuildEnemy()).AddChild(new Evrerix.AI.FindNearEnemy()))
+                    .AddChild(new Evrerix.AI.FindEnemyAction()))
+                .AddChild(new Evrerix.AI.SequenceNode().AddChild(new Evrerix.AI.HasCurrEnemy()).AddChild(new Evrerix.AI.FindPathAction()).AddChild(new Evrerix.AI.MoveToAction()))));
+
+        Assert.Equal(Evrerix.AI.TaskStatus.Success, tree.Proc(me));
+        Assert.Same(tower, me.Enemy);
+        // The path goes round every live unit but the walker and its target.
+        Assert.Equal(new[] { "path 3", "move" }, me.Did);
+
+        tower.Hp = 0;
+        me.Did.Clear();
+        tree.Proc(me);
+        Assert.Same(near, me.Enemy);
+
+        near.Pos = new Vector3(1.5f, 0, 0);
+        me.Did.Clear();
+        tree.Proc(me);
+        Assert.Equal(new[] { "attack 2" }, me.Did);
+
+        // An enemy of the kinds asked for in reach is struck first; with none, the target stays.
+        far.Pos = new Vector3(0, 0, 1.2f);
+        new Evrerix.AI.AttackEnemyByTypes().SetTypes(new[] { (int)Civil.Const.BForce.Archer }).Proc(me);
+        Assert.Same(far, me.Enemy);
+        new Evrerix.AI.AttackEnemyByTypes().SetTypes(new[] { (int)Civil.Const.BForce.Animal }).Proc(me);
+        Assert.Same(far, me.Enemy);
+    }
+}
