@@ -123,6 +123,35 @@ public class BattleTests
         }
     }
 
+    [Fact]
+    public void StopGoesToTheServerDoubledAndItsStopComesBackAsTheGroundPoint()
+    {
+        object[] stop = null;
+        Callback1 onStop = (id, x, z) => stop = new[] { id, x, z };
+        using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0 }))
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+            SceneModel.Instance.Init();
+            Messenger.AddListener(BattleEvent.SYNC_STOP.ToString(), onStop);
+            try
+            {
+                NetService.Connect("127.0.0.1", server.Game.Port);
+                SceneModel.Instance.SendCG_STOP(42, new Vector3(12.5f, 0.2f, 30f));
+                Assert.True(EngineLoop.Run(() => stop != null, 5));
+            }
+            finally
+            {
+                Messenger.RemoveListener(BattleEvent.SYNC_STOP.ToString(), onStop);
+                NetClient.Instance.LogOut();
+            }
+        }
+        Assert.Equal(new object[] { 42, 12.5f, 30f }, stop);
+    }
+
     // A map of w x h cells, walkable but for the cells listed as (x, y) pairs.
     static PathFinder2D Grid(int w, int h, params int[] walls)
     {
