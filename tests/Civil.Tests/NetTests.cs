@@ -89,6 +89,9 @@ namespace Civil.Tests
                 try
                 {
                     NetService.Connect("127.0.0.1", server.Game.Port);
+                    // The first frame after a pause jumps game time (up to Time.maximumDeltaTime):
+                    // take it before the heartbeat's round trip is timed in game time.
+                    EngineLoop.Step();
                     long before = Packets.Now();
                     HeartModel.Instance.Start();
                     Assert.True(EngineLoop.Run(() => beats.Count == 1, 5));
