@@ -103,6 +103,7 @@ public class WindowStack
         try
         {
             window.Open(res);
+            window.gameObject.SetActive(true);
         }
         catch
         {
@@ -147,6 +148,9 @@ public class WindowStack
             Debug.LogError("WindowStack: no view " + res.resourcePath + " for " + res);
             return null;
         }
+        // The window's Awake and OnEnable wait until Initialize has found its widgets: OpenWindow
+        // shows the view once the window is open.
+        go.SetActive(false);
         WindowBase window = ScriptManager.Instance.Wrap(go, res.windowClazz, null) as WindowBase;
         AfterCreateWindow(window);
         return window;

@@ -309,6 +309,9 @@ public class AudioPlayer {
     bool GetAudioData(string Key, out AudioData data) {
         try {
             data = (AudioData)DATA.GetItemInFileById("audio", int.Parse(Key));
+            if (data == null) {
+                throw new KeyNotFoundException(Key);
+            }
             return true;
         }
         catch (System.Exception) {

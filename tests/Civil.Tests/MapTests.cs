@@ -161,7 +161,7 @@ public class MapTests
             CitySystemDataModel.Instance.init();
             modelReady = true;
         }
-        LoadTables("audio", "item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
+        LoadTables("item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
         GlobalData.CitySystemVo.Initialize();
         GlobalData.CityDiscoveryDataMng.Initialize();
         return server;
@@ -401,9 +401,16 @@ public class MapTests
             Assert.True(EngineLoop.Run(() => map.GC_PUSH_CITY_ATTACK != null, 5));
             Assert.Equal(1, map.GC_PUSH_CITY_ATTACK.cityId);
             Assert.Equal(1, map.GC_PUSH_CITY_ATTACK.isWin);
+
+            // Back on the map the result window plays the capture once and forgets the outcome.
+            CityWarResultPanel result = (CityWarResultPanel)WindowStack.Instance.OpenWindow(WindowResId.CityWarResultPanel, null, false);
+            Assert.True(EngineLoop.Run(() => map.GC_PUSH_CITY_ATTACK == null, 1));
+            Assert.Equal("Effect_UIdtgxchengchi01(Clone)", result.transform.Find("Effect").GetChild(0).name);
+            Assert.True(EngineLoop.Run(() => !WindowStack.Instance.IsWindowExist(WindowResId.CityWarResultPanel), 5));
         }
         finally
         {
+            WindowStack.Instance.DestoryAll();
             StopServer(server);
         }
     }
