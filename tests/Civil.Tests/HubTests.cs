@@ -36,10 +36,12 @@ namespace Civil.Tests
                 {
                     LSTransfer.lsGet = name => name;
                 }
-                foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "*.dat"))
+                string data = Path.Combine(Application.streamingAssetsPath, "Config/data");
+                foreach (string table in Directory.GetFiles(data, "city*.dat"))
                 {
                     DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
                 }
+                DATA.LoadConfigData("rank", Path.Combine(data, "rank.dat"));
                 GlobalData.CitySystemVo.Initialize();
                 GlobalData.CheckRoleDetailsVo.Initialize();
                 PlayerModel.Instance.Init();
@@ -227,6 +229,69 @@ namespace Civil.Tests
             {
                 Messenger.RemoveListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
                 Disconnect(server);
+            }
+        }
+
+        /// <summary>
+        /// The too-low-level tip lights the city dungeons always and the daily missions only while
+        /// one is unfinished; a way's button closes the tip.
+        /// </summary>
+        [Fact]
+        public void NoLevelTipLightsTheWaysOpenNow()
+        {
+            GlobalData.DailyMissionMng.Initialize();
+            WindowStack stack = WindowStack.Instance;
+            try
+            {
+                NoLevelTipPanel tip = (NoLevelTipPanel)stack.OpenWindow(WindowResId.NoLevelTipPanel);
+                tip.SetData();
+                Assert.True(tip.transform.Find("Way1/Button_Go").gameObject.activeSelf);
+                Assert.False(tip.transform.Find("Way2/Button_Go").gameObject.activeSelf);
+
+                GlobalData.DailyMissionMng.DicDailyMissions[1] = new Civil.Data.Mission.DailyMissionVO { ProgressNum = 1, CompletionNum = 5 };
+                tip.SetData();
+                Assert.True(tip.transform.Find("Way2/Button_Go").gameObject.activeSelf);
+
+                Assert.True(UICamera.Click(tip.transform.Find("Way1/Button_Go").gameObject));
+                Assert.False(stack.IsWindowExist(WindowResId.NoLevelTipPanel));
+            }
+            finally
+            {
+                stack.DestoryAll();
+                GlobalData.DailyMissionMng.Initialize();
+                EngineLoop.Step(0.1f);
+            }
+        }
+
+        /// <summary>
+        /// The notices come as the SDK hands them over: one entry each, stacked under the one
+        /// before; OK closes the panel.
+        /// </summary>
+        [Fact]
+        public void NoticesShowOneEntryEachAndOkCloses()
+        {
+            WindowStack stack = WindowStack.Instance;
+            try
+            {
+                NoticePanel notices = (NoticePanel)stack.OpenWindow(WindowResId.NoticePanel);
+                SimpleJson.JsonArray data = new SimpleJson.JsonArray
+                {
+                    new SimpleJson.JsonObject { { "title", "Maintenance" }, { "content", "Servers rest at dawn." } },
+                    new SimpleJson.JsonObject { { "title", "Festival" }, { "content", "Double rewards this week." } },
+                };
+                notices.SetData(data);
+                Transform list = notices.transform.Find("Scroll View");
+                Assert.Equal(2, list.childCount);
+                Assert.Equal("Festival", list.GetChild(1).Find("Label_Title").GetComponent<UILabel>().text);
+                Assert.True(list.GetChild(1).localPosition.y <= list.GetChild(0).localPosition.y);
+
+                Assert.True(UICamera.Click(notices.transform.Find("Button_Certain").gameObject));
+                Assert.False(stack.IsWindowExist(WindowResId.NoticePanel));
+            }
+            finally
+            {
+                stack.DestoryAll();
+                EngineLoop.Step(0.1f);
             }
         }
     }
