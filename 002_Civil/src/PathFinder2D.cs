@@ -124,22 +124,15 @@ public class PathFinder2D : MonoBehaviour
             for (int j = 0; j < height; j++)
                 cost[i, j] = float.MaxValue;
 
-        List<Node> open = new List<Node>();
+        PriorityQueue<Node, float> open = new PriorityQueue<Node, float>();
         cost[from.x, from.y] = 0;
-        open.Add(from);
+        open.Enqueue(from, Heuristic(from, to));
         Node best = from;
         float bestH = Heuristic(from, to);
 
         while (open.Count > 0)
         {
-            int pick = 0;
-            for (int i = 1; i < open.Count; i++)
-            {
-                if (cost[open[i].x, open[i].y] + Heuristic(open[i], to) < cost[open[pick].x, open[pick].y] + Heuristic(open[pick], to))
-                    pick = i;
-            }
-            Node node = open[pick];
-            open.RemoveAt(pick);
+            Node node = open.Dequeue();
             if (closed[node.x, node.y])
                 continue;
             closed[node.x, node.y] = true;
@@ -171,7 +164,7 @@ public class PathFinder2D : MonoBehaviour
                     {
                         cost[nx, ny] = c;
                         parent[nx, ny] = node;
-                        open.Add(map[nx, ny]);
+                        open.Enqueue(map[nx, ny], c + Heuristic(map[nx, ny], to));
                     }
                 }
             }
