@@ -57,12 +57,14 @@ public abstract class ChatFiltler
                 continue;
 
             // Repeats on the same word until no match is left, since each pass masks one
-            // occurrence.
+            // occurrence. A try that starts on a letter too far from the next one starts again
+            // after that letter.
+            int start = -1;
             while (true)
             {
                 var ret = true;
                 int first = -1;
-                int last = -1;
+                int last = start;
 
                 for (int j = 0; j < test2.Length; j++)
                 {
@@ -91,6 +93,7 @@ public abstract class ChatFiltler
                     if (j > 0 && tmp - last > filter_deep + 1)
                     {
                         ret = false;
+                        start = first;
                         break;
                     }
 
@@ -98,6 +101,9 @@ public abstract class ChatFiltler
                     if (first == -1)
                         first = tmp;
                 }
+
+                if (ret == false && start == first && first != -1)
+                    continue;
 
                 // jump to next word
                 if (ret == false)

@@ -114,10 +114,10 @@ public class ChatPanel : WindowLayerBase
         heightLabel = (UILabel)Find("heightLabel");
 
         #region 监听
-        Messenger.AddListener<long>(ChatEvent.OnClickUrl.ToString(), OnClickUrl);
-        Messenger.AddListener<ChannelType>(ChatEvent.UpdatedMsgList.ToString(), OnUpdatedMsgList);
-        Messenger.AddListener<long>(ChatEvent.OnSelectFriend.ToString(), OnSelectFriend);
-        Messenger.AddListener(ChatEvent.UpdatedSystemMsgList.ToString(), UpdatedSystemMsgList);
+        Messenger.AddListener<long>(ChatEvent.CHAT_OpenPlayerInfoSync.ToString(), OnClickUrl);
+        Messenger.AddListener<ChannelType>(ChatEvent.CHAT_NEW_MSG.ToString(), OnUpdatedMsgList);
+        Messenger.AddListener<long>(ChatEvent.CHAT_SendToFriendSync.ToString(), OnSelectFriend);
+        Messenger.AddListener(ChatEvent.CHAT_NEW_SYSTEMMSG.ToString(), UpdatedSystemMsgList);
         UIEventListener.Get(worldSprite.gameObject).onClick = OnWorldBtn;
         UIEventListener.Get(supportSprite.gameObject).onClick = OnSupportBtn;
         UIEventListener.Get(gangSprite.gameObject).onClick = OnCountryBtn;
@@ -142,10 +142,10 @@ public class ChatPanel : WindowLayerBase
     {
         WindowStack.Instance.RemoveListener(new ChatListener());
 
-        Messenger.RemoveListener<long>(ChatEvent.OnClickUrl.ToString(), OnClickUrl);
-        Messenger.RemoveListener<ChannelType>(ChatEvent.UpdatedMsgList.ToString(), OnUpdatedMsgList);
-        Messenger.RemoveListener<long>(ChatEvent.OnSelectFriend.ToString(), OnSelectFriend);
-        Messenger.RemoveListener(ChatEvent.UpdatedSystemMsgList.ToString(), UpdatedSystemMsgList);
+        Messenger.RemoveListener<long>(ChatEvent.CHAT_OpenPlayerInfoSync.ToString(), OnClickUrl);
+        Messenger.RemoveListener<ChannelType>(ChatEvent.CHAT_NEW_MSG.ToString(), OnUpdatedMsgList);
+        Messenger.RemoveListener<long>(ChatEvent.CHAT_SendToFriendSync.ToString(), OnSelectFriend);
+        Messenger.RemoveListener(ChatEvent.CHAT_NEW_SYSTEMMSG.ToString(), UpdatedSystemMsgList);
         GlobalData.Chatvo.CurrentChannelType = ChannelType.ChanenelWorld;
     }
     /// <summary>

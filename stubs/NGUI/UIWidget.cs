@@ -1,8 +1,9 @@
 // Stand-in for NGUI's UIWidget (NGUI library, see README): a rectangle drawn in a panel, with colour,
-// alpha, depth, size and pivot. Nothing is drawn here; the values are kept and used for layout.
+// alpha, depth, size and pivot. Nothing is drawn here; the values are kept and used for layout. A
+// box collider on a widget of a view is the widget's size, as NGUI's editor makes and saves it.
 using UnityEngine;
 
-public class UIWidget : UIRect
+public class UIWidget : UIRect, ISerializationCallbackReceiver
 {
     public enum Pivot { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
 
@@ -56,6 +57,14 @@ public class UIWidget : UIRect
     }
 
     public Vector2 localSize { get { return new Vector2(mWidth, mHeight); } }
+
+    public void OnBeforeSerialize() { }
+
+    public void OnAfterDeserialize()
+    {
+        BoxCollider box = GetComponent<BoxCollider>();
+        if (box != null) NGUITools.UpdateWidgetCollider(box, false);
+    }
 
     // Shown: enabled, on an active object, not fully transparent.
     public bool isVisible { get { return enabled && gameObject.activeInHierarchy && finalAlpha > 0.001f; } }

@@ -1,12 +1,19 @@
 // Stand-in for Unity's script attributes (Unity engine, see README). SerializeField marks a field
 // Instantiate copies; RequireComponent makes AddComponent add the named components first; the rest
-// are editor hints and change nothing here.
+// are editor hints and change nothing here. ISerializationCallbackReceiver: a component of a view is
+// told once its object is built from the view file (as Unity tells it after loading its prefab).
 using System;
 
 namespace UnityEngine
 {
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class SerializeField : Attribute { }
+
+    public interface ISerializationCallbackReceiver
+    {
+        void OnBeforeSerialize();
+        void OnAfterDeserialize();
+    }
 
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class HideInInspector : Attribute { }

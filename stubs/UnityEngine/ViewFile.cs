@@ -12,7 +12,8 @@
 // types included): a full name matches first, then a simple name; a simple name that several types
 // share picks the one in no namespace, else is an error. "Transform" names the object's own
 // Transform. Errors (an unknown type, a bad indent) are logged with the file and line, and the line
-// or component is skipped. The objects are built as an asset: no Awake/OnEnable runs on them.
+// or component is skipped. The objects are built as an asset: no Awake/OnEnable runs on them; once an
+// object has its components, those that are ISerializationCallbackReceiver get OnAfterDeserialize.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -77,6 +78,8 @@ namespace UnityEngine
                         Type type = ResolveType(typeName, where);
                         if (type != null && (object)go.GetComponent(type) == null) go.AddComponent(type);
                     }
+                foreach (Component c in go.GetComponents<Component>())
+                    if (c is ISerializationCallbackReceiver) ((ISerializationCallbackReceiver)c).OnAfterDeserialize();
                 go.m_ActiveSelf = !inactive;
             }
             if (root == null) Debug.LogError(file + ": no object in the view");
