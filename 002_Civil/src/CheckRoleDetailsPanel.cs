@@ -1,5 +1,6 @@
 using System;
 using Civil;
+using Civil.Const;
 using UnityEngine;
 using System.Collections.Generic;
 using Civil.Data.Card;
