@@ -305,3 +305,32 @@ public class BattleAiTests
         Assert.Same(far, me.Enemy);
     }
 }
+
+public class BattleNumbersTests
+{
+    [Fact]
+    public void DamageFloatsAsOneGlyphADigitThenGoesBackToThePoolForTheNextNumber()
+    {
+        Civil.Modules.Battle.Mng.NumsFactory factory = new Civil.Modules.Battle.Mng.NumsFactory();
+        try
+        {
+            FlyingNums nums = factory.getEffect();
+            nums.Show("-125", (int)SkillType.NORMAL);
+            EngineLoop.Step(0.1f);
+            // A glyph each for the sign and the three digits, under the number.
+            int glyphs = 0;
+            foreach (Transform child in nums.transform)
+                if (child.gameObject.activeSelf) glyphs++;
+            Assert.Equal(4, glyphs);
+            Assert.True(nums.gameObject.activeSelf);
+
+            for (int i = 0; i < 15; i++) EngineLoop.Step(0.1f);
+            Assert.False(nums.gameObject.activeSelf);
+            Assert.Same(nums, factory.getEffect());
+        }
+        finally
+        {
+            factory.Dispose();
+        }
+    }
+}
