@@ -212,19 +212,19 @@ public class BagPanel: JallavanDialogBase
 	{
 		switch (go.name)
 		{
-			case "TabBtn1":
+			case "tabBtn1":
 				this.type = -1;
 				break;
-			case "TabBtn2":
+			case "tabBtn2":
 				this.type = 0;
 				break;
-			case "TabBtn3":
+			case "tabBtn3":
 				this.type = 5;
 				break;
-			case "TabBtn4":
+			case "tabBtn4":
 				this.type = 1;
 				break;
-			case "TabBtn5":
+			case "tabBtn5":
 				this.type = 6;
 			break;
 			default:

@@ -103,6 +103,7 @@ public class WindowStack
         try
         {
             window.Open(res);
+            window.enabled = true;
         }
         catch
         {
@@ -147,7 +148,12 @@ public class WindowStack
             Debug.LogError("WindowStack: no view " + res.resourcePath + " for " + res);
             return null;
         }
+        // The window's OnEnable waits for its Initialize (OpenWindow enables it): it is added to the
+        // view while inactive and disabled before the view wakes.
+        go.SetActive(false);
         WindowBase window = ScriptManager.Instance.Wrap(go, res.windowClazz, null) as WindowBase;
+        window.enabled = false;
+        go.SetActive(true);
         AfterCreateWindow(window);
         return window;
     }
