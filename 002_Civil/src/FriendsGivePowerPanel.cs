@@ -75,14 +75,11 @@ public class FriendsGivePowerPanel : JallavanDialogBase
 
     /// <summary>
     /// The background turning black marks the claim-all button as disabled, and OnAllBtnClick
-    /// checks that color. Nothing here sets it back to any other color when gifts arrive.
+    /// checks that color; it turns white again when gifts arrive.
     /// </summary>
     public void UpdateAllBtn()
     {
-        if (GlobalData.FriendManager.FriendGiveRationList.Count <= 0)
-        {
-            spriteAllBtnBG.color = Color.black;
-        }
+        spriteAllBtnBG.color = GlobalData.FriendManager.FriendGiveRationList.Count <= 0 ? Color.black : Color.white;
     }
 
 
