@@ -309,7 +309,7 @@ public class AudioPlayer {
     bool GetAudioData(string Key, out AudioData data) {
         try {
             data = (AudioData)DATA.GetItemInFileById("audio", int.Parse(Key));
-            return true;
+            return data != null;
         }
         catch (System.Exception) {
             log.Error("audio configure error : " + Key);
