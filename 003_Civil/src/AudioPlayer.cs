@@ -309,6 +309,7 @@ public class AudioPlayer {
     bool GetAudioData(string Key, out AudioData data) {
         try {
             data = (AudioData)DATA.GetItemInFileById("audio", int.Parse(Key));
+            // An id the table lacks gives null.
             return data != null;
         }
         catch (System.Exception) {
