@@ -106,8 +106,8 @@ namespace GameServer
                     {
                         answer = new Dictionary<string, object>
                         {
-                            { "code", 0 },
-                            { "msg", "" },
+                            { "code", settings.ListCode },
+                            { "msg", settings.ListMsg },
                             { "servers", Servers() },
                             { "recent", recent.ToArray() },
                         };

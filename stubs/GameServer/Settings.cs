@@ -7,6 +7,8 @@
 //   --notice TEXT   CIVIL_SERVER_NOTICE the login notice (default none)
 //   --zone-name S   CIVIL_SERVER_ZONE   the one server's name in the list (default "Local")
 //   --zone-id N     CIVIL_SERVER_ZONE_ID the one server's id (default 1)
+//   --list-code N   CIVIL_SERVER_LIST_CODE the server list's code (default 0; another shows --list-msg)
+//   --list-msg TEXT CIVIL_SERVER_LIST_MSG  the server list's message (default none)
 //   STATE           CIVIL_SERVER_STATE  the player's state file (JSON, see state.json)
 using System;
 using System.Net;
@@ -23,6 +25,8 @@ namespace GameServer
         public string Notice;
         public string ZoneName = "Local";
         public int ZoneId = 1;
+        public int ListCode;
+        public string ListMsg = "";
         public string StateFile;
 
         public static Settings FromArgs(string[] args)
@@ -36,6 +40,8 @@ namespace GameServer
             s.ZoneName = Env("CIVIL_SERVER_ZONE", s.ZoneName);
             s.ZoneId = int.Parse(Env("CIVIL_SERVER_ZONE_ID", s.ZoneId.ToString()));
             s.StateFile = Env("CIVIL_SERVER_STATE", null);
+            s.ListCode = int.Parse(Env("CIVIL_SERVER_LIST_CODE", "0"));
+            s.ListMsg = Env("CIVIL_SERVER_LIST_MSG", s.ListMsg);
             for (int i = 0; i < args.Length; i++)
             {
                 string a = args[i];
@@ -58,6 +64,8 @@ namespace GameServer
                     case "--notice": s.Notice = v; break;
                     case "--zone-name": s.ZoneName = v; break;
                     case "--zone-id": s.ZoneId = int.Parse(v); break;
+                    case "--list-code": s.ListCode = int.Parse(v); break;
+                    case "--list-msg": s.ListMsg = v; break;
                     default: throw new ArgumentException("unknown option " + a);
                 }
             }
