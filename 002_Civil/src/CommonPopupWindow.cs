@@ -66,7 +66,7 @@ public class CommonPopupWindow : SingletonMono<CommonPopupWindow>
     {
         // Reward popups are queued only in the main scene; those raised elsewhere are dropped, not
         // deferred.
-        if(ApplicationGlobal.gameController.sceneDefinition != SceneDefinition.Main)
+        if(ApplicationGlobal.gameController.sceneDefinition != SceneDefinition.sdBigMap)
         {
             return;
         }
