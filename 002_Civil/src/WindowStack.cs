@@ -103,7 +103,7 @@ public class WindowStack
         try
         {
             window.Open(res);
-            window.enabled = true;
+            window.gameObject.SetActive(true);
         }
         catch
         {
@@ -148,12 +148,10 @@ public class WindowStack
             Debug.LogError("WindowStack: no view " + res.resourcePath + " for " + res);
             return null;
         }
-        // The window's OnEnable waits for its Initialize (OpenWindow enables it): it is added to the
-        // view while inactive and disabled before the view wakes.
+        // The window's Awake and OnEnable wait until Initialize has found its widgets: OpenWindow
+        // shows the view once the window is open.
         go.SetActive(false);
         WindowBase window = ScriptManager.Instance.Wrap(go, res.windowClazz, null) as WindowBase;
-        window.enabled = false;
-        go.SetActive(true);
         AfterCreateWindow(window);
         return window;
     }
