@@ -294,5 +294,48 @@ namespace Civil.Tests
                 EngineLoop.Step(0.1f);
             }
         }
+
+        /// <summary>
+        /// The online rewards are listed claimable first, then not yet reached, then claimed; a
+        /// claim marks its reward; the countdown to the next one ticks each second and stops at
+        /// zero.
+        /// </summary>
+        [Fact]
+        public void OnlineRewardsSortByStateAndTheCountdownStopsAtZero()
+        {
+            OnLineRewardManage rewards = OnLineRewardManage.GetInstance();
+            rewards.SetRwardData(new com.drateza.service.protocol.csproto.C2073_GC_DAILY_ONLINE_TASK_INFO
+            {
+                typeId = 1,
+                listRewards = new[]
+                {
+                    new rewardsList { rewardId = 3, rewardState = 2 },
+                    new rewardsList { rewardId = 2, rewardState = 0 },
+                    new rewardsList { rewardId = 1, rewardState = 1 },
+                },
+            });
+            Assert.Equal(new[] { 1, 2, 3 }, rewards.m_listOnLineRewardVo.ConvertAll(r => r.RwardId));
+
+            rewards.SetSelectRwardData(new com.drateza.service.protocol.csproto.C2073_GC_DAILY_ONLINE_RECEIVE_REWARD { rewardId = 1, typeId = 1 });
+            Assert.Equal(new[] { 2, 1, 3 }, rewards.m_listOnLineRewardVo.ConvertAll(r => r.RwardId));
+            Assert.Equal(2, rewards.m_listOnLineRewardVo[1].State);
+
+            List<long> ticks = new List<long>();
+            Callback<long> onTick = ticks.Add;
+            Messenger.AddListener<long>(OnLineRewardManage.ONLINERWARD_CHANGETIME, onTick);
+            try
+            {
+                rewards.SetLastTime(2500);
+                for (int i = 0; i < 50; i++)
+                {
+                    EngineLoop.Step(0.1f);
+                }
+                Assert.Equal(new long[] { 1500, 500, 0 }, ticks);
+            }
+            finally
+            {
+                Messenger.RemoveListener<long>(OnLineRewardManage.ONLINERWARD_CHANGETIME, onTick);
+            }
+        }
     }
 }
