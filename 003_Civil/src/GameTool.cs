@@ -39,7 +39,7 @@ public class GameTool
 		Mono.Xml.SecurityParser securityParser = new Mono.Xml.SecurityParser (); 
 		try{
             // The file bytes are decoded as UTF-8 before parsing.
-            securityParser.LoadXml(System.Text.Encoding.UTF8.GetString(FileUtility.GetBytes(filepath)));
+            securityParser.LoadXml(System.Text.Encoding.UTF8.GetString(Civil.FileUtility.GetBytes(filepath)));
 		}catch(Exception e){
             UnityEngine.Debug.LogError("Loadxmlfile error:" + filepath);
 			// Logs the path so the failing file can be identified, then passes the exception on.

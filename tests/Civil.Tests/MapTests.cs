@@ -239,6 +239,31 @@ public class MapTests
     }
 
     [Fact]
+    public void RoadsBetweenOpenCitiesTakeTheShortestWay()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            GetCity();
+            CityMapManager.Instance.InitMap();
+
+            // Ashford to Caldera: over Brenmoor (10 + 12) rather than the direct road (30).
+            Assert.Equal(new[] { "1", "2" }, CityMapManager.Instance.FindWayStrings(1, 3));
+            bool isNormal;
+            Assert.Equal(2, CityMapManager.Instance.FindWayPoints("2", "3", out isNormal).WayPoints.id);
+            Assert.True(isNormal);
+            Assert.Equal(2, CityMapManager.Instance.FindWayPoints(3, 2, out isNormal).WayPoints.id);
+            Assert.False(isNormal);
+            // Dunmere's group is still under the fog: no road leads there.
+            Assert.Null(CityMapManager.Instance.FindWayPoints(3, 4, out isNormal));
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
     public void WonStagePassesTheCityAndMovesOnToTheNextStage()
     {
         StandIn server = StartMap();
