@@ -63,11 +63,8 @@ public class MapTests
     // The tables the map ships, as DeployDataLoader loads them.
     static void LoadTables(params string[] names)
     {
-        // Launcher points the tables' texts at LS.Str, which gives an untranslated key back as is.
-        if (LSTransfer.lsGet == null)
-        {
-            LSTransfer.lsGet = name => name;
-        }
+        // As Launcher does: the tables' texts through LS, which gives an untranslated key back.
+        LSTransfer.lsGet = LS.Str;
         foreach (string name in names)
         {
             DATA.LoadConfigData(name, Path.Combine(Application.streamingAssetsPath, "Config/data/" + name + ".dat"));
