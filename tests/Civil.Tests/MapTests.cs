@@ -63,11 +63,8 @@ public class MapTests
     // The tables the map ships, as DeployDataLoader loads them.
     static void LoadTables(params string[] names)
     {
-        // Launcher points the tables' texts at LS.Str, which gives an untranslated key back as is.
-        if (LSTransfer.lsGet == null)
-        {
-            LSTransfer.lsGet = name => name;
-        }
+        // As Launcher does: the tables' texts through LS, which gives an untranslated key back.
+        LSTransfer.lsGet = LS.Str;
         foreach (string name in names)
         {
             DATA.LoadConfigData(name, Path.Combine(Application.streamingAssetsPath, "Config/data/" + name + ".dat"));
@@ -231,6 +228,31 @@ public class MapTests
             }
             Assert.True(map.CityGroupDictionary[102].IsOpen);
             Assert.True(map.CityDictionary[4].IsOpen);
+        }
+        finally
+        {
+            StopServer(server);
+        }
+    }
+
+    [Fact]
+    public void RoadsBetweenOpenCitiesTakeTheShortestWay()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            GetCity();
+            CityMapManager.Instance.InitMap();
+
+            // Ashford to Caldera: over Brenmoor (10 + 12) rather than the direct road (30).
+            Assert.Equal(new[] { "1", "2" }, CityMapManager.Instance.FindWayStrings(1, 3));
+            bool isNormal;
+            Assert.Equal(2, CityMapManager.Instance.FindWayPoints("2", "3", out isNormal).WayPoints.id);
+            Assert.True(isNormal);
+            Assert.Equal(2, CityMapManager.Instance.FindWayPoints(3, 2, out isNormal).WayPoints.id);
+            Assert.False(isNormal);
+            // Dunmere's group is still under the fog: no road leads there.
+            Assert.Null(CityMapManager.Instance.FindWayPoints(3, 4, out isNormal));
         }
         finally
         {
