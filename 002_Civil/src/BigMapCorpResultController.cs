@@ -251,7 +251,7 @@ public class BigMapCorpResultController : SimplyResult
 
         UISprite ItemIcon = go.transform.FindChild("ItemIcon").GetComponent<UISprite>();
 
-        bool isHero = vo.GetCardType() == CardDataType.Hero;
+        bool isHero = vo.GetCardType() == CardDataType.Skill;
         AtlasType atlasType = isHero ? AtlasType.Role : AtlasType.Soldier;
         SpriteProxy.SetSpriteProxy(ItemIcon, atlasType);
         // Card art is forced to 90x90 to fit the reward frame.

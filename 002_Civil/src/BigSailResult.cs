@@ -165,7 +165,7 @@ public class BigSailResult : MonoBehaviour
 		ApplicationGlobal.gameController.LastSceneWindow = WindowResId.StrategosPanel;
 
         SingletonMono<GameController>.Instance.EnterScene(
-            SceneDefinition.World,
+            SceneDefinition.sdBigMap,
             null,
             LoadType.BlackCurtain, false);
         Close();
@@ -179,7 +179,7 @@ public class BigSailResult : MonoBehaviour
 		WindowQueueManager.Instance.Clear ();
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.CardPanel;
         SingletonMono<GameController>.Instance.EnterScene(
-            SceneDefinition.World,
+            SceneDefinition.sdBigMap,
             null,
             LoadType.BlackCurtain, false);
             Close();
@@ -273,7 +273,7 @@ public class BigSailResult : MonoBehaviour
 		else {
 			AudioManager.Play (AudioEnum.Audio_Close_Button_Click);
 			ApplicationGlobal.gameController.EnterScene (
-				SceneDefinition.World,
+				SceneDefinition.sdBigMap,
 				null,
 				LoadType.BlackCurtain, false);
 			this.Close ();

@@ -348,7 +348,7 @@ public class RoleCardItem : MonoBehaviour
         // and stars still come from the viewed player's card.
         CardVO newVo = GlobalData.PlayerVo.GetCardVoByModelId(cardVo.CardModelId);
         
-        bool isCard = newVo.FixedData.CardType == CardDataType.Card;
+        bool isCard = newVo.FixedData.CardType == CardDataType.Troop;
         AtlasType iconAtlasType = isCard ? AtlasType.Card : AtlasType.Armament;
         SpriteProxy.SetSpriteProxy(cardIcon,iconAtlasType);
         cardIcon.spriteName = newVo.FixedData.CardId.ToString();

@@ -80,7 +80,7 @@ public class ContestDicePanel : WindowControl
     /// </summary>
     private void CloseFightScene()
     {
-        SingletonMono<GameController>.Instance.EnterScene(SceneDefinition.MainCity, null, LoadType.Normal, false);
+        SingletonMono<GameController>.Instance.EnterScene(SceneDefinition.sdBigMap, null, LoadType.ltNormal, false);
         Messenger.Broadcast(GameEvent.ExitFightScene.ToString());
     }
 

@@ -106,7 +106,7 @@ public class GangHoldMercenaryItem : WindowControl
             privision.color = Color.white;
         }
       
-        bool isMerc = cardVo.FixedData.CardType == CardDataType.SOLDIER;
+        bool isMerc = cardVo.FixedData.CardType == CardDataType.Troop;
         AtlasType atlasType = isMerc ? AtlasType.Icon : AtlasType.HeroIcon;
         SpriteProxy.SetSpriteProxy(spriteIcon, atlasType); //设置图标图集
         spriteFrame.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6(cardVo.CardQuality);

@@ -50,7 +50,7 @@ public class GangHoldMercenaryPanel : JallavanDialogBase
         }
         // Each OrderByDescending replaces the order before it, so only the last key, quality,
         // decides the final order.
-        List<CardVO> ownList = GlobalData.PlayerVo.GetCardsList().Where(v0 => v0.FixedData.CardType == Civil.Const.CardDataType.SOLDIER && v0.CardAcquire == 1).OrderByDescending(v1 => v1.CardModelId).OrderByDescending(v2 => v2.CardStar).OrderByDescending(v3=>v3.CardlastQuality).OrderByDescending(v4=>v4.CardQuality).ToList();
+        List<CardVO> ownList = GlobalData.PlayerVo.GetCardsList().Where(v0 => v0.FixedData.CardType == Civil.Const.CardDataType.Troop && v0.CardAcquire == 1).OrderByDescending(v1 => v1.CardModelId).OrderByDescending(v2 => v2.CardStar).OrderByDescending(v3=>v3.CardlastQuality).OrderByDescending(v4=>v4.CardQuality).ToList();
         // The template must be active while children are cloned from it, then it is hidden again
         // so it is not shown as a card.
         cardItemObj.gameObject.SetActive(true);

@@ -45,7 +45,7 @@ public class GangMercenaryItem : WindowControl
         {
             mercenaryVo.CardModelId = mercenaryVo.FixedData.CardId;
         }
-        bool isMerc = mercenaryVo.FixedData.CardType == CardDataType.SOLDIER;
+        bool isMerc = mercenaryVo.FixedData.CardType == CardDataType.Troop;
         AtlasType atlasType = isMerc ? AtlasType.Icon : AtlasType.HeroIcon;
         SpriteProxy.SetSpriteProxy(spriteIcon, atlasType); //设置图标图集
         lblNum.text = mercenaryVo.FixedData.Provision.ToString();//需求军队

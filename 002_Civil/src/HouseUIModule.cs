@@ -290,7 +290,7 @@ public class HouseUIModule : WindowLayerBase
         {
             AudioPlayer.instance.PlayBackgroundMusic(data.city_background_audio.ToString());
         }
-        GameController.Instance.EnterScene(SceneDefinition.CitySystem);
+        GameController.Instance.EnterScene(SceneDefinition.sdBigMap);
     }
 
     void OnStoreClick(GameObject obj)

@@ -453,7 +453,7 @@ public class MainUIButton : WindowControl
         // OpenShop is cleared before entering the house scene, so the scene opens in its normal
         // view.
         GlobalData.HouseDataMng.OpenShop = false;
-        ApplicationGlobal.gameController.EnterScene(SceneDefinition.HOUSE_DOWN_INSTANCE_SCENE);
+        ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdHomestead);
     }
 
     /// <summary>

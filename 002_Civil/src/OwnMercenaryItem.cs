@@ -221,7 +221,7 @@ public class OwnMercenaryItem : WindowControl
         if (mercenaryVo.CardModelId == 0)
             mercenaryVo.CardModelId = mercenaryVo.FixedData.CardId;
 
-        bool isHero = mercenaryVo.FixedData.CardType.Equals(CardDataType.Hero);//是否是武将
+        bool isHero = mercenaryVo.FixedData.CardType.Equals(CardDataType.Skill);//是否是武将
 
         AtlasType iconType = isHero ? AtlasType.Hero : AtlasType.Soldier;
         SpriteProxy.SetSpriteProxy(spriteIcon, iconType);

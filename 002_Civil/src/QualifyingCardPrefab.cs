@@ -70,7 +70,7 @@ public class QualifyingCardPrefab : ScriptBehaviour
         lblCost.text = Cardvo.FixedData.Provision.ToString();
 
         CardDataType cardType = Cardvo.GetCardType();
-        bool isCardType = cardType == CardDataType.TROOPS;
+        bool isCardType = cardType == CardDataType.Troop;
         // Troop cards use the CARD_LARGE atlas and every other card type uses CARD_I_LARGE; the
         // sprite name is the card id in either atlas.
         AtlasType atlasType = isCardType ? AtlasType.CARD_LARGE : AtlasType.CARD_I_LARGE;

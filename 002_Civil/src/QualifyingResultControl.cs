@@ -316,7 +316,7 @@ public class QualifyingResultControl : SimplyResult
 		// of SetDataEffect, on a loss at once.
 		if (!isCanClick) return;
         AudioManager.Play(AudioEnum.Audio_Close_Button_Click);
-        ApplicationGlobal.gameController.EnterScene(SceneDefinition.Town);
+        ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBigMap);
 		ClosePanel();
 	}
 

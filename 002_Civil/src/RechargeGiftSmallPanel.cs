@@ -37,7 +37,7 @@ public class RechargeGiftSmallPanel : WindowControl
         {
             return;
         }
-        if (ApplicationGlobal.gameController.sceneDefinition != SceneDefinition.gameScene)
+        if (ApplicationGlobal.gameController.sceneDefinition != SceneDefinition.sdBigMap)
         {
             return;
         }

@@ -151,7 +151,7 @@ public class ScoopDiamondResult : MonoBehaviour {
     {
         AudioManager.Play(AudioEnum.Audio_Close_Button_Click);
         // Leaves the battle for the world map before broadcasting the end of battle.
-        SingletonMono<GameController>.Instance.EnterScene(SceneDefinition.WorldMapScene);
+        SingletonMono<GameController>.Instance.EnterScene(SceneDefinition.sdBigMap);
         Close();
     }
 

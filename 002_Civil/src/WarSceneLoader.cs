@@ -67,7 +67,7 @@ public class WarSceneLoader : SceneLoader
                 CardVO card = CardList[i] as CardVO;
                 // Only troop cards have models. Entries that are not CardVO, or that lack fixed
                 // data, are skipped.
-                if ( card == null || card.FixedData == null || card.FixedData.CardType != CardDataType.TYPE_TROOP )
+                if ( card == null || card.FixedData == null || card.FixedData.CardType != CardDataType.Troop )
                     continue;
 
                 sceneListLoader.PutWaitLoad(ResPath.TroopModelPath + card.FixedData.TroopModelId);

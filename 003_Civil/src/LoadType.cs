@@ -6,4 +6,6 @@ public enum LoadType
 {
 	ltNormal = 0,
 	ltPvp = 1,
+	// Values the callers use that the type lacked
+	BlackCurtain = 2,
 }
