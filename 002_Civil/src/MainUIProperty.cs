@@ -367,9 +367,9 @@ public class MainUIProperty : WindowLayerBase
 
         if (growMissionVO != null)
         {
-            // A growth mission in the commit state gets the finished title. Every other state gets
+            // A growth mission whose reward waits gets the finished title. Every other state gets
             // the unfinished title.
-            if (growMissionVO.State == GrowMissionState.COMMIT)
+            if (growMissionVO.State == GrowMissionState.Reward)
             {
                 currentGrowTitleLabel.text = LS.Str("bigMapModule_growFinish"); ;
             }

@@ -32,9 +32,14 @@ public class ScriptManager : SingletonMono<ScriptManager>
         }
     }
 
+    /// <summary>
+    /// Called once the hot update is done: from then on scripts are read from the Lua folder it
+    /// left (ResPath.LuaDir), through LuaFileCache, under that path.
+    /// </summary>
     public void SetPath(string path)
     {
         scriptPath = path ?? string.Empty;
+        LuaState.loaderDelegate = fn => LuaFileCache.Instance.LoadFile(ResPath.LuaDir + "/" + fn.Replace('.', '/') + ".lua");
     }
 
     /// <summary>

@@ -97,6 +97,12 @@ namespace SLua
         public static void pushValue(IntPtr l, LuaCSFunction f) { pushVar(l, f); }
         public static void pushValue(IntPtr l, LuaVar v) { pushVar(l, v); }
         public static void pushValue(IntPtr l, object o) { pushVar(l, o); }
+        /// <summary>An engine object: a destroyed one is nil, as Unity's == null sees it.</summary>
+        public static void pushValue(IntPtr l, UnityEngine.Object o)
+        {
+            if (o == null) LuaDLL.lua_pushnil(l);
+            else pushVar(l, o);
+        }
 
         public static void pushEnum(IntPtr l, int e) { LuaDLL.lua_pushnumber(l, e); }
 

@@ -3,17 +3,21 @@ using System;
 namespace SLua
 {
     /// <summary>
-    /// The engine types bound to Lua, registered before the others (LuaScriptBinder). The game's
-    /// scripts reach the engine only through the game's own bound classes, so the list is empty.
+    /// The engine types bound to Lua, registered before the others (LuaScriptBinder): those the
+    /// login screen's scripts use (an object, its transform and components).
     /// </summary>
     [LuaBinder(0)]
     public class BindUnity
     {
-        public static int Steps = 0;
+        public static int Steps = 4;
 
         public static Action<IntPtr>[] GetBindList()
         {
             Action<IntPtr>[] list = {
+                                        Lua_UnityEngine_Object.reg,
+                                        Lua_UnityEngine_Component.reg,
+                                        Lua_UnityEngine_GameObject.reg,
+                                        Lua_UnityEngine_Transform.reg,
                                     };
             return list;
         }
