@@ -17,31 +17,31 @@ public class FriendController : BaseDataModel
 
     public void Init()
     {
-        this.NetService.Add(20096077, OnGCFriend);
-        this.NetService.Add(20096085, OnGCFriendAdd);
-        this.NetService.Add(20096088, OnGCFriendAddAgree);
-        this.NetService.Add(20096093, OnGCFriendAddList);
-        this.NetService.Add(20096086, OnGCFriendAddPush);
-        this.NetService.Add(20096090, OnGCFriendAddRefuse);
-        this.NetService.Add(20096091, OnGCFriendAddRefusePush);
-        this.NetService.Add(20096095, OnGCFriendClearAddList);
-        this.NetService.Add(20096118, OnGCFriendFind);
-        this.NetService.Add(20096083, OnGCFriendLineDown);
-        this.NetService.Add(20096082, OnGCFriendLineOn);
-        this.NetService.Add(20096100, OnGCFriendPvp);
-        this.NetService.Add(20096106, OnGCFriendPvpAgree);
-        this.NetService.Add(20096107, OnGCFriendPvpAgreePush);
-        this.NetService.Add(20096114, OnGCFriendPvpAllRefuse);
-        this.NetService.Add(20096103, OnGCFriendPvpFeedback);
-        this.NetService.Add(20096104, OnGCFriendPvpFeedbackPush);
-        this.NetService.Add(20096101, OnGCFriendPvpPush);
-        this.NetService.Add(20096111, OnGCFriendPvpRefuse);
-        this.NetService.Add(20096112, OnGCFriendPvpRefusePush);
-        this.NetService.Add(20096097, OnGCFriendRemove);
-        this.NetService.Add(20096098, OnGCFriendRemovePush);
-        this.NetService.Add(20096121, OnGCFriendUpperLimit);
-        this.NetService.Add(20096108, OnGCPvpStart);
-        this.NetService.Add(20096079, OnGCFriendRecommand);
+        NetService.Add(20096077, OnGCFriend);
+        NetService.Add(20096085, OnGCFriendAdd);
+        NetService.Add(20096088, OnGCFriendAddAgree);
+        NetService.Add(20096093, OnGCFriendAddList);
+        NetService.Add(20096086, OnGCFriendAddPush);
+        NetService.Add(20096090, OnGCFriendAddRefuse);
+        NetService.Add(20096091, OnGCFriendAddRefusePush);
+        NetService.Add(20096095, OnGCFriendClearAddList);
+        NetService.Add(20096118, OnGCFriendFind);
+        NetService.Add(20096083, OnGCFriendLineDown);
+        NetService.Add(20096082, OnGCFriendLineOn);
+        NetService.Add(20096100, OnGCFriendPvp);
+        NetService.Add(20096106, OnGCFriendPvpAgree);
+        NetService.Add(20096107, OnGCFriendPvpAgreePush);
+        NetService.Add(20096114, OnGCFriendPvpAllRefuse);
+        NetService.Add(20096103, OnGCFriendPvpFeedback);
+        NetService.Add(20096104, OnGCFriendPvpFeedbackPush);
+        NetService.Add(20096101, OnGCFriendPvpPush);
+        NetService.Add(20096111, OnGCFriendPvpRefuse);
+        NetService.Add(20096112, OnGCFriendPvpRefusePush);
+        NetService.Add(20096097, OnGCFriendRemove);
+        NetService.Add(20096098, OnGCFriendRemovePush);
+        NetService.Add(20096121, OnGCFriendUpperLimit);
+        NetService.Add(20096108, OnGCPvpStart);
+        NetService.Add(20096079, OnGCFriendRecommand);
         NetService.Add(20096125, OnGCFriendApplyAgreeAll);
         NetService.Add(20096126, OnGCFriendAgreeAll);
 
