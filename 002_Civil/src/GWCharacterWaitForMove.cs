@@ -30,7 +30,7 @@ public class GWCharacterWaitForMove
 
         // Only an idle character may start moving; any other state keeps the current walk or
         // action going.
-        if (charInfo.state != GangWarMoveState.IDLE)
+        if (charInfo.state != GangWarMoveState.Idle)
         {
             return;
         }

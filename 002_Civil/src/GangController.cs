@@ -1,6 +1,6 @@
 using System;
-using Config;
 using UnityEngine;
+using Net.Package;
 using Civil.Data.Scene;
 
 /// <summary>
@@ -1534,7 +1534,7 @@ public class GangController : BaseDataModel
     {
         // This one is static, unlike the other senders, so it can be called without Instance.
         var c = new C2062_CG_GANG_WAR_START_FIGHT_1011();
-        NetService.Send(c);
+        global::NetService.Send(c);
     }
 
     /// <summary>

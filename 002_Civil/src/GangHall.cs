@@ -219,17 +219,17 @@ public class GangHall : WindowControl
                 gangMainPanel.HideGangEffect();
                 break;
             //报名截止
-            case GangWarBattleState.GangWarStateApplyAgreed:
+            case GangWarBattleState.BaomingJieshu:
                 labelGangWarNotice.text = GlobalData.GangDataMng.GangLogDic[11];
                 gangMainPanel.HideGangEffect();
                 break;
             //报名期
-            case GangWarBattleState.GangWarStateApply:
+            case GangWarBattleState.Baoming:
                 labelGangWarNotice.text = GlobalData.GangDataMng.GangLogDic[12];
                 gangMainPanel.ShowGangEffect(isApply);
                 break;
             //帮会战开启
-            case GangWarBattleState.GangWarStateWar:
+            case GangWarBattleState.Zhandou:
                 labelGangWarNotice.text = GlobalData.GangDataMng.GangLogDic[13].Replace("{LEVEL}", gangLevelEnv.val);
                 gangMainPanel.HideGangEffect();
                 break;

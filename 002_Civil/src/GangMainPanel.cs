@@ -116,7 +116,7 @@ public class GangMainPanel : JallavanDialogBase {
 	    if (GlobalData.GangDataMng.isGoToGangWar)
 	    {
 			GangWar gangWar= WindowStack.Instance.OpenWindow(WindowResId.GangWarPanel, this, false) as GangWar;
-	        gangWar.Show(GangWarBattleState.GangWarAction, true);
+	        gangWar.Show(GangWarBattleState.Zhandou, true);
 	    }
 
 		UIEventListener.Get(toggleLevelUp.gameObject).onClick = this.OnLevelUpClick;
@@ -261,7 +261,7 @@ public class GangMainPanel : JallavanDialogBase {
         {
 
             //报名期
-            case GangWarBattleState.GangWarApply:
+            case GangWarBattleState.Baoming:
                 if (gw != null)
                 {
                     WindowStack.Instance.CloseWindow(WindowResId.GangWarSignUpPanel);
@@ -270,12 +270,12 @@ public class GangMainPanel : JallavanDialogBase {
                     WindowStack.Instance.OpenWindow(WindowResId.GangWarSignUpPanel, this.gangPanel, false) as GangWarSignUp;
                 // In the apply stage the second SetState argument is false; the match, action and
                 // leave stages pass true.
-                gangWarSignUp.SetState(isApply, false, GangWarBattleState.GangWarApply);
+                gangWarSignUp.SetState(isApply, false, GangWarBattleState.Baoming);
                 HideGangEffect();
                 break;
 
           //匹配期
-            case GangWarBattleState.GangWarMatch:
+            case GangWarBattleState.BaomingJieshu:
 
                 if (gw != null)
                 {
@@ -283,13 +283,13 @@ public class GangMainPanel : JallavanDialogBase {
                 }
                 gangWarSignUp =
                     WindowStack.Instance.OpenWindow(WindowResId.GangWarSignUpPanel, this.gangPanel, false) as GangWarSignUp;
-                gangWarSignUp.SetState(isApply, true, GangWarBattleState.GangWarMatch);
+                gangWarSignUp.SetState(isApply, true, GangWarBattleState.BaomingJieshu);
                 HideGangEffect();
                 break;
 
 
             //讨伐期间
-            case GangWarBattleState.GangWarAction:
+            case GangWarBattleState.Zhandou:
                 // isApply decides what the action stage shows: true opens the war window, false
                 // opens the sign-up window in its action state.
                 if (isApply)
@@ -317,12 +317,12 @@ public class GangMainPanel : JallavanDialogBase {
                     }
                     gangWarSignUp =
                     WindowStack.Instance.OpenWindow(WindowResId.GangWarSignUpPanel, this.gangPanel, false) as GangWarSignUp;
-                    gangWarSignUp.SetState(false, true, GangWarBattleState.GangWarAction);
+                    gangWarSignUp.SetState(false, true, GangWarBattleState.Zhandou);
                     HideGangEffect();
                 }
                 break;
             //离开期间
-            case GangWarBattleState.GangWarLeave:
+            case GangWarBattleState.ZhandouJieShu:
                 // When IsLeaveTime is 1 the leave stage opens nothing and leaves any open windows
                 // as they are.
                 if (GlobalData.GangDataMng.IsLeaveTime == 1)
@@ -335,7 +335,7 @@ public class GangMainPanel : JallavanDialogBase {
                 }
                 gangWarSignUp =
                     WindowStack.Instance.OpenWindow(WindowResId.GangWarSignUpPanel, this.gangPanel, false) as GangWarSignUp;
-                gangWarSignUp.SetState(false, true, GangWarBattleState.GangWarLeave);
+                gangWarSignUp.SetState(false, true, GangWarBattleState.ZhandouJieShu);
                 HideGangEffect();
                 break;
 

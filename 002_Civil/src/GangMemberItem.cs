@@ -96,7 +96,7 @@ public class GangMemberItem : WindowControl {
             labelDissolve.gameObject.SetActive(false);
 
             GangMyVo g = GlobalData.GangDataMng.GetGangInfo();
-            if ((GangJob)g.Job == GangJob.tuanzhang)
+            if ((GangJob)g.Job == GangJob.gjHuiZhang)
             {
                 labelSetting.text = LS.Str("gang_jiesangonghui");
             }
@@ -171,7 +171,7 @@ public class GangMemberItem : WindowControl {
         {
             GangMyVo g = GlobalData.GangDataMng.GetGangInfo();
  
-            if ((GangJob)g.Job == GangJob.tuanzhang)
+            if ((GangJob)g.Job == GangJob.gjHuiZhang)
             {
                 // A DismissTime above 0 means a dismissal is pending, so the leader's press
                 // cancels it instead of asking again.
@@ -262,15 +262,15 @@ public class GangMemberItem : WindowControl {
         //设置职位
         switch ((GangJob)member.MemberJob)
         {
-            case GangJob.tuanyuan:
+            case GangJob.gjHuiYuan:
                 spriteJob.color = Color.black;
                 spriteJob.spriteName = "Picture-gonghui-b";
                 break;
-            case GangJob.daotang:
+            case GangJob.gjFuHuiZhang:
                 spriteJob.color = Color.white;
                 spriteJob.spriteName = "Picture-gonghui-c";
                 break;
-            case GangJob.tuanzhang:
+            case GangJob.gjHuiZhang:
                 spriteJob.color = Color.white;
                 spriteJob.spriteName =  "Picture-gonghui";
                 break;
@@ -286,7 +286,7 @@ public class GangMemberItem : WindowControl {
         characterIcon.spriteName = Util.Instance.GetPlayerIcon(member.CharacterIconId);
 
         //设置阶级
-        QualifyingVo qVo = GlobalData.QualifyingMng.GetQualifyingVoByScore(member.Score);
+        Civil.Data.Conq.QualifyingVo qVo = GlobalData.QualifyingMng.GetQualifyingVoByScore(member.Score);
         if (qVo != null)
         {
             textureRankIcon.spriteName = qVo.Icon.ToString();
@@ -356,7 +356,7 @@ public class GangMemberItem : WindowControl {
 
                     // When no set button is visible, the worship button takes the set button's
                     // right slot so no gap is left.
-                    if ((GangJob)myGangInfo.Job == GangJob.tuanyuan || !setBtn.activeSelf)
+                    if ((GangJob)myGangInfo.Job == GangJob.gjHuiYuan || !setBtn.activeSelf)
                     {
                         worshipBtn.transform.localPosition = rightPosition;
                     }
@@ -469,16 +469,16 @@ public class GangMemberItem : WindowControl {
         {
 
             //团长可以 任命副团长 团员 设置界面 踢除
-            case GangJob.tuanzhang:
+            case GangJob.gjHuiZhang:
                 setBtn.SetActive(true);
                 break;
 
             //副团长可以 任命团员 设置界面 踢除
-            case GangJob.daotang:
+            case GangJob.gjFuHuiZhang:
 
                 GangJob toJob = (GangJob)gangMemberVo.MemberJob;
 			
-                if (toJob == GangJob.tuanzhang || toJob == GangJob.daotang)
+                if (toJob == GangJob.gjHuiZhang || toJob == GangJob.gjFuHuiZhang)
                 {
                     setBtn.SetActive(false);
                 }
@@ -489,7 +489,7 @@ public class GangMemberItem : WindowControl {
                 break;
 
             //团员不可以显示设置按钮
-            case GangJob.tuanyuan:
+            case GangJob.gjHuiYuan:
                 setBtn.SetActive(false);
                 break;
             default:
@@ -504,7 +504,7 @@ public class GangMemberItem : WindowControl {
         {
 
             //团长显示 解散公会 取消解散
-            case GangJob.tuanzhang:
+            case GangJob.gjHuiZhang:
 
                 if (gangMyVo.DismissTime > 0)
                 {
@@ -517,13 +517,13 @@ public class GangMemberItem : WindowControl {
                 break;
 
             //副团长可以显示退出公会
-            case GangJob.daotang:
+            case GangJob.gjFuHuiZhang:
 
                 str = LS.Str("gang_tuichugonghui");
                 break;
 
             //团员可以退出公会
-            case GangJob.tuanyuan:
+            case GangJob.gjHuiYuan:
                str = LS.Str("gang_tuichugonghui");
                 break;
             // An unknown job falls back to the "leave guild" text.

@@ -121,7 +121,7 @@ public class GangMemberPanel : JallavanDialogBase
         // Job value 0 is promoted to 怀帮; every other job value is demoted to 兄弟.
         if (memberVo.MemberJob == 0)
         {
-            job = GangJob.怀帮;
+            job = GangJob.gjFuHuiZhang;
             ApplicationGlobal.alert.Alert.ShowTwoButtonWin(string.Format(LS.Str("gang_shengweifhz"), memberVo.MemberName), delegate()
             {
                 GangController.Instance.CG_APPOINT(memberVo.MemberId, (byte)job);
@@ -129,7 +129,7 @@ public class GangMemberPanel : JallavanDialogBase
         }
         else
         {
-            job = GangJob.兄弟;
+            job = GangJob.gjHuiYuan;
             ApplicationGlobal.alert.Alert.ShowTwoButtonWin(string.Format(LS.Str("gang_jiangweipthyts"), memberVo.MemberName), delegate()
             {
                 GangController.Instance.CG_APPOINT(memberVo.MemberId, (byte)job);
@@ -153,7 +153,7 @@ public class GangMemberPanel : JallavanDialogBase
 
     private void HandoutBtnClick(GameObject go)
     {
-        GangJob job = GangJob.会长;
+        GangJob job = GangJob.gjHuiZhang;
         // Unlike the other handlers there is no null check here; it relies on the button only
         // being reachable after OnShowView set memberVo.
         ApplicationGlobal.alert.Alert.ShowTwoButtonWin(string.Format(LS.Str("gang_huizhangzrts"), memberVo.MemberName), delegate()
@@ -175,27 +175,27 @@ public class GangMemberPanel : JallavanDialogBase
         var job = (GangJob)GlobalData.GangDataMng.GetGangInfo().Job;
         switch (job)
         {
-            case GangJob.会长:
+            case GangJob.gjHuiZhang:
                 containerWithThree.SetActive(true);
                 // The change label only changes for targets whose job is 怀帮 or 兄弟; for any other
                 // job it keeps its previous text.
                 GangJob vojob = (GangJob)memberVo.MemberJob;
                 switch (vojob)
                 {
-                    case GangJob.怀帮:
+                    case GangJob.gjFuHuiZhang:
                         changeLabel.text = LS.Str("gang_jwhy");
                         break;
-                    case GangJob.兄弟:
+                    case GangJob.gjHuiYuan:
                         changeLabel.text = LS.Str("gang_sfuhuizhang");
                         break;
                     default:
                         break;
                 }
                 break;
-            case GangJob.怀帮:
+            case GangJob.gjFuHuiZhang:
                 containerWithOne.SetActive(true);
                 break;
-            case GangJob.兄弟:
+            case GangJob.gjHuiYuan:
 
                 break;
             default:

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic; 
 using UnityEngine; 
 using Civil.Data.Conq; 
-using DestMath; 
-using Config; 
 
 /// <summary>
 /// Window listing other guilds, highest level first; it is refilled from the server reply and

@@ -98,7 +98,7 @@ public class GangRequestItem : WindowControl
 
             // Ordinary members see requests without the accept and refuse buttons. The buttons are
             // only ever hidden, never shown again, so a reused row keeps them hidden.
-            if (GlobalData.GangDataMng.GetGangInfo().Job == (int)GangJobEnum.Normal)
+            if (GlobalData.GangDataMng.GetGangInfo().Job == (int)GangJob.gjHuiYuan)
             {
                 HideCntrolBtn();
             }

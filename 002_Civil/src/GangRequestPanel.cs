@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using Net.Package;
 
 /// <summary>
 /// Lists pending join requests. The data comes from SetRequesetVO and is drawn by OnRequestView, so

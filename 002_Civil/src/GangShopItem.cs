@@ -77,7 +77,7 @@ public class GangShopItem : CommonItem
 
     public void ShowSuccessTip()
     {
-        MoveUpTip.Show(buyBtn.gameObject, itemObj);
+        MoveUpTip.Show(buyBtn.gameObject, itemObj, string.Empty);
     }
     
     public void OnSetItemData(Gang_shopData vo)

@@ -122,7 +122,7 @@ public class GangShopPanel : JallavanDialogBase
             return;
         }
 
-        Dictionary<int, object> shopList = DATA.GetItemsByFilename("gang_shop");
+        Dictionary<int, object> shopList = DATA.GetItemsByFilename("gang_shop") as Dictionary<int, object>;
 
         Dictionary<int, object>.Enumerator it = shopList.GetEnumerator();
 

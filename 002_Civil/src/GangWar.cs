@@ -1,7 +1,5 @@
-using DestMath;
 using System.Collections.Generic;
 using UnityEngine;
-using Config;
 
 /// <summary>
 /// Window for the guild battle scene. It registers handlers for the battle protocols on Initialize
@@ -98,7 +96,7 @@ public class GangWar : DomamolDialogBase
         {
             isChange = false;
             if (chatPanel != null)
-                chatPanel.PlayTween(false, ChannelType.GANG);
+                chatPanel.PlayTween(false, ChannelType.ChannelGang);
         }
     }
 
@@ -108,7 +106,7 @@ public class GangWar : DomamolDialogBase
     /// </summary>
     private void GangWarUpdate()
     {
-        if (BattleState == GangWarBattleState.Complete)
+        if (BattleState == GangWarBattleState.ZhandouJieShu)
             return;
 
         // Guards against a second call in the same frame adding deltaTime twice.
@@ -140,7 +138,7 @@ public class GangWar : DomamolDialogBase
         GangWarSyncInfo syncInfo = GlobalData.GangDataMng.gangWarInfo;
 
         main.SetScore(syncInfo.gangScore, syncInfo.score);
-        if (BattleState == GangWarBattleState.FightBegan)
+        if (BattleState == GangWarBattleState.Zhandou)
             UpdatePlayerLoc();
 
         map.SetListData(syncInfo.gangWarPointList);
@@ -191,7 +189,7 @@ public class GangWar : DomamolDialogBase
         // Reopens the guild battle view in Prepare state only when the guild panel asked for it.
         if (gangmain.isRequestOpenGangWar)
         {
-            gangmain.OpenGangWar(GangWarBattleState.Prepare, false);
+            gangmain.OpenGangWar(GangWarBattleState.Zhandou, false);
         }
     }
 
@@ -207,7 +205,7 @@ public class GangWar : DomamolDialogBase
         // Puts the chat panel back only if this window slid it out.
         if (isChange && chatPanel != null)
         {
-            chatPanel.PlayTween(false, ChannelType.GANG);
+            chatPanel.PlayTween(false, ChannelType.ChannelGang);
             isChange = false;
         }
 
@@ -254,13 +252,13 @@ public class GangWar : DomamolDialogBase
     {
         if (chatPanel != null)
         {
-            GlobalData.Chatvo.CurrentChannelType = ChannelType.GANG;
+            GlobalData.Chatvo.CurrentChannelType = ChannelType.ChannelGang;
             // Records that this window slid out the chat, so ChangeLayer and CloseButtonClick know
             // to slide it back.
             if (!isChange)
                 isChange = true;
 
-            chatPanel.PlayTween(true, ChannelType.GANG);
+            chatPanel.PlayTween(true, ChannelType.ChannelGang);
         }
     }
 
@@ -349,7 +347,7 @@ public class GangWar : DomamolDialogBase
 
     public void Show(GangWarBattleState state, bool isBaoming)
     {
-        if (state == GangWarBattleState.FightBegan)
+        if (state == GangWarBattleState.Zhandou)
         {//战斗准备阶段
             // A new fight resets the Complete counter, so the end banner can show again when this
             // fight ends.
@@ -357,7 +355,7 @@ public class GangWar : DomamolDialogBase
             ShowZhandouJieduan(isBaoming);
             BattleState = state;
         }
-        else if (state == GangWarBattleState.Complete)
+        else if (state == GangWarBattleState.ZhandouJieShu)
         {
             enterCountWhenOver++;
             ZhandouJieShu(isBaoming);

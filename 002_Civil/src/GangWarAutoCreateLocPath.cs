@@ -1,5 +1,4 @@
 using UnityEngine;
-using DestMath;
 using System;
 using System.Collections.Generic;
 using System.IO;

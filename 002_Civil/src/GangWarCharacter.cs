@@ -1,5 +1,4 @@
 using UnityEngine;
-using Config;
 
 /// <summary>
 /// Map marker that shows a rendered role model on a texture and turns it to face one of eight

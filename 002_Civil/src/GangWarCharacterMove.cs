@@ -65,13 +65,13 @@ public class GangWarCharacterMove : MonoBehaviour
             case GangWarMoveState.Idle:
                 idleState.OnUpdate();
                 break;
-            case GangWarMoveState.WaitForMove:
+            case GangWarMoveState.WaitForMoveResponse:
                 waitForMoveState.OnUpdate();
                 break;
             case GangWarMoveState.Moving:
                 movingState.OnUpdate();
                 break;
-            case GangWarMoveState.WaitForEnter:
+            case GangWarMoveState.WaitForEnterResponse:
                 waitForEnterState.OnUpdate();
                 break;
         }
@@ -120,7 +120,7 @@ public class GangWarCharacterMove : MonoBehaviour
     #region waitForMove state
     public void EnterWaitForMove()
     {
-        SetState(GangWarMoveState.WaitForMove);
+        SetState(GangWarMoveState.WaitForMoveResponse);
         waitForMoveState.Enter();
         GangWarCharacterInfo info = GlobalData.GangDataMng.gangWarInfo.characterInfo;
 
@@ -147,7 +147,7 @@ public class GangWarCharacterMove : MonoBehaviour
 
     public void EnterWaitForEnter()
     {
-        SetState(GangWarMoveState.WaitForEnter);
+        SetState(GangWarMoveState.WaitForEnterResponse);
         waitForEnterState.Enter();
         GangWarSyncInfo warInfo = GlobalData.GangDataMng.gangWarInfo;
         // Converts to the server's numbering before sending. The local index, not the converted
@@ -220,7 +220,7 @@ public class GangWarCharacterMove : MonoBehaviour
         GangWarCharacterInfo info = GlobalData.GangDataMng.gangWarInfo.characterInfo;
         GangWarMoveState state = info.state;
             info.desPoint = desPoint;
-            if (state == GangWarMoveState.WaitForMove)
+            if (state == GangWarMoveState.WaitForMoveResponse)
             {
                 EnterIdle();
             }
@@ -243,11 +243,11 @@ public class GangWarCharacterMove : MonoBehaviour
         {
             info.desPoint = info.nextLoc;
         }
-        else if (state == GangWarMoveState.WaitForMove)
+        else if (state == GangWarMoveState.WaitForMoveResponse)
         {
             ret = true;
         }
-        else if (state == GangWarMoveState.WaitForEnter)
+        else if (state == GangWarMoveState.WaitForEnterResponse)
         {
             info.desPoint = info.nextLoc;
         }
@@ -272,7 +272,7 @@ public class GangWarCharacterMove : MonoBehaviour
         GangWarCharacterInfo info = GlobalData.GangDataMng.gangWarInfo.characterInfo;
         // Point 0 confirms leaving the spawn point. Replies that arrive after the state has moved
         // on, or that name another point, are ignored.
-        if (pro.point == 0 && info.state == GangWarMoveState.WaitForMove)
+        if (pro.point == 0 && info.state == GangWarMoveState.WaitForMoveResponse)
         {
             GlobalData.GangDataMng.gangWarInfo.characterInfo.agreeMove = true;
         }
@@ -280,7 +280,7 @@ public class GangWarCharacterMove : MonoBehaviour
         {
             int point = pro.point - 1 + 2;
 
-            if (point == info.nextLoc && info.state == GangWarMoveState.WaitForMove)
+            if (point == info.nextLoc && info.state == GangWarMoveState.WaitForMoveResponse)
             {
                 info.agreeMove = true;
             }
@@ -310,7 +310,7 @@ public class GangWarCharacterMove : MonoBehaviour
 
         // Same point mapping and stale-reply check as the start-move reply, but gated on
         // WaitForEnter.
-        if (pro.point == 0 && info.state == GangWarMoveState.WaitForEnter)
+        if (pro.point == 0 && info.state == GangWarMoveState.WaitForEnterResponse)
         {
             info.agreeEnter = true;
         }
@@ -318,7 +318,7 @@ public class GangWarCharacterMove : MonoBehaviour
         {
             int point = pro.point - 1 + 2;
 
-            if (point == info.nextLoc && info.state == GangWarMoveState.WaitForEnter)
+            if (point == info.nextLoc && info.state == GangWarMoveState.WaitForEnterResponse)
             {
                 info.agreeEnter = true;
             }

@@ -29,7 +29,7 @@ public class GWCharacterIdle
     public void OnUpdate()
     {
         GangWarCharacterInfo curInfo = GlobalData.GangDataMng.gangWarInfo.characterInfo;
-        if (curInfo.state != GangWarMoveState.idle) return;
+        if (curInfo.state != GangWarMoveState.Idle) return;
 
         if (curInfo.desPoint == curInfo.curLoc)
         {
@@ -223,7 +223,7 @@ public class GWCharacterMoving
     public void OnUpdate()
     {
         GangWarCharacterInfo curInfo = GlobalData.GangDataMng.gangWarInfo.characterInfo;
-        if (curInfo.state != GangWarMoveState.moving) return;
+        if (curInfo.state != GangWarMoveState.Moving) return;
         
         if (MoveState_Moving_Points.Count == 0) return;
 
@@ -338,7 +338,7 @@ public class GWCharacterWaitForEnter
     public void OnUpdate()
     {
         GangWarCharacterInfo curInfo = GlobalData.GangDataMng.gangWarInfo.characterInfo;
-        if (curInfo.state != GangWarMoveState.wailForEnter)
+        if (curInfo.state != GangWarMoveState.WaitForEnterResponse)
         {
             return;
         }

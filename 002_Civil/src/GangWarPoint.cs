@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System;
 using System.Collections.Generic;
-using Config;
 
 public class GangWarPoint : MonoBehaviour
 {
@@ -361,8 +360,8 @@ public class GangWarPoint : MonoBehaviour
     void SetTopData()
     {
         GangMyVo vo = GlobalData.GangDataMng.GetGangInfo();
-        spAttack.gameObject.SetActive((vo.Job == ZhanMengZhiWu.ZhanZhang || vo.Job == ZhanMengZhiWu.FuZhanZhang) && warMap.isShowAttackBtn(index+2));//当前据点是否可攻击
-        spDefend.gameObject.SetActive((vo.Job == ZhanMengZhiWu.ZhanZhang || vo.Job == ZhanMengZhiWu.FuZhanZhang) && IsBelongMyGang());
+        spAttack.gameObject.SetActive((vo.Job == (int)GangJob.gjHuiZhang || vo.Job == (int)GangJob.gjFuHuiZhang) && warMap.isShowAttackBtn(index+2));//当前据点是否可攻击
+        spDefend.gameObject.SetActive((vo.Job == (int)GangJob.gjHuiZhang || vo.Job == (int)GangJob.gjFuHuiZhang) && IsBelongMyGang());
     }
 
     void PlayLockEffect(string name, Transform trans, float delayTime = 10, bool isAttack = false)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Config;
 using UnityEngine;
 
 /// <summary>
@@ -372,7 +371,7 @@ public class GangWarPointPanel : JallavanDialogBase
 			// The callback is static and stored globally, so it must not touch this panel's
 			// instance state.
 			GlobalData.StartFightFun = fightCallFun;
-			GameCommonValue.Battle = BattleType.BattleGangWar2062;
+			GameCommonValue.Battle = BattleType.GangWar;
 			WindowStack.Instance.OpenWindow (WindowResId.BattleLineupPanel, this, false);
 		}
 	}

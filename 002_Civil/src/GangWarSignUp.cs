@@ -101,7 +101,7 @@ public class GangWarSignUp : JallavanDialogBase {
     /// baomingJieShu marks sign-up as closed; an unsigned guild then gets blackened buttons, which
     /// OnClickSignUp reads as disabled.
     /// </summary>
-    public void SetState(bool isSign, bool baomingJieShu, GangWarBattleState battleState = GangWarBattleState.signUp)
+    public void SetState(bool isSign, bool baomingJieShu, GangWarBattleState battleState = GangWarBattleState.Baoming)
     {
         this.isSign = isSign;
         if (!isSign)
@@ -125,10 +125,10 @@ public class GangWarSignUp : JallavanDialogBase {
         // During or after the battle the hint text replaces the sign-up hint set above.
         switch (battleState)
         {
-            case GangWarBattleState.gaming:
+            case GangWarBattleState.Zhandou:
                 lblGangShow.text = LS.Str("gang_war07");
                 break;
-            case GangWarBattleState.end:
+            case GangWarBattleState.ZhandouJieShu:
                 lblGangShow.text = LS.Str("gang_war08");
                 break;
         }

@@ -3,7 +3,6 @@ using UnityEngine;
 using Civil;
 using Civil.Data.Card;
 using Civil.Const;
-using Config;
 
 /// <summary>
 /// One guild slot that shows either an empty, lockable position or a stationed hero or soldier with
