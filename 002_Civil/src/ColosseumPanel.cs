@@ -162,7 +162,7 @@ public class ColosseumPanel : JallavanDialogBase
     private void OnEnterFight()
     {
         GlobalData.StartFightFun = FightCallFun;
-        GameCommonValue.Battle = BattleType.ARENA_FIGHT;
+        GameCommonValue.Battle = BattleType.Colosseum;
         GameCommonValue.OpenBox = 3;
         // Records this panel as the window to return to after battle.
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.ColosseumPanel;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Config;
 using Civil.Data.Scene;
 
 /// <summary>
@@ -92,7 +91,7 @@ public class ContestAuditionItem : WindowControl
 
     private void OnBattleLineUp()
     {
-        GameCommonValue.Battle = BattleType.Service;
+        GameCommonValue.Battle = BattleType.Contest;
         // Records the contest panel as the scene to return to after the lineup window.
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.ContestAuditionPanel;
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, contestAuditionPanel, false);

@@ -42,7 +42,7 @@ public class ContestAuditionPanel : DomamolDialogBase
 
     private ContestKnockOutData knockOutData = null;        //晋级数据
 
-    private ContestType contestType = ContestType.None;     //比赛类型
+    private ContestType contestType = ContestType.NONE;     //比赛类型
     private long leftTimes;                                 //定时器倒计时时间截
     private int knockList = 0;                              //列表数量   
     private int cycleTimes = 0;                             //下场战斗倒计时 设置刷新数据的时间点
@@ -128,7 +128,7 @@ public class ContestAuditionPanel : DomamolDialogBase
             return;
         }
 
-        if (data.contestType == (int)ContestType.AUDITION)
+        if (data.contestType == (int)ContestType.CONTEST_KNOCKOUT)
         {
             StartCoroutine(GetBattleWinEffect());
         }
@@ -330,7 +330,7 @@ public class ContestAuditionPanel : DomamolDialogBase
 
     private void ChenkInfoOrBattle()
     {
-        GameCommonValue.Battle = BattleType.Qualifying;
+        GameCommonValue.Battle = BattleType.Contest;
         // The lineup panel opens with a return target set to this panel, so leaving the battle
         // comes back here.
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.ContestAuditionPanel;

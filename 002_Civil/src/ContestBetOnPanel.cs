@@ -1,7 +1,6 @@
 using Object = UnityEngine.Object;
 using UnityEngine;
 using System;
-using Game.Data;
 
 /// <summary>
 /// Betting dialog showing the prize pool and the stake for backing one competitor.

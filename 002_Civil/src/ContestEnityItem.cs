@@ -121,7 +121,7 @@ public class ContestEnityItem : WindowControl
             case 1:
                 if (this.itemData.isData)
                 {
-                    (WindowStack.Instance.OpenWindow(WindowResId.ContestPanel, this.contestHallPanel, false) as ContestPanel).SetContestPanel(ContestType.掌上拳王);
+                    (WindowStack.Instance.OpenWindow(WindowResId.ContestPanel, this.contestHallPanel, false) as ContestPanel).SetContestPanel(ContestType.CONTEST_NORAML);
                 }
                 else
                 {
@@ -132,7 +132,7 @@ public class ContestEnityItem : WindowControl
             case 2:
                 if (this.itemData.isData)
                 {
-                    (WindowStack.Instance.OpenWindow(WindowResId.ContestPanel, this.contestHallPanel, false) as ContestPanel).SetContestPanel(ContestType.筋斗全汉);
+                    (WindowStack.Instance.OpenWindow(WindowResId.ContestPanel, this.contestHallPanel, false) as ContestPanel).SetContestPanel(ContestType.CONTEST_CROSS);
                 }
                 else
                 {
@@ -143,7 +143,7 @@ public class ContestEnityItem : WindowControl
             case 3:
                 if (this.itemData.isData)
                 {
-                    (WindowStack.Instance.OpenWindow(WindowResId.ContestAuditionPanel, this.contestHallPanel, false) as ContestAuditionPanel).SetAuditionPanel(ContestType.三国选将);
+                    (WindowStack.Instance.OpenWindow(WindowResId.ContestAuditionPanel, this.contestHallPanel, false) as ContestAuditionPanel).SetAuditionPanel(ContestType.CONTEST_KNOCKOUT);
                 }
                 else
                 {

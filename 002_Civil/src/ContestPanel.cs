@@ -143,11 +143,11 @@ public class ContestPanel : JallavanDialogBase
     {
         AudioManager.Play(AudioEnum.Audio_First_Window);
         ContestController.Instance.CG_GET_CONTEST_INFO((int) _contestType);
-        if (_contestType == ContestType.掌上拳王)
+        if (_contestType == ContestType.CONTEST_NORAML)
         {
             this.lblTitle.text = LS.Str("biwu_dating_01");
         }
-        if (_contestType == ContestType.筋斗全汉)
+        if (_contestType == ContestType.CONTEST_CROSS)
         {
             this.lblTitle.text = LS.Str("biwu_dating_03");
         }

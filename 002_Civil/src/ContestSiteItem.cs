@@ -1,5 +1,3 @@
-using Assets.Scripts.model;
-using Assets.Scripts.Game;
 using Assets.Scripts.utils;
 using UnityEngine;
 
@@ -229,7 +227,7 @@ public class ContestSiteItem : WindowControl
     /// </summary>
     private void OnBattleLineUp()
     {
-        GameCommonValue.Battle = BattleType.CONTEST_READY;
+        GameCommonValue.Battle = BattleType.Contest;
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.ContestSitePanel;
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, contestSitePanel, false);
     }

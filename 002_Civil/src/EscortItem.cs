@@ -1,10 +1,5 @@
 using UnityEngine;
-using Assets.Scripts.Model;
 using Net;
-using Net.carbon;
-using Net.channel;
-using Net.cross;
-using Net.friend;
 /// <summary>
 /// One escort route button; it shows a lock until the player reaches the route's open level and
 /// reports clicks to ParControl.

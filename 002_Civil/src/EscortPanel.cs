@@ -1,10 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Assets.Scripts.Model;
-using Net.channel;
-using Net.cross;
-using Net.friend;
 /// <summary>
 /// Escort dialog: four route items, the reward list of the chosen route, remaining attempts and a
 /// cooldown that gates the start button.
@@ -124,7 +120,7 @@ public class EscortPanel : JallavanDialogBase
         // The battle request is deferred: the lineup panel calls FightCallFun, which sends the
         // currently selected index.
         GlobalData.StartFightFun = FightCallFun;
-        GameCommonValue.Battle = BattleType.GRAB_FIGHT_BATTLE;
+        GameCommonValue.Battle = BattleType.Escort;
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.EscortPanel;
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, this, false);
     }
@@ -163,7 +159,7 @@ public class EscortPanel : JallavanDialogBase
         leftTimes = freeTimes - userTimes;
         // Server cooldown is in milliseconds and becomes whole seconds here; 2500 becomes 2, and
         // the clock counts from 3.
-        cdTimes = GlobalData.EscortManager.cdTimes / 1000;
+        cdTimes = (long)GlobalData.EscortManager.cdTimes / 1000;
         if (cdTimes > 0)
         {
             isCdTime = false;

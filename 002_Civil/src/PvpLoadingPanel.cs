@@ -1,4 +1,3 @@
-using Assets.Scripts.Model.Skill;
 using Assets.Scripts.utils;
 using Civil.Data.Conq;
 using Civil.Data.Scene;

@@ -1,4 +1,3 @@
-using Assets.Scripts.UI.Monobehaviour.Card;
 using Assets.Scripts.utils;
 using Civil.Const;
 using Civil.Data.Card;
@@ -45,7 +44,7 @@ public class QualifyingCardPrefab : ScriptBehaviour
         NGUITools.SetActive(spriteSign.gameObject, false);
         NGUITools.SetActive(spriteLock.gameObject, false);
         NGUITools.SetActive(stars.gameObject, false);
-        spriteQuality.spriteName = GameColorUtils.GetV5FightIconSpriteNameByQuality((byte)QUALITY_TYPE.V5_LEVEL_GOLD);
+        spriteQuality.spriteName = GameColorUtils.GetV5FightIconSpriteNameByQuality((byte)Civil.Const.EQualityLevel.q_legend);
         // Gives the black tint 75% alpha so the locked card art still shows through faintly.
         blackColor.a = 0.75f;
         whiteColor.a = 1f;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DataCenter;
 using Assets.Scripts.utils;
 using Civil.Data.Scene;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Assets.Scripts.Common.Managers;
 
 public class QualifyingOpenTreasurePanel : DomamolDialogBase
 {	

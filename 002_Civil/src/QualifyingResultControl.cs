@@ -1,6 +1,5 @@
 using Civil.Data.Conq;
 using UnityEngine;
-using Config;
 
 /// <summary>
 /// 排位賽結算畫面
@@ -131,7 +130,7 @@ public class QualifyingResultControl : SimplyResult
         UIEventListener.Get(bgObj).onClick = OnCloseForm;
 
         //net
-        NetService.Add((int)Sys.GC_PVP_FINISH, GC_PVP_FINISH);
+        NetService.Add(C2006_GC_PVP_FINISH.CmdKey, GC_PVP_FINISH);
         
     }
 
@@ -151,9 +150,9 @@ public class QualifyingResultControl : SimplyResult
 		//Data
 		C2004_GC_PLAYER_RESULT_FIGHT gcPlayerResult = GlobalData.SceneVo.GcPlayerResult;
 		// The sign depends only on WIN; a draw or any other result also shows "-".
-		LabelTotal.text = gcPlayerResult.winResult == (int)Civil.Data.BattleEnum.WinResultEnum.WIN ? "+" + data.totalScore : "-" + data.totalScore;
+		LabelTotal.text = gcPlayerResult.winResult == BattleWinTypeProto._BATTLE_TYPE_WIN ? "+" + data.totalScore : "-" + data.totalScore;
 		LabelTotal.gameObject.SetActive(false);
-        if (gcPlayerResult.winResult == (int)Civil.Data.BattleEnum.WinResultEnum.WIN)
+        if (gcPlayerResult.winResult == BattleWinTypeProto._BATTLE_TYPE_WIN)
         {
 			//Win
 			if (data.isScoreLimit)
@@ -182,7 +181,7 @@ public class QualifyingResultControl : SimplyResult
 			integralTotal = data.totalScore;
 
         }
-        else if (gcPlayerResult.winResult == (int)Civil.Data.BattleEnum.WinResultEnum.LOSE)
+        else if (gcPlayerResult.winResult == BattleWinTypeProto._BATTLE_TYPE_LOSE)
         {   
 			//Lose
 			if (data.isScoreLimit)
@@ -219,7 +218,7 @@ public class QualifyingResultControl : SimplyResult
 			rewards[i].SetActive(i >= 2 && i != 3 && data.isScoreLimit);
 		}
 
-        if (gcPlayerResult.winResult == (int)Civil.Data.BattleEnum.WinResultEnum.WIN)
+        if (gcPlayerResult.winResult == BattleWinTypeProto._BATTLE_TYPE_WIN)
 		    StartCoroutine(SetDataEffect());
 	}
 
@@ -328,7 +327,7 @@ public class QualifyingResultControl : SimplyResult
 	{
 		CancelInvoke("StartTime");
 		CancelInvoke("ScoreTween");
-		NetService.Remove((int)Sys.GC_PVP_FINISH, GC_PVP_FINISH);
+		NetService.Remove(C2006_GC_PVP_FINISH.CmdKey, GC_PVP_FINISH);
 	}
 
 	#endregion

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using Civil.Data.Scene;
 using System.Collections;
-using Phantom;
 
 /// <summary>
 /// 赛季主界面

@@ -1,8 +1,6 @@
 using UnityEngine;
 using Civil.Data.Scene;
 using Civil.Data.Strategos;
-using Phantom;
-using CodeStage.AntiCheat.ObscuredTypes;
 
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections;
-using Guild.Utils;
 using UnityEngine;
 
 /// <summary>

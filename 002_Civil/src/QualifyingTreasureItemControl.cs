@@ -1,5 +1,4 @@
 using System.Collections;
-using Guild.Utils;
 using UnityEngine;
 
 /// <summary>
@@ -83,7 +82,7 @@ public class QualifyingTreasureItemControl : WindowControl
         itemNum.text = "X" + reward.count;
         qualitySp.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)itemData.quality);
 
-        if (itemData.type == (int)Global.GoodsType.GoodsType_Card_Soul)
+        if (itemData.type == (int)ItemType.card_soul)
         {
             //卡牌远古碎片
             var num = GlobalData.ItemDataMng.GetItemNumByModelId(reward.id);
@@ -94,7 +93,7 @@ public class QualifyingTreasureItemControl : WindowControl
             sliderLabel.text = num + "/" + needNum;
         }
 
-        if (itemData.type == (int)Global.GoodsType.GoodsType_Strategos)
+        if (itemData.type == (int)ItemType.strategosEquip)
         {
             //谋略卷轴
             var num = GlobalData.ItemDataMng.GetItemNumByModelId(reward.id);
@@ -114,7 +113,7 @@ public class QualifyingTreasureItemControl : WindowControl
         }
         else
         {
-            if (itemData.type == (int)Global.GoodsType.GoodsType_Matrix_Item)
+            if (itemData.type == (int)ItemType.matrixstone)
             {
                 //符文
                 var staffRuneData = GlobalData.StoneDataMng.GetData(reward.id);
@@ -158,8 +157,8 @@ public class QualifyingTreasureItemControl : WindowControl
         yield return new WaitForSeconds(0.2f);
         itemNum.gameObject.SetActive(true);
 
-        if (itemData.type == (int)Global.GoodsType.GoodsType_Card_Soul ||
-            itemData.type == (int)Global.GoodsType.GoodsType_Strategos)
+        if (itemData.type == (int)ItemType.card_soul ||
+            itemData.type == (int)ItemType.strategosEquip)
         {
             // The extra 0.1s delay only applies when a slider is shown, making the total 2.5s
             // instead of 2.4s before clicks reopen.

@@ -1,4 +1,3 @@
-using local;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -335,7 +334,7 @@ public class QualifyingViewControl : WindowControl
             return;
         }
         RankPanel rankPanel = WindowStack.Instance.OpenWindow(WindowResId.RankPanel, qualifyingPanel) as RankPanel;
-        rankPanel.ShowPage((int)RankPanelType.CONQUEST);
+        rankPanel.ShowPage((int)Civil.Const.RankSingleType.MILITARY_RANK);
     }
 
     /// <summary>
@@ -371,7 +370,7 @@ public class QualifyingViewControl : WindowControl
         if (!isStaringMatch)
         {
             GlobalData.StartFightFun = FightCallFun;
-            GameCommonValue.Battle = BattleType.TYPE_CONQUEST;
+            GameCommonValue.Battle = BattleType.Conquest;
             ApplicationGlobal.gameController.LastSceneWindow = WindowResId.QualifyingPanel;
             WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, qualifyingPanel, true);
             GlobalData.QualifyingMng.isMatch = true;
@@ -404,7 +403,7 @@ public class QualifyingViewControl : WindowControl
         // second.
         TimerTaskManager.Instance.UnRegister(timerTask);
         timerTask = TimerTaskManager.Instance.RegisterLoop(ShowTime, 1);
-        SDKLogData.ActStart((int)SDKActType.PaoMaDeng, SDKActLogType.GetNameByType((int)SDKActType.PaoMaDeng));
+        SDKLogData.ActStart(SDKActLogType.Pvp, SDKActLogType.GetNameByType(SDKActLogType.Pvp));
         
     }
 
@@ -445,7 +444,7 @@ public class QualifyingViewControl : WindowControl
         TimerTaskManager.Instance.UnRegister(timerTask);
         time = 1;
         labelTime.text = time.ToString();
-        SDKLogData.ActCancel((int)SDKActType.PaoMaDeng, SDKActLogType.GetNameByType((int)SDKActType.PaoMaDeng));
+        SDKLogData.ActCancel(SDKActLogType.Pvp, SDKActLogType.GetNameByType(SDKActLogType.Pvp));
     }
 
     /// <summary>
@@ -565,28 +564,28 @@ public class QualifyingViewControl : WindowControl
     {
         string goName = go.name;
         int treasureCount = 0;
-        TreasureChestType treasureType = TreasureChestType.NONE;
+        TreasureChestType treasureType = TreasureChestType.None;
         switch (goName)
         {
 
             case "WoodTreasure":
                 treasureCount = GlobalData.QualifyingMng.woodTreasureList.curList.Count;
-                treasureType = TreasureChestType.WOOD_TREASURE;
+                treasureType = TreasureChestType.TreasureWood;
                 break;
             case "GlobTreasure":
                 treasureCount = GlobalData.QualifyingMng.goldTreasureList.curList.Count;
-                treasureType = TreasureChestType.GOLD_TREASURE;
+                treasureType = TreasureChestType.TreasureGlod;
                 break;
             case "TimerTresure":
                 treasureCount = GlobalData.QualifyingMng.timerTreasureList.Count;
-                treasureType = TreasureChestType.TIMER_TREASURE;
+                treasureType = TreasureChestType.TreasureTimer;
                 break;
             case "ConWinTreasure":
                 treasureCount = GlobalData.QualifyingMng.conWinTreasureList.curList.Count;
-                treasureType = TreasureChestType.CON_WIN_TREASURE;
+                treasureType = TreasureChestType.TreasureConWin;
                 break;
         }
-        if (treasureType == TreasureChestType.NONE)
+        if (treasureType == TreasureChestType.None)
         {
             return;
         }
@@ -611,7 +610,7 @@ public class QualifyingViewControl : WindowControl
         }
         // Only the win-streak chest depends on the next streak target; the other chest kinds are
         // looked up with 0.
-        int conWinNum = treasureType == TreasureChestType.CON_WIN_TREASURE ? GlobalData.QualifyingMng.nextCwNum : 0;
+        int conWinNum = treasureType == TreasureChestType.TreasureConWin ? GlobalData.QualifyingMng.nextCwNum : 0;
         int treasureId = GlobalData.QualifyingManager.GetTreasureByIdDistance((int)treasureType, DistanceVO.Distance, conWinNum);
 
         QualifyingItemVo qualivo = GlobalData.QualifyingManager.GetQualifyingById(treasureId);
@@ -635,16 +634,16 @@ public class QualifyingViewControl : WindowControl
         int treasureId = 0;
         switch ((TreasureChestType)type)
         {
-            case TreasureChestType.WOOD_TREASURE:
+            case TreasureChestType.TreasureWood:
                 treasureId = GlobalData.QualifyingMng.woodTreasureList.curList[0];
                 break;
-            case TreasureChestType.GOLD_TREASURE:
+            case TreasureChestType.TreasureGlod:
                 treasureId = GlobalData.QualifyingMng.goldTreasureList.curList[0];
                 break;
-            case TreasureChestType.TIMER_TREASURE:
+            case TreasureChestType.TreasureTimer:
                 treasureId = GlobalData.QualifyingMng.timerTreasureList[0];
                 break;
-            case TreasureChestType.CON_WIN_TREASURE:
+            case TreasureChestType.TreasureConWin:
                 treasureId = GlobalData.QualifyingMng.conWinTreasureList.curList[0];
                 break;
         }
@@ -1268,13 +1267,13 @@ public class QualifyingViewControl : WindowControl
         // Timer chests are not listed here, so they get no fly-in effect.
         switch ((TreasureChestType)treasureType)
         {
-            case TreasureChestType.WOOD_TREASURE:
+            case TreasureChestType.TreasureWood:
                 StartCoroutine(PlayWoodEffect());
                 break;
-            case TreasureChestType.GOLD_TREASURE:
+            case TreasureChestType.TreasureGlod:
                 StartCoroutine(PlayGlodEffect());
                 break;
-            case TreasureChestType.CON_WIN_TREASURE:
+            case TreasureChestType.TreasureConWin:
                 StartCoroutine(PlayWinEffect());
                 break;
         }
@@ -1372,20 +1371,20 @@ public class QualifyingViewControl : WindowControl
         int count = -1;
         switch (treasure)
         {
-            case TreasureChestType.WOOD_TREASURE:
+            case TreasureChestType.TreasureWood:
                 SetWoodTreasureState();
                 count = GlobalData.QualifyingMng.woodTreasureList.curList.Count;
                 break;
-            case TreasureChestType.GOLD_TREASURE:
+            case TreasureChestType.TreasureGlod:
                 SetGlodTreasureState();
                 count = GlobalData.QualifyingMng.goldTreasureList.curList.Count;
                 break;
-            case TreasureChestType.TIMER_TREASURE:
+            case TreasureChestType.TreasureTimer:
                 timerTreasureModel.index = 0;
                 timerTreasureModel.PlayAnimationState(0);
                 count = GlobalData.QualifyingMng.timerTreasureList.Count;
                 break;
-            case TreasureChestType.CON_WIN_TREASURE:
+            case TreasureChestType.TreasureConWin:
                 SetWinTreasureState();
                 count = GlobalData.QualifyingMng.conWinTreasureList.curList.Count;
                 break;

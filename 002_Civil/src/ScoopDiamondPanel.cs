@@ -127,7 +127,7 @@ public class ScoopDiamondPanel : JallavanDialogBase
 
         // CDTimes is in milliseconds; integer division turns it into whole seconds, e.g. 90500
         // becomes 90.
-        long cdTimes = GlobalData.ScoopDiamondVo.CDTimes /1000;
+        long cdTimes = (long)GlobalData.ScoopDiamondVo.CDTimes /1000;
         if (cdTimes>0)  //cd时间
         {
             isCdTime = false;
@@ -217,7 +217,7 @@ public class ScoopDiamondPanel : JallavanDialogBase
         // The battle request is deferred: the lineup panel calls this after the player confirms a
         // formation.
         GlobalData.StartFightFun = EnterBattle;
-        GameCommonValue.Battle = BattleType.BattleType15; //设置为掏钻石
+        GameCommonValue.Battle = BattleType.Diamond; //设置为掏钻石
         // Records this window so the game can return to it once the battle ends.
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.ScoopDiamondPanel;
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel);
