@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-using Renvoro.Common.Utilities;
 using Civil.Data.BigSail;
 
 /// <summary>
@@ -292,11 +291,11 @@ public class BigSailCityPanel : JallavanDialogBase
 		int itemid = vo.outputid;
 		switch (vo.ItemType)
 		{
-			case OutputType.EQUIPMENT:
+			case OutputType.EQUIP:
 
 				type = 1;
 				break;
-			case OutputType.HERO:
+			case OutputType.GENERAL:
 
 				type = 0;
 				break;

@@ -1,6 +1,5 @@
 using Civil.Data;
 using Civil.Data.BigSail;
-using OurGame.Protocal;
 using UnityEngine;
 
 /// <summary>

@@ -80,7 +80,7 @@ public class CruciataEnemyItem : MonoBehaviour
         if (state)
         {
             // Press shows the tooltip at the touch position; release broadcasts the close.
-            AwardVo vo = new AwardVo(enemyData.IconId.ToString(), OutputType.PLAYER_CHARACTER, enemyData.Name, string.Empty, enemyData.Info, enemyData.Level.ToString(), string.Empty, string.Empty, string.Empty, (byte)enemyData.Quality, string.Empty);
+            AwardVo vo = new AwardVo(enemyData.IconId.ToString(), OutputType.CRUCIATEENEMY, enemyData.Name, string.Empty, enemyData.Info, enemyData.Level.ToString(), string.Empty, string.Empty, string.Empty, (byte)enemyData.Quality, string.Empty);
             vo.ScreenPos = (Vector3)UICamera.currentTouch.pos;
             Messenger.Broadcast(AwardEvent.OPEN_AWARD_TIPS.ToString(), vo);
         }

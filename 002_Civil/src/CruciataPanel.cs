@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DestMath;
-using Civil.Data.Cruciata;
 using UnityEngine;
 
 /// <summary>
@@ -320,7 +318,7 @@ public class CruciataPanel : JallavanDialogBase {
             // fort if none are done. For a locked zone it is the first fort.
             if (selectId == 0) {
                 if (isOpen) {
-                    if (fort.state == FortState.HAVE_DONE) {
+                    if (fort.state == FortState.capture) {
                         selectId = fort.id;
                     }
                     if (selectId == 0 && index == count - 1) {

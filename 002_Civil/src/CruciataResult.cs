@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Client;
 using Assets.Scripts.utils;
-using Assets.Scripts.Game.GMDebugTool;
 
 // ReSharper disable once CheckNamespace
 // ReSharper disable once InconsistentNaming
@@ -183,7 +181,7 @@ public class CruciataResult : SimplyResult
             ShowStarByNum(gcResult != null ? gcResult.star : GlobalData.CruciataVO.currentStar);
         }
 
-        if (gcResult != null && gcResult.battleType == (int) BattleType.EWarGod)
+        if (gcResult != null && gcResult.battleType == (int) BattleType.CruciataShaowWar)
         {//战神赛
             StartCoroutine(ShowHelpResult(gcResult.datas));
             var battle_resultOj = DATA.GetItemsByFilename("battle_result");

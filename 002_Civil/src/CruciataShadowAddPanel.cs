@@ -1,8 +1,6 @@
-using Assets.Scripts.Common.DialogAction;
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using table;
 
 /// <summary>
 /// Dialog offering more tokens: ranked play, using a bag item, or two purchase tiers.
@@ -140,7 +138,7 @@ public class CruciataShadowAddPanel : JallavanDialogBase
     private void BuyTokenCallBack(C2068_GC_WAR_GOD_BUY_TOKEN data)
     {
         C2068_GC_WAR_GOD_BUY_TOKEN vo = data;
-        Messenger.Broadcast<int>(CruciataShadowEvent.WAR_GOD_SET_TOKEN.ToString(), vo.tokenCount);
+        Messenger.Broadcast<int>(CruciataShadowEvent.ON_GC_WAR_GOD_PUSH_TOKEN.ToString(), vo.tokenCount);
         GlobalData.CruciataGodDataMng.BaseData.tokenBuyCount = vo.tokenBuyCount;
 
         // After a purchase, entries from the second one on are redrawn so prices reflect the new

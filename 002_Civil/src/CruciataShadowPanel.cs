@@ -465,7 +465,7 @@ public class CruciataShadowPanel : JallavanDialogBase
     {
         allTypeLimit.Clear();
 
-        Dictionary<int, object> typeConfigList = DATA.GetItemsByFilename("war_god_dun_level");
+        Dictionary<int, object> typeConfigList = (Dictionary<int, object>)DATA.GetItemsByFilename("war_god_dun_level");
 
         // Limits are added in the config dictionary's enumeration order, and indexes 0 to 2 are
         // read as the three tiers.
@@ -538,7 +538,7 @@ public class CruciataShadowPanel : JallavanDialogBase
             goBattleData = data as CruciataGodFuBenVO;
             AudioManager.Play(AudioEnum.Audio_First_Window);
             GlobalData.StartFightFun = FightCallFun;
-            GameCommonValue.Battle = BattleType.WarGod;//神爻战
+            GameCommonValue.Battle = BattleType.CruciataShaowWar;//神爻战
             ApplicationGlobal.gameController.LastSceneWindow = WindowResId.CruciataShadowPanel;
             WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, this, false);
             GlobalData.CruciataGodDataMng.lastOnBattleData = goBattleData;

@@ -1,5 +1,3 @@
-using Civil.Plugins;
-using Civil.Util;
 using UnityEngine;
 
 /// <summary>
@@ -31,7 +29,7 @@ public class CustomMaterialItem : MonoBehaviour {
     AudioManager.Play(AudioEnum.Audio_First_Window);
     // fort stays null when UpdateInfo found no fort for the position, so reading its state needs a
     // found fort.
-    if (this.fort.state != FortState.dead) {
+    if (this.fort.state != FortState.closed) {
       ZoneData zoneByFortId = GlobalData.CruciataVO.GetZoneByFortId(this.resPos.Pos);
       if (zoneByFortId != null && zoneByFortId.isopen) {
         Messenger.Broadcast<ResPos>("req_goto", this.resPos);
@@ -51,7 +49,7 @@ public class CustomMaterialItem : MonoBehaviour {
       // Type text followed by fightCount/count. For example, 2 of 5 gives the type string then
       // "2/5".
       this.itemType.text = this.fort.typeStr + this.fort.fightCount + "/" + this.fort.count;
-      this.itemState.text = this.fort.state == FortState.dead ? LS.Str("file_cs_CustomMaterialItem_0") : string.Empty;
+      this.itemState.text = this.fort.state == FortState.closed ? LS.Str("file_cs_CustomMaterialItem_0") : string.Empty;
       this.itemLevel.text = this.fort.zoneName;
     }
   }

@@ -240,7 +240,7 @@ public class DialRichPanel : JallavanDialogBase
 				//固定24钻石消耗
 				if(totalDiamond<currentDiamond)
 				{
-					ConfirmWin win = ApplicationGlobal.alert.Alert.ShowTwoButtonWin(LS.Str("dial_not_diamond"),delegateRePurchase,LS.Str("queren_15") );
+					ApplicationGlobal.alert.Alert.ShowTwoButtonWin(LS.Str("dial_not_diamond"),delegateRePurchase,LS.Str("queren_15") );
 				}else{
 					RequestDialInfo();
 					buttonStart.GetComponent<Collider>().enabled=false;
@@ -262,7 +262,7 @@ public class DialRichPanel : JallavanDialogBase
 						int needGold =  consume.consume_gold;
 						if(totalGold<needGold)
 						{
-							ConfirmWin win = ApplicationGlobal.alert.Alert.ShowTwoButtonWin(LS.Str("common_not_gold"),(()=>{
+							ApplicationGlobal.alert.Alert.ShowTwoButtonWin(LS.Str("common_not_gold"),(()=>{
 								WindowStack.Instance.OpenWindow(WindowResId.GoldenTouchPanel,null, false);
 							}),LS.Str("queren_16") );
 						}else{
@@ -278,7 +278,7 @@ public class DialRichPanel : JallavanDialogBase
 						currentDiamond=needDiamond;
 						if(totalDiamond<needDiamond)
 						{
-							ConfirmWin win = ApplicationGlobal.alert.Alert.ShowTwoButtonWin(LS.Str("dial_not_diamond"),delegateRePurchase,LS.Str("queren_15") );
+							ApplicationGlobal.alert.Alert.ShowTwoButtonWin(LS.Str("dial_not_diamond"),delegateRePurchase,LS.Str("queren_15") );
 						}else{
 							RequestDialInfo();
 							buttonStart.GetComponent<Collider>().enabled=false;

@@ -3,8 +3,6 @@ using System.Collections;
 
 using Assets.Scripts.utils;
 using System.Collections.Generic;
-using table;
-using UnityEngine.SocialPlatforms;
 
 /// <summary>
 /// Stage flag: stars, up to three drop previews, and fight or sweep buttons that slide up when
@@ -112,7 +110,7 @@ public class Flag : MonoBehaviour
     /// </summary>
     private void SweepBtnClick(GameObject go)
     {
-        if (fortData.state == FortState.FAILED)
+        if (fortData.state == FortState.closed)
         {
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_CruciataModule_3"));
             return;
@@ -147,7 +145,7 @@ public class Flag : MonoBehaviour
     {
         if (fortData == null) return;
 
-        if (fortData.state == FortState.FAILED)
+        if (fortData.state == FortState.closed)
         {
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_CruciataModule_3"));
             return;
@@ -164,7 +162,7 @@ public class Flag : MonoBehaviour
         // The fight request is sent only when the lineup panel starts the battle through this
         // callback.
         GlobalData.StartFightFun = FightCallFun;
-        GameCommonValue.Battle = (BattleType)BattleConst.BATTLE_BABEL;
+        GameCommonValue.Battle = BattleType.Chaos;
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.CruciataPanel;
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, cruciataPanel);
     }
@@ -242,7 +240,7 @@ public class Flag : MonoBehaviour
             item.UpdateItem(output.NewOwnLists[i].outputid);
         }
 
-        if (fort.state == FortState.FAILED)
+        if (fort.state == FortState.closed)
         {
             SetBgState(false);
         }
@@ -330,11 +328,11 @@ public class Flag : MonoBehaviour
 
         // Failed forts grey out all buttons; sweeps are enabled only for passed forts with three
         // stars.
-        if (fortData.state == FortState.FAILED)
+        if (fortData.state == FortState.closed)
         {
             spriteSweep1.color = spriteSweep5.color = spriteFight.color = Color.black;
         }
-        else if (fortData.state == FortState.PASS)
+        else if (fortData.state == FortState.capture)
         {
             spriteFight.color = Color.white;
             if (fortData.star == 3)

@@ -83,7 +83,7 @@ public class FuBenSingleItem : WindowControl
                 switch (fuBenLocalItem.fuBenFunctionId)
                 {
                     case (int)FuBenFunctionID.Stove:
-                        GlobalData.StoresBaseVO.CurrentType = StoreBaseVO.StoreType.Store;
+                        GlobalData.StoresBaseVO.CurrentType = StoreBaseVO.StoreType.FOOT_STORE;
                         WindowStack.Instance.OpenWindow(WindowResId.StorePanel, this.fuBenCollectPanel, true);
                         break;
                     case (int)FuBenFunctionID.VipShop:
@@ -240,13 +240,13 @@ public class FuBenSingleItem : WindowControl
                         temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.TREASURE_VERIFICATION);
                         break;
                     case (int)FuBenFunctionID.Barracks:
-                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.ARENA);
+                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.Colosseum);
                         break;
                     case (int)FuBenFunctionID.Obelisk:
-                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.DART);
+                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.Escort);
                         break;
                     case (int)FuBenFunctionID.CruciataShadow:
-                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.CRUCIATA_SHADOW);
+                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.CruciataShadow);
                         break;
                 }
                 break;
@@ -254,10 +254,10 @@ public class FuBenSingleItem : WindowControl
                 switch (fuBenLocalItem.fuBenFunctionId)
                 {
                     case (int)FuBenFunctionID.Stove:
-                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.STORE);
+                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.FootStore);
                         break;
                     case (int)FuBenFunctionID.VipShop:
-                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.VIP_SHOP);
+                        temp = GlobalData.FunctionOpenVO.GetState(Civil.Data.EFunctions.VipShop);
                         break;
                 }
                 break;

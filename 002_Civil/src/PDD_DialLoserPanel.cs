@@ -1,13 +1,7 @@
-using Assets.Scripts.Common.Resource;
-using Assets.Scripts.Common.SystemTool;
-using Assets.Scripts.Model;
 using Assets.Scripts.utils;
-using Assets.Scripts.UI;
-using DataTable;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Frame.Sound;
 
 public class RewardItem : MonoBehaviour
 {
@@ -51,7 +45,7 @@ public class LoserDialItem : MonoBehaviour
     private GameObject CommonItem;
     private void Awake()
     {
-        CommonItem = Assets.Scripts.Civil.CommonItem.CivilCommonItem.AddCommonItem(transform.gameObject,
+        CommonItem = Civil.CommonItem.CivilCommonItem.AddCommonItem(transform.gameObject,
             new Vector2(0, 0));
         spriteFrame = CommonItem.transform.Find("Sprite_Quality").GetComponent<UISprite>();
         spriteIcon = CommonItem.transform.Find("Sprite_Icon").GetComponent<UISprite>();
@@ -80,14 +74,14 @@ public class LoserDialItem : MonoBehaviour
             itemVo = GlobalData.ItemDataMng.GetItemData(baseVo.Id);
             switch (baseVo.ItemType)
             {
-                case OutputType.OT_ITEM:
+                case OutputType.ITEM:
                     // Both item kinds fall through to spriteIcon.spriteName below; an output type
                     // other than item or equip leaves the atlas and frame unchanged.
                     SpriteProxy.SetSpriteProxy(spriteIcon,AtlasType.Campsite_Right);
                     spriteFrame.spriteName = GameColorUtils.GetIconSpriteNameByQuality((byte)itemVo.quality);
                     spriteIconBg.gameObject.SetActive(false);
                     break;
-                case OutputType.OT_EQUIP:
+                case OutputType.EQUIP:
                     SpriteProxy.SetSpriteProxy(spriteIcon,itemVo.atlasType);
                     spriteFrame.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)itemVo.quality,
                         itemVo.type);

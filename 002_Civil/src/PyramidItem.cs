@@ -95,7 +95,7 @@ public class PyramidItem : MonoBehaviour
         // The callback is stored globally so the lineup window can send the dungeon request for
         // this stage once the player confirms a lineup.
         GlobalData.StartFightFun = FightCallFun;
-        GameCommonValue.Battle = BattleType.PyramidMap;
+        GameCommonValue.Battle = BattleType.Pyramid;
         // The return window is set before the lineup opens so that after the battle the game comes
         // back to the pyramid map.
         ApplicationGlobal.gameController.LastSceneWindow = WindowResId.PyramidMapPanel;

@@ -1,3 +1,4 @@
+using Assets.Scripts.utils;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
@@ -37,12 +38,12 @@ public class PyRewardItem : MonoBehaviour
         {
             case OutputType.Output:
                 SpriteProxy.SetSpriteProxy(spriteIcon, AtlasType.Skill);
-                spriteFrame.spriteName = GameColorUtils.GetIconSpriteNameByQuality(data.Quality);
+                spriteFrame.spriteName = GameColorUtils.GetIconSpriteNameByQuality((byte)data.Quality);
                 break;
-            case OutputType.Item:
+            case OutputType.ITEM:
                 item = GlobalData.ItemDataMng.GetItemData(data.outputid);
                 SpriteProxy.SetSpriteProxy(spriteIcon, item.atlasType);
-                spriteFrame.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType(item.quality, item.type);
+                spriteFrame.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)item.quality, item.type);
                 break;
         }
         spriteIcon.spriteName = item.icon.ToString();

@@ -44,11 +44,11 @@ public class RichDialItem : MonoBehaviour
 		itemData = GlobalData.ItemDataMng.GetItemData(outPutRewardVo.Id);
 		switch (outPutRewardVo.ItemType)
 		{
-			case OutputType.ITEM_TYPE_ITEM:
+			case OutputType.ITEM:
 			SpriteProxy.SetSpriteProxy(spriteIcon, AtlasType.Icon);
 			spriteFrame.spriteName = Assets.Scripts.utils.GameColorUtils.GetIconSpriteNameByQuality((byte)itemData.quality);        
 			break;
-			case OutputType.ITEM_TYPE_HERO:
+			case OutputType.EQUIP:
 			SpriteProxy.SetSpriteProxy(spriteIcon, itemData.atlasType);
 			spriteFrame.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)itemData.quality, itemData.type);
 

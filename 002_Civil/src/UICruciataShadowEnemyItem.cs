@@ -1,5 +1,3 @@
-using Assets.Scripts.App.Core.OpenFun;
-using Assets.Scripts.App.Core.PlayerModule;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,5 @@
 using System;
-using Assets.Scripts.UI;
 using Assets.Scripts.utils;
-using Holoville.HOTween;
 using UnityEngine;
 
 /// <summary>

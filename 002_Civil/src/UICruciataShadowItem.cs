@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Assets.Scripts.App.Core.PlayerModule;
 using UnityEngine;
 
 /// <summary>
@@ -305,12 +304,12 @@ public class UICruciataShadowItem : UIItemRenderer
 
         if (limitData.count <= fuBenData.buyCount)
         {
-            VipBuyTips.ShowVipBuyTips(VipBuyType.ExpandTakeInDungeonTimes);
+            VipBuyTips.ShowVipBuyTips(VipBuyType.WarGodDungeon);
             return;
         }
 
         int diamond=0;
-        var dataDic = DATA.GetItemsByFilename("war_god_buy_dun_pri");
+        var dataDic = (Dictionary<int, object>)DATA.GetItemsByFilename("war_god_buy_dun_pri");
         var iter = dataDic.GetEnumerator();
         while (iter.MoveNext())
         {

@@ -2,7 +2,6 @@ using UnityEngine;
 using Civil.Data;
 using Civil.Data.Card;
 using Civil.CommonItem;
-using Civil.GodCard;
 
 public class UICruciataShadowPriceItem : UIItemRenderer
 {
@@ -50,7 +49,7 @@ public class UICruciataShadowPriceItem : UIItemRenderer
 
 				// The chest row is greyed out and disabled until the Function_Trial feature is
 				// open.
-				bool CruciataState = GlobalData.FunctionOpenVO.GetState (EFunctions.Function_Trial);
+				bool CruciataState = GlobalData.FunctionOpenVO.GetState (EFunctions.Chaos);
 				btnGo.GetComponentInChildren<UISprite> ().color = CruciataState ? Color.white : Color.black ;
 				btnGo.isEnabled=CruciataState;
 				break;
@@ -69,7 +68,7 @@ public class UICruciataShadowPriceItem : UIItemRenderer
 				break;
 			case 3:
 			case 4:
-                var pri = DATA.GetItemsByFilename("war_god_buy_token_pri");
+                var pri = (System.Collections.Generic.Dictionary<int, object>)DATA.GetItemsByFilename("war_god_buy_token_pri");
 
                 // Index 3 reads row 1 and index 4 reads row 2 of the token-count table.
                 var tempData = DATA.GetItemInFileById("war_god_buy_token_count", data.index - 2) as War_god_buy_token_countData;
