@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using Assets.Scripts.View.Fairyland;
 
 public class BananaExchangePanel :JallavanDialogBase
 {

@@ -1,7 +1,5 @@
-using Game;
-using Packet;
+using com.drateza.service.protocol.csproto;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Panel with three face-down gift boxes. The player flips one to exchange it, or pays

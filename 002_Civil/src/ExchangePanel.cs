@@ -1,3 +1,4 @@
+using com.drateza.service.protocol.csproto;
 using System.Collections;
 using System.Collections.Generic;
 

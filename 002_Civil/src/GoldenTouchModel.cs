@@ -1,6 +1,4 @@
 using Civil.Data.Mission;
-using Cross;
-using Config;
 
 /// <summary>
 /// Singleton that registers the gold-exchange reply handlers and sends the matching requests.

@@ -178,7 +178,7 @@ public class GoldenTouchPanel : JallavanDialogBase
         // Ten uses need at least ten remaining; otherwise the VIP purchase tip is shown.
         if (mng.RemainingCount < continuousUseTimes)
         {
-            VipBuyTips.ShowVipBuyTips(VipBuyType.Type_point);
+            VipBuyTips.ShowVipBuyTips(VipBuyType.Gold);
             return;
         }
 
@@ -194,7 +194,7 @@ public class GoldenTouchPanel : JallavanDialogBase
         GoldenTouchManager mng = GlobalData.GoldenTouchMng;
         if (mng.RemainingCount <= 0)
         {
-            VipBuyTips.ShowVipBuyTips(VipBuyType.Type_point);
+            VipBuyTips.ShowVipBuyTips(VipBuyType.Gold);
             return;
         }
 

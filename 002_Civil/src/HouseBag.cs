@@ -108,12 +108,12 @@ public class HouseBag : JallavanDialogBase
 
     private void useBtnClick()
     {
-        itemUse(OperationType.USE);
+        itemUse(OperationType.Use);
     }
 
     private void sellBtnClick()
     {
-        itemUse(OperationType.SELL);
+        itemUse(OperationType.Sell);
     }
 
     private void itemUse(OperationType operationType)

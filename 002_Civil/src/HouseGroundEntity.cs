@@ -27,7 +27,7 @@ public class HouseGroundEntity : MonoBehaviour {
     {
         bool isCanSeed = false; //是否可以种植
         // Any state other than OPEN uses tudi01; OPEN and a null plot use tudi02.
-        if (houseGround != null && houseGround.state != HouseGroudState.OPEN)
+        if (houseGround != null && houseGround.state != HouseGroudState.Open)
         {
             isCanSeed = true;
         }
@@ -83,7 +83,7 @@ public class HouseGroundEntity : MonoBehaviour {
         long curTime = TimeManager.Instance.ServerTimeNow;
         string modelName = string.Empty;
         // Reads the stored field, not the parameter, so GenerateOneGround must set it first.
-        if (houseGround != null && houseGround.plantVO != null && houseGround.state == HouseGroudState.PLANTED)
+        if (houseGround != null && houseGround.plantVO != null && houseGround.state == HouseGroudState.Planted)
         {
             long timer = houseGround.plantVO.matureStamp - curTime;
             // Seed data is looked up for the next cycle, curCircle + 1.

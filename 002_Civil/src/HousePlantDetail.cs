@@ -96,7 +96,7 @@ public class HousePlantDetail : JallavanDialogBase
             plantFrame.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)itemVo.quality, itemVo.type);
         fruitNum.text = seedData.basic.ToString();
         long serverTimeNow = TimeManager.Instance.ServerTimeNow;
-        if (groundVo.plantVO != null && groundVo.state == HouseGroudState.PLANT)
+        if (groundVo.plantVO != null && groundVo.state == HouseGroudState.Planted)
         {
             // Both stamps are in milliseconds; a result at or below zero means the plant is ripe
             // and the timer is hidden.
@@ -214,7 +214,7 @@ public class HousePlantDetail : JallavanDialogBase
         int curLoc = houseUIModule.CurLocSelected;
         HouseGroundVO groundVo = GlobalData.HouseVO.GetHouseGround(curLoc);
         long serverTimeNow = TimeManager.Instance.ServerTimeNow;
-        if (groundVo != null && groundVo.plantVO != null && groundVo.state == HouseGroudState.PLANT)
+        if (groundVo != null && groundVo.plantVO != null && groundVo.state == HouseGroudState.Planted)
         {
             Farm_seedData seedData = GlobalData.HouseDataMng.GetSeedData(groundVo.plantVO.plantId, groundVo.plantVO.circleCount);
             long timeLeft = groundVo.plantVO.matureStamp - serverTimeNow;

@@ -182,7 +182,7 @@ public class HouseUIModule : WindowLayerBase
         {
             AllHide();
 
-            if (vo.state == HouseGroudState.UNOPEN)
+            if (vo.state == HouseGroudState.UnOpen)
             {
                 stateInfoObj.SetActive(true);
                 // Each panel starts 150 units below its rest position and slides up over 0.5 s
@@ -208,7 +208,7 @@ public class HouseUIModule : WindowLayerBase
 
                 lblOpenGoldNum.text = vo.OpenGoldNum.ToString();
             }
-            else if (vo.state == HouseGroudState.ALREADYSEEDING)
+            else if (vo.state == HouseGroudState.Planted)
             {
                 if (null != vo.plantVO)
                 {
@@ -254,7 +254,7 @@ public class HouseUIModule : WindowLayerBase
         int num = CurLocSelected;
         HouseGroundVO vo = GlobalData.HouseVO.GetHouseGround(num);
         long ServerTime = TimeManager.Instance.ServerTimeNow;
-        if (null != vo && null != vo.plantVO && vo.state == HouseGroudState.ALREADYSEEDING)
+        if (null != vo && null != vo.plantVO && vo.state == HouseGroudState.Planted)
         {
             Farm_seedData seed = GlobalData.HouseDataMng.GetSeedData(vo.plantVO.plantId, vo.plantVO.circleCount);
             // Converts milliseconds left into whole seconds; a crop that is already mature sends
@@ -338,7 +338,7 @@ public class HouseUIModule : WindowLayerBase
         int num = CurLocSelected;
         HouseGroundVO vo = GlobalData.HouseVO.GetHouseGround(num);
         long ServerTime = TimeManager.Instance.ServerTimeNow;
-        if (null != vo && null != vo.plantVO && vo.state == HouseGroudState.ALREADYSEEDING)
+        if (null != vo && null != vo.plantVO && vo.state == HouseGroudState.Planted)
         {
             Farm_seedData seed = GlobalData.HouseDataMng.GetSeedData(vo.plantVO.plantId, vo.plantVO.circleCount);
             // In milliseconds here; converted to seconds below.

@@ -245,7 +245,7 @@ public class RechargeGiftPanel : JallavanDialogBase
         ItemVo itemVo = null;
         switch (itemType)
         {
-            case OutputType.TypeCard:
+            case OutputType.CARD:
                 objStar.SetActive(true);
                 CardData cd = (CardData)DATA.GetItemInFileById("card", id);
                 SpriteProxy.SetSpriteProxy(spriteItemIcon, AtlasType.Head);
@@ -254,7 +254,7 @@ public class RechargeGiftPanel : JallavanDialogBase
                 spriteItemIcon.spriteName = "" + id;
                 Civil.CommonItem.CivilCommonItem.SetCardStarts(stars, cd.star);
                 break;
-            case OutputType.TypeItem:
+            case OutputType.ITEM:
                 objStar.SetActive(false);
                 itemVo = GlobalData.ItemDataMng.GetItemData(id);
                 spriteQuality.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)itemVo.quality, itemVo.type);

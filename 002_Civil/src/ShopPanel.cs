@@ -1,4 +1,3 @@
-using Civil.Common;
 using Civil.Data.Vip;
 using System;
 using System.Collections.Generic;

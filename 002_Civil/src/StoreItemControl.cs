@@ -112,7 +112,7 @@ public class StoreItemControl : BaseCustomItem
 		this.labelName.text = outputDataBaseVO.Name;
 		// Non-equip outputs use the output id itself as the sprite name; equip outputs look up
 		// item data for atlas, icon and frame.
-		if (outputDataBaseVO.ItemType != OutputType.OUTPUT_EQUIP)
+		if (outputDataBaseVO.ItemType != OutputType.EQUIP)
 		{
 			this.spriteItemBg.gameObject.SetActive(true);
 			this.spriteFuwenIcon.gameObject.SetActive(false);

@@ -71,7 +71,7 @@ public class VipShopItemControl : MonoBehaviour
         }
         if (vipItem.state == 0)
         {
-            Messenger.Broadcast(VipShopEvent.Clicked.ToString(), vipItem.index, itemModelid, consumeId);
+            Messenger.Broadcast(VipShopEvent.VIP_SHOP_BUY_SHOW_EVENT.ToString(), vipItem.index, itemModelid, consumeId);
         }
     }
 
