@@ -243,16 +243,16 @@ public class BackgroundPanel: WindowLayerBase
         {
             switch ((CountryId)type)
             {
-   				case CountryId.T1:
+   				case CountryId.China:
                     cameraGameObject.transform.localPosition = BigMapCoordinate.Map[BigMapCoordinate.PositionOfT1];
                     break;
-                case CountryId.T2:
+                case CountryId.Persia:
                     cameraGameObject.transform.localPosition = BigMapCoordinate.Map[BigMapCoordinate.PositionOfT2];
                     break;
-                case CountryId.T3:
+                case CountryId.Egypt:
                     cameraGameObject.transform.localPosition = BigMapCoordinate.Map[BigMapCoordinate.PositionOfT3];
                     break;
-                case CountryId.T4:
+                case CountryId.Greece:
                     cameraGameObject.transform.localPosition = BigMapCoordinate.Map[BigMapCoordinate.PositionOfT4];
                     break;
             }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Config.ExternCfg.Map;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,4 @@
-using Config.ExternCfg.Map;
 using UnityEngine;
-using Config.ExternCfg.ConfigVo;
-using Db;
 
 /// <summary>
 /// 挂载在小物件物体上 地标

@@ -61,7 +61,7 @@ public class CityFightPanel : DomamolDialogBase
         // then reads curDungeon as set by the last Show call.
         GlobalData.StartFightFun = Fight;
         // Battle type is set before the lineup window opens so that window sees a city battle.
-        GameCommonValue.Battle = BattleType.bigmapcity;
+        GameCommonValue.Battle = BattleType.City_Dungeon;
         Messenger.Broadcast(CitySystemModuleEvent.CloseMapDetail.ToString());
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, null, false);
     }

@@ -49,7 +49,7 @@ public class CityFightPanelControl : MonoBehaviour
         // Fight runs later, when the lineup panel invokes StartFightFun; it uses curDungeon from
         // the most recent Show.
         GlobalData.StartFightFun = Fight;
-        GameCommonValue.Battle = BattleType.bigmapcity;
+        GameCommonValue.Battle = BattleType.City_Dungeon;
         Messenger.Broadcast(CitySystemModuleEvent.CloseMapDetail.ToString());
         WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel, null, false);
     }

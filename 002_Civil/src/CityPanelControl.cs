@@ -172,9 +172,9 @@ public partial class CityPanelControl : WindowLayerBase
 
     void OnSweepCity(GameObject go)
     {
-        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.EEF_FUNC_CITYSWEEP))
+        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.SweepCity))
         {
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.EEF_FUNC_CITYSWEEP));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.SweepCity));
             return;
         }
         var win = (CitySweepPanel)WindowStack.Instance.OpenWindow(WindowResId.CitySweepPanel);
@@ -206,9 +206,9 @@ public partial class CityPanelControl : WindowLayerBase
     {
         Messenger.Broadcast("bm_switch_drag_big_map", true);
 
-        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.EEF_FUNC_CITYWAR))
+        if (!GlobalData.FunctionOpenVO.GetState(EFunctions.CityWar1))
         {
-            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.EEF_FUNC_CITYWAR));
+            ApplicationGlobal.tooltip.TooltipErrorMessage(GlobalData.FunctionOpenVO.NotOpenTips(EFunctions.CityWar1));
             return;
         }
 
@@ -401,6 +401,26 @@ public partial class CityPanelControl : WindowLayerBase
         button.transform.localScale = Vector3.one * 0.2f;
         LeanTween.scale(button, Vector3.one, 0.1f).setEase(LeanTweenType.easeInQuart);
     }
+    /// <summary>
+    /// The castellan of the city may set its defence lineup or give it up; anyone else may attack it.
+    /// </summary>
+    void ShowCityWarButton()
+    {
+        bool isCastellan = curCity.citySystemItemVo.CastellanId == GlobalData.PlayerVo.playerId;
+        btnCityDefend.gameObject.SetActive(isCastellan);
+        btnCityGiveUp.gameObject.SetActive(isCastellan);
+        btnCityAttack.gameObject.SetActive(!isCastellan);
+        if (isCastellan)
+        {
+            ShowButtonScale(btnCityDefend.gameObject);
+            ShowButtonScale(btnCityGiveUp.gameObject);
+        }
+        else
+        {
+            ShowButtonScale(btnCityAttack.gameObject);
+        }
+    }
+
     void HideFightButton()
     {
         war1Obj.gameObject.SetActive(false);

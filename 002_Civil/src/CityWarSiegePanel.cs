@@ -143,7 +143,7 @@ public class CityWarSiegePanel : JallavanDialogBase
         if (listStrategos.Count > 0 && itemNum >= itemvo.number)
         {
             GlobalData.StartFightFun = Fight;
-            GameCommonValue.Battle = BattleType.CityWarPve;
+            GameCommonValue.Battle = BattleType.City_War;
             var _battlelineup = WindowStack.Instance.OpenWindow(WindowResId.BattleLineupPanel) as BattleLineupPanel;
             _battlelineup.SetPanel(listStrategos);
         }

@@ -7,9 +7,9 @@ using UnityEngine;
 public static class GameObjectUtility
 {
     /// <summary>
-    /// Parents child under parent at the parent's origin, scale 1, on the parent's layer.
+    /// Parents child under parent at the parent's origin, scale 1, on the parent's layer; returns child.
     /// </summary>
-    public static void AddGameObject(GameObject parent, GameObject child)
+    public static GameObject AddGameObject(GameObject parent, GameObject child)
     {
         Transform t = child.transform;
         t.parent = parent.transform;
@@ -17,6 +17,7 @@ public static class GameObjectUtility
         t.localRotation = Quaternion.identity;
         t.localScale = Vector3.one;
         child.layer = parent.layer;
+        return child;
     }
 
     public static void DestoryGameObject(GameObject go, bool immediate = false)

@@ -3,12 +3,8 @@
 	using System;
 	using UnityEngine;
 	using System.Collections.Generic;
-	using Protocol;
 	
-	using DestEssenseTool;
 	using System.Linq;
-	using GSGameLogic;
-	using GSSgLogic;
 
 #endregion auto class end
 

@@ -1,11 +1,7 @@
 #region auto class begin
 #pragma warning disable
 	using UnityEngine;
-	using Protocol;
 	
-	using DestEssenseTool;
-	using GSGameLogic;
-	using GSSgLogic;
 
 #endregion auto class end
 

@@ -1,6 +1,3 @@
-using Config;
-using Config.Lan;
-using Config.ui;
 using UnityEngine;
 
 /// <summary>

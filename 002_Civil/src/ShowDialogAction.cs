@@ -64,13 +64,13 @@ class ShowDialogAction : BasicAction
 
     protected override void RunCurAction()
     {
-        List<Civil.Data.DialogueData> dialogueList = new List<Civil.Data.DialogueData>();
+        List<DialogueData> dialogueList = new List<DialogueData>();
         // Every entry in actionList is read, not only curAction, so a single call covers the whole
         // step.
         for (int i = 0, max = actionList.Count; i < max; i++)
         {
             JsonObject data = (JsonObject)actionList[i];
-            Civil.Data.DialogueData dialogueData = new Civil.Data.DialogueData();
+            DialogueData dialogueData = new DialogueData();
             dialogueData.icon_id = int.Parse(data["icon"].ToString());
             dialogueData.resource_id = data["name"].ToString();
             dialogueData.content = data["content"].ToString();
@@ -80,7 +80,7 @@ class ShowDialogAction : BasicAction
             dialogueData.role_id = int.Parse(data["icon"].ToString());
             dialogueList.Add(dialogueData);
         }
-        Civil.Data.DialoguePanelData dialogueDataVO = new Civil.Data.DialoguePanelData();
+        DialoguePanelData dialogueDataVO = new DialoguePanelData();
         dialogueDataVO.dialogudId = 0;
         dialogueDataVO.isMissionDialgue = false;
         // Layer 8 together with battleGuid keeps this panel apart from mission dialogues.

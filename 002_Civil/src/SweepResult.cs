@@ -60,7 +60,7 @@ public class SweepResult : MonoBehaviour
 
         Messenger.Broadcast(CruciataEvent.FORT_SWEEP_OVER.ToString());
         // Both events are broadcast so any listener waiting on either kind of result can close.
-        Messenger.Broadcast(Jallavan.Modules.CardSystem.CardSystemEvent.WASH_RESULT_OVER.ToString());
+        Messenger.Broadcast(CardSystemEvent.WASH_RESULT_OVER.ToString());
     }
 
     private void OnOnceAgain(GameObject go)

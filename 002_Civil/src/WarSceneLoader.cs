@@ -107,7 +107,7 @@ public class WarSceneLoader : SceneLoader
         // Cleared so that the next battle does not queue this battle's cards again.
         CardList = null;
         // Additive mode keeps the current scene loaded and adds the battlefield on top of it.
-        SceneManager.LoadScene(sceneName, LoadSceneMode.Additive);  // 相对现在的游戏场景增量加载 战场卡牌
+        UnityEngine.SceneManagement.SceneManager.LoadScene(sceneName, LoadSceneMode.Additive);  // 相对现在的游戏场景增量加载 战场卡牌
         StartCoroutine(instance.EnterScene());
     }
 

@@ -1,5 +1,5 @@
 /// <summary>
-/// Members are numbered from 0 in declaration order, 0 to 101. The different prefixes (cse_, ces_,
+/// Members are numbered from 0 in declaration order, 0 to 102. The different prefixes (cse_, ces_,
 /// ce_, case_) do not change that. Inserting a member shifts every value after it.
 /// </summary>
 public enum CardSystemEvent
@@ -118,4 +118,5 @@ public enum CardSystemEvent
 		OnSweepOver,
 		SHOW_MATERIAL_INFO,
 		SHOW_PREMATERIAL_INFO,
+		WASH_RESULT_OVER,
 }
