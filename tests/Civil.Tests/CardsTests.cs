@@ -15,7 +15,7 @@ namespace Civil.Tests
     /// the models and NetService against the server stand-in on loopback with the sample state,
     /// over the shipped tables; then the rules those jobs rest on.
     /// </summary>
-    public class CardsTests
+    public partial class CardsTests
     {
         static bool modelsReady;
 
@@ -54,7 +54,13 @@ namespace Civil.Tests
             NetService.Add(C2023_GC_CONTAINER.CmdKey, p => GlobalData.ItemDataMng.SetItemData((C2023_GC_CONTAINER)p));
             StrategosDataModel.Instance.Init();
             StoneMatrixModel.Instance.Init();
+            WireCards();
         }
+
+        /// <summary>
+        /// The card stores and CardModel, wired in the card jobs' file.
+        /// </summary>
+        static partial void WireCards();
 
         static StandIn Connect(string stateJson = null)
         {
