@@ -1,5 +1,6 @@
 using System;
 using Civil;
+using Civil.Const;
 using UnityEngine;
 using System.Collections.Generic;
 using Civil.Data.Card;
@@ -347,7 +348,7 @@ public class RoleCardItem : MonoBehaviour
         // and stars still come from the viewed player's card.
         CardVO newVo = GlobalData.PlayerVo.GetCardVoByModelId(cardVo.CardModelId);
         
-        bool isCard = newVo.FixedData.CardType == CardDataType.Card;
+        bool isCard = newVo.FixedData.CardType == CardDataType.Troop;
         AtlasType iconAtlasType = isCard ? AtlasType.Card : AtlasType.Armament;
         SpriteProxy.SetSpriteProxy(cardIcon,iconAtlasType);
         cardIcon.spriteName = newVo.FixedData.CardId.ToString();
