@@ -215,8 +215,8 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
         UIEventListener.Get(btnFastEquip.gameObject).onClick = OnClickFastEquip;
         // Every listener added here has a matching removal in Dispose. Keep the two lists paired
         // to avoid callbacks on a destroyed panel.
-        Messenger.AddListener(CardSystemEvent.GC_UPDATE_CARD_EQUIPMENT_ITEM_INFO.ToString(), UpdateItemInfo);
-        Messenger.AddListener<int>(CardSystemEvent.GC_UPDATE_COMPARE_ITEM_INFO.ToString(), UpdateCompareItemInfo);
+        Messenger.AddListener(CardSystemEvent.SHOW_PREMATERIAL_INFO.ToString(), UpdateItemInfo);
+        Messenger.AddListener<int>(CardSystemEvent.SHOW_MATERIAL_INFO.ToString(), UpdateCompareItemInfo);
         Messenger.AddListener<int>(CardSystemEvent.CARD_MERGE_RESULT.ToString(), GC_CARD_STAR_LEVEL_Callback);
         Messenger.AddListener(CardSystemEvent.CARD_BEGINNER_STATUS.ToString(), GC_CARD_BEGINNER);
         Messenger.AddListener(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), GC_CARD_EQUIP);
@@ -230,8 +230,8 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
     protected override void Dispose()
     {
         base.Dispose();
-        Messenger.RemoveListener(CardSystemEvent.GC_UPDATE_CARD_EQUIPMENT_ITEM_INFO.ToString(), UpdateItemInfo);
-        Messenger.RemoveListener<int>(CardSystemEvent.GC_UPDATE_COMPARE_ITEM_INFO.ToString(), UpdateCompareItemInfo);
+        Messenger.RemoveListener(CardSystemEvent.SHOW_PREMATERIAL_INFO.ToString(), UpdateItemInfo);
+        Messenger.RemoveListener<int>(CardSystemEvent.SHOW_MATERIAL_INFO.ToString(), UpdateCompareItemInfo);
         Messenger.RemoveListener<int>(CardSystemEvent.CARD_MERGE_RESULT.ToString(), GC_CARD_STAR_LEVEL_Callback);
         Messenger.RemoveListener(CardSystemEvent.CARD_BEGINNER_STATUS.ToString(), GC_CARD_BEGINNER);
         Messenger.RemoveListener(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), GC_CARD_EQUIP);

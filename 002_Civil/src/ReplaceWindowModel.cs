@@ -23,6 +23,10 @@ public class ReplaceWindowModel : MonoBehaviour
         {
             modeHolder = new GameObject("ModelHolder");
             GameObjectUtility.AddGameObject(gameObject, modeHolder);
+            // The camera that draws the model into the texture.
+            GameObject view = new GameObject("Camera");
+            GameObjectUtility.AddGameObject(gameObject, view);
+            view.AddComponent<Camera>();
         }
     }
 

@@ -102,8 +102,12 @@ public class WindowStack
         baseDict[res] = window;
         try
         {
-            window.Open(res);
+            // Initialize runs on the shown view (coroutines start, scripts it adds to widgets wake),
+            // and the window's own OnEnable after it.
+            window.enabled = false;
             window.gameObject.SetActive(true);
+            window.Open(res);
+            window.enabled = true;
         }
         catch
         {
@@ -148,8 +152,8 @@ public class WindowStack
             Debug.LogError("WindowStack: no view " + res.resourcePath + " for " + res);
             return null;
         }
-        // The window's Awake and OnEnable wait until Initialize has found its widgets: OpenWindow
-        // shows the view once the window is open.
+        // The window's OnEnable waits until Initialize has found its widgets: OpenWindow shows the
+        // view with the window disabled, then enables it once it is open.
         go.SetActive(false);
         WindowBase window = ScriptManager.Instance.Wrap(go, res.windowClazz, null) as WindowBase;
         AfterCreateWindow(window);

@@ -6,8 +6,11 @@
 //   object    = indent name [ ":" components ] [ " [inactive]" ]
 //   indent    = two spaces per level of the tree; the first object (level 0) is the root, and each
 //               later object is at most one level deeper than the one before it
-//   name      = the text up to the first ":" (or the line's end), spaces around it trimmed
-//   components= type name { "," type name }         (empty: a bare GameObject)
+//   name      = the text up to the first ":" (or the line's end), spaces around it trimmed; a name
+//               in double quotes keeps its spaces ("Label_mingcheng " ends in one)
+//   components= component { "," component }         (empty: a bare GameObject)
+//   component = type name [ "(" name "=" value { ";" name "=" value } ")" ]: the values set public
+//               fields or properties of a number, bool, string or enum type ("UIGrid(maxPerLine=4)")
 // A type name, simple or full (namespace.Name), is a Component type of any loaded assembly (game
 // types included): a full name matches first, then a simple name; a simple name that several types
 // share picks the one in no namespace, else is an error. "Transform" names the object's own
@@ -60,6 +63,7 @@ namespace UnityEngine
                 }
                 int colon = trimmed.IndexOf(':');
                 string name = (colon < 0 ? trimmed : trimmed.Substring(0, colon)).Trim();
+                if (name.Length > 1 && name[0] == '"' && name[name.Length - 1] == '"') name = name.Substring(1, name.Length - 2);
                 GameObject go = new GameObject(name, true);
                 if (root == null) root = go;
                 else
@@ -75,8 +79,18 @@ namespace UnityEngine
                     {
                         string typeName = part.Trim();
                         if (typeName.Length == 0) continue;
+                        string values = null;
+                        int paren = typeName.IndexOf('(');
+                        if (paren > 0 && typeName.EndsWith(")"))
+                        {
+                            values = typeName.Substring(paren + 1, typeName.Length - paren - 2);
+                            typeName = typeName.Substring(0, paren).Trim();
+                        }
                         Type type = ResolveType(typeName, where);
-                        if (type != null && (object)go.GetComponent(type) == null) go.AddComponent(type);
+                        if (type == null) continue;
+                        Component added = go.GetComponent(type);
+                        if ((object)added == null) added = go.AddComponent(type);
+                        if (values != null) SetValues(added, values, where);
                     }
                 foreach (Component c in go.GetComponents<Component>())
                     if (c is ISerializationCallbackReceiver) ((ISerializationCallbackReceiver)c).OnAfterDeserialize();
@@ -84,6 +98,30 @@ namespace UnityEngine
             }
             if (root == null) Debug.LogError(file + ": no object in the view");
             return root;
+        }
+
+        // "name=value; name=value": public fields or properties of a number, bool, string or enum type.
+        static void SetValues(Component component, string values, string where)
+        {
+            foreach (string pair in values.Split(';'))
+            {
+                int eq = pair.IndexOf('=');
+                if (eq < 0) continue;
+                string name = pair.Substring(0, eq).Trim(), text = pair.Substring(eq + 1).Trim();
+                Type type = component.GetType();
+                FieldInfo field = type.GetField(name, BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo property = field == null ? type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance) : null;
+                Type valueType = field != null ? field.FieldType : property != null && property.CanWrite ? property.PropertyType : null;
+                if (valueType == null)
+                {
+                    Debug.LogError(where + ": " + type.Name + " has no field " + name);
+                    continue;
+                }
+                object value = valueType.IsEnum ? Enum.Parse(valueType, text)
+                    : Convert.ChangeType(text, valueType, System.Globalization.CultureInfo.InvariantCulture);
+                if (field != null) field.SetValue(component, value);
+                else property.SetValue(component, value);
+            }
         }
 
         internal static Type ResolveType(string typeName, string where)
