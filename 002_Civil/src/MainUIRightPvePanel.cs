@@ -7,7 +7,6 @@ using System.Collections;
 using Assets.Scripts;
 using Assets.Scripts.utils;
 using Civil.Const;
-using Attr = Assets.Scripts.Model.Attr;
 using Object = UnityEngine.Object;
 
 /// <summary>
