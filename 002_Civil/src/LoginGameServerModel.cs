@@ -1,6 +1,5 @@
 using UnityEngine;
 using LuaInterface;
-using Cross;
 
 /// <summary>
 /// Exposed to Lua through the CustomLuaClass attribute; Init and CG_SERVER_ID have empty bodies.

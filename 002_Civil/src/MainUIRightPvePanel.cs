@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Scripts.Model;
 using UnityEngine;
 using System.Collections;
 using Assets.Scripts;
