@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Scripts.Model;
 using UnityEngine;
 using System.Collections;
 using Assets.Scripts;
 using Assets.Scripts.utils;
 using Civil.Const;
-using Attr = Assets.Scripts.Model.Attr;
 using Object = UnityEngine.Object;
 
 /// <summary>

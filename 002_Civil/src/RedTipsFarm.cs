@@ -1,6 +1,5 @@
 /// <summary>
-/// The farm button's red dot: shown while a planted plot is ripe (HouseVO.CanGetPlant), refreshed
-/// when the farm's land arrives (HouseEvent.updateHouseRedTips).
+/// The homestead button's red dot: shown while a planted crop is ripe to harvest.
 /// </summary>
 public class RedTipsFarm : BaseRedTips
 {
@@ -8,12 +7,14 @@ public class RedTipsFarm : BaseRedTips
     {
         base.Awake();
         Messenger.AddListener(HouseEvent.updateHouseRedTips, OnUpdateRedTips);
+        Messenger.AddListener(HouseEvent.netAllLandInfo, OnUpdateRedTips);
     }
 
     protected override void OnDestroy()
     {
         base.OnDestroy();
         Messenger.RemoveListener(HouseEvent.updateHouseRedTips, OnUpdateRedTips);
+        Messenger.RemoveListener(HouseEvent.netAllLandInfo, OnUpdateRedTips);
     }
 
     protected override void OnUpdateRedTips()
