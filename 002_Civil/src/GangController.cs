@@ -103,7 +103,7 @@ public class GangController : BaseDataModel
         // The gang data is stored before either event is broadcast, so listeners read the new
         // values.
         GlobalData.GangDataMng.SetMyGangVo(msg);
-        Messenger.Broadcast(GangEvent.GangSucceed.ToString());
+        Messenger.Broadcast(GangEvent.GET_GANG_RESPONSE.ToString());
         Messenger.Broadcast(GangEvent.GangGetApplys.ToString());
     }
 
@@ -121,7 +121,7 @@ public class GangController : BaseDataModel
         }
 
         GlobalData.GangDataMng.SetGongMyMercenaryList(msg);
-        Messenger.Broadcast(GangEvent.GangGetMercenary.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_SOLDIER.ToString());
         
     }
 
@@ -138,7 +138,7 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.SetGongHoldMercenary(msg);
-        Messenger.Broadcast(GangEvent.GangHoldMercenary.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_SOLDIER.ToString());
     }
 
     /// <summary>
@@ -154,7 +154,8 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.SetGongBackMercenary(msg);
-        Messenger.Broadcast(GangEvent.GangBackMercenary.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_RETURNSOLDIER.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_YESTERDAYREWARD.ToString());
     }
 
     /// <summary>
@@ -170,7 +171,7 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.SetGongGetAllMercenaryList(msg);
-        Messenger.Broadcast(GangEvent.GangGetAllMercenary.ToString());
+        Messenger.Broadcast(GangEvent.GC_GANG_GET_ALL_MERCENARY_ACTION.ToString());
     }
 
     /// <summary>
@@ -186,7 +187,7 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.SetGangRentMercenary(msg);
-        Messenger.Broadcast(GangEvent.GangRentMercenary.ToString());
+        Messenger.Broadcast(GangEvent.GC_GANG_RENT_MERCENARY_ACTION.ToString());
     }
 
     /// <summary>
@@ -205,7 +206,7 @@ public class GangController : BaseDataModel
         }
 
         GlobalData.GangDataMng.SetGangMercenary(msg);
-        Messenger.Broadcast(GangEvent.GetGangMercenary.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_GETGANGCOMRADE.ToString());
     }
 
 
@@ -246,7 +247,7 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.SetGangJob(msg);
-        Messenger.Broadcast(GangEvent.GangJobChanged.ToString());
+        Messenger.Broadcast(GangEvent.POSITION_CHANGE_SUCCESS.ToString());
     }
 
     /// <summary>
@@ -275,7 +276,7 @@ public class GangController : BaseDataModel
         else
         {
             //该通知别人，更新列表
-            Messenger.Broadcast(GangEvent.GangUpdateMember.ToString());
+            Messenger.Broadcast(GangEvent.KICK_MEMBER_SUCCESS.ToString());
         }
     }
 
@@ -292,7 +293,7 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.AddGangMember(msg);
-        Messenger.Broadcast(GangEvent.GangNewMember.ToString());
+        Messenger.Broadcast(GangEvent.NEW_MEMBER_JOIN.ToString());
     }
 
     /// <summary>
@@ -315,7 +316,7 @@ public class GangController : BaseDataModel
         {
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("gang_yourenshenqingle"));
         }
-        Messenger.Broadcast(GangEvent.GangApplyVersionCompliance.ToString());
+        Messenger.Broadcast(GangEvent.SOMEONE_APPLY.ToString());
     }
 
     /// <summary>
@@ -332,7 +333,7 @@ public class GangController : BaseDataModel
         }
 
         GlobalData.GangDataMng.UpdateMemberOnline(msg);
-        Messenger.Broadcast(GangEvent.GangMemberStatusChanged.ToString());
+        Messenger.Broadcast(GangEvent.MEMBER_ON_LINE.ToString());
     }
 
     /// <summary>
@@ -415,7 +416,7 @@ public class GangController : BaseDataModel
             return;
         }
         GlobalData.GangDataMng.UpdateMemberInfo(msg);
-        Messenger.Broadcast(GangEvent.GangChangeName.ToString());
+        Messenger.Broadcast(GangEvent.MEMBER_NAME_CHANGE.ToString());
     }
 
     /// <summary>
@@ -440,7 +441,7 @@ public class GangController : BaseDataModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_GangModel_8"));
         }
 
-        Messenger.Broadcast(GangEvent.GangDissmiss.ToString());
+        Messenger.Broadcast(GangEvent.PRESS_DISMISS_BTN.ToString());
     }
 
     /// <summary>
@@ -705,7 +706,7 @@ public class GangController : BaseDataModel
 
         // The broadcast goes out before the panel check, so listeners get the state even when
         // GangMainPanel is not open.
-        Messenger.Broadcast<C2062_GC_GET_GANG_WAR_STATE>(GangEvent.GangGetGangWarState.ToString(), msg);
+        Messenger.Broadcast<C2062_GC_GET_GANG_WAR_STATE>(GangEvent.GangWarState.ToString(), msg);
 
         GangMainPanel panel = WindowStack.Instance.GetWindow(WindowResId.GangMainPanel) as GangMainPanel;
         if (panel == null)
@@ -1464,7 +1465,7 @@ public class GangController : BaseDataModel
             return;
         }
 
-        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_PLAYER_RANK>(GangEvent.GangGetPlayerRank.ToString(), msg);
+        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_PLAYER_RANK>(GangEvent.GC_GANG_WAR_GET_PLAYER_RANK.ToString(), msg);
     }
 
     /// <summary>
@@ -1479,7 +1480,7 @@ public class GangController : BaseDataModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(msg.status));
             return;
         }
-        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_GANG_RANK>(GangEvent.GangGetGangRank.ToString(), msg);
+        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_GANG_RANK>(GangEvent.GC_GANG_WAR_GET_GANG_RANK.ToString(), msg);
     }
 
     /// <summary>
@@ -1495,7 +1496,7 @@ public class GangController : BaseDataModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(msg.status));
             return;
         }
-        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_HIS_GANG_RANK>(GangEvent.GangGetHisGangRank.ToString(), msg);
+        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_HIS_GANG_RANK>(GangEvent.GC_GANG_WAR_GET_HIS_GANG_RANK.ToString(), msg);
     }
 
     /// <summary>
@@ -1511,7 +1512,7 @@ public class GangController : BaseDataModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(msg.status));
             return;
         }
-        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_HIS_PLAYER_RANK>(GangEvent.GangGetHisPlayerRank.ToString(), msg);
+        Messenger.Broadcast<C2062_GC_GANG_WAR_GET_HIS_PLAYER_RANK>(GangEvent.GC_GANG_WAR_GET_HIS_PLAYER_RANK.ToString(), msg);
     }
 
 

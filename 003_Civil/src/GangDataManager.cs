@@ -171,7 +171,7 @@ public class GangDataManager : IDispose
         }
 
         // Listeners refresh the hall only after all fields and the log have been rebuilt.
-        Messenger.Broadcast(GangEvent.gang_event_refresh_hall_all.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_GANG_HALL_ALL.ToString());
     }
     /// <summary>
     /// 添加帮派大厅日志
@@ -190,7 +190,7 @@ public class GangDataManager : IDispose
             GangLogList.Remove(GangLogList[0]);
         }
         GangLogList.Add(logVo);
-        Messenger.Broadcast(GangEvent.gang_event_refresh_hall_log.ToString());
+        Messenger.Broadcast(GangEvent.UPDATE_GANG_HALL_LOG.ToString());
 
     }
     /// <summary>
