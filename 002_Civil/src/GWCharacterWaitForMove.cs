@@ -28,9 +28,9 @@ public class GWCharacterWaitForMove
     {
         GangWarCharacterInfo charInfo = GlobalData.GangDataMng.gangWarInfo.characterInfo;
 
-        // Only an idle character may start moving; any other state keeps the current walk or
-        // action going.
-        if (charInfo.state != GangWarMoveState.Idle)
+        // Runs only while the move waits for the server's answer; once it agrees, the walk
+        // starts.
+        if (charInfo.state != GangWarMoveState.WaitForMoveResponse)
         {
             return;
         }
