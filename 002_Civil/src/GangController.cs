@@ -1535,7 +1535,7 @@ public class GangController : BaseDataModel
     {
         // This one is static, unlike the other senders, so it can be called without Instance.
         var c = new C2062_CG_GANG_WAR_START_FIGHT_1011();
-        global::NetService.Send(c);
+        NetService.Send(c);
     }
 
     /// <summary>
