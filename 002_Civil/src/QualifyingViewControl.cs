@@ -568,19 +568,19 @@ public class QualifyingViewControl : WindowControl
         switch (goName)
         {
 
-            case "WoodTreasure":
+            case "woodTreasureObj":
                 treasureCount = GlobalData.QualifyingMng.woodTreasureList.curList.Count;
                 treasureType = TreasureChestType.TreasureWood;
                 break;
-            case "GlobTreasure":
+            case "globTreasureObj":
                 treasureCount = GlobalData.QualifyingMng.goldTreasureList.curList.Count;
                 treasureType = TreasureChestType.TreasureGlod;
                 break;
-            case "TimerTresure":
+            case "timerTresureObj":
                 treasureCount = GlobalData.QualifyingMng.timerTreasureList.Count;
                 treasureType = TreasureChestType.TreasureTimer;
                 break;
-            case "ConWinTreasure":
+            case "conWinTreasureObj":
                 treasureCount = GlobalData.QualifyingMng.conWinTreasureList.curList.Count;
                 treasureType = TreasureChestType.TreasureConWin;
                 break;
