@@ -34,12 +34,14 @@ namespace Civil.Tests
                     LSTransfer.lsGet = name => name;
                 }
                 string data = Path.Combine(Application.streamingAssetsPath, "Config/data");
-                foreach (string table in new[] { "rank", "escort_battle", "colosseum" })
+                foreach (string table in new[] { "rank", "escort_battle", "colosseum", "qualifying_treasure", "common_treasure" })
                 {
                     DATA.LoadConfigData(table, Path.Combine(data, table + ".dat"));
                 }
                 GlobalData.QualifyingMng.Initialize();
                 GlobalData.ConquestSeasonData.Initialize();
+                GlobalData.QualifyingManager.Initialize();
+                GlobalData.TreasureDataManager.Initialize();
                 GlobalData.ColosseumManager.Initialize();
                 GlobalData.EscortManager.Initialize();
                 QualifyingModel.Instance.Init();
@@ -184,7 +186,7 @@ namespace Civil.Tests
                     ColosseumModel.Instance.CG_COLOSSEUM_SYSTEM();
                     Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
                     Assert.Equal(5, GlobalData.ColosseumManager.FreeTimes);
-                    Assert.Equal(9001, GlobalData.ColosseumManager.OutPutId);
+                    Assert.Equal(7211, GlobalData.ColosseumManager.OutPutId);
 
                     ColosseumModel.Instance.CG_COLOSSEUM_DUN();
                     Assert.True(EngineLoop.Run(() => GlobalData.ColosseumManager.fightResult.state == 1, 5));
@@ -209,7 +211,7 @@ namespace Civil.Tests
                     Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
                     Assert.Equal(4, GlobalData.EscortManager.EscortData.Count);
                     Assert.Equal(20, GlobalData.EscortManager.EscortData[3].openLeve);
-                    Assert.Equal(7003, GlobalData.EscortManager.EscortDic[GlobalData.EscortManager.EscortData[3].escortBattleModelId].outputId);
+                    Assert.Equal(7203, GlobalData.EscortManager.EscortDic[GlobalData.EscortManager.EscortData[3].escortBattleModelId].outputId);
 
                     EscortModel.Instance.CG_ESCORT_DUN(1);
                     Assert.True(EngineLoop.Run(() => GlobalData.EscortManager.fightResult == 1, 5));
@@ -247,6 +249,23 @@ namespace Civil.Tests
                     Disconnect(server);
                 }
             }
+        }
+
+        /// <summary>
+        /// A chest kind with none waiting shows what it would give at the player's dan (the
+        /// screen's tips): the streak chest by the next streak target, the others by kind alone.
+        /// </summary>
+        [Fact]
+        public void ChestNotYetWonShowsItsRewardsForTheDan()
+        {
+            Wire();
+            int distance = GlobalData.QualifyingMng.GetQualifyingVoByScore(2500).Distance;
+            int wood = GlobalData.QualifyingManager.GetTreasureByIdDistance((int)TreasureChestType.TreasureWood, distance);
+            int streak = GlobalData.QualifyingManager.GetTreasureByIdDistance((int)TreasureChestType.TreasureConWin, distance, 3);
+            TreasureItemVo woodChest = GlobalData.TreasureDataManager.GetTreasureById(GlobalData.QualifyingManager.GetQualifyingById(wood).treasureId);
+            TreasureItemVo streakChest = GlobalData.TreasureDataManager.GetTreasureById(GlobalData.QualifyingManager.GetQualifyingById(streak).treasureId);
+            Assert.Equal(new[] { 5, 8 }, new[] { wood, streak });
+            Assert.Equal(new[] { 7221, 7224 }, new[] { woodChest.treasureOutPutId, streakChest.treasureOutPutId });
         }
 
         /// <summary>
