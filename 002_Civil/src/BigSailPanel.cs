@@ -91,6 +91,7 @@ public class BigSailPanel : JallavanDialogBase
         // would keep calling into a destroyed panel.
         Messenger.AddListener("BigSailEvent_NetUpdateInfo", UpdateMapCity);
         Messenger.AddListener("BigSailEvent_UpdateCount", UpdateCountInfo);
+        Messenger.AddListener(BigSailEvent.SweepResult, OnSweepResult);
     }
 
     protected override void Dispose()
@@ -98,6 +99,7 @@ public class BigSailPanel : JallavanDialogBase
         base.Dispose();
         Messenger.RemoveListener("BigSailEvent_NetUpdateInfo", UpdateMapCity);
         Messenger.RemoveListener("BigSailEvent_UpdateCount", UpdateCountInfo);
+        Messenger.RemoveListener(BigSailEvent.SweepResult, OnSweepResult);
         WindowModelManager.GetInstance().RemoveModel(personModel);
     }
 
@@ -436,6 +438,15 @@ public class BigSailPanel : JallavanDialogBase
         {
             UpDownMove(index);
         }
+    }
+
+    /// <summary>
+    /// A sweep's runs are in: the sweep window shows them (type 2, the voyage's).
+    /// </summary>
+    void OnSweepResult()
+    {
+        SweepResultPanel panel = (SweepResultPanel)WindowStack.Instance.OpenWindow(WindowResId.SweepResultPanel, this, false);
+        panel.Show(2);
     }
 
     void UpdateMapCity()
