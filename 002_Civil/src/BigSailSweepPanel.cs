@@ -25,7 +25,7 @@ public class BigSailSweepPanel : JallavanDialogBase
         btnMultiple = (UIButton) Find("button_multiple");
         labelTitle = (UILabel) Find("Label_Title");
         (Find("lblOne") as UILabel).text = LS.Str("citysweep_one");
-        (Find("LabelMultiple ") as UILabel).text = LS.Str("xinhandao_five");
+        (Find("LabelMultiple") as UILabel).text = LS.Str("xinhandao_five");
 
         (Find("lblSweepAward") as UILabel).text = LS.Str("citysweep_title");
         awardContainer = ((GameObject) Find("award_container")).transform;
