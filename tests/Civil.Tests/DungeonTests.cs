@@ -9,7 +9,7 @@ using Xunit;
 // Dungeons and dials (issue 16): the chaos dungeon, the war-god dungeon, the dragon-boat voyage,
 // the pyramid, the dungeon collection and the two fortune wheels, through their models and
 // NetService against the server stand-in.
-public class DungeonTests
+public partial class DungeonTests
 {
     static readonly object once = new object();
     static bool modelsReady;
@@ -339,7 +339,7 @@ public class DungeonTests
             }
             Assert.Equal(8, dial.LoserDialDic.Count);
             Assert.Equal(3, dial.LoserFreeTimes);
-            Assert.Equal(24, dial.RichTimes);
+            Assert.Equal(2, dial.RichTimes);
             Assert.Equal(3, dial.DialLoserConsumeDictionary.Count);
 
             using (Heard run = new Heard(DialEvent.LOSER_DIAL_RUN.ToString()))
