@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using com.drateza.service.protocol.csproto;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+namespace Civil.Tests
+{
+    /// <summary>
+    /// The shops part: the resource exchanges' requests and the replies the exchange panel listens
+    /// for, through NetService against the server stand-in on loopback with the sample state. The
+    /// models and screens that wait on the core are tested in ShopsTests.*.cs.pending.
+    /// </summary>
+    public class ShopsTests
+    {
+        /// <summary>
+        /// What Launcher.Awake does for the network.
+        /// </summary>
+        static StandIn Connect()
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
+            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            NetService.Connect("127.0.0.1", server.Game.Port);
+            return server;
+        }
+
+        static void Disconnect(StandIn server)
+        {
+            NetClient.Instance.LogOut();
+            EngineLoop.RunFrames(2);
+            server.Dispose();
+        }
+
+        /// <summary>
+        /// Sends a request and returns the reply heard under the event name the exchange panel
+        /// listens on (MessageType's key), or null.
+        /// </summary>
+        static object Exchange(Net.Package.ProtocolBase request, int key)
+        {
+            object heard = null;
+            ProtocolAction listener = p => heard = p;
+            Messenger.AddListenerProtocol(key.ToString(), listener);
+            try
+            {
+                NetService.Send(request);
+                EngineLoop.Run(() => heard != null, 5);
+                return heard;
+            }
+            finally
+            {
+                Messenger.RemoveListenerProtocol(key.ToString(), listener);
+            }
+        }
+
+        [Fact]
+        public void FarmlandAndJewelExchangesAnswerUnderThePanelsKeys()
+        {
+            StandIn server = Connect();
+            try
+            {
+                var farmSystem = Exchange(new C2056_CG_CONVERT_FARMLAND_SYSTEM_1001(), MessageType.CONVERT_FARMLAND_SYSTEM) as C2056_GC_CONVERT_FARMLAND_SYSTEM;
+                Assert.NotNull(farmSystem);
+                Assert.Equal(new[] { 1, 3 }, new[] { farmSystem.times, farmSystem.freeTimes });
+                var farm = Exchange(new C2056_CG_CONVERT_FARMLAND_1003(), MessageType.GC_CONVERT_FARMLAND) as C2056_GC_CONVERT_FARMLAND;
+                Assert.Equal(2, farm.outputList[0].modelId);
+
+                var jewelSystem = Exchange(new C2057_CG_CONVERT_JEWEL_SYSTEM_1001(), MessageType.GC_CONVERT_JEWEL_SYSTEM) as C2057_GC_CONVERT_JEWEL_SYSTEM;
+                Assert.Equal(new[] { 0, 2 }, new[] { jewelSystem.times, jewelSystem.freeTimes });
+                var jewel = Exchange(new C2057_CG_CONVERT_JEWEL_1003(), MessageType.GC_CONVERT_JEWEL) as C2057_GC_CONVERT_JEWEL;
+                Assert.Equal(new[] { 1, 3 }, new[] { jewel.outputList[0].modelId, jewel.outputList[1].modelId });
+            }
+            finally
+            {
+                Disconnect(server);
+            }
+        }
+    }
+}
