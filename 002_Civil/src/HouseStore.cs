@@ -32,13 +32,13 @@ public class HouseStore : JallavanDialogBase
         UIEventListener.Get(tabBtn1).onClick = OnTabClick;
         UIEventListener.Get(tabBtn2).onClick = OnTabClick;
         Messenger.AddListener<int>(StoreEvent.GET_GOODS.ToString(), OnStoreUpdate);
-        Messenger.AddListener<int>(StoreEvent.BUY_GOODS.ToString(), OnBuyGoods);
+        Messenger.AddListener<int>(StoreEvent.se_GC_STORE_BUY_GOODS.ToString(), OnBuyGoods);
     }
 
     protected override void Dispose()
     {
         Messenger.RemoveListener<int>(StoreEvent.GET_GOODS.ToString(), OnStoreUpdate);
-        Messenger.RemoveListener<int>(StoreEvent.BUY_GOODS.ToString(), OnBuyGoods);
+        Messenger.RemoveListener<int>(StoreEvent.se_GC_STORE_BUY_GOODS.ToString(), OnBuyGoods);
     }
 
     protected override void Show()

@@ -62,7 +62,7 @@ public class StoreDataModel
 		{
 			store.StoreGoods[index].isBuy = 1;
 		}
-		Messenger.Broadcast<int>(StoreEvent.BUY_GOODS.ToString(), index);
+		Messenger.Broadcast<int>(StoreEvent.se_GC_STORE_BUY_GOODS.ToString(), index);
 	}
 
 	public void CG_STORE_GET_GOODS(short storeType)

@@ -77,7 +77,7 @@ public class StorePanel : JallavanDialogBase
 		// Listeners added here must match the removals in Dispose, or callbacks keep firing on a
 		// closed panel.
 		Messenger.AddListener<int>(StoreEvent.GET_GOODS.ToString(), new Callback<int>(this.GC_STORE_GET_GOODS));
-		Messenger.AddListener<int>(StoreEvent.BUY_GOODS.ToString(), new Callback<int>(this.GC_STORE_BUY_GOODS));
+		Messenger.AddListener<int>(StoreEvent.se_GC_STORE_BUY_GOODS.ToString(), new Callback<int>(this.GC_STORE_BUY_GOODS));
 		Messenger.AddListener(StoreEvent.SHOW.ToString(), new Callback2(this.ShowBuyPanel));
 		Messenger.AddListener(StoreEvent.REFRESH.ToString(), new Callback(this.SetRefreshButtonState));
 	}
@@ -86,7 +86,7 @@ public class StorePanel : JallavanDialogBase
 	{
 		base.Dispose();
 		Messenger.RemoveListener<int>(StoreEvent.GET_GOODS.ToString(), new Callback<int>(this.GC_STORE_GET_GOODS));
-		Messenger.RemoveListener<int>(StoreEvent.BUY_GOODS.ToString(), new Callback<int>(this.GC_STORE_BUY_GOODS));
+		Messenger.RemoveListener<int>(StoreEvent.se_GC_STORE_BUY_GOODS.ToString(), new Callback<int>(this.GC_STORE_BUY_GOODS));
 		Messenger.RemoveListener(StoreEvent.SHOW.ToString(), new Callback2(this.ShowBuyPanel));
 		Messenger.RemoveListener(StoreEvent.REFRESH.ToString(), new Callback(this.SetRefreshButtonState));
 	}
