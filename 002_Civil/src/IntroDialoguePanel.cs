@@ -399,6 +399,8 @@ public class IntroDialoguePanel : JallavanDialogBase
         else
         {
             Close();
+            // The battle guide's dialogue step (ShowDialogAction) ends on this.
+            Messenger.Broadcast(MissionEvent.ShowIntroDialoguePanelEnd.ToString());
         }
         SingletonMono<UIPriorityManager>.Instance.busy = false;
     }

@@ -8,7 +8,7 @@ using UnityEngine;
 using Xunit;
 
 // The battle part (issue 10): the lineup, the battle field's path grid and the units' AI.
-public class BattleTests
+public partial class BattleTests
 {
     static StrategosItemVO General(int id)
     {
