@@ -1,29 +1,27 @@
 using UnityEngine;
 
 /// <summary>
-/// 城市层 大航海入口: the big-sail entrance on the map (its BigSailEnter places it and its effect).
-/// A click goes through Util.JumpToModule, which opens BigSailPanel when the function is open and
-/// shows the locked tip otherwise.
+/// 城市层 御舟出航的入口: the boat on the big map (BigSailEnter places it); a touch opens the
+/// voyage window once its function is open.
 /// </summary>
 public class BigMapEnterBigSail : WindowLayerBase
 {
     public BigMapInstance instance;
 
-    private GameObject enterObj;
-
     public override void Initialize()
     {
-        enterObj = Find("BigSailEnter") as GameObject;
-        NGUITools.AddMissingComponent<BigSailEnter>(enterObj);
-        UIEventListener.Get(enterObj).onClick = OnClickEnter;
+        GameObject enter = Find("BigSailEnter") as GameObject;
+        NGUITools.AddMissingComponent<BigSailEnter>(enter);
+        UIEventListener.Get(enter).onClick = OnEnterClick;
     }
 
     public override void Dispose()
     {
     }
 
-    private void OnClickEnter(GameObject go)
+    private void OnEnterClick(GameObject go)
     {
+        AudioManager.Play(AudioEnum.Audio_First_Window);
         Util.Instance.JumpToModule(WindowResId.BigSailPanel.Id);
     }
 }
