@@ -31,10 +31,14 @@ public class RedTipsStoneMatrix : BaseRedTips
         {
             return false;
         }
-        // The kinds of rune the bag holds (bag type 13).
+        // The kinds of rune the bag holds (bag type 13; the nameless stone 500001 is none).
         HashSet<int> kinds = new HashSet<int>();
         foreach (ItemVo item in GlobalData.ItemDataMng.GetItems(new List<int> { 13 }))
         {
+            if (item.itemModelId == 500001)
+            {
+                continue;
+            }
             Law_stone_attrData data = GlobalData.StoneDataMng.GetData(item.itemModelId);
             if (data != null && item.numb > 0)
             {

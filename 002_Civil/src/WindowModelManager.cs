@@ -3,7 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// Keeps the models that windows show through textures: AddModel puts a model object under the
-/// texture's object, StartRenderer shows it, StopRenderer hides it, RemoveModel disposes and destroys it.
+/// texture's object, StartRenderer turns its camera on, StopRenderer off (the model stays, so its
+/// camera can be set up), RemoveModel disposes and destroys it.
 /// </summary>
 public class WindowModelManager
 {
@@ -30,6 +31,8 @@ public class WindowModelManager
         model.textureSize = Mathf.Max(width, height);
         model.depth = depth;
         model.Initialize();
+        StopRenderer(model);
+        go.SetActive(true);
         models.Add(model);
         return model;
     }
@@ -39,6 +42,7 @@ public class WindowModelManager
         if (model != null)
         {
             model.gameObject.SetActive(true);
+            SetRendering(model, true);
         }
     }
 
@@ -46,7 +50,15 @@ public class WindowModelManager
     {
         if (model != null)
         {
-            model.gameObject.SetActive(false);
+            SetRendering(model, false);
+        }
+    }
+
+    private static void SetRendering(ReplaceWindowModel model, bool on)
+    {
+        foreach (Camera camera in model.GetComponentsInChildren<Camera>(true))
+        {
+            camera.enabled = on;
         }
     }
 
