@@ -4,7 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// A plain vertical list: one copy of itemPrefab per entry of objectList, each item height below
-/// the one before, under a mount xOffset to the right; initFun fills each item with its entry.
+/// the one before, under a mount xOffset to the right; initFun (else the item's BaseItem) fills each
+/// item with its entry.
 /// </summary>
 public class ItemList : MonoBehaviour
 {
@@ -47,6 +48,11 @@ public class ItemList : MonoBehaviour
             if (initFun != null)
             {
                 initFun(go, objectList[i]);
+            }
+            else if (go.GetComponent<BaseItem>() != null)
+            {
+                // Without initFun the item's own BaseItem takes its entry.
+                go.GetComponent<BaseItem>().SetData(objectList[i]);
             }
         }
         ResetPosition();
