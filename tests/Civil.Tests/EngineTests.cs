@@ -59,7 +59,7 @@ namespace Civil.Tests
             Assert.Equal(1, Probe.Inits);
             Assert.Equal("Manager", first.transform.parent.name);
             GameObject levelObject = new GameObject("level object");
-            SceneManager.LoadScene("Other");
+            UnityEngine.SceneManagement.SceneManager.LoadScene("Other");
             EngineLoop.Step(0.1f);
             Assert.True(levelObject == null);
             Assert.Same(first, Probe.Instance);

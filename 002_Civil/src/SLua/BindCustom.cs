@@ -20,7 +20,7 @@ namespace SLua
         /// Fixed total, not computed from the list below. Adding or removing an entry does not
         /// update it, so it must be kept in step by hand wherever it is read.
         /// </summary>
-        public static int Steps = 1239;
+        public static int Steps = 1238;
 
         /// <summary>
         /// Returns the registration callbacks for the script-side types. Each callback takes the
@@ -51,7 +51,6 @@ namespace SLua
                                         Lua_TipMessageAlert.reg,
                                         Lua_BattleLuaSupport.reg,
                                         Lua_SceneUtil.reg,
-                                        Lua_Simulator.reg,
                                         Lua_EffectManager.reg,
                                         Lua_Puppet.reg,
                                         Lua_SceneEffectPanel.reg,
