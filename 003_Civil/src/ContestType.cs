@@ -7,6 +7,4 @@ public enum ContestType
         CONTEST_NORAML = 1,
         CONTEST_CROSS = 2,
         CONTEST_KNOCKOUT = 3,//淘汰
-        // Values the callers use that the type lacked
-        AUDITION = 4,
 }
