@@ -19,7 +19,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Threading;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace Start
 {
@@ -173,7 +172,7 @@ namespace Start
             GameObject found = GameObject.Find(path);
             if (found != null)
                 return found;
-            foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())
+            foreach (GameObject root in UnityEngine.SceneManagement.SceneManager.GetActiveScene().GetRootGameObjects())
             {
                 found = FindUnder(root.transform, root.name, path);
                 if (found != null)

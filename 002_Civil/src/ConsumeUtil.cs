@@ -32,7 +32,7 @@ public class ConsumeUtil
 		// is the 1st.
 		int useTime = totalTime - remainTime + 1;
 		if (remainTime <= 0) {
-			VipBuyTips.ShowVipBuyTips(VipBuyType.PHYSICAL);
+			VipBuyTips.ShowVipBuyTips(VipBuyType.Ration);
 			return;
 		}
 		Ration_buyData costDiamond = GlobalData.PlayerVo.GetRationBuyItemByCount(useTime);

@@ -14,8 +14,10 @@ function Game:Awake()
 	NetService.Add(C2001_GC_LOGIN.CmdKey, function(msg) self:OnLogin(msg) end)
 end
 
--- connects to the server LoginVO names and signs in (the request waits for the link)
+-- connects to the server LoginVO names and signs in (the request waits for the link); the
+-- player's stores start empty for the account entering
 function Game:Connect()
+	GlobalData.ResetPlayer()
 	local loginVo = GlobalData.LoginVo
 	local server = loginVo:GetServerById(loginVo.LastServerId)
 	NetService.Connect(server.Ip, server.port)

@@ -358,6 +358,7 @@ namespace SLua
                     }
                     break;
                 case LuaTypes.LUA_TFUNCTION:
+                    if (t == typeof(LuaDelegate)) return LuaDelegate.of(l, p);
                     if (t == typeof(LuaFunction)) return new LuaFunction(l, refValue(l, p));
                     if (typeof(Delegate).IsAssignableFrom(t)) return LuaDelegate.of(l, p).delegateOf(t);
                     break;
