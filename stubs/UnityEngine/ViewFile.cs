@@ -10,7 +10,9 @@
 //               in double quotes keeps its spaces ("Label_mingcheng " ends in one)
 //   components= component { "," component }         (empty: a bare GameObject)
 //   component = type name [ "(" name "=" value { ";" name "=" value } ")" ]: the values set public
-//               fields or properties of a number, bool, string or enum type ("UIGrid(maxPerLine=4)")
+//               fields or properties of a number, bool, string or enum type ("UIGrid(maxPerLine=4)"),
+//               or of an object type, the value then the path from the root of an object of the view
+//               ("UpgradeLevelEffect(TextureBack=TextureBack)": that GameObject, or its component)
 // A type name, simple or full (namespace.Name), is a Component type of any loaded assembly (game
 // types included): a full name matches first, then a simple name; a simple name that several types
 // share picks the one in no namespace, else is an error. "Transform" names the object's own
@@ -36,6 +38,7 @@ namespace UnityEngine
             string[] lines = File.ReadAllLines(file);
             GameObject root = null;
             List<GameObject> levels = new List<GameObject>();
+            List<Action<Transform>> links = new List<Action<Transform>>();
             for (int i = 0; i < lines.Length; i++)
             {
                 string line = lines[i].TrimEnd();
@@ -90,18 +93,21 @@ namespace UnityEngine
                         if (type == null) continue;
                         Component added = go.GetComponent(type);
                         if ((object)added == null) added = go.AddComponent(type);
-                        if (values != null) SetValues(added, values, where);
+                        if (values != null) SetValues(added, values, where, links);
+                        // A view's renderer carries its art's material: a blank placeholder here.
+                        if (added is Renderer && ((Renderer)added).sharedMaterial == null) ((Renderer)added).sharedMaterial = new Material();
                     }
                 foreach (Component c in go.GetComponents<Component>())
                     if (c is ISerializationCallbackReceiver) ((ISerializationCallbackReceiver)c).OnAfterDeserialize();
                 go.m_ActiveSelf = !inactive;
             }
             if (root == null) Debug.LogError(file + ": no object in the view");
+            else foreach (Action<Transform> link in links) link(root.transform);
             return root;
         }
 
         // "name=value; name=value": public fields or properties of a number, bool, string or enum type.
-        static void SetValues(Component component, string values, string where)
+        static void SetValues(Component component, string values, string where, List<Action<Transform>> links)
         {
             foreach (string pair in values.Split(';'))
             {
@@ -115,6 +121,19 @@ namespace UnityEngine
                 if (valueType == null)
                 {
                     Debug.LogError(where + ": " + type.Name + " has no field " + name);
+                    continue;
+                }
+                if (typeof(Object).IsAssignableFrom(valueType))
+                {
+                    // A reference: set once the whole view is built.
+                    links.Add(root =>
+                    {
+                        Transform target = root.Find(text);
+                        object reference = target == null ? null : valueType == typeof(GameObject) ? target.gameObject : (object)target.GetComponent(valueType);
+                        if (reference == null) Debug.LogError(where + ": no " + valueType.Name + " at " + text);
+                        else if (field != null) field.SetValue(component, reference);
+                        else property.SetValue(component, reference);
+                    });
                     continue;
                 }
                 object value = valueType.IsEnum ? Enum.Parse(valueType, text)

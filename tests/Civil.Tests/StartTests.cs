@@ -66,6 +66,33 @@ namespace Civil.Tests
             }
         }
 
+        [Fact]
+        public void ALaunchReplyThatDoesNotParseIsRetriedThenTheUserIsAskedToRetry()
+        {
+            string files = NewFolder();
+            File.WriteAllText(Path.Combine(files, "gameinfo"), "<html>busy</html>");
+            using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, FilesFolder = files }))
+            {
+                if (ApplicationGlobal.loadingAlert == null)
+                {
+                    ApplicationGlobal.Initialize();
+                }
+                SingletonMono<SDKClass>.GetInstance();
+                EngineLoop.RunFrames(5);
+                SingletonMono<SDKClass>.Instance.OnCDN(server.Sdk.Url + "files/gameinfo");
+                LaunchRequest launch = new GameObject("launch").AddComponent<LaunchRequest>();
+                bool done = false;
+                launch.OnCompleteAction += () => done = true;
+                launch.StartProcess();
+
+                // Three retries, then the loading alert asks; the stage never completes.
+                UILabel content = ApplicationGlobal.loadingAlert.transform.Find("TipMessageAlertTip/Content_Label").GetComponent<UILabel>();
+                Assert.True(EngineLoop.Run(() => content.text == LS.StrFromXml("login_networkbusy_retry") && content.gameObject.activeInHierarchy, 15));
+                Assert.False(done);
+                UnityEngine.Object.Destroy(launch.gameObject);
+            }
+        }
+
         static string NewFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "civil-start-" + Guid.NewGuid().ToString("N"));
