@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using Civil.Data.Email;
 using Civil.Data.Mission;
 using GameServer;
@@ -69,6 +70,20 @@ namespace Civil.Tests
             NetService.Connect("127.0.0.1", server.Game.Port);
         }
 
+        /// <summary>
+        /// The sample state with this part's bag (a ration pack, five iron ores, three timbers) in
+        /// place of the sample's, which holds the other parts' items too.
+        /// </summary>
+        static string SampleWithThreeItems()
+        {
+            JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
+            state["replies"]["C2023_GC_CONTAINER"] = JsonNode.Parse(@"{ ""backpackList"": [
+                { ""itemId"": 1, ""itemModelId"": 10001, ""numb"": 1, ""quality"": 2, ""overTime"": 0, ""sword"": 0, ""attributeList"": [] },
+                { ""itemId"": 2, ""itemModelId"": 20001, ""numb"": 5, ""quality"": 1, ""overTime"": 0, ""sword"": 0, ""attributeList"": [] },
+                { ""itemId"": 3, ""itemModelId"": 20002, ""numb"": 3, ""quality"": 1, ""overTime"": 0, ""sword"": 0, ""attributeList"": [] } ] }");
+            return state.ToJsonString();
+        }
+
         public void Dispose()
         {
             WindowStack.Instance.DestoryAll();
@@ -108,7 +123,7 @@ namespace Civil.Tests
         [Fact]
         public void BagListsItsItemsUsesOneAndSellsTwo()
         {
-            Start();
+            Start(SampleWithThreeItems());
             BagDataModel.Instance.CG_CONTAINER();
             Assert.True(Until(() => GlobalData.ItemDataMng.GetItems(-1).Count == 3));
 
@@ -152,7 +167,7 @@ namespace Civil.Tests
         [Fact]
         public void MailboxReadsTwoMailsTakesOnesGoodsIntoTheBagAndDeletesOne()
         {
-            Start();
+            Start(SampleWithThreeItems());
             BagDataModel.Instance.CG_CONTAINER();
             EmailController.Instance.CG_EMAIL_NUM();
             EmailController.Instance.CG_EMAIL_LIST();
