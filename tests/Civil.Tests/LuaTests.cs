@@ -103,6 +103,22 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void EveryRegisteredClassBindsOnOneStateAndEachListIsAsLongAsItsSteps()
+        {
+            // LuaScriptBinder's progress counts Steps; each list must hold exactly that many binds.
+            Assert.Equal(BindUnity.Steps, BindUnity.GetBindList().Length);
+            Assert.Equal(BindDll.Steps, BindDll.GetBindList().Length);
+            Assert.Equal(BindCustom.Steps, BindCustom.GetBindList().Length);
+            using var state = NewState();
+            foreach (var list in new[] { BindUnity.GetBindList(), BindDll.GetBindList(), BindCustom.GetBindList() })
+                foreach (var reg in list) reg(state.L);
+            var ret = (object[])state.doString(@"
+                local go = UnityEngine.GameObject('Bound')
+                return go.name, UILabel ~= nil, WindowStack ~= nil, C2001_CG_LOGIN_108 ~= nil");
+            Assert.Equal(new object[] { "Bound", true, true, true }, ret);
+        }
+
+        [Fact]
         public void RuntimeErrorPaths()
         {
             using var state = NewState(Lua_DataBase.reg, Lua_AttrData.reg);
