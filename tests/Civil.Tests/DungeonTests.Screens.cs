@@ -1,5 +1,3 @@
-// Waits for the part's screens, which come in with the core's tangle (WindowStack windows,
-// ApplicationGlobal's alert): rename to DungeonTests.Screens.cs then.
 using System.IO;
 using GameServer;
 using UnityEngine;
@@ -38,9 +36,17 @@ public partial class DungeonTests
     [Fact]
     public void RichWheelWithoutTheDiamondsForASpinAsksTheServerNothing()
     {
-        LoadTables("dial_consume", "consume");
+        LoadTables("dial_consume", "consume", "consume_item", "new_output", "item");
         GlobalData.DialDataManager.Initialize();
         GlobalData.ConsumeDataMng.Initialize();
+        GlobalData.OutputDataMng.Initialize();
+        GlobalData.ItemDataMng.Initialize();
+        // The alert layer, as ApplicationGlobal.EnterGameBefore builds it.
+        if (ApplicationGlobal.alert == null)
+        {
+            ApplicationGlobal.alert = WindowLayer.Builder<AlertPanel>("UI/AlertTip/AlertTipPanel", WindowLayerDefinition.ALERT);
+            ApplicationGlobal.alert.Initialize();
+        }
         StandIn server = StartServer();
         try
         {
@@ -56,12 +62,14 @@ public partial class DungeonTests
                     EngineLoop.Run(() => error.Got.Count > 0, 1);
                     // No spin was asked for: the stand-in would have refused it with 1001.
                     Assert.Empty(error.Got);
+                    Assert.True(ApplicationGlobal.alert.Alert.gameObject.activeSelf);
                 }
                 Assert.True(panel.transform.Find("startObj").GetComponent<Collider>().enabled);
             }
         }
         finally
         {
+            ApplicationGlobal.alert.CloseAllAlertPanel();
             CloseWindows(server);
         }
     }
