@@ -10,7 +10,7 @@ namespace Civil.Tests
 {
     /// <summary>
     /// The shops part's models (VIP levels, VIP shop, recharge shop and month card, gift packs,
-    /// relic stores, the homestead's farm)
+    /// relic stores, the homestead's farm, buying gold with diamonds)
     /// through NetService against the server stand-in on loopback with the sample state; then the
     /// rules they rest on. They build once the core (ApplicationGlobal, ErrorInfo, SDKClass) is in.
     /// </summary>
@@ -45,6 +45,7 @@ namespace Civil.Tests
                 RechargeGiftController.Instance.Init();
                 StoreDataModel.Instance.Init();
                 HouseModel.Instance.Init();
+                GoldenTouchModel.Instance.Init();
             }
             string file = Path.Combine(AppContext.BaseDirectory, "state.json");
             StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
@@ -357,6 +358,33 @@ namespace Civil.Tests
             {
                 Messenger.RemoveListener(HouseEvent.netAllLandInfo, onLands);
                 Disconnect(server);
+            }
+        }
+        [Fact]
+        public void GoldIsBoughtWithDiamondsTwice()
+        {
+            StandIn server = Connect();
+            GlobalData.GoldenTouchMng = new Civil.Data.GoldenTouch.GoldenTouchManager();
+            GlobalData.GoldenTouchMng.Initialize();
+            using (Heard heard = new Heard().Plain(GoldenTouchEvent.GOLDENTOUCH_MAIN, GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED))
+            {
+                try
+                {
+                    GoldenTouchModel.Instance.CG_GOLDENTOUCH_MAIN();
+                    Assert.True(heard.Wait(GoldenTouchEvent.GOLDENTOUCH_MAIN.ToString()));
+                    Assert.Equal(new[] { 5, 2, 3 }, new[] { GlobalData.GoldenTouchMng.TotalCount, GlobalData.GoldenTouchMng.RemainingCount, GlobalData.GoldenTouchMng.UsedCount });
+
+                    GoldenTouchModel.Instance.CG_GOLDENTOUCH_USE(1);
+                    GoldenTouchModel.Instance.CG_GOLDENTOUCH_USE(1);
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count(e => e == GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED.ToString()) == 2, 5));
+                    Assert.Equal(1, GlobalData.GoldenTouchMng.RemainingCount);
+                    Assert.Equal(new[] { 12800, 12800 }, GlobalData.GoldenTouchMng.Touches.Select(t => t.Gold));
+                    Assert.Equal(2, GlobalData.GoldenTouchMng.Touches[1].Multiple);
+                }
+                finally
+                {
+                    Disconnect(server);
+                }
             }
         }
     }
