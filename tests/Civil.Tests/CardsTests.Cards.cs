@@ -1,4 +1,3 @@
-// Waits for CardModel and the card screens to compile (they show errors through ApplicationGlobal, not yet in the build): rename to CardsTests.Cards.cs then.
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.IO;

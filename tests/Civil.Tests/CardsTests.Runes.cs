@@ -1,4 +1,3 @@
-// Waits for the star-map screens to compile (they show errors through ApplicationGlobal, not yet in the build): rename to CardsTests.Runes.cs then.
 using System.Linq;
 using UnityEngine;
 using Xunit;
