@@ -12,8 +12,7 @@ namespace Civil.Tests
     /// <summary>
     /// The gang jobs through GangController and NetService against the server stand-in on loopback
     /// with the sample state: membership, the hall, level-up and shop, mercenaries and the guild
-    /// war. They need GangController in the build (it waits on ApplicationGlobal, whose tooltip
-    /// its handlers call), so they run once the core is in.
+    /// war.
     /// </summary>
     public class GangJobsTests
     {
@@ -48,6 +47,10 @@ namespace Civil.Tests
             }
             GlobalData.GangDataMng = new GangDataManager();
             GlobalData.GangDataMng.Initialize();
+            // The tooltip layer, as ApplicationGlobal.EnterGameBefore builds it: the replies' handlers
+            // show their tooltips on it.
+            ApplicationGlobal.tooltip = WindowLayer.Builder<TooltipPanel>("UI/Tooltip/TooltipPanel", WindowLayerDefinition.TOOLTIP);
+            ApplicationGlobal.tooltip.Initialize();
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
         }
@@ -76,6 +79,8 @@ namespace Civil.Tests
             NetClient.Instance.LogOut();
             EngineLoop.RunFrames(2);
             server.Dispose();
+            UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
+            ApplicationGlobal.tooltip = null;
         }
 
         /// <summary>
@@ -139,6 +144,7 @@ namespace Civil.Tests
             try
             {
                 Assert.False(Hears(GangEvent.GET_GANG_RESPONSE, () => GangController.Instance.CG_CREATE_GANG("Iron Oath", 2)));
+                Assert.Equal("That guild name is already taken.", ApplicationGlobal.tooltip.transform.Find("ErrorMessageTooltip/Background/Label").GetComponent<UILabel>().text);
             }
             finally
             {
