@@ -98,6 +98,40 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void AlertWithTwoButtonsCallsTheHandlerOfTheOneClicked()
+        {
+            // As ApplicationGlobal.EnterGameBefore builds it.
+            AlertPanel alert = WindowLayer.Builder<AlertPanel>("UI/AlertTip/AlertTipPanel", WindowLayerDefinition.ALERT);
+            alert.Initialize();
+            try
+            {
+                var clicked = new List<string>();
+                alert.Alert.ShowTwoButtonWin("Buy stamina?", () => clicked.Add("first"), () => clicked.Add("second"), "Stamina");
+                Assert.True(alert.Alert.gameObject.activeSelf);
+                // The right-hand SecondButton carries the confirm text and the first action.
+                UICamera.Click(FindDeep(alert.Alert.transform, "SecondButton"));
+                EngineLoop.Step(0.1f);
+                Assert.Equal(new[] { "first" }, clicked);
+                Assert.False(alert.Alert.gameObject.activeSelf);
+            }
+            finally
+            {
+                UnityEngine.Object.DestroyImmediate(alert.gameObject);
+            }
+        }
+
+        private static GameObject FindDeep(Transform t, string name)
+        {
+            foreach (Transform c in t)
+            {
+                if (c.name == name) return c.gameObject;
+                GameObject found = FindDeep(c, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
         public void ListScreenFillsItsListWithItsRowsInPlace()
         {
             // The city tables and their texts, as the start loads them.
