@@ -31,15 +31,6 @@ public class WindowRes
     }
 
     /// <summary>
-    /// The window class named by its name in the game's assembly: null while that class is not in
-    /// the build, and then WindowStack opens nothing for it.
-    /// </summary>
-    public WindowRes(string windowClassName, string _resourcePath = null, int _id = 0, UIEffectType _openEffect = UIEffectType.uetOpen, UIEffectType _closeEffect = UIEffectType.uetCloseNull)
-        : this(typeof(WindowRes).Assembly.GetType(windowClassName), _resourcePath, _id, _openEffect, _closeEffect)
-    {
-    }
-
-    /// <summary>
     /// The window class's name, which WindowManager gives the window's object.
     /// </summary>
     public override string ToString()
