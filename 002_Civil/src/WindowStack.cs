@@ -141,11 +141,6 @@ public class WindowStack
     /// </summary>
     public WindowBase CreateWindow(WindowRes res)
     {
-        if (res.windowClazz == null)
-        {
-            Debug.LogError("WindowStack: the class of " + res.resourcePath + " is not in the build");
-            return null;
-        }
         GameObject go = ResourceLoader.Instantiate(res.resourcePath, LayerHolder.GetLayerRootObject(WindowLayerDefinition.GENERIC_WINDOW));
         if (go == null)
         {
