@@ -1,27 +1,13 @@
 // The start to the big map: Launcher and Game as start/ makes them, against the server stand-in.
-// The game it leaves running (its windows, its connection, its listeners) stays in the process, so
-// its class runs after the others.
+// It runs in a test program of its own, as the game runs in its own process.
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using GameServer;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
-
-[assembly: TestCollectionOrderer("Civil.Tests.StartChainLast", "Civil.Tests")]
 
 namespace Civil.Tests
 {
-    public class StartChainLast : ITestCollectionOrderer
-    {
-        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
-        {
-            return testCollections.OrderBy(c => c.DisplayName.EndsWith("." + nameof(StartChainTests)));
-        }
-    }
-
     public class StartChainTests
     {
         [Fact]
@@ -40,9 +26,6 @@ namespace Civil.Tests
                 Environment.SetEnvironmentVariable("CIVIL_SDK_USER", "player1");
                 Environment.SetEnvironmentVariable("CIVIL_DATA", data);
 
-                // The SDK's object starts with the boot, as in the game (the tests before this one
-                // may have made one).
-                UnityEngine.Object.DestroyImmediate(SingletonMono<SDKClass>.Instance.gameObject);
                 new GameObject("Launcher").AddComponent<Launcher>();
                 new GameObject("Game").AddComponent<Game>();
 
