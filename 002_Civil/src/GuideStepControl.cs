@@ -98,9 +98,9 @@ public class GuideStepControl : WindowControl, WindowListener
     /// <param name="window">窗口</param>
     public void Execute(WindowEvent eventType, WindowBase window)
     {
-        // CLOSING is ignored, so the name and window recorded below always come from the other
-        // events.
-        if(eventType == WindowEvent.weClose)
+        // CLOSING is ignored, and so is the after-close event, which carries no window, so the
+        // name and window recorded below always come from the other events.
+        if(eventType == WindowEvent.weClose || eventType == WindowEvent.weCloseAfter)
         {
             return;
         }
