@@ -723,8 +723,8 @@ public class MainUIButton : WindowControl
                 ChatPanel chatPanel = mapInstance.chatPanel;
                 if (chatPanel != null)
                 {
-                    // ChannelType.Max is passed as the channel to open.
-                    chatPanel.PlayTween(true, ChannelType.Max);
+                    // ChannelNull keeps the channel the panel shows (the world one at first).
+                    chatPanel.PlayTween(true, ChannelType.ChannelNull);
                     GlobalData.Chatvo.ChatState = true;
                 }
             }
