@@ -326,6 +326,7 @@ public partial class CityPanelControl : WindowLayerBase
             btnCityGoTo.gameObject.SetActive(!isCurrent);
             ShowButtonScale(isCurrent ? btnCityEnter.gameObject : btnCityGoTo.gameObject);
             ShowCityWarButton();
+            btnCitySweep.gameObject.SetActive(true);
             ShowButtonScale(btnCitySweep.gameObject);
         }
         else
