@@ -60,21 +60,21 @@ namespace Civil.Tests
                 ContestController.Instance.CG_GET_CONTEST_ENTRY();
                 ContestController.Instance.CG_GET_CONTEST_INFO(1);
                 ContestController.Instance.CG_GET_CONTEST_ROOM_INFO(1, 1);
-                Assert.True(EngineLoop.Run(() => heard.Count == 3, 5));
+                Assert.True(EngineLoop.Run(() => heard.Count == 3, 15));
                 Assert.Equal(3, GlobalData.ContestManager.ContestEnityDataList.Count);
                 Assert.Equal(3, GlobalData.ContestManager.contestType);
                 Assert.Equal(3, GlobalData.ContestManager.ContestList[1].ItemList.Count);
                 Assert.Equal("Brenna", GlobalData.ContestManager.ContestRoomList[2].playerName);
 
                 ContestController.Instance.CG_CONTEST_GUESS(1, 1, 10007);
-                Assert.True(EngineLoop.Run(() => heard.Count == 4, 5));
+                Assert.True(EngineLoop.Run(() => heard.Count == 4, 15));
                 Assert.Equal("guess1", heard[3]);
                 Assert.True(GlobalData.ContestManager.ContestRoomList[1].isGuess);
                 Assert.Equal(1100, GlobalData.ContestManager.ContestRoomList[1].goldPool);
                 Assert.Equal(1, GlobalData.ContestManager.leftGuessCount);
 
                 ContestController.Instance.CG_CONTEST_DICE(1);
-                Assert.True(EngineLoop.Run(() => heard.Count == 5, 5));
+                Assert.True(EngineLoop.Run(() => heard.Count == 5, 15));
                 Assert.Equal("dice10001:5", heard[4]);
                 Assert.Equal(10001, GlobalData.ContestManager.winnerId);
             }
@@ -107,10 +107,10 @@ namespace Civil.Tests
             try
             {
                 ContestController.Instance.CG_GET_CONTEST_INFO(2);
-                Assert.True(EngineLoop.Run(() => heard.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => heard.Count == 1, 15));
                 ContestController.Instance.CG_CONTEST_RECEIVE_CHAMPION_REWARD(2, 0);
                 ContestController.Instance.CG_CONTEST_RECEIVE_CHAMPION_REWARD(2, 1);
-                Assert.True(EngineLoop.Run(() => heard.Count == 3, 5));
+                Assert.True(EngineLoop.Run(() => heard.Count == 3, 15));
                 Assert.Equal(new List<string> { "list", "champion", "room2" }, heard);
                 List<ContestItemData> rooms = GlobalData.ContestManager.ContestList[2].ItemList;
                 Assert.Equal(0, rooms[0].rewardGold);

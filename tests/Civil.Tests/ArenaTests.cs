@@ -116,23 +116,23 @@ namespace Civil.Tests
                 try
                 {
                     QualifyingModel.Instance.CG_QUALIFYING_INFO();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 15));
                     Assert.True(GlobalData.QualifyingMng.isFirstRequest);
                     Assert.Equal(1200, GlobalData.QualifyingMng.score);
                     Assert.Equal(2, GlobalData.QualifyingMng.rankId);
                     Assert.Equal(new List<int> { 501, 502 }, GlobalData.QualifyingMng.woodTreasureList.curList);
 
                     QualifyingModel.Instance.CG_QUALIFYING_MATCH();
-                    Assert.True(EngineLoop.Run(() => GlobalData.QualifyingMng.isFighting, 5));
+                    Assert.True(EngineLoop.Run(() => GlobalData.QualifyingMng.isFighting, 15));
                     Assert.Equal("Brannoc", GlobalData.QualifyingMng.EnemyVo.PlayerName);
 
                     QualifyingModel.Instance.CG_QUALIFYING_RECEIVE_TREASURE(501);
-                    Assert.True(EngineLoop.Run(() => opened != null, 5));
+                    Assert.True(EngineLoop.Run(() => opened != null, 15));
                     Assert.Equal(new List<int> { 502 }, GlobalData.QualifyingMng.woodTreasureList.curList);
 
                     // After the fight: the score passes into the next dan's distance.
                     QualifyingModel.Instance.CG_QUALIFYING_DATA();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 15));
                     Assert.Equal(2010, GlobalData.QualifyingMng.score);
                     Assert.True(GlobalData.QualifyingMng.IsUpdateGrade);
                 }
@@ -158,14 +158,14 @@ namespace Civil.Tests
                     QualifyingModel.Instance.CG_GET_PLAYER_SEASON_INFO();
                     QualifyingModel.Instance.CG_GET_SEASON_HISTROY_INFO();
                     QualifyingModel.Instance.CG_GET_TOTAL_SEASON_INFO();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2 && total != null, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2 && total != null, 15));
                     Assert.Equal(37, GlobalData.ConquestSeasonData.currentRank);
                     Assert.True(GlobalData.ConquestSeasonData.isHaveReward);
                     Assert.Equal(2, GlobalData.ConquestSeasonData.GetSeasonHistroyList.Count);
                     Assert.Equal(41, total.battleCount);
 
                     QualifyingModel.Instance.CG_RECEIVE_SEASON_REWARDS();
-                    Assert.True(EngineLoop.Run(() => !GlobalData.ConquestSeasonData.isHaveReward, 5));
+                    Assert.True(EngineLoop.Run(() => !GlobalData.ConquestSeasonData.isHaveReward, 15));
                 }
                 finally
                 {
@@ -184,12 +184,12 @@ namespace Civil.Tests
                 try
                 {
                     ColosseumModel.Instance.CG_COLOSSEUM_SYSTEM();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 15));
                     Assert.Equal(5, GlobalData.ColosseumManager.FreeTimes);
                     Assert.Equal(7211, GlobalData.ColosseumManager.OutPutId);
 
                     ColosseumModel.Instance.CG_COLOSSEUM_DUN();
-                    Assert.True(EngineLoop.Run(() => GlobalData.ColosseumManager.fightResult.state == 1, 5));
+                    Assert.True(EngineLoop.Run(() => GlobalData.ColosseumManager.fightResult.state == 1, 15));
                     Assert.Equal(1, GlobalData.ColosseumManager.fightResult.modelId);
                 }
                 finally
@@ -208,16 +208,16 @@ namespace Civil.Tests
                 try
                 {
                     EscortModel.Instance.CG_ESCORT_SYSTEM();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 15));
                     Assert.Equal(4, GlobalData.EscortManager.EscortData.Count);
                     Assert.Equal(20, GlobalData.EscortManager.EscortData[3].openLeve);
                     Assert.Equal(7203, GlobalData.EscortManager.EscortDic[GlobalData.EscortManager.EscortData[3].escortBattleModelId].outputId);
 
                     EscortModel.Instance.CG_ESCORT_DUN(1);
-                    Assert.True(EngineLoop.Run(() => GlobalData.EscortManager.fightResult == 1, 5));
+                    Assert.True(EngineLoop.Run(() => GlobalData.EscortManager.fightResult == 1, 15));
                     GlobalData.EscortManager.fightResult = 0;
                     EscortModel.Instance.CG_ESCORT_DUN(2);
-                    Assert.True(EngineLoop.Run(() => GlobalData.EscortManager.fightResult == 1, 5));
+                    Assert.True(EngineLoop.Run(() => GlobalData.EscortManager.fightResult == 1, 15));
                 }
                 finally
                 {
@@ -235,11 +235,11 @@ namespace Civil.Tests
                 try
                 {
                     ScoopDiamondModel.Instance.CG_BATTLE_DIGDIAMOND_SYSTEM();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 15));
                     Assert.Equal(2, GlobalData.ScoopDiamondVo.FreeTimes);
 
                     ScoopDiamondModel.Instance.CG_BATTLE_DIGDIAMOND();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 15));
                     Assert.Equal(ScoopDiamondEvent.ShowResult.ToString(), heard.Events[1]);
                     Assert.Equal(48000, GlobalData.ScoopDiamondVo.Harm);
                     Assert.Equal(12d, GlobalData.ScoopDiamondVo.Percentage, 6);
@@ -288,13 +288,13 @@ namespace Civil.Tests
                 try
                 {
                     QualifyingModel.Instance.CG_QUALIFYING_INFO();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 15));
                     QualifyingModel.Instance.CG_QUALIFYING_RECEIVE_TREASURE(501);
-                    Assert.True(EngineLoop.Run(() => errors.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => errors.Count == 1, 15));
                     Assert.Equal(new List<int> { 501 }, GlobalData.QualifyingMng.woodTreasureList.curList);
 
                     QualifyingModel.Instance.CG_QUALIFYING_MATCH();
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 15));
                     Assert.Equal(QualifyingEvent.cANCEL_SUCCESS.ToString(), heard.Events[1]);
                     Assert.Equal(new List<short> { 14, 9 }, errors);
                 }

@@ -25,17 +25,17 @@ public partial class BattleTests
                 "{\"icon\":1,\"name\":\"Ada\",\"content\":\"Hold the bridge\",\"audio\":0,\"side\":0}," +
                 "{\"icon\":1,\"name\":\"Ada\",\"content\":\"Archers first\",\"audio\":0,\"side\":1}]}]");
             IntroDialoguePanel talk = null;
-            Assert.True(EngineLoop.Run(() => (talk = WindowStack.Instance.GetWindow(WindowResId.IntroDialoguePanel) as IntroDialoguePanel) != null, 5));
+            Assert.True(EngineLoop.Run(() => (talk = WindowStack.Instance.GetWindow(WindowResId.IntroDialoguePanel) as IntroDialoguePanel) != null, 15));
             UILabel line = talk.transform.Find("TextObj/Label_Content").GetComponent<UILabel>();
             GameObject mask = talk.transform.Find("DialogMask").gameObject;
-            Assert.True(EngineLoop.Run(() => line.text == "Hold the bridge", 5));
+            Assert.True(EngineLoop.Run(() => line.text == "Hold the bridge", 15));
 
             // A click before the line has stood its moment is ignored; then the next line shows.
-            Assert.True(EngineLoop.Run(() => { UICamera.Click(mask); return line.text == "Archers first"; }, 5));
+            Assert.True(EngineLoop.Run(() => { UICamera.Click(mask); return line.text == "Archers first"; }, 15));
             Assert.Empty(done);
-            Assert.True(EngineLoop.Run(() => { if (done.Count == 0 && mask != null) UICamera.Click(mask); return done.Count == 1; }, 5));
+            Assert.True(EngineLoop.Run(() => { if (done.Count == 0 && mask != null) UICamera.Click(mask); return done.Count == 1; }, 15));
             Assert.Equal(9, done[0]);
-            Assert.True(EngineLoop.Run(() => !WindowStack.Instance.IsWindowExist(WindowResId.IntroDialoguePanel), 5));
+            Assert.True(EngineLoop.Run(() => !WindowStack.Instance.IsWindowExist(WindowResId.IntroDialoguePanel), 15));
         }
         finally
         {

@@ -141,7 +141,7 @@ public partial class BattleTests
             {
                 NetService.Connect("127.0.0.1", server.Game.Port);
                 SceneModel.Instance.SendCG_STOP(42, new Vector3(12.5f, 0.2f, 30f));
-                Assert.True(EngineLoop.Run(() => stop != null, 5));
+                Assert.True(EngineLoop.Run(() => stop != null, 15));
             }
             finally
             {

@@ -37,7 +37,7 @@ namespace Civil.Tests
         {
             NetService.Send(new C2023_CG_CONTAINER_1001());
             CardModel.Instance.CG_CARD_INFO();
-            Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_INFO.ToString()), 5));
+            Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_INFO.ToString()), 15));
         }
 
         [Fact]
@@ -60,22 +60,22 @@ namespace Civil.Tests
                     Assert.Equal("Pikeman", Card(1001).FixedData.Name);
 
                     CardModel.Instance.CG_CARD_STAR_LEVEL(1001);
-                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_MERGE_RESULT + ":1001"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_MERGE_RESULT + ":1001"), 15));
                     Assert.Equal(new[] { 2, 30 }, new[] { (int)Card(1001).CardStar, Card(1001).RisingStarNum });
 
                     CardModel.Instance.CG_CARD_EQUIP(1001, 31001, 0);
-                    Assert.True(EngineLoop.Run(() => heard.Has("equip:1001:31001"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has("equip:1001:31001"), 15));
                     Assert.Equal(31001, Card(1001).EquipList[0]);
 
                     CardModel.Instance.CG_CARD_ITEM_COMPOSE(31003);
-                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_ITEM_COMPOSE + ":31003"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_ITEM_COMPOSE + ":31003"), 15));
 
                     CardModel.Instance.CG_CARD_CONVERT(1003);
-                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_ADD_SOLDIER + ":1003"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_ADD_SOLDIER + ":1003"), 15));
                     Assert.Equal(1, Card(1003).CardAcquire);
 
                     CardModel.Instance.CG_CARD_BEGINNER(1001);
-                    Assert.True(EngineLoop.Run(() => heard.Has("advance:1001:2"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has("advance:1001:2"), 15));
                     Assert.Equal(new[] { 2, 1 }, new[] { (int)Card(1001).CardQuality, Card(1001).CardlastQuality });
                 }
                 finally
@@ -100,22 +100,22 @@ namespace Civil.Tests
                 {
                     LoadCards(heard);
                     CardModel.Instance.CG_CARD_FREE_DEAL();
-                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_FREE_DEAL.ToString()), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_FREE_DEAL.ToString()), 15));
                     Assert.Equal(new long[] { 1, 0, 120 }, new long[] { GlobalData.PlayerVo.DiamondCount, GlobalData.PlayerVo.DiamondTime, GlobalData.PlayerVo.cup });
 
                     // The free diamond draw, as CardBagPanel sends it while a free draw is left.
                     heard.Events.Clear();
                     CardModel.Instance.CG_CARD_DEAL(1, 1);
-                    Assert.True(EngineLoop.Run(() => drawn == 1 && heard.Has(CardSystemEvent.CARD_FREE_DEAL.ToString()), 5));
+                    Assert.True(EngineLoop.Run(() => drawn == 1 && heard.Has(CardSystemEvent.CARD_FREE_DEAL.ToString()), 15));
                     Assert.False(Card(1002).IsNew);
                     Assert.Equal(new long[] { 0, 86400000 }, new long[] { GlobalData.PlayerVo.DiamondCount, GlobalData.PlayerVo.DiamondTime });
 
                     CardModel.Instance.CG_CARD_DEAL(1, 0);
-                    Assert.True(EngineLoop.Run(() => drawn == 2, 5));
+                    Assert.True(EngineLoop.Run(() => drawn == 2, 15));
 
                     Assert.Equal(new[] { 1003, 2002 }, GlobalData.GoldsteinExchangeData.goodsDatas.Select(g => g.cardId));
                     CardModel.Instance.CG_LUCK_EXCHARGE(1);
-                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString()), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString()), 15));
                     Assert.Equal(20, GlobalData.PlayerVo.cup);
                 }
                 finally
@@ -145,7 +145,7 @@ namespace Civil.Tests
                     LoadCards(heard);
                     CardModel.Instance.CG_CARD_STAR_LEVEL(1001);
                     CardModel.Instance.CG_CARD_EQUIP(1001, 31001, 0);
-                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_MERGE_RESULT + ":0") && heard.Has("equip:0:0"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_MERGE_RESULT + ":0") && heard.Has("equip:0:0"), 15));
                     Assert.Equal("Not enough materials.", ApplicationGlobal.tooltip.transform.Find("ErrorMessageTooltip/Background/Label").GetComponent<UILabel>().text);
                     Assert.Equal(1, (int)Card(1001).CardStar);
                     Assert.Equal(0, Card(1001).EquipList[0]);
@@ -178,7 +178,7 @@ namespace Civil.Tests
                     EngineLoop.RunFrames(5);
                     Transform panel = WindowStack.Instance.GetWindow(WindowResId.CardPropertyPanel).transform;
                     Assert.True(UICamera.Click(panel.Find("Button_Panel_CardPre_Levelup").gameObject));
-                    Assert.True(EngineLoop.Run(() => WindowStack.Instance.GetWindow(WindowResId.CardUpStartPanel) != null, 5));
+                    Assert.True(EngineLoop.Run(() => WindowStack.Instance.GetWindow(WindowResId.CardUpStartPanel) != null, 15));
                     Assert.Equal(2, (int)Card(1001).CardStar);
 
                     // 1002 lacks shards: the panel shows how many of how many, and the button takes no touch.

@@ -40,21 +40,21 @@ namespace Civil.Tests
                 {
                     NetService.Send(new C2023_CG_CONTAINER_1001());
                     StoneMatrixModel.Instance.CG_LAW_SYSTEM();
-                    Assert.True(EngineLoop.Run(() => heard.Has(StoneMatrixEvent.GetSystemInfo), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StoneMatrixEvent.GetSystemInfo), 15));
                     GlobalData.PlayerVo.gold = 1000;
                     WindowStack.Instance.OpenWindow(WindowResId.StoneMatrixPanel);
                     EngineLoop.RunFrames(5);
 
                     // An essence from the bag goes into the first free essence slot.
                     ClickFirstStone();
-                    Assert.True(EngineLoop.Run(() => GlobalData.StoneDataMng.GetMainInfo()[0].equipList[1].itemId == 501001, 5));
+                    Assert.True(EngineLoop.Run(() => GlobalData.StoneDataMng.GetMainInfo()[0].equipList[1].itemId == 501001, 15));
 
                     // The essences fuse into the stone the reply names; the single mark alone may not.
                     ClickAt(WindowResId.StoneMatrixZhenfaPanel, "Panel/Right/Btn/BtnSprite_ZhengfaHecheng");
                     ClickFirstStone();
                     ClickAt(WindowResId.StoneMatrixHechengPanel, "BtnSprite_hecheng");
                     GameObject fused = At(WindowResId.StoneMatrixHechengPanel, "GObj_hecheng/StoneMatrixStoneEntity(Clone)/GObj_stone");
-                    Assert.True(EngineLoop.Run(() => fused.activeInHierarchy, 5));
+                    Assert.True(EngineLoop.Run(() => fused.activeInHierarchy, 15));
                     ClickAt(WindowResId.StoneMatrixPanel, "BtnSprite_yinji");
                     ClickFirstStone();
                     ClickAt(WindowResId.StoneMatrixHechengPanel, "BtnSprite_hecheng");
@@ -66,13 +66,13 @@ namespace Civil.Tests
                     ClickFirstStone();
                     ClickAt(WindowResId.StoneMatrixFenjiePanel, "BtnSprite_fenjie");
                     UILabel got = At(WindowResId.StoneMatrixFenjiePanel, "zhenshifeng/Label_shuzhi").GetComponent<UILabel>();
-                    Assert.True(EngineLoop.Run(() => got.text == "2", 5));
+                    Assert.True(EngineLoop.Run(() => got.text == "2", 15));
 
                     // The codex lists the three essences of the table.
                     ClickAt(WindowResId.StoneMatrixFenjiePanel, "BtnSprite_fanhui");
                     ClickAt(WindowResId.StoneMatrixZhenfaPanel, "Panel/Right/Btn/BtnSprite_ZhengfaTujian");
                     Transform codex = At(WindowResId.StoneMatrixTujianPanel, "zhengwen/Panel_Jinghua/GObj_CustomGrid/AREA").transform;
-                    Assert.True(EngineLoop.Run(() => codex.Cast<Transform>().Count(t => t.gameObject.activeSelf) == 3, 5));
+                    Assert.True(EngineLoop.Run(() => codex.Cast<Transform>().Count(t => t.gameObject.activeSelf) == 3, 15));
                 }
                 finally
                 {

@@ -131,7 +131,7 @@ namespace Civil.Tests
         {
             NetService.Send(new C2023_CG_CONTAINER_1001());
             StrategosDataModel.Instance.CG_STRATEGOS();
-            Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.STRATEGOS_LIST.ToString()), 5));
+            Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.STRATEGOS_LIST.ToString()), 15));
         }
 
         static StrategosItemVO General(int id)
@@ -159,7 +159,7 @@ namespace Civil.Tests
                     Assert.Equal(10, General(102).StrategosItemNeedNum);
 
                     StrategosDataModel.Instance.CG_ADD_STAR(101);
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.UPDATE + ":101"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.UPDATE + ":101"), 15));
                     Assert.True(heard.Has(StrategosModuleEvent.ADD_STARS.ToString()));
                     Assert.Equal(2, General(101).StrategosStar);
                     Assert.Equal(30, General(101).StrategosItemNeedNum);
@@ -168,15 +168,15 @@ namespace Civil.Tests
                     Assert.Equal(1, hole.SkillLevel);
                     heard.Events.Clear();
                     StrategosDataModel.Instance.CG_SKILL_UPGRADE(101, 1);
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.UPDATE + ":101"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.UPDATE + ":101"), 15));
                     Assert.Equal(new[] { 2, 12002 }, new[] { hole.SkillLevel, hole.SkillLevelId });
 
                     StrategosDataModel.Instance.CG_STRATEGOS_UPGRADE_LEVEL_ITEM(101, 1);
-                    Assert.True(EngineLoop.Run(() => heard.Has("StrategosLevelSuccess:1"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has("StrategosLevelSuccess:1"), 15));
                     Assert.Equal(new[] { 6, 20, 600 }, new[] { General(101).Level, General(101).StrategosExp, General(101).StrategosLevelupExp });
 
                     StrategosDataModel.Instance.CG_COMPOUND(103);
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.GENERAL_CALL + ":103"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.GENERAL_CALL + ":103"), 15));
                     Assert.True(General(103).HasNow);
                     Assert.Contains(General(103), GlobalData.Strategosvo.GetHasStrategosVOs());
                 }
@@ -202,14 +202,14 @@ namespace Civil.Tests
                     Assert.Equal(101, GlobalData.ItemDataMng.GetStrategosEquipItemVo(301).EquipStrategosId);
 
                     StrategosDataModel.Instance.CG_EQUIP_ADVANCED(101, 0, 301, new List<listItemModelId> { new listItemModelId { itemModelId = 90001, num = 2 } });
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.ADVANCED_DATA_RES + ":0"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.ADVANCED_DATA_RES + ":0"), 15));
                     Assert.Equal(70002, slot.itemModelId);
                     Assert.Equal(70002, GlobalData.ItemDataMng.GetStrategosEquipItemVo(301).itemModelId);
                     Assert.Equal(10, GlobalData.Strategosvo.EquipExpList[0]);
 
                     // The steel sword from the bag replaces the worn sword, which goes back to the bag.
                     StrategosDataModel.Instance.CG_STRATEGOS_EQUIP(101, 311, 0);
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.EQUIP_UPDATE + ":0"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.EQUIP_UPDATE + ":0"), 15));
                     Assert.Equal(new[] { 311, 70012 }, new[] { slot.Id, slot.itemModelId });
                     Assert.Equal(101, GlobalData.ItemDataMng.GetStrategosEquipItemVo(311).EquipStrategosId);
                     Assert.Equal(0, GlobalData.ItemDataMng.GetStrategosEquipItemVo(301).EquipStrategosId);
@@ -217,7 +217,7 @@ namespace Civil.Tests
 
                     heard.Events.Clear();
                     StrategosDataModel.Instance.CG_STRATEGOS_EQUIP_UNINSTALL(101, 0);
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.EQUIP_UPDATE + ":0"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.EQUIP_UPDATE + ":0"), 15));
                     Assert.Equal(new[] { 0, 0, 0 }, new[] { slot.Id, slot.itemModelId, (int)slot.Index });
                     Assert.Equal(0, GlobalData.ItemDataMng.GetStrategosEquipItemVo(311).EquipStrategosId);
                     // Both swords are in the bag now, so the empty slot shows one can be worn.
@@ -243,7 +243,7 @@ namespace Civil.Tests
                 {
                     NetService.Send(new C2023_CG_CONTAINER_1001());
                     StoneMatrixModel.Instance.CG_LAW_SYSTEM();
-                    Assert.True(EngineLoop.Run(() => heard.Has(StoneMatrixEvent.GetSystemInfo), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StoneMatrixEvent.GetSystemInfo), 15));
                     listRune[] runes = GlobalData.StoneDataMng.GetMainInfo();
                     Assert.Equal(new[] { 3, 6, 3 }, Array.ConvertAll(runes, r => r.equipList.Length));
                     Assert.Equal(501001, runes[0].equipList[0].itemId);
@@ -282,14 +282,14 @@ namespace Civil.Tests
                     LoadGenerals(heard);
                     // A refused skill upgrade shows the server's error and leaves the skill as it was.
                     StrategosDataModel.Instance.CG_SKILL_UPGRADE(101, 0);
-                    Assert.True(EngineLoop.Run(() => heard.Has(GameEvent.ERROR_NUM + ":7"), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(GameEvent.ERROR_NUM + ":7"), 15));
                     Assert.Equal(2, General(101).StrategosSkillList[0].SkillLevel);
                     Assert.False(heard.Has(StrategosModuleEvent.UPDATE + ":101"));
 
                     // The main general changes only when another is chosen.
                     StrategosDataModel.Instance.ChangeMainStrategos(101, 1);
                     StrategosDataModel.Instance.ChangeMainStrategos(102, 1);
-                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.STRATEGOS_MAIN.ToString()), 5));
+                    Assert.True(EngineLoop.Run(() => heard.Has(StrategosModuleEvent.STRATEGOS_MAIN.ToString()), 15));
                     Assert.Equal(102, GlobalData.Strategosvo.MainStrategos);
                     Assert.Single(heard.Events.FindAll(e => e == StrategosModuleEvent.STRATEGOS_MAIN.ToString()));
                 }

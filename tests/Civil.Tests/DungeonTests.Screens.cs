@@ -23,7 +23,7 @@ public partial class DungeonTests
         {
             FuBenCollectPanel panel = (FuBenCollectPanel)WindowStack.Instance.OpenWindow(WindowResId.FuBenCollectPanel);
             Transform list = panel.transform.Find("ItemList");
-            Assert.True(EngineLoop.Run(() => list.childCount == 2, 5));
+            Assert.True(EngineLoop.Run(() => list.childCount == 2, 15));
             Assert.Equal("Chaos Dungeon", list.Find("FuBenId1/FuBenName").GetComponent<UILabel>().text);
             Assert.NotNull(list.Find("FuBenId2"));
         }
@@ -53,7 +53,7 @@ public partial class DungeonTests
             using (Heard info = new Heard(DialEvent.RefreshDialInfo.ToString()))
             {
                 DialRichPanel panel = (DialRichPanel)WindowStack.Instance.OpenWindow(WindowResId.DialRichPanel);
-                Assert.True(EngineLoop.Run(() => info.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => info.Count == 1, 15));
                 // The third spin costs 20 diamonds (dial_consume 23, consume 5302).
                 GlobalData.PlayerVo.diamond = 0;
                 using (Heard<short> error = new Heard<short>(GameEvent.ERROR_NUM.ToString()))

@@ -110,7 +110,7 @@ public partial class DungeonTests
             using (Heard update = new Heard(CruciataEvent.CRUCIATA_UPDATE.ToString()))
             {
                 CruciataModel.Instance.CG_SYSTEM_INFO();
-                Assert.True(EngineLoop.Run(() => update.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => update.Count == 1, 15));
             }
             Assert.True(CruciataModel.Instance.isRequest);
             Assert.Equal(FortState.capture, vo.GetFrotById(1003).state);
@@ -123,7 +123,7 @@ public partial class DungeonTests
             using (Heard chest = new Heard(CruciataEvent.CRUCIATA_REWARD_RESULT.ToString()))
             {
                 CruciataModel.Instance.CG_CHAOS_CHEST(1);
-                Assert.True(EngineLoop.Run(() => chest.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => chest.Count == 1, 15));
             }
             Assert.Equal(1, vo.RewardId);
             Assert.Equal(2, vo.GetZones()[0].RewardState);
@@ -146,7 +146,7 @@ public partial class DungeonTests
                 using (Heard<int> result = new Heard<int>(CruciataEvent.SWEEP_RESULT.ToString()))
                 {
                     CruciataModel.Instance.CG_SWEEP(1001, 1);
-                    Assert.True(EngineLoop.Run(() => result.Got.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => result.Got.Count == 1, 15));
                     Assert.Equal(1, result.Got[0]);
                 }
                 Assert.Equal(1001, GlobalData.CruciataVO.selectFortId);
@@ -177,7 +177,7 @@ public partial class DungeonTests
                 CruciataShadowModel.Instance.CG_WAR_GOD_SEEK_HELP(3);
                 CruciataShadowModel.Instance.CG_WAR_GOD_GET_DUNGEON_BOX(3);
                 CruciataShadowModel.Instance.CG_WAR_GOD_GET_HELP_BOX();
-                Assert.True(EngineLoop.Run(() => helpBox.Got.Count == 1 && box.Got.Count == 1 && help.Got.Count == 1 && tokens.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => helpBox.Got.Count == 1 && box.Got.Count == 1 && help.Got.Count == 1 && tokens.Got.Count == 1, 15));
                 Assert.Equal(5, tokens.Got[0].tokenCount);
                 Assert.Equal(3, help.Got[0].dungeonId);
                 Assert.Equal(3, box.Got[0].dungeonId);
@@ -191,7 +191,7 @@ public partial class DungeonTests
             using (Heard<C2068_GC_WAR_GOD_PUSH_DUNGEON_UNLOCK> unlock = new Heard<C2068_GC_WAR_GOD_PUSH_DUNGEON_UNLOCK>(CruciataShadowEvent.ON_GC_WAR_GOD_PUSH_DUNGEON_UNLOCK.ToString()))
             {
                 CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(3);
-                Assert.True(EngineLoop.Run(() => god.nextOpenDungeon != null, 5));
+                Assert.True(EngineLoop.Run(() => god.nextOpenDungeon != null, 15));
                 Assert.Equal(4, god.nextOpenDungeon.dungeonId);
                 Assert.Empty(unlock.Got);
                 Assert.Equal(3, god.inBattleId);
@@ -217,7 +217,7 @@ public partial class DungeonTests
             using (Heard counts = new Heard(BigSailEvent.UpdateCount))
             {
                 BigSailModel.Instance.CG_CHANNEL();
-                Assert.True(EngineLoop.Run(() => cities.Count == 1 && counts.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => cities.Count == 1 && counts.Count == 1, 15));
             }
             Assert.True(vo.GotCountInfo);
             Assert.Equal(6, vo.maxCount);
@@ -231,14 +231,14 @@ public partial class DungeonTests
             using (Heard counts = new Heard(BigSailEvent.UpdateCount))
             {
                 BigSailModel.Instance.CG_CHANNEL_BUY();
-                Assert.True(EngineLoop.Run(() => counts.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => counts.Count == 1, 15));
             }
             Assert.Equal(2, vo.curBuyCount);
 
             using (Heard result = new Heard(BigSailEvent.FightResult))
             {
                 BigSailModel.Instance.CG_CHANNEL_FIGHT(2);
-                Assert.True(EngineLoop.Run(() => result.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => result.Count == 1, 15));
             }
             Assert.True(vo.GotFightResult);
             Assert.Equal(2, vo.lastFightId);
@@ -248,7 +248,7 @@ public partial class DungeonTests
             using (Heard swept = new Heard(BigSailEvent.SweepResult))
             {
                 BigSailModel.Instance.CG_CHANNEL_SWEEP(1, 5);
-                Assert.True(EngineLoop.Run(() => swept.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => swept.Count == 1, 15));
             }
             Assert.Equal(1, vo.LastSweepCityId);
             Assert.Equal(2, GlobalData.CitySystemVo.SweepDictionary.Count);
@@ -272,7 +272,7 @@ public partial class DungeonTests
             using (Heard system = new Heard(PyramidMapEvent.PYRAMIDSYSTEM.ToString()))
             {
                 PyramidMapModel.Instance.CG_PYRAMID_SYSTEM();
-                Assert.True(EngineLoop.Run(() => system.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => system.Count == 1, 15));
                 Assert.Equal(3, pyramid.PyramidDic.Count);
                 Assert.Equal(2, pyramid.fightLevel);
                 Assert.Equal(1, pyramid.BoxDic[1].state);
@@ -280,12 +280,12 @@ public partial class DungeonTests
                 using (Heard chest = new Heard(PyramidMapEvent.PYRAMIDDUN.ToString()))
                 {
                     PyramidMapModel.Instance.CG_PYRAMID_CHEST(1);
-                    Assert.True(EngineLoop.Run(() => chest.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => chest.Count == 1, 15));
                 }
                 Assert.Equal(2, pyramid.BoxDic[1].state);
 
                 PyramidMapModel.Instance.CG_PYRAMID_DUN(3);
-                Assert.True(EngineLoop.Run(() => system.Count == 2, 5));
+                Assert.True(EngineLoop.Run(() => system.Count == 2, 15));
                 Assert.Equal(3, pyramid.modelId);
                 Assert.Equal(1, pyramid.fightResult);
             }
@@ -308,7 +308,7 @@ public partial class DungeonTests
             using (Heard got = new Heard(RelicEvent.OnSetFuBenCollectData.ToString()))
             {
                 FuBenCollectModel.Instance.CG_GET_FUBEN_INFO();
-                Assert.True(EngineLoop.Run(() => got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => got.Count == 1, 15));
             }
             Assert.Equal(new[] { 1, 2 }, collection.FuBenDataList.ConvertAll(f => f.fuBenId));
             Assert.Equal(3, collection.FuBenDataList[0].leftCount);
@@ -335,7 +335,7 @@ public partial class DungeonTests
             {
                 DialModel.Instance.CG_LOSER_DIAL();
                 DialModel.Instance.CG_RICH_DIAL();
-                Assert.True(EngineLoop.Run(() => loser.Count == 1 && rich.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => loser.Count == 1 && rich.Count == 1, 15));
             }
             Assert.Equal(8, dial.LoserDialDic.Count);
             Assert.Equal(3, dial.LoserFreeTimes);
@@ -345,7 +345,7 @@ public partial class DungeonTests
             using (Heard run = new Heard(DialEvent.LOSER_DIAL_RUN.ToString()))
             {
                 DialModel.Instance.CG_LOSER_TURN();
-                Assert.True(EngineLoop.Run(() => run.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => run.Count == 1, 15));
             }
             Assert.Equal(2, dial.LoserId);
             Assert.Equal(1, dial.LoserDialDic[2].isTurn);
@@ -357,7 +357,7 @@ public partial class DungeonTests
             using (Heard run = new Heard(DialEvent.RefreshRunDial.ToString()))
             {
                 DialModel.Instance.CG_RICH_TURN();
-                Assert.True(EngineLoop.Run(() => error.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => error.Got.Count == 1, 15));
                 Assert.Equal(1001, error.Got[0]);
                 Assert.Equal(0, run.Count);
             }

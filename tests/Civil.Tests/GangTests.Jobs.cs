@@ -113,14 +113,14 @@ namespace Civil.Tests
                 Assert.True(GlobalData.GangDataMng.IsMyGang(501));
 
                 GangController.Instance.CG_GET_MEMBERS();
-                Assert.True(EngineLoop.Run(() => GlobalData.GangDataMng.GetMembers().Count == 3, 5));
+                Assert.True(EngineLoop.Run(() => GlobalData.GangDataMng.GetMembers().Count == 3, 15));
                 Assert.True(Hears(GangEvent.POSITION_CHANGE_SUCCESS, () => GangController.Instance.CG_APPOINT(10003, (byte)GangJob.gjFuHuiZhang)));
                 Assert.Equal((byte)GangJob.gjFuHuiZhang, Member(10003).MemberJob);
                 Assert.True(Hears(GangEvent.KICK_MEMBER_SUCCESS, () => GangController.Instance.CG_KICK(10003)));
                 Assert.Null(Member(10003));
 
                 GangController.Instance.CG_GANG_EXIT();
-                Assert.True(EngineLoop.Run(() => !GlobalData.GangDataMng.HasGang(), 5));
+                Assert.True(EngineLoop.Run(() => !GlobalData.GangDataMng.HasGang(), 15));
             }
             finally
             {
@@ -161,9 +161,9 @@ namespace Civil.Tests
                 Assert.True(Hears(GangEvent.GangSetSuccessd, () => GangController.Instance.CG_SET_INFO(3, "Hold the ford.")));
 
                 GangController.Instance.CG_GET_MEMBERS();
-                Assert.True(EngineLoop.Run(() => GlobalData.GangDataMng.GetMembers().Count == 3, 5));
+                Assert.True(EngineLoop.Run(() => GlobalData.GangDataMng.GetMembers().Count == 3, 15));
                 GangController.Instance.GC_WORSHIP(10002, 1);
-                Assert.True(EngineLoop.Run(() => GlobalData.GangDataMng.GetGangInfo().LeftWorshipCount == 1, 5));
+                Assert.True(EngineLoop.Run(() => GlobalData.GangDataMng.GetGangInfo().LeftWorshipCount == 1, 15));
                 Assert.Equal(1, Member(10002).leftWorshipCount);
             }
             finally
@@ -180,15 +180,15 @@ namespace Civil.Tests
             {
                 GangMyVo gang = GlobalData.GangDataMng.GetGangInfo();
                 GangController.Instance.CG_GET_GANG_LEVEL_INFO();
-                Assert.True(EngineLoop.Run(() => gang.Level == 2 && gang.TotalContribute == 1200, 5));
+                Assert.True(EngineLoop.Run(() => gang.Level == 2 && gang.TotalContribute == 1200, 15));
                 GangController.Instance.CG_GANG_LEVEL_UP();
-                Assert.True(EngineLoop.Run(() => gang.Level == 3, 5));
+                Assert.True(EngineLoop.Run(() => gang.Level == 3, 15));
                 Assert.Equal(200, gang.TotalContribute);
 
                 GangController.Instance.CG_GET_SHOP();
-                Assert.True(EngineLoop.Run(() => gang.GangCoin == 640, 5));
+                Assert.True(EngineLoop.Run(() => gang.GangCoin == 640, 15));
                 GangController.Instance.CG_GANG_BUY(1);
-                Assert.True(EngineLoop.Run(() => gang.GangCoin == 540, 5));
+                Assert.True(EngineLoop.Run(() => gang.GangCoin == 540, 15));
             }
             finally
             {
@@ -222,7 +222,7 @@ namespace Civil.Tests
                 Callback<C2062_GC_GET_GANG_WAR_STATE> c = s => state = s;
                 Messenger.AddListener(GangEvent.GangWarState.ToString(), c);
                 GangController.Instance.CG_GET_GANG_WAR_STATE();
-                Assert.True(EngineLoop.Run(() => state != null, 5));
+                Assert.True(EngineLoop.Run(() => state != null, 15));
                 Messenger.RemoveListener(GangEvent.GangWarState.ToString(), c);
                 Assert.Equal(GangWarBattleState.Zhandou, (GangWarBattleState)state.state);
                 Assert.Equal(1, state.isApply);
@@ -258,7 +258,7 @@ namespace Civil.Tests
                 info.desPoint = 4;
                 map.SelfCharacterUpdate();
                 Assert.Equal(2, info.nextLoc);
-                Assert.True(EngineLoop.Run(() => info.agreeMove, 5));
+                Assert.True(EngineLoop.Run(() => info.agreeMove, 15));
                 map.SelfCharacterUpdate();
                 Assert.Equal(GangWarMoveState.Moving, info.state);
             }

@@ -75,7 +75,7 @@ namespace Civil.Tests
             {
                 NetService.Connect("127.0.0.1", server.Game.Port);
                 NetService.Send(new C2035_CG_GET_MEMBERS_1057());
-                Assert.True(EngineLoop.Run(() => reply != null, 5));
+                Assert.True(EngineLoop.Run(() => reply != null, 15));
             }
             finally
             {

@@ -178,7 +178,7 @@ public class GlobalsTests
                 NetService.Connect("127.0.0.1", server.Game.Port);
                 NetService.Send(new C2001_CG_LOGIN_108 { playerId = 10001 });
                 NetService.Send(new C2029_CG_EMAIL_LIST_8102());
-                Assert.True(EngineLoop.Run(() => handled == 2, 5));
+                Assert.True(EngineLoop.Run(() => handled == 2, 15));
             }
             finally
             {

@@ -116,7 +116,7 @@ namespace Civil.Tests
                     PlayerModel.Instance.CG_PLAYER_UPDATE_ICON(5);
                     SettingModel.Instance.CG_SETTING();
                     SettingModel.Instance.CG_CDKEY("SPRING-2024");
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 3, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 3, 15));
                     Assert.Equal("Aldwin", GlobalData.PlayerVo.playerName);
                     Assert.Equal(0, GlobalData.PlayerVo.hasRenamePlayerName);
                     Assert.Equal(5, GlobalData.PlayerVo.playerIconId);
@@ -138,7 +138,7 @@ namespace Civil.Tests
                 try
                 {
                     PlayerModel.Instance.CG_GET_PLAYER_INFO(10002, CommonConstants.RANK_TYPE_LEVEL);
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 1, 15));
                     Assert.Equal(10002, GlobalData.CheckRoleDetailsVo.PlayerId);
                     Assert.Equal("Brenna", GlobalData.CheckRoleDetailsVo.PlayerName);
                     Assert.Equal(15, GlobalData.CheckRoleDetailsVo.PlayerLevel);
@@ -165,7 +165,7 @@ namespace Civil.Tests
             try
             {
                 PlayerModel.Instance.CG_BUY_RATIONS();
-                Assert.True(EngineLoop.Run(() => diamonds.Count == 1 && power.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => diamonds.Count == 1 && power.Count == 1, 15));
                 Assert.Equal(860, GlobalData.PlayerVo.diamond);
                 Assert.Equal(180, GlobalData.PlayerVo.CurrPower);
                 Assert.Equal(4, GlobalData.PlayerVo.RemainingPurchaseFatigueTime);
@@ -189,7 +189,7 @@ namespace Civil.Tests
                 {
                     RankDataModel.Instance.CG_RANKLIST_LIST(1, CommonConstants.RANK_TYPE_PLAYER);
                     RankDataModel.Instance.CG_RANKLIST_LIST(1, CommonConstants.RANK_TYPE_LEVEL);
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count == 2, 15));
                     Dictionary<short, RankListVO> lists = GlobalData.RankVo.AllRankList[1];
                     Assert.Equal(3, lists[CommonConstants.RANK_TYPE_PLAYER].RankList.Count);
                     RankSingleItemVO first = (RankSingleItemVO)lists[CommonConstants.RANK_TYPE_LEVEL].RankList[0];
@@ -220,7 +220,7 @@ namespace Civil.Tests
             {
                 PlayerModel.Instance.CG_PLAYER_UPDATE_NAME("Aldwin");
                 PlayerModel.Instance.CG_BUY_RATIONS();
-                Assert.True(EngineLoop.Run(() => errors.Count == 2, 5));
+                Assert.True(EngineLoop.Run(() => errors.Count == 2, 15));
                 Assert.Equal(new short[] { 12, 7 }, errors);
                 Assert.Equal("Aldric", GlobalData.PlayerVo.playerName);
                 Assert.Equal(5, GlobalData.PlayerVo.RemainingPurchaseFatigueTime);

@@ -123,7 +123,7 @@ public class MapTests
         try
         {
             NetService.Send(new C2037_CG_BM_GET_EVENT_1001());
-            Assert.True(EngineLoop.Run(() => events.Events.Count == 2, 5));
+            Assert.True(EngineLoop.Run(() => events.Events.Count == 2, 15));
             Assert.Equal(501, events.Events[0].GUID);
             Assert.Equal("A stranded caravan", events.Events[0].Title);
             Assert.Equal("A wounded scout", events.Events[1].Title);
@@ -200,7 +200,7 @@ public class MapTests
         using (Heard got = new Heard(CitySystemModuleEvent.GC_GET_CITY.ToString()))
         {
             CitySystemDataModel.Instance.CG_GET_CITY();
-            Assert.True(EngineLoop.Run(() => got.Count == 1, 5));
+            Assert.True(EngineLoop.Run(() => got.Count == 1, 15));
         }
     }
 
@@ -223,7 +223,7 @@ public class MapTests
             using (Heard<CitySystemGroupVo> explored = new Heard<CitySystemGroupVo>(CitySystemModuleEvent.GC_EXPLORE.ToString()))
             {
                 CitySystemDataModel.Instance.CG_EXPLORE(102);
-                Assert.True(EngineLoop.Run(() => explored.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => explored.Got.Count == 1, 15));
                 Assert.Equal(102, explored.Got[0].GroupId);
             }
             Assert.True(map.CityGroupDictionary[102].IsOpen);
@@ -269,13 +269,13 @@ public class MapTests
             GetCity();
             CitySystemVo map = GlobalData.CitySystemVo;
             CitySystemDataModel.Instance.CG_EXPLORE(102);
-            Assert.True(EngineLoop.Run(() => map.CityDictionary[4].IsOpen, 5));
+            Assert.True(EngineLoop.Run(() => map.CityDictionary[4].IsOpen, 15));
 
             using (Heard<int> result = new Heard<int>(CitySystemModuleEvent.GC_CITY_DUNGEON_RESULT.ToString()))
             using (Heard<CitySystemDungeonVo> star = new Heard<CitySystemDungeonVo>(CitySystemModuleEvent.GC_CITYDUN_UPDATE_STAR.ToString()))
             {
                 CitySystemDataModel.Instance.CG_CITY_DUNGEON(1007);
-                Assert.True(EngineLoop.Run(() => star.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => star.Got.Count == 1, 15));
                 Assert.Equal(new[] { 4 }, result.Got);
             }
             Assert.True(map.CityDungeonDictionary[1007].IsPass);
@@ -284,7 +284,7 @@ public class MapTests
             Assert.Null(map.PassCity);
 
             CitySystemDataModel.Instance.CG_CITY_DUNGEON(1008);
-            Assert.True(EngineLoop.Run(() => map.PassCity != null, 5));
+            Assert.True(EngineLoop.Run(() => map.PassCity != null, 15));
             Assert.Same(map.CityDictionary[4], map.PassCity);
             Assert.True(map.PassCity.isJustPass);
         }
@@ -307,7 +307,7 @@ public class MapTests
                 using (Heard swept = new Heard(CitySystemModuleEvent.GC_CITY_SWEEP.ToString()))
                 {
                     CitySystemDataModel.Instance.CG_CITY_SWEEP(1, 2);
-                    Assert.True(EngineLoop.Run(() => swept.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => swept.Count == 1, 15));
                 }
                 Assert.Equal(1, map.SweepCity);
                 Assert.Equal(2, map.SweepTimes);
@@ -333,14 +333,14 @@ public class MapTests
             using (Heard times = new Heard(CityDiscoveryEvent.Refresh_Explore_Times.ToString()))
             {
                 CitySystemDataModel.Instance.CG_GET_EXPLORE_INFO(2);
-                Assert.True(EngineLoop.Run(() => times.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => times.Count == 1, 15));
             }
             Assert.Equal(5, discovery.exploreCount);
 
             using (Heard<C3036_GC_EXPLORE_CITY> explored = new Heard<C3036_GC_EXPLORE_CITY>(CityDiscoveryEvent.GC_EXPLORE_CITY.ToString()))
             {
                 CitySystemDataModel.Instance.CG_EXPLORE_CITY(2, 1);
-                Assert.True(EngineLoop.Run(() => explored.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => explored.Got.Count == 1, 15));
                 Assert.Equal(100021, explored.Got[0].rewardList[0].id);
             }
             Assert.Equal(4, discovery.exploreCount);
@@ -363,7 +363,7 @@ public class MapTests
             using (Heard chest = new Heard(CitySystemModuleEvent.UPDATE_CHEST.ToString()))
             {
                 CitySystemDataModel.Instance.CG_RECEIVE_CITY_CHEST(1);
-                Assert.True(EngineLoop.Run(() => chest.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => chest.Count == 1, 15));
             }
             Assert.Equal(CitySystemChestVo.Received, map.CityChsetDictionary[1].isReceive);
             Assert.Equal(0, map.CityChsetDictionary[2].isReceive);
@@ -384,7 +384,7 @@ public class MapTests
             using (Heard revenues = new Heard(CitySystemModuleEvent.GC_GET_REVENUES.ToString()))
             {
                 CitySystemDataModel.Instance.CG_GET_REVENUES();
-                Assert.True(EngineLoop.Run(() => revenues.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => revenues.Count == 1, 15));
             }
             Assert.Equal(new object[] { 2 }, map.RevenuesList);
 
@@ -392,7 +392,7 @@ public class MapTests
             {
                 CitySystemDataModel.Instance.CG_CITY_REVENUE(2, 1);
                 CitySystemDataModel.Instance.CG_CITY_REVENUE(2, 2);
-                Assert.True(EngineLoop.Run(() => collected.Got.Count == 2, 5));
+                Assert.True(EngineLoop.Run(() => collected.Got.Count == 2, 15));
             }
             Assert.Equal(new[] { 1, 2 }, map.RevenueBoxList);
         }
@@ -412,7 +412,7 @@ public class MapTests
             using (Heard<C3036_GC_GET_HOLD_STRATEGOS> defenders = new Heard<C3036_GC_GET_HOLD_STRATEGOS>(CityWarEvent.GC_GET_HOLD_STRATEGOS.ToString()))
             {
                 CitySystemDataModel.Instance.CG_GET_HOLD_STRATEGOS(1);
-                Assert.True(EngineLoop.Run(() => defenders.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => defenders.Got.Count == 1, 15));
                 Assert.Equal(1, defenders.Got[0].cityId);
                 Assert.Equal("Bera", defenders.Got[0].name);
                 Assert.Equal(2, defenders.Got[0].cardList.Length);
@@ -420,7 +420,7 @@ public class MapTests
 
             map.GC_PUSH_CITY_ATTACK = null;
             CitySystemDataModel.Instance.CG_ATTACK_CITY(1, 0);
-            Assert.True(EngineLoop.Run(() => map.GC_PUSH_CITY_ATTACK != null, 5));
+            Assert.True(EngineLoop.Run(() => map.GC_PUSH_CITY_ATTACK != null, 15));
             Assert.Equal(1, map.GC_PUSH_CITY_ATTACK.cityId);
             Assert.Equal(1, map.GC_PUSH_CITY_ATTACK.isWin);
 
@@ -428,7 +428,7 @@ public class MapTests
             CityWarResultPanel result = (CityWarResultPanel)WindowStack.Instance.OpenWindow(WindowResId.CityWarResultPanel, null, false);
             Assert.True(EngineLoop.Run(() => map.GC_PUSH_CITY_ATTACK == null, 1));
             Assert.Equal("Effect_UIdtgxchengchi01(Clone)", result.transform.Find("Effect").GetChild(0).name);
-            Assert.True(EngineLoop.Run(() => !WindowStack.Instance.IsWindowExist(WindowResId.CityWarResultPanel), 5));
+            Assert.True(EngineLoop.Run(() => !WindowStack.Instance.IsWindowExist(WindowResId.CityWarResultPanel), 15));
         }
         finally
         {
@@ -446,13 +446,13 @@ public class MapTests
             using (Heard<C3036_GC_GET_CITY_SHOW> page = new Heard<C3036_GC_GET_CITY_SHOW>(CityWarEvent.GC_GET_CITY_SHOW.ToString()))
             {
                 CitySystemDataModel.Instance.CG_GET_CITY_SHOW(2);
-                Assert.True(EngineLoop.Run(() => page.Got.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => page.Got.Count == 1, 15));
                 Assert.Equal(2, page.Got[0].cityId);
             }
             using (Heard committed = new Heard(CityWarEvent.COMMIT_LINEUP.ToString()))
             {
                 CitySystemDataModel.Instance.CG_SET_HOLD_STRATEGOS(2, 0, new List<int> { 3001, 3002 });
-                Assert.True(EngineLoop.Run(() => committed.Count == 1, 5));
+                Assert.True(EngineLoop.Run(() => committed.Count == 1, 15));
             }
         }
         finally

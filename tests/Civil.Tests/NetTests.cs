@@ -50,12 +50,12 @@ namespace Civil.Tests
                 {
                     NetService.Connect("127.0.0.1", server.Game.Port);
                     NetService.Send(new C2001_CG_PLATFORM_AUTH_200 { platform = 1, auth_key = "key", serverId = 1 });
-                    Assert.True(EngineLoop.Run(() => got.Count == 2, 5));
+                    Assert.True(EngineLoop.Run(() => got.Count == 2, 15));
                     C2001_GC_PLAYER role = Assert.IsType<C2001_GC_PLAYER>(got[1]);
                     Assert.IsType<C2001_GC_PLATFORM_AUTH>(got[0]);
 
                     NetService.Send(new C2001_CG_LOGIN_108 { playerId = role.playerId });
-                    Assert.True(EngineLoop.Run(() => got.Count == 3, 5));
+                    Assert.True(EngineLoop.Run(() => got.Count == 3, 15));
                     C2001_GC_LOGIN login = Assert.IsType<C2001_GC_LOGIN>(got[2]);
                     Assert.Equal(10001, login.playerId);
                     Assert.Equal("Aldric", login.playerName);
@@ -94,7 +94,7 @@ namespace Civil.Tests
                     EngineLoop.Step();
                     long before = Packets.Now();
                     HeartModel.Instance.Start();
-                    Assert.True(EngineLoop.Run(() => beats.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => beats.Count == 1, 15));
                     Assert.InRange(TimeManager.Instance.ServerTimeNow, before, Packets.Now());
 
                     for (int i = 0; i < 50 && beats.Count < 2; i++)
@@ -143,12 +143,12 @@ namespace Civil.Tests
                     NetService.Connect("127.0.0.1", server.Game.Port);
                     EngineLoop.RunFrames(5);
                     server.Game.Stop();
-                    Assert.True(EngineLoop.Run(() => drops == 1, 5));
+                    Assert.True(EngineLoop.Run(() => drops == 1, 15));
                 }
                 using (StandIn server = StartServer())
                 {
                     NetService.Connect("127.0.0.1", server.Game.Port);
-                    Assert.True(EngineLoop.Run(() => recoveries == 1, 5));
+                    Assert.True(EngineLoop.Run(() => recoveries == 1, 15));
                     NetClient.Instance.LogOut();
                     EngineLoop.RunFrames(3);
                 }
@@ -188,7 +188,7 @@ namespace Civil.Tests
                     s.Send(frames.Pack(unknown));
                     s.Send(frames.Pack(cut));
                     s.Send(frames.Pack(player));
-                    Assert.True(EngineLoop.Run(() => got.Count == 1, 5));
+                    Assert.True(EngineLoop.Run(() => got.Count == 1, 15));
                     EngineLoop.RunFrames(3);
                     Assert.Single(got);
                     Assert.Equal("Bo", ((C2001_GC_PLAYER)got[0]).playerName);

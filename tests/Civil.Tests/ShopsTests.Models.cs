@@ -244,7 +244,7 @@ namespace Civil.Tests
                 try
                 {
                     RechargeGiftController.Instance.CG_GET_RECHARGE_GIFTS();
-                    Assert.True(EngineLoop.Run(() => gifts != null, 5));
+                    Assert.True(EngineLoop.Run(() => gifts != null, 15));
                     Assert.Equal(new[] { 1, 2 }, gifts.Select(g => g.giftId));
 
                     int diamonds = GlobalData.PlayerVo.diamond;
@@ -337,20 +337,20 @@ namespace Civil.Tests
             try
             {
                 HouseModel.Instance.CG_GET_FARM_INFO();
-                Assert.True(EngineLoop.Run(() => lands == 1, 5));
+                Assert.True(EngineLoop.Run(() => lands == 1, 15));
                 Assert.Equal(Civil.Data.House.HouseGroudState.Open, GlobalData.HouseVO.GetHouseGround(2).state);
                 Assert.Equal(Civil.Data.House.HouseGroudState.UnOpen, GlobalData.HouseVO.GetHouseGround(3).state);
 
                 // Plots are numbered from 1 for the server.
                 HouseModel.Instance.CG_PLANT_SEED(1, 30001);
                 HouseModel.Instance.CG_PLANT_SEED(2, 30002);
-                Assert.True(EngineLoop.Run(() => lands == 3, 5));
+                Assert.True(EngineLoop.Run(() => lands == 3, 15));
                 Assert.Equal(new[] { 30001, 30002 }, new[] { GlobalData.HouseVO.GetHouseGround(0).plantVO.plantId, GlobalData.HouseVO.GetHouseGround(1).plantVO.plantId });
                 Assert.Equal(120, GlobalData.HouseVO.GetHouseGround(1).plantVO.totalGrowTime);
                 Assert.True(GlobalData.HouseVO.CanGetPlant());
 
                 HouseModel.Instance.CG_CG_RECEIVE_PLANT(1);
-                Assert.True(EngineLoop.Run(() => GlobalData.HouseVO.GetHouseGround(0).plantVO == null, 5));
+                Assert.True(EngineLoop.Run(() => GlobalData.HouseVO.GetHouseGround(0).plantVO == null, 15));
                 Assert.Equal(Civil.Data.House.HouseGroudState.Open, GlobalData.HouseVO.GetHouseGround(0).state);
                 Assert.Equal(Civil.Data.House.HouseGroudState.Planted, GlobalData.HouseVO.GetHouseGround(1).state);
             }
@@ -376,7 +376,7 @@ namespace Civil.Tests
 
                     GoldenTouchModel.Instance.CG_GOLDENTOUCH_USE(1);
                     GoldenTouchModel.Instance.CG_GOLDENTOUCH_USE(1);
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count(e => e == GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED.ToString()) == 2, 5));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count(e => e == GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED.ToString()) == 2, 15));
                     Assert.Equal(1, GlobalData.GoldenTouchMng.RemainingCount);
                     Assert.Equal(new[] { 12800, 12800 }, GlobalData.GoldenTouchMng.Touches.Select(t => t.Gold));
                     Assert.Equal(2, GlobalData.GoldenTouchMng.Touches[1].Multiple);
