@@ -117,6 +117,8 @@ public class ActivityModel
 		{
             if (vo.listStatus[i].typeId == 1)
 			{
+                // Kept for the main screen, which may be built after this reply.
+                OnLineRewardManage.GetInstance().GetState = vo.listStatus[i].status != 0;
                 if (vo.listStatus[i].status == 0)
 				{
                     Messenger.Broadcast<long>(OnLineRewardManage.ONLINERWARD_CHANGEBUTTONSTATE,-1);
@@ -145,6 +147,7 @@ public class ActivityModel
 			ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(vo.status));
 			return;
 		}
+        OnLineRewardManage.GetInstance().SetLastTime(vo.countDown);
         Messenger.Broadcast<long>(OnLineRewardManage.ONLINERWARD_CHANGEBUTTONSTATE, vo.countDown);
 
     }

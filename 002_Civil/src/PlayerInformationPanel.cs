@@ -344,8 +344,8 @@ public class PlayerInformationPanel : JallavanDialogBase
     /// <param name="go">按钮物体</param>
     private void OnClickCloseBtn(GameObject go)
     {
-        base.Close();
         controller.OnClickCloseBtn();
+        base.Close();
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 -- SelectServerPanel: the script of the login screen's server-select panel (the object
 -- Container/SelectServerPanel names it). When the SDK's server list arrives it shows the server
--- to enter: the last one entered, else the list's default, else the first of the newest area.
+-- to enter: the last one entered, else the list's default, else the first of the newest area,
+-- and the login notice.
 -- Its Enter button picks that server, tells the SDK and has the Game script log in.
 local SelectServerPanel = {}
 
@@ -32,6 +33,8 @@ function SelectServerPanel:Show()
 	end
 	self.server = server
 	self.nameLabel.text = server ~= nil and server.name or ""
+	-- the launch data's notice, if any, shows over the list (SDKClass.Notice)
+	self.messages:Broadcast("NOTICE")
 end
 
 function SelectServerPanel:Enter()

@@ -2,7 +2,10 @@
 // decoded with the game's own packet class, is answered with the game's reply class for the same
 // module and cmd+1, status 0, the fields that share a name with the request's copied over, then
 // the values the state file gives for that class; then the replies the state file has follow the
-// request. The heartbeat's reply carries the server's clock. Frames are the game's FrameSplitor's.
+// request. The heartbeat's reply carries the server's clock. A CDKEY request is answered as its
+// code: the state's "C2026_GC_CDKEY:<code>" and the follows of "C2026_CG_CDKEY_8034:<code>" where
+// the state names them; other codes get the plain entries (a refusal, if the state gives one).
+// Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -117,12 +120,15 @@ namespace GameServer
                 Console.Error.WriteLine("game server: no request class for " + id);
                 return replies;
             }
+            C2026_CG_CDKEY_8034 cdkey = request as C2026_CG_CDKEY_8034;
+            string variant = cdkey == null ? "" : ":" + cdkey.cdkey;
             ProtocolBase reply = ProtocolFactory.CreateProtocol(id + 1);
             if (reply != null)
             {
-                replies.Add(Build(request, reply));
+                string name = reply.GetType().Name + variant;
+                replies.Add(Build(request, reply, state.Has(name) ? name : null));
             }
-            foreach (string name in state.Follows(request.GetType().Name))
+            foreach (string name in state.Follows(request.GetType().Name + variant))
             {
                 if (state.Has(name))
                 {

@@ -115,7 +115,7 @@ namespace Civil.Tests
                     PlayerModel.Instance.CG_PLAYER_UPDATE_NAME("Aldwin");
                     PlayerModel.Instance.CG_PLAYER_UPDATE_ICON(5);
                     SettingModel.Instance.CG_SETTING();
-                    SettingModel.Instance.CG_CDKEY("SPRING-2024");
+                    SettingModel.Instance.CG_CDKEY("WELCOME2026");
                     Assert.True(EngineLoop.Run(() => heard.Events.Count == 3, 15));
                     Assert.Equal("Aldwin", GlobalData.PlayerVo.playerName);
                     Assert.Equal(0, GlobalData.PlayerVo.hasRenamePlayerName);
