@@ -1024,6 +1024,7 @@ public class CardBagPanel : JallavanDialogBase
             StartCoroutine(EffectEnd(CurEffect.GetCurrentAnimatorStateInfo(0).length + 2.2f, delegate()
             {
                 UpdateTenAward(curList);
+                Messenger.Broadcast(CardSystemEvent.UpdateCard.ToString());
 				ChatModel.Instance.CG_CHAT_FIRE_NOTICE();
                 EffectClickBox.SetActive(false);
                 isEffectClick = false;
@@ -1037,6 +1038,7 @@ public class CardBagPanel : JallavanDialogBase
     private void OpenCardSoul()
     {
         EndOfEffect(new Vector3(0, 100, 0));
+        Messenger.Broadcast(CardSystemEvent.OpenCardSoul.ToString());
     }
 
     /// <summary>
@@ -1046,6 +1048,7 @@ public class CardBagPanel : JallavanDialogBase
     {
         UpdateCard(curItem.cardModelId, (curItem._new != 0), curItem.convertNum);
         entityOneAwardItem.gameObject.SetActive(false);
+        Messenger.Broadcast(CardSystemEvent.UpdateCard.ToString());
         GlobalData.PlayerVo.ClearMailCardVoList();
         if (IsInvoking("EnableButton"))
         {

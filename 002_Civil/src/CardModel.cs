@@ -136,6 +136,13 @@ public class CardModel
             listEquip equip = (listEquip) result.equipList[i];
             cardVo.EquipList[i] = equip.itemId;
         }
+        // Attribute totals are written before the events, so the new card shows its values.
+        for (int k = 0, j = result.attrList.Length; k < j; k++)
+        {
+            listAttr attr = (listAttr) result.attrList[k];
+            cardVo.tempAttrValue.SetTotalValue(cardVo.CardAtrributeVo.GetAttributeValueVo(attr.attrId),
+                attr.attrValue);
+        }
         // The event chosen depends on the card type after conversion; a type other than HERO or
         // GENERAL broadcasts nothing.
         if (cardVo.GetCardType() == CardDataType.Troop)
@@ -145,14 +152,6 @@ public class CardModel
         else if (cardVo.GetCardType() == CardDataType.Skill)
         {
             Messenger.Broadcast<int>(CardSystemEvent.CARD_ADD_GENERAL.ToString(), cardVo.CardModelId);
-        }
-        // Attribute totals are written after the events, so listeners that read attributes while
-        // handling the event still see the old values.
-        for (int k = 0, j = result.attrList.Length; k < j; k++)
-        {
-            listAttr attr = (listAttr) result.attrList[k];
-            cardVo.tempAttrValue.SetTotalValue(cardVo.CardAtrributeVo.GetAttributeValueVo(attr.attrId),
-                attr.attrValue);
         }
     }
 

@@ -2,7 +2,8 @@
 // decoded with the game's own packet class, is answered with the game's reply class for the same
 // module and cmd+1, status 0, the fields that share a name with the request's copied over, then
 // the values the state file gives for that class; then the replies the state file has follow the
-// request. The heartbeat's reply carries the server's clock. Frames are the game's FrameSplitor's.
+// request. The heartbeat's reply carries the server's clock; a tavern draw's gold update follows
+// a paid gold draw only. Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -122,8 +123,14 @@ namespace GameServer
             {
                 replies.Add(Build(request, reply));
             }
+            C2020_CG_PUB_DRINK_1003 drink = request as C2020_CG_PUB_DRINK_1003;
             foreach (string name in state.Follows(request.GetType().Name))
             {
+                // A tavern draw's gold update follows a paid gold draw only.
+                if (drink != null && (drink.free != 0 || drink.type != 2) && name.StartsWith("C2001_GC_UPDATE_GOLD"))
+                {
+                    continue;
+                }
                 if (state.Has(name))
                 {
                     replies.Add(Build(request, Packets.Create(name.Split(':')[0]), name));
