@@ -2,7 +2,8 @@
 // decoded with the game's own packet class, is answered with the game's reply class for the same
 // module and cmd+1, status 0, the fields that share a name with the request's copied over, then
 // the values the state file gives for that class; then the replies the state file has follow the
-// request. The heartbeat's reply carries the server's clock. Frames are the game's FrameSplitor's.
+// request. The heartbeat's reply carries the server's clock; a contest bet's, the contester's place in
+// the state's room. Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -149,6 +150,21 @@ namespace GameServer
                 beat.serverTime = Packets.Now();
             }
             state.Fill(reply, stateName);
+            C2076_CG_CONTEST_GUESS_1007 guess = request as C2076_CG_CONTEST_GUESS_1007;
+            C2076_GC_CONTEST_GUESS guessed = reply as C2076_GC_CONTEST_GUESS;
+            if (guess != null && guessed != null)
+            {
+                // The bet's answer names the contester's place in the room the state gives.
+                C2076_GC_GET_CONTEST_ROOM_INFO room = new C2076_GC_GET_CONTEST_ROOM_INFO();
+                state.Fill(room);
+                foreach (listRoomContester c in room.roomContesterList ?? new listRoomContester[0])
+                {
+                    if (c.playerId == guess.playerId)
+                    {
+                        guessed.position = c.position;
+                    }
+                }
+            }
             return reply;
         }
     }

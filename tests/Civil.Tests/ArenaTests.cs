@@ -120,15 +120,15 @@ namespace Civil.Tests
                     Assert.True(GlobalData.QualifyingMng.isFirstRequest);
                     Assert.Equal(1200, GlobalData.QualifyingMng.score);
                     Assert.Equal(2, GlobalData.QualifyingMng.rankId);
-                    Assert.Equal(new List<int> { 501, 502 }, GlobalData.QualifyingMng.woodTreasureList.curList);
+                    Assert.Equal(new List<int> { 713001, 713001 }, GlobalData.QualifyingMng.woodTreasureList.curList);
 
                     QualifyingModel.Instance.CG_QUALIFYING_MATCH();
                     Assert.True(EngineLoop.Run(() => GlobalData.QualifyingMng.isFighting, 15));
                     Assert.Equal("Brannoc", GlobalData.QualifyingMng.EnemyVo.PlayerName);
 
-                    QualifyingModel.Instance.CG_QUALIFYING_RECEIVE_TREASURE(501);
+                    QualifyingModel.Instance.CG_QUALIFYING_RECEIVE_TREASURE(713001);
                     Assert.True(EngineLoop.Run(() => opened != null, 15));
-                    Assert.Equal(new List<int> { 502 }, GlobalData.QualifyingMng.woodTreasureList.curList);
+                    Assert.Equal(new List<int> { 713001 }, GlobalData.QualifyingMng.woodTreasureList.curList);
 
                     // After the fight: the score passes into the next dan's distance.
                     QualifyingModel.Instance.CG_QUALIFYING_DATA();
