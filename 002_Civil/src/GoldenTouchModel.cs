@@ -38,11 +38,11 @@ public class GoldenTouchModel {
 		{
 			// A failed use is not shown here; listeners receive the status code and decide how to
 			// report it.
-			Messenger.Broadcast(GoldenTouchEvent.GOLDENTOUCH_USE_FAILED.ToString(), status);
+			Messenger.Broadcast(GoldenTouchEvent.GOLDENTOUCH_ERRORCODE.ToString(), status);
 			return;
 		}
 		GlobalData.GoldenTouchMng.OnGoldenTouchUse(vo);
-		Messenger.Broadcast(GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED.ToString());
+		Messenger.Broadcast(GoldenTouchEvent.GOLDENTOUCH_USE.ToString());
 	}
 
 	public void CG_GOLDENTOUCH_USE(byte useType)

@@ -366,7 +366,7 @@ namespace Civil.Tests
             StandIn server = Connect();
             GlobalData.GoldenTouchMng = new Civil.Data.GoldenTouch.GoldenTouchManager();
             GlobalData.GoldenTouchMng.Initialize();
-            using (Heard heard = new Heard().Plain(GoldenTouchEvent.GOLDENTOUCH_MAIN, GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED))
+            using (Heard heard = new Heard().Plain(GoldenTouchEvent.GOLDENTOUCH_MAIN, GoldenTouchEvent.GOLDENTOUCH_USE))
             {
                 try
                 {
@@ -376,7 +376,7 @@ namespace Civil.Tests
 
                     GoldenTouchModel.Instance.CG_GOLDENTOUCH_USE(1);
                     GoldenTouchModel.Instance.CG_GOLDENTOUCH_USE(1);
-                    Assert.True(EngineLoop.Run(() => heard.Events.Count(e => e == GoldenTouchEvent.GOLDENTOUCH_USE_SUCCEED.ToString()) == 2, 15));
+                    Assert.True(EngineLoop.Run(() => heard.Events.Count(e => e == GoldenTouchEvent.GOLDENTOUCH_USE.ToString()) == 2, 15));
                     Assert.Equal(1, GlobalData.GoldenTouchMng.RemainingCount);
                     Assert.Equal(new[] { 12800, 12800 }, GlobalData.GoldenTouchMng.Touches.Select(t => t.Gold));
                     Assert.Equal(2, GlobalData.GoldenTouchMng.Touches[1].Multiple);
