@@ -115,7 +115,8 @@ namespace GameServer
         /// <summary>
         /// Sets the named members of target from a JSON object. Numbers and strings convert to the
         /// member's type, arrays to arrays, objects to new element objects; the string "$now" is
-        /// the server's clock in ms since 1970, "$now+N" that clock N ms on.
+        /// the server's clock in ms since 1970, "$now+N" that clock N ms on ("$nows", "$nows-N": in
+        /// seconds).
         /// </summary>
         public static void Apply(object target, JsonElement values)
         {
@@ -170,7 +171,10 @@ namespace GameServer
             if (v.ValueKind == JsonValueKind.String && v.GetString().StartsWith("$now"))
             {
                 string offset = v.GetString().Substring(4);
-                return System.Convert.ChangeType(Now() + (offset.Length > 0 ? long.Parse(offset, CultureInfo.InvariantCulture) : 0), type);
+                bool seconds = offset.StartsWith("s");
+                offset = seconds ? offset.Substring(1) : offset;
+                long now = seconds ? Now() / 1000 : Now();
+                return System.Convert.ChangeType(now + (offset.Length > 0 ? long.Parse(offset, CultureInfo.InvariantCulture) : 0), type);
             }
             string text = v.ValueKind == JsonValueKind.String ? v.GetString() : v.GetRawText();
             if (type == typeof(bool))

@@ -63,7 +63,7 @@ public class TablesTests
         Assert.False(DATA.IsConfigLoaded("no_such_table"));
 
         // A file that isn't there is logged, not thrown.
-        Assert.True(DATA.LoadConfigData("gang_hold_card", Path.Combine(Path.GetTempPath(), "civil-missing.dat")));
-        Assert.False(DATA.IsConfigLoaded("gang_hold_card"));
+        Assert.True(DATA.LoadConfigData("push_message", Path.Combine(Path.GetTempPath(), "civil-missing.dat")));
+        Assert.False(DATA.IsConfigLoaded("push_message"));
     }
 }
