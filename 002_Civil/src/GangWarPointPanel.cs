@@ -302,8 +302,8 @@ public class GangWarPointPanel : JallavanDialogBase
 
 	public void SetLoc(int index)
 	{
-		// Config ids are one-based, so index 0 reads the row with id 1.
-		Gang_war_pointData Data = DATA.GetItemInFileById("gang_war_point", index + 1) as Gang_war_pointData;
+		// The table is keyed by map point, so stronghold index 0 reads the row with id 2.
+		Gang_war_pointData Data = DATA.GetItemInFileById("gang_war_point", index + 2) as Gang_war_pointData;
 		labelTitle.text = LS.StrFormat("gang_war_NHaoJudian", LS.Str(Data.name));
 	}
 

@@ -2,7 +2,8 @@
 // decoded with the game's own packet class, is answered with the game's reply class for the same
 // module and cmd+1, status 0, the fields that share a name with the request's copied over, then
 // the values the state file gives for that class; then the replies the state file has follow the
-// request. The heartbeat's reply carries the server's clock. Frames are the game's FrameSplitor's.
+// request. The heartbeat's reply carries the server's clock; the guild war scene's info carries the
+// point the player last entered (end of a move). Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -18,6 +19,7 @@ namespace GameServer
         readonly PlayerState state;
         readonly List<Socket> clients = new List<Socket>();
         TcpListener listener;
+        int warPoint;
 
         public TcpServer(PlayerState state)
         {
@@ -141,6 +143,11 @@ namespace GameServer
             {
                 status.SetValue(reply, (short)0);
             }
+            C2062_CG_GANG_WAR_END_MOVE_1009 move = request as C2062_CG_GANG_WAR_END_MOVE_1009;
+            if (move != null)
+            {
+                warPoint = move.point;
+            }
             C2001_CG_CONN_HEART_131 heart = request as C2001_CG_CONN_HEART_131;
             C2001_GC_CONN_HEART beat = reply as C2001_GC_CONN_HEART;
             if (heart != null && beat != null)
@@ -149,6 +156,11 @@ namespace GameServer
                 beat.serverTime = Packets.Now();
             }
             state.Fill(reply, stateName);
+            C2062_GC_GANG_WAR_UPDATE_SECEN_INFO scene = reply as C2062_GC_GANG_WAR_UPDATE_SECEN_INFO;
+            if (scene != null)
+            {
+                scene.point = warPoint;
+            }
             return reply;
         }
     }
