@@ -146,7 +146,7 @@ public class BattleLineupPanel : JallavanDialogBase
 
         // The general module and the city system both send lineup replies to the same handler.
         Messenger.AddListener(StrategosModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), GCEmbattleUpdate);
-        Messenger.AddListener(BattleLineupEvent.BattlelineupSelectStrategos.ToString(), OnUpdateStrategos);
+        Messenger.AddListener(BattleLineupEvent.se_selected_strategos.ToString(), OnUpdateStrategos);
         Messenger.AddListenerProtocol(20086020.ToString(), onFightingValueChange);
         Messenger.AddListener(CitySystemModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), GCEmbattleUpdate);
         Messenger.AddListener(CitySystemModuleEvent.GC_GET_EMBATTLE_INFO_ACTION.ToString(), GCGetEmbattleInfo);
@@ -162,7 +162,7 @@ public class BattleLineupPanel : JallavanDialogBase
     {
         base.Dispose();
         Messenger.RemoveListener(StrategosModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), GCEmbattleUpdate);
-        Messenger.RemoveListener(BattleLineupEvent.BattlelineupSelectStrategos.ToString(), OnUpdateStrategos);
+        Messenger.RemoveListener(BattleLineupEvent.se_selected_strategos.ToString(), OnUpdateStrategos);
         Messenger.RemoveListenerProtocol(20086020.ToString(), onFightingValueChange);
         Messenger.RemoveListener(CitySystemModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), GCEmbattleUpdate);
         Messenger.RemoveListener(CitySystemModuleEvent.GC_GET_EMBATTLE_INFO_ACTION.ToString(), GCGetEmbattleInfo);

@@ -54,7 +54,7 @@ public class BattleLineupStrategosItemControl : BaseCustomItem
         UpdateSelecteItem(true);
         // Listeners such as the select panel react to this broadcast, and that panel closes itself
         // on it.
-        Messenger.Broadcast(BattleLineupEvent.SelectedStrategosChange.ToString());
+        Messenger.Broadcast(BattleLineupEvent.se_selected_strategos.ToString());
     }
 
     public void UnSelected()

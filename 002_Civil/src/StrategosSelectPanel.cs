@@ -20,7 +20,7 @@ public class StrategosSelectPanel : JallavanDialogBase
         itemAsset.AddRef();
         StrategosItem = itemAsset.mainObject as GameObject;
         // Closes the panel once a card is picked; the listener is removed again in Dispose.
-        Messenger.AddListener(BattleLineupEvent.SelectedStrategosChange.ToString(), ChangeStrategos);
+        Messenger.AddListener(BattleLineupEvent.se_selected_strategos.ToString(), ChangeStrategos);
     }
 
     private void ChangeStrategos()
@@ -74,6 +74,6 @@ public class StrategosSelectPanel : JallavanDialogBase
             itemAsset.ReleaseRef();
             itemAsset = null;
         }
-        Messenger.RemoveListener(BattleLineupEvent.SelectedStrategosChange.ToString(), ChangeStrategos);
+        Messenger.RemoveListener(BattleLineupEvent.se_selected_strategos.ToString(), ChangeStrategos);
     }
 }
