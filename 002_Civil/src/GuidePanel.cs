@@ -63,7 +63,7 @@ public class GuidePanel : ScriptBehaviour
         Messenger.AddListener(NewGuideEvent.CHECK_EXTEND_LOCK_GUIDE.ToString(), OnCheckLockStatus);
         Messenger.AddListener<int>(CardSystemEvent.SET_STRENGTHEN_MATREIAL.ToString(), OnFindTargetAgain);
         Messenger.AddListener<int>(CardSystemEvent.SET_STARUP_MATERIAL.ToString(), OnCardListChange);
-        Messenger.AddListener(BigMapEvent.ON_INIT_FINISH.ToString(), OnInitBigmapFinish);
+        Messenger.AddListener("initBigmapFinish", OnInitBigmapFinish);
         Messenger.AddListener<string>(NewGuideEvent.OPEN_VIEW.ToString(), OnOpenView);
         if (!GlobalData.GuideNewData.IsInit) {
             NewGuideDataModel.Instance.CG_NEWGUID_REQUEST();
@@ -93,7 +93,7 @@ public class GuidePanel : ScriptBehaviour
         Messenger.RemoveListener(NewGuideEvent.CHECK_EXTEND_LOCK_GUIDE.ToString(), OnCheckLockStatus);
         Messenger.RemoveListener<int>(CardSystemEvent.SET_STRENGTHEN_MATREIAL.ToString(), OnFindTargetAgain);
         Messenger.RemoveListener<int>(CardSystemEvent.SET_STARUP_MATERIAL.ToString(), OnCardListChange);
-        Messenger.RemoveListener(BigMapEvent.ON_INIT_FINISH.ToString(), OnInitBigmapFinish);
+        Messenger.RemoveListener("initBigmapFinish", OnInitBigmapFinish);
         Messenger.RemoveListener<string>(NewGuideEvent.OPEN_VIEW.ToString(), OnOpenView);
     }
 
@@ -158,7 +158,7 @@ public class GuidePanel : ScriptBehaviour
 
     private IEnumerator WaitToGuide() {
         yield return new WaitForEndOfFrame();
-        // Waits until the big map has reported ON_INIT_FINISH and no prioritized UI window is
+        // Waits until the big map has reported initBigmapFinish and no prioritized UI window is
         // queued or busy, so the guide never starts over a popup that would cover its target.
         while (!EnterBigmap || SingletonMono<UIPriorityManager>.Instance.ListCount > 0 || SingletonMono<UIPriorityManager>.Instance.busy) {
             yield return new WaitForEndOfFrame();
