@@ -2,7 +2,11 @@
 // decoded with the game's own packet class, is answered with the game's reply class for the same
 // module and cmd+1, status 0, the fields that share a name with the request's copied over, then
 // the values the state file gives for that class; then the replies the state file has follow the
-// request. The heartbeat's reply carries the server's clock. Frames are the game's FrameSplitor's.
+// request. The heartbeat's reply carries the server's clock; a tavern draw's gold update follows
+// a paid gold draw only; a contest bet's, the contester's place in the state's room. A CDKEY
+// request is answered as its code: the state's "C2026_GC_CDKEY:<code>" and the follows of
+// "C2026_CG_CDKEY_8034:<code>" where the state names them; other codes get the plain entries (a
+// refusal, if the state gives one). Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -117,13 +121,22 @@ namespace GameServer
                 Console.Error.WriteLine("game server: no request class for " + id);
                 return replies;
             }
+            C2026_CG_CDKEY_8034 cdkey = request as C2026_CG_CDKEY_8034;
+            string variant = cdkey == null ? "" : ":" + cdkey.cdkey;
             ProtocolBase reply = ProtocolFactory.CreateProtocol(id + 1);
             if (reply != null)
             {
-                replies.Add(Build(request, reply));
+                string name = reply.GetType().Name + variant;
+                replies.Add(Build(request, reply, state.Has(name) ? name : null));
             }
-            foreach (string name in state.Follows(request.GetType().Name))
+            C2020_CG_PUB_DRINK_1003 drink = request as C2020_CG_PUB_DRINK_1003;
+            foreach (string name in state.Follows(request.GetType().Name + variant))
             {
+                // A tavern draw's gold update follows a paid gold draw only.
+                if (drink != null && (drink.free != 0 || drink.type != 2) && name.StartsWith("C2001_GC_UPDATE_GOLD"))
+                {
+                    continue;
+                }
                 if (state.Has(name))
                 {
                     replies.Add(Build(request, Packets.Create(name.Split(':')[0]), name));
@@ -149,6 +162,21 @@ namespace GameServer
                 beat.serverTime = Packets.Now();
             }
             state.Fill(reply, stateName);
+            C2076_CG_CONTEST_GUESS_1007 guess = request as C2076_CG_CONTEST_GUESS_1007;
+            C2076_GC_CONTEST_GUESS guessed = reply as C2076_GC_CONTEST_GUESS;
+            if (guess != null && guessed != null)
+            {
+                // The bet's answer names the contester's place in the room the state gives.
+                C2076_GC_GET_CONTEST_ROOM_INFO room = new C2076_GC_GET_CONTEST_ROOM_INFO();
+                state.Fill(room);
+                foreach (listRoomContester c in room.roomContesterList ?? new listRoomContester[0])
+                {
+                    if (c.playerId == guess.playerId)
+                    {
+                        guessed.position = c.position;
+                    }
+                }
+            }
             return reply;
         }
     }
