@@ -75,6 +75,7 @@ public class CitySystemDataModel
         if (Failed(data.status)) return;
         GlobalData.CitySystemVo.SetData(data);
         Messenger.Broadcast(CitySystemModuleEvent.GC_GET_CITY.ToString());
+        Messenger.Broadcast(CitySystemModuleEvent.DEFENDCITY.ToString());
     }
 
     /// <summary>
