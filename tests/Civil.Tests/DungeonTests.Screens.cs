@@ -23,9 +23,9 @@ public partial class DungeonTests
         {
             FuBenCollectPanel panel = (FuBenCollectPanel)WindowStack.Instance.OpenWindow(WindowResId.FuBenCollectPanel);
             Transform list = panel.transform.Find("ItemList");
-            Assert.True(EngineLoop.Run(() => list.childCount == 2, 15));
+            Assert.True(EngineLoop.Run(() => list.childCount == 7, 15));
             Assert.Equal("Chaos Dungeon", list.Find("FuBenId1/FuBenName").GetComponent<UILabel>().text);
-            Assert.NotNull(list.Find("FuBenId2"));
+            Assert.NotNull(list.Find("FuBenId7"));
         }
         finally
         {

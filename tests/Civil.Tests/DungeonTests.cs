@@ -310,7 +310,7 @@ public partial class DungeonTests
                 FuBenCollectModel.Instance.CG_GET_FUBEN_INFO();
                 Assert.True(EngineLoop.Run(() => got.Count == 1, 15));
             }
-            Assert.Equal(new[] { 1, 2 }, collection.FuBenDataList.ConvertAll(f => f.fuBenId));
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7 }, collection.FuBenDataList.ConvertAll(f => f.fuBenId));
             Assert.Equal(3, collection.FuBenDataList[0].leftCount);
             Assert.Equal((int)FuBenFunctionID.Cruciata, collection.FuBenLocalList[1].fuBenFunctionId);
             Assert.Equal((int)EFuBenType.FuBenAtivity, collection.FuBenLocalList[4].fuBenType);
