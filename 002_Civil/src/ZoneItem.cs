@@ -124,7 +124,7 @@ public class ZoneItem : MonoBehaviour
     private void GoClick(GameObject go)
     {
         AudioManager.Play(AudioEnum.Audio_Label_Switching);
-        Messenger.Broadcast<int>(CruciataEvent.SHOW_ZONE.ToString(), Id);
+        Messenger.Broadcast<int>(CruciataEvent.ZONE_CLICK.ToString(), Id);
     }
 
     private void playEffect()

@@ -30,6 +30,5 @@ public enum CruciataEvent
 		ZONE_CLICK,
 		FLAG_ON_CLICK,
 		FORT_SWEEP_OVER,
-		SHOW_ZONE,
 		SWEEP_ITEM_COMPLETE,
 }
