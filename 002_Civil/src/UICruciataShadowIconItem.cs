@@ -152,7 +152,7 @@ public class UICruciataShadowIconItem : UIItemRenderer {
     {
         if (eventHandler != null)
         {
-            eventHandler.Invoke(CruciataShadowEvent.SHOW_CARD.ToString(), mData);
+            eventHandler.Invoke(CruciataShadowEvent.ON_SELECT_ICON_ITEM.ToString(), mData);
         }
     }
 

@@ -347,7 +347,7 @@ public class UICruciataShadowItem : UIItemRenderer
             {
                 if (eventHandler!=null)
                 {
-                    eventHandler.Invoke(CruciataShadowEvent.GettingShadowPanel.ToString(), null);
+                    eventHandler.Invoke(CruciataShadowEvent.ON_COUNT_GO_BATTLE.ToString(), null);
                 }
                 AudioManager.Play(AudioEnum.Audio_Popup_Window);
             }
@@ -405,7 +405,7 @@ public class UICruciataShadowItem : UIItemRenderer
         {
             if (eventHandler!=null)
             {
-                eventHandler.Invoke(CruciataShadowEvent.REWARDBOX.ToString(), fuBenData);
+                eventHandler.Invoke(CruciataShadowEvent.ON_BOX_INFO.ToString(), fuBenData);
             }
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
 
@@ -425,7 +425,7 @@ public class UICruciataShadowItem : UIItemRenderer
         {
             if (eventHandler != null)
             {
-                eventHandler.Invoke(CruciataShadowEvent.GettingShadowPanel.ToString(), null);
+                eventHandler.Invoke(CruciataShadowEvent.ON_COUNT_GO_BATTLE.ToString(), null);
             }
 
             AudioManager.Play(AudioEnum.Audio_Popup_Window);
@@ -439,7 +439,7 @@ public class UICruciataShadowItem : UIItemRenderer
             
             if (eventHandler != null)
             {
-                eventHandler.Invoke(CruciataShadowEvent.WAROPEN.ToString(), fuBenData);
+                eventHandler.Invoke(CruciataShadowEvent.ON_GO_INTO_BATTLE.ToString(), fuBenData);
             }
 
             AudioManager.Play(AudioEnum.Audio_Battle_Enter);
@@ -505,7 +505,7 @@ public class UICruciataShadowItem : UIItemRenderer
         {
             if (eventHandler != null)
             {
-                eventHandler.Invoke(CruciataShadowEvent.SHOW_ENEMYPANAL.ToString(), fuBenData);
+                eventHandler.Invoke(CruciataShadowEvent.ON_SELECT_ENEMY_INFO.ToString(), fuBenData);
             }
             AudioManager.Play(AudioEnum.Audio_Popup_Window);
         }

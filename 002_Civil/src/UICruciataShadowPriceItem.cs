@@ -113,7 +113,7 @@ public class UICruciataShadowPriceItem : UIItemRenderer
             // VO's index.
             if (this.eventHandler != null)
             {
-                eventHandler(CruciataShadowEvent.Buy.ToString(), data);
+                eventHandler(CruciataShadowEvent.WAR_GOD_CLICK_GO_TO.ToString(), data);
             }
 		}
 }

@@ -83,7 +83,8 @@ public class UIListContent : MonoBehaviour
 
     private void Render(GameObject row, object item)
     {
-        UIItemRenderer renderer = row.GetComponent(ComType) as UIItemRenderer;
+        // Without a ComType the row keeps the renderer its ItemRenderer template carries.
+        UIItemRenderer renderer = (ComType == null ? row.GetComponent<UIItemRenderer>() : row.GetComponent(ComType)) as UIItemRenderer;
         if (renderer == null)
         {
             renderer = row.AddComponent(ComType) as UIItemRenderer;

@@ -24,7 +24,6 @@ public enum CruciataShadowEvent
         gc_WAR_GOD_PUSH_LOG,//获取战斗log
         ce_OPEN_BATTLE_PANEL,//打开战斗面板
         // Keys the callers send and listen for under these names
-        GettingShadowPanel,
         ON_GC_WAR_GOD_BUY_DUNGEON,
         ON_GC_WAR_GOD_GET_DUNGEON_BOX,
         ON_GC_WAR_GOD_GET_HELP_BOX,
@@ -37,17 +36,12 @@ public enum CruciataShadowEvent
         ON_GC_WAR_GOD_SWEEP,
         ON_INIT_MAIN_INTERFACE,
         WAR_GOD_BUY_TOKEN,
-        Buy,
         HELPONE,
         ON_BOX_INFO,
         ON_COUNT_GO_BATTLE,
         ON_GO_INTO_BATTLE,
         ON_SELECT_ENEMY_INFO,
         ON_SELECT_ICON_ITEM,
-        REWARDBOX,
-        SHOW_CARD,
-        SHOW_ENEMYPANAL,
-        WAROPEN,
         WAR_GOD_CLICK_GO_TO,
         WAR_GOD_SET_TOKEN,
 }
