@@ -3,10 +3,11 @@
 // module and cmd+1, status 0, the fields that share a name with the request's copied over, then
 // the values the state file gives for that class; then the replies the state file has follow the
 // request. The heartbeat's reply carries the server's clock; a tavern draw's gold update follows
-// a paid gold draw only; a contest bet's, the contester's place in the state's room. A CDKEY
-// request is answered as its code: the state's "C2026_GC_CDKEY:<code>" and the follows of
-// "C2026_CG_CDKEY_8034:<code>" where the state names them; other codes get the plain entries (a
-// refusal, if the state gives one). Frames are the game's FrameSplitor's.
+// a paid gold draw only; a contest bet's, the contester's place in the state's room; the guild war
+// scene's info, the point the player last entered (end of a move). A CDKEY request is answered as
+// its code: the state's "C2026_GC_CDKEY:<code>" and the follows of "C2026_CG_CDKEY_8034:<code>"
+// where the state names them; other codes get the plain entries (a refusal, if the state gives
+// one). Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -22,6 +23,7 @@ namespace GameServer
         readonly PlayerState state;
         readonly List<Socket> clients = new List<Socket>();
         TcpListener listener;
+        int warPoint;
 
         public TcpServer(PlayerState state)
         {
@@ -154,6 +156,11 @@ namespace GameServer
             {
                 status.SetValue(reply, (short)0);
             }
+            C2062_CG_GANG_WAR_END_MOVE_1009 move = request as C2062_CG_GANG_WAR_END_MOVE_1009;
+            if (move != null)
+            {
+                warPoint = move.point;
+            }
             C2001_CG_CONN_HEART_131 heart = request as C2001_CG_CONN_HEART_131;
             C2001_GC_CONN_HEART beat = reply as C2001_GC_CONN_HEART;
             if (heart != null && beat != null)
@@ -176,6 +183,11 @@ namespace GameServer
                         guessed.position = c.position;
                     }
                 }
+            }
+            C2062_GC_GANG_WAR_UPDATE_SECEN_INFO scene = reply as C2062_GC_GANG_WAR_UPDATE_SECEN_INFO;
+            if (scene != null)
+            {
+                scene.point = warPoint;
             }
             return reply;
         }
