@@ -7,7 +7,8 @@
 //   show                  prints the active UI tree with each label's text
 //   wait <seconds>        runs the frames for that long before the next command
 //   quit                  ends the program (so does the end of stdin)
-// A path is the object's names from a root, joined by '/', or the last names of such a path.
+// A path is the object's names from a root, joined by '/', or the last names of such a path;
+// "<path>#N" is the Nth active object at that path, in tree order (rows that share a name).
 // Options, each also an environment variable (the option wins):
 //   --sdk-url URL   CIVIL_SDK_URL    the SDK web service's address (the native SDK stand-in's)
 //   --user ID       CIVIL_SDK_USER   the user id the SDK signs in with
@@ -169,28 +170,35 @@ namespace Start
 
         public static GameObject Find(string path)
         {
-            GameObject found = GameObject.Find(path);
+            int nth;
+            int hash = path.LastIndexOf('#');
+            if (hash > 0 && int.TryParse(path.Substring(hash + 1), out nth) && nth > 0)
+                path = path.Substring(0, hash);
+            else
+                nth = 0;
+            GameObject found = nth == 0 ? GameObject.Find(path) : null;
             if (found != null)
                 return found;
+            nth = Math.Max(nth, 1);
             foreach (GameObject root in UnityEngine.SceneManagement.SceneManager.GetActiveScene().GetRootGameObjects())
             {
-                found = FindUnder(root.transform, root.name, path);
+                found = FindUnder(root.transform, root.name, path, ref nth);
                 if (found != null)
                     return found;
             }
             return null;
         }
 
-        static GameObject FindUnder(Transform t, string fullPath, string path)
+        static GameObject FindUnder(Transform t, string fullPath, string path, ref int nth)
         {
             if (!t.gameObject.activeInHierarchy)
                 return null;
-            if (fullPath == path || fullPath.EndsWith("/" + path))
+            if ((fullPath == path || fullPath.EndsWith("/" + path)) && --nth == 0)
                 return t.gameObject;
             for (int i = 0; i < t.childCount; i++)
             {
                 Transform child = t.GetChild(i);
-                GameObject found = FindUnder(child, fullPath + "/" + child.name, path);
+                GameObject found = FindUnder(child, fullPath + "/" + child.name, path, ref nth);
                 if (found != null)
                     return found;
             }
