@@ -7,7 +7,7 @@
 // scene's info, the point the player last entered (end of a move). A CDKEY request is answered as
 // its code: the state's "C2026_GC_CDKEY:<code>" and the follows of "C2026_CG_CDKEY_8034:<code>"
 // where the state names them; other codes get the plain entries (a refusal, if the state gives
-// one). Frames are the game's FrameSplitor's.
+// one). A war-god token purchase is answered the same way by its row id (":<id>"). Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -124,7 +124,8 @@ namespace GameServer
                 return replies;
             }
             C2026_CG_CDKEY_8034 cdkey = request as C2026_CG_CDKEY_8034;
-            string variant = cdkey == null ? "" : ":" + cdkey.cdkey;
+            C2068_CG_WAR_GOD_BUY_TOKEN_1003 token = request as C2068_CG_WAR_GOD_BUY_TOKEN_1003;
+            string variant = cdkey != null ? ":" + cdkey.cdkey : token != null ? ":" + token.id : "";
             ProtocolBase reply = ProtocolFactory.CreateProtocol(id + 1);
             if (reply != null)
             {

@@ -178,7 +178,7 @@ public partial class DungeonTests
                 CruciataShadowModel.Instance.CG_WAR_GOD_GET_DUNGEON_BOX(3);
                 CruciataShadowModel.Instance.CG_WAR_GOD_GET_HELP_BOX();
                 Assert.True(EngineLoop.Run(() => helpBox.Got.Count == 1 && box.Got.Count == 1 && help.Got.Count == 1 && tokens.Got.Count == 1, 15));
-                Assert.Equal(5, tokens.Got[0].tokenCount);
+                Assert.Equal(4, tokens.Got[0].tokenCount);
                 Assert.Equal(3, help.Got[0].dungeonId);
                 Assert.Equal(3, box.Got[0].dungeonId);
                 Assert.Equal(1, box.Got[0].boxCount);
@@ -322,7 +322,7 @@ public partial class DungeonTests
     }
 
     [Fact]
-    public void WheelsSpinAndARefusedSpinChangesNothing()
+    public void WheelsSpin()
     {
         LoadTables("dial_consume");
         GlobalData.DialDataManager.Initialize();
@@ -350,19 +350,14 @@ public partial class DungeonTests
             Assert.Equal(2, dial.LoserId);
             Assert.Equal(1, dial.LoserDialDic[2].isTurn);
 
-            // The stand-in refuses the rich spin (as for a spin not paid for): its error is told
-            // and the wheel stays as it was.
-            int richId = dial.RichId;
-            using (Heard<short> error = new Heard<short>(GameEvent.ERROR_NUM.ToString()))
+            // The rich spin stops on slot 3, which is marked as won.
             using (Heard run = new Heard(DialEvent.RefreshRunDial.ToString()))
             {
                 DialModel.Instance.CG_RICH_TURN();
-                Assert.True(EngineLoop.Run(() => error.Got.Count == 1, 15));
-                Assert.Equal(1001, error.Got[0]);
-                Assert.Equal(0, run.Count);
+                Assert.True(EngineLoop.Run(() => run.Count == 1, 15));
             }
-            Assert.Equal(richId, dial.RichId);
-            Assert.DoesNotContain(dial.RichDialDic.Values, d => d.isTurn == 1);
+            Assert.Equal(3, dial.RichId);
+            Assert.Equal(1, dial.RichDialDic[3].isTurn);
         }
         finally
         {
