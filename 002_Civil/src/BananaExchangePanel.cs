@@ -5,9 +5,17 @@ public class BananaExchangePanel :JallavanDialogBase
 {
     private ExchangePanel exchangePanel;
     private GameObject bananaExpanelObj;
-    /// <summary>
-    /// exchangePanel is never assigned in this class, so this call needs it set elsewhere.
-    /// </summary>
+
+    protected override void Initialize()
+    {
+        base.Initialize();
+        bananaExpanelObj = Find("ExchangePanel") as GameObject;
+        exchangePanel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(bananaExpanelObj, "");
+        exchangePanel.SetData(ExchangePanel.ExchangeType.Banana);
+        exchangePanel.InitEventListener();
+        exchangePanel.SetCloseCallback(Close);
+    }
+
     protected override void Dispose()
     {
         base.Dispose();

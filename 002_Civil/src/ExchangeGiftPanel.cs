@@ -97,7 +97,7 @@ public class ExchangeGiftPanel : MonoBehaviour
         // Handlers are registered only for the current exchange type. RemoveListener must run
         // while exchangeType is still the same value, otherwise the other pair is removed and
         // these stay registered.
-        if(exchangeModule.exchangeType == ExchangePanel.ExchangeType.Game)
+        if(exchangeModule.exchangeType == ExchangePanel.ExchangeType.Banana)
         {
             Messenger.AddListenerProtocol(20551006.ToString(), GC_CONVERT_BANANA_ONE);
             Messenger.AddListenerProtocol(20551008.ToString(), GC_CONVERT_BANANA_MORE);
@@ -116,7 +116,7 @@ public class ExchangeGiftPanel : MonoBehaviour
 
     public void RemoveListener()
     {
-        if (exchangeModule.exchangeType == ExchangePanel.ExchangeType.Game)
+        if (exchangeModule.exchangeType == ExchangePanel.ExchangeType.Banana)
         {
             Messenger.RemoveListenerProtocol(20551006.ToString(), GC_CONVERT_BANANA_ONE);
             Messenger.RemoveListenerProtocol(20551008.ToString(), GC_CONVERT_BANANA_MORE);
@@ -349,7 +349,7 @@ public class ExchangeGiftPanel : MonoBehaviour
 
     public void OnGiftBackClick(int locIndex)
     {
-        if(exchangeModule.exchangeType == ExchangePanel.ExchangeType.Game)
+        if(exchangeModule.exchangeType == ExchangePanel.ExchangeType.Banana)
         {
             C2055_CG_CONVERT_BANANA_ONE_1005 msg = new C2055_CG_CONVERT_BANANA_ONE_1005();
             // The index is sent as a byte. Box indices are 0 to 2.
@@ -382,7 +382,7 @@ public class ExchangeGiftPanel : MonoBehaviour
 
     void OnTakeAllBtnClick(GameObject obj)
     {
-        if (exchangeModule.exchangeType == ExchangePanel.ExchangeType.Game)
+        if (exchangeModule.exchangeType == ExchangePanel.ExchangeType.Banana)
         {
             int consume = diamondConsume;
             // When the player has too few diamonds, no request is sent. Instead a confirm dialog

@@ -16,9 +16,7 @@ public class ExchangePanel : WindowControl
     {
         Banana=0,
         Farm,
-        Steal,
-        // Values the callers use that the type lacked
-        Game,
+        Steal
     }
 
     protected ExchangeType _exchangeType;

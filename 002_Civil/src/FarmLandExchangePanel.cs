@@ -5,6 +5,17 @@ public class FarmLandExchangePanel : JallavanDialogBase
      ExchangePanel exchangePanel;
 
      GameObject farmLandExchangeObj;
+
+     protected override void Initialize()
+     {
+         base.Initialize();
+         farmLandExchangeObj = Find("ExchangePanel") as GameObject;
+         exchangePanel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(farmLandExchangeObj, "");
+         exchangePanel.SetData(ExchangePanel.ExchangeType.Farm);
+         exchangePanel.InitEventListener();
+         exchangePanel.SetCloseCallback(Close);
+     }
+
      /// <summary>
      /// Unregisters the shared panel's protocol listeners when the dialog goes away.
      /// </summary>

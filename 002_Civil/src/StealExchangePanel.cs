@@ -5,6 +5,17 @@ public class StealExchangePanel : JallavanDialogBase
     ExchangePanel exchangePanel;
 
     GameObject stealExchangeObj;
+
+    protected override void Initialize()
+    {
+        base.Initialize();
+        stealExchangeObj = Find("ExchangePanel") as GameObject;
+        exchangePanel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(stealExchangeObj, "");
+        exchangePanel.SetData(ExchangePanel.ExchangeType.Steal);
+        exchangePanel.InitEventListener();
+        exchangePanel.SetCloseCallback(Close);
+    }
+
     /// <summary>
     /// Unregisters the shared panel's protocol listeners when the dialog goes away.
     /// </summary>

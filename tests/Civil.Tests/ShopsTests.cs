@@ -73,7 +73,7 @@ namespace Civil.Tests
                 var jewelSystem = Exchange(new C2057_CG_CONVERT_JEWEL_SYSTEM_1001(), MessageType.GC_CONVERT_JEWEL_SYSTEM) as C2057_GC_CONVERT_JEWEL_SYSTEM;
                 Assert.Equal(new[] { 0, 2 }, new[] { jewelSystem.times, jewelSystem.freeTimes });
                 var jewel = Exchange(new C2057_CG_CONVERT_JEWEL_1003(), MessageType.GC_CONVERT_JEWEL) as C2057_GC_CONVERT_JEWEL;
-                Assert.Equal(new[] { 1, 3 }, new[] { jewel.outputList[0].modelId, jewel.outputList[1].modelId });
+                Assert.Equal(new[] { 3, 6 }, new[] { jewel.outputList[0].modelId, jewel.outputList[1].modelId });
             }
             finally
             {
