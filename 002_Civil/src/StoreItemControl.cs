@@ -68,11 +68,7 @@ public class StoreItemControl : BaseCustomItem
 		}
 		if (this.itemVo.isBuy == 0)
 		{
-			Messenger.Broadcast(StoreEvent.SHOW.ToString(), new object[]
-			{
-				this.itemIndex,
-				this.itemModelId
-			});
+			Messenger.Broadcast(StoreEvent.SHOW.ToString(), this.itemIndex, this.itemModelId);
 		}
 	}
 
@@ -109,6 +105,8 @@ public class StoreItemControl : BaseCustomItem
 		// Only the first entry of the output list is shown in the cell.
 		OutputDataBaseVO outputDataBaseVO = newOutPut.NewOwnLists[0];
 		int num = outputDataBaseVO.outputid;
+		// The buy dialog shows the goods by this id, whatever kind of output they are.
+		this.itemModelId = num;
 		this.labelName.text = outputDataBaseVO.Name;
 		// Non-equip outputs use the output id itself as the sprite name; equip outputs look up
 		// item data for atlas, icon and frame.
@@ -122,7 +120,6 @@ public class StoreItemControl : BaseCustomItem
 		else
 		{
 			ItemVo itemData = GlobalData.ItemDataMng.GetItemData(outputDataBaseVO.outputid);
-			this.itemModelId = itemData.itemModelId;
 			SpriteProxy.SetSpriteProxy(this.spriteIcon, itemData.atlasType);
 			int icon = itemData.icon;
 			this.spriteIcon.spriteName = icon.ToString();

@@ -9,8 +9,8 @@ public class StoreBaseVO:IDispose
     public enum StoreType
     {        
         FOOT_STORE = 1,
-        // Values the callers use that the type lacked
-        BlackMarket,
+        // Values the callers use that the type lacked (2 and 3 are the farm's stores, StoreVO)
+        BlackMarket = 4,
     }
     public StoreType CurrentType;
 

@@ -139,9 +139,9 @@ public class StoreVO
 
     public void CetConsume()
     {
-        BaseStoreData = (Store_modelData)DATA.GetItemInFileById("store_model", 1);
+        BaseStoreData = (Store_modelData)DATA.GetItemInFileById("store_model", BaseStoreData.id);
         // The index is refreshes used so far, capped at the last consume id, e.g. limit 5 with 3
-        // left picks index 2. Reads store type 1's row whatever this store is.
+        // left picks index 2.
         int cnt = BaseStoreData.refreshLimitCount - Times;
         int num = (cnt >= Consumes.Length ? Consumes.Length - 1 : cnt);
         CurrentConsume = (ConsumeData)DATA.GetItemInFileById("consume", int.Parse(Consumes[num]));
