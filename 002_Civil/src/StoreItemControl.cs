@@ -105,12 +105,10 @@ public class StoreItemControl : BaseCustomItem
 		// Only the first entry of the output list is shown in the cell.
 		OutputDataBaseVO outputDataBaseVO = newOutPut.NewOwnLists[0];
 		int num = outputDataBaseVO.outputid;
-		// The buy dialog shows the goods by this id, whatever kind of output they are.
-		this.itemModelId = num;
 		this.labelName.text = outputDataBaseVO.Name;
-		// Non-equip outputs use the output id itself as the sprite name; equip outputs look up
+		// Outputs other than items use the output id itself as the sprite name; items look up
 		// item data for atlas, icon and frame.
-		if (outputDataBaseVO.ItemType != OutputType.EQUIP)
+		if (outputDataBaseVO.ItemType != OutputType.ITEM)
 		{
 			this.spriteItemBg.gameObject.SetActive(true);
 			this.spriteFuwenIcon.gameObject.SetActive(false);
@@ -120,6 +118,7 @@ public class StoreItemControl : BaseCustomItem
 		else
 		{
 			ItemVo itemData = GlobalData.ItemDataMng.GetItemData(outputDataBaseVO.outputid);
+			this.itemModelId = itemData.itemModelId;
 			SpriteProxy.SetSpriteProxy(this.spriteIcon, itemData.atlasType);
 			int icon = itemData.icon;
 			this.spriteIcon.spriteName = icon.ToString();
