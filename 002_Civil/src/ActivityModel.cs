@@ -37,8 +37,8 @@ public class ActivityModel
 		{
 			// Two events are sent with the same state value: one to the first-recharge view and
 			// one to refresh the remind menus.
-			Messenger.Broadcast<byte>(FirstRechargeEvent.ON_GC_FRIST_RECHARGE_CHECK.ToString(), vo.state);
-			Messenger.Broadcast<byte>(FirstRechargeEvent.REFRESH_REMIND_MENUS.ToString(), vo.state);
+			Messenger.Broadcast<byte>(FirstRechargeEvent.FIRST_RECHARGE_INFO.ToString(), vo.state);
+			Messenger.Broadcast<byte>(FirstRechargeEvent.UpdateBtnState.ToString(), vo.state);
 		}
 	}
 

@@ -115,7 +115,7 @@ namespace GameServer
         /// <summary>
         /// Sets the named members of target from a JSON object. Numbers and strings convert to the
         /// member's type, arrays to arrays, objects to new element objects; the string "$now" is
-        /// the server's clock in ms since 1970.
+        /// the server's clock in ms since 1970, "$now+N" that clock N ms later.
         /// </summary>
         public static void Apply(object target, JsonElement values)
         {
@@ -167,9 +167,10 @@ namespace GameServer
             {
                 return v.ValueKind == JsonValueKind.String ? v.GetString() : v.GetRawText();
             }
-            if (v.ValueKind == JsonValueKind.String && v.GetString() == "$now")
+            if (v.ValueKind == JsonValueKind.String && v.GetString().StartsWith("$now"))
             {
-                return System.Convert.ChangeType(Now(), type);
+                string later = v.GetString().Substring(4);
+                return System.Convert.ChangeType(Now() + (later.Length > 0 ? long.Parse(later, CultureInfo.InvariantCulture) : 0), type);
             }
             string text = v.ValueKind == JsonValueKind.String ? v.GetString() : v.GetRawText();
             if (type == typeof(bool))

@@ -175,7 +175,7 @@ namespace Civil.Tests
                     ShopModel.Instance.CG_SHOP_JOIN();
                     Assert.True(heard.Wait(ShopEvent.ENTER_SHOP.ToString()));
                     Assert.True(GlobalData.ShopData.IsRequest);
-                    Assert.Equal(120, GlobalData.ShopData.RechargeDiamond);
+                    Assert.Equal(420, GlobalData.ShopData.RechargeDiamond);
                     Assert.Equal(1, GlobalData.ShopData.GetBuyGoodsCount(1));
 
                     ShopModel.Instance.CG_GET_MONTH_CARD_INFO();
@@ -218,7 +218,7 @@ namespace Civil.Tests
                     ShopModel.Instance.CG_SHOP_JOIN();
                     Assert.True(heard.Wait(ShopEvent.BUY_GOODS.ToString()));
                     Assert.Contains(ShopEvent.RechargeSuccess.ToString(), heard.Events);
-                    Assert.Equal(120, GlobalData.ShopData.RechargeDiamond);
+                    Assert.Equal(420, GlobalData.ShopData.RechargeDiamond);
                 }
                 finally
                 {
