@@ -68,11 +68,7 @@ public class StoreItemControl : BaseCustomItem
 		}
 		if (this.itemVo.isBuy == 0)
 		{
-			Messenger.Broadcast(StoreEvent.SHOW.ToString(), new object[]
-			{
-				this.itemIndex,
-				this.itemModelId
-			});
+			Messenger.Broadcast(StoreEvent.SHOW.ToString(), this.itemIndex, this.itemModelId);
 		}
 	}
 
@@ -110,9 +106,9 @@ public class StoreItemControl : BaseCustomItem
 		OutputDataBaseVO outputDataBaseVO = newOutPut.NewOwnLists[0];
 		int num = outputDataBaseVO.outputid;
 		this.labelName.text = outputDataBaseVO.Name;
-		// Non-equip outputs use the output id itself as the sprite name; equip outputs look up
+		// Outputs other than items use the output id itself as the sprite name; items look up
 		// item data for atlas, icon and frame.
-		if (outputDataBaseVO.ItemType != OutputType.EQUIP)
+		if (outputDataBaseVO.ItemType != OutputType.ITEM)
 		{
 			this.spriteItemBg.gameObject.SetActive(true);
 			this.spriteFuwenIcon.gameObject.SetActive(false);
