@@ -25,6 +25,5 @@ public enum BigMapEvent
     ui_slider_in_out_finished,
     // Keys the callers send and listen for under these names
     GUIDE_OPEN_ACTIVITY,
-    ON_INIT_FINISH,
     UI_PriorityList_Start,
 }

@@ -10,6 +10,4 @@ public enum FirstRechargeEvent
         // Keys the callers send and listen for under these names
         FIRST_RECHARGE_INFO,
         UpdateBtnState,
-        ON_GC_FRIST_RECHARGE_CHECK,
-        REFRESH_REMIND_MENUS,
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Values are 0 to 7 in declaration order.
+/// Values are 0 to 5 in declaration order.
 /// </summary>
 public enum GoldenTouchEvent
 {
@@ -10,6 +10,4 @@ public enum GoldenTouchEvent
 	GOLDENTOUCH_MAIN,
 	GOLDENTOUCH_ERRORCODE,
 	GOLDENTOUCH_USE,
-	GOLDENTOUCH_USE_FAILED,
-	GOLDENTOUCH_USE_SUCCEED,
 }
