@@ -10,10 +10,7 @@ public class BananaExchangePanel :JallavanDialogBase
     {
         base.Initialize();
         bananaExpanelObj = Find("ExchangePanel") as GameObject;
-        exchangePanel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(bananaExpanelObj, "");
-        exchangePanel.SetData(ExchangePanel.ExchangeType.Banana);
-        exchangePanel.InitEventListener();
-        exchangePanel.SetCloseCallback(Close);
+        exchangePanel = ExchangePanel.Attach(bananaExpanelObj, ExchangePanel.ExchangeType.Banana, Close);
     }
 
     protected override void Dispose()

@@ -108,6 +108,19 @@ public class ExchangePanel : WindowControl
     }
 
     /// <summary>
+    /// The exchange panel under a dialog's view object, set up for one exchange kind; back closes
+    /// the dialog.
+    /// </summary>
+    public static ExchangePanel Attach(GameObject obj, ExchangeType type, System.Action close)
+    {
+        ExchangePanel panel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(obj, "");
+        panel.SetData(type);
+        panel.InitEventListener();
+        panel.SetCloseCallback(close);
+        return panel;
+    }
+
+    /// <summary>
     /// The mode is set before anything that branches on it; the gift panel is hidden until a trade
     /// reply arrives.
     /// </summary>

@@ -10,10 +10,7 @@ public class FarmLandExchangePanel : JallavanDialogBase
      {
          base.Initialize();
          farmLandExchangeObj = Find("ExchangePanel") as GameObject;
-         exchangePanel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(farmLandExchangeObj, "");
-         exchangePanel.SetData(ExchangePanel.ExchangeType.Farm);
-         exchangePanel.InitEventListener();
-         exchangePanel.SetCloseCallback(Close);
+         exchangePanel = ExchangePanel.Attach(farmLandExchangeObj, ExchangePanel.ExchangeType.Farm, Close);
      }
 
      /// <summary>

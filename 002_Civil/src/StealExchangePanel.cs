@@ -10,10 +10,7 @@ public class StealExchangePanel : JallavanDialogBase
     {
         base.Initialize();
         stealExchangeObj = Find("ExchangePanel") as GameObject;
-        exchangePanel = ScriptManager.Instance.WrapperScriptBehaviour<ExchangePanel>(stealExchangeObj, "");
-        exchangePanel.SetData(ExchangePanel.ExchangeType.Steal);
-        exchangePanel.InitEventListener();
-        exchangePanel.SetCloseCallback(Close);
+        exchangePanel = ExchangePanel.Attach(stealExchangeObj, ExchangePanel.ExchangeType.Steal, Close);
     }
 
     /// <summary>
