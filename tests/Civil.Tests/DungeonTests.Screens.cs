@@ -1,6 +1,7 @@
 using System.IO;
 using GameServer;
 using UnityEngine;
+using Civil.Tests;
 using Xunit;
 
 // The part's windows through WindowStack, their views and the server stand-in.

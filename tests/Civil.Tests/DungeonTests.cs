@@ -4,6 +4,7 @@ using System.IO;
 using Civil.Data.BigSail;
 using GameServer;
 using UnityEngine;
+using Civil.Tests;
 using Xunit;
 
 // Dungeons and dials (issue 16): the chaos dungeon, the war-god dungeon, the dragon-boat voyage,
@@ -65,37 +66,6 @@ public partial class DungeonTests
     {
         LoadTables("item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
         GlobalData.CitySystemVo.Initialize();
-    }
-
-    /// <summary>
-    /// What a Messenger event brought while the test runs.
-    /// </summary>
-    sealed class Heard : IDisposable
-    {
-        readonly string name;
-        readonly Callback onEvent;
-        public int Count;
-        public Heard(string name)
-        {
-            this.name = name;
-            onEvent = () => Count++;
-            Messenger.AddListener(name, onEvent);
-        }
-        public void Dispose() { Messenger.RemoveListener(name, onEvent); }
-    }
-
-    sealed class Heard<T> : IDisposable
-    {
-        readonly string name;
-        readonly Callback<T> onEvent;
-        public List<T> Got = new List<T>();
-        public Heard(string name)
-        {
-            this.name = name;
-            onEvent = Got.Add;
-            Messenger.AddListener<T>(name, onEvent);
-        }
-        public void Dispose() { Messenger.RemoveListener<T>(name, onEvent); }
     }
 
     [Fact]

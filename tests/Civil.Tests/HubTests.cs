@@ -74,34 +74,6 @@ namespace Civil.Tests
             server.Dispose();
         }
 
-        /// <summary>
-        /// Counts the broadcasts of the named events while the test runs.
-        /// </summary>
-        sealed class Heard : IDisposable
-        {
-            readonly Dictionary<string, Callback> listeners = new Dictionary<string, Callback>();
-            public readonly List<string> Events = new List<string>();
-
-            public Heard(params object[] events)
-            {
-                foreach (object e in events)
-                {
-                    string name = e.ToString();
-                    Callback c = () => Events.Add(name);
-                    listeners[name] = c;
-                    Messenger.AddListener(name, c);
-                }
-            }
-
-            public void Dispose()
-            {
-                foreach (KeyValuePair<string, Callback> l in listeners)
-                {
-                    Messenger.RemoveListener(l.Key, l.Value);
-                }
-            }
-        }
-
         [Fact]
         public void ProfileRenameIconSettingsAndCdkey()
         {

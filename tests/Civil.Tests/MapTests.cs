@@ -5,6 +5,7 @@ using System.IO;
 using Civil.Data;
 using GameServer;
 using UnityEngine;
+using Civil.Tests;
 using Xunit;
 
 // The big map and cities part (issue 9): cities, dungeons, routes, sweeps, explores, chests,
@@ -162,37 +163,6 @@ public class MapTests
         GlobalData.CitySystemVo.Initialize();
         GlobalData.CityDiscoveryDataMng.Initialize();
         return server;
-    }
-
-    /// <summary>
-    /// Counts a Messenger event while the test runs.
-    /// </summary>
-    sealed class Heard : IDisposable
-    {
-        readonly string name;
-        readonly Callback onEvent;
-        public int Count;
-        public Heard(string name)
-        {
-            this.name = name;
-            onEvent = () => Count++;
-            Messenger.AddListener(name, onEvent);
-        }
-        public void Dispose() { Messenger.RemoveListener(name, onEvent); }
-    }
-
-    sealed class Heard<T> : IDisposable
-    {
-        readonly string name;
-        readonly Callback<T> onEvent;
-        public List<T> Got = new List<T>();
-        public Heard(string name)
-        {
-            this.name = name;
-            onEvent = Got.Add;
-            Messenger.AddListener<T>(name, onEvent);
-        }
-        public void Dispose() { Messenger.RemoveListener<T>(name, onEvent); }
     }
 
     static void GetCity()

@@ -60,49 +60,6 @@ namespace Civil.Tests
             server.Dispose();
         }
 
-        /// <summary>
-        /// Records the named events (with their argument, if any) while the test runs.
-        /// </summary>
-        sealed class Heard : IDisposable
-        {
-            readonly List<Action> removers = new List<Action>();
-            public readonly List<string> Events = new List<string>();
-
-            public Heard Plain(params object[] events)
-            {
-                foreach (object e in events)
-                {
-                    string name = e.ToString();
-                    Callback c = () => Events.Add(name);
-                    Messenger.AddListener(name, c);
-                    removers.Add(() => Messenger.RemoveListener(name, c));
-                }
-                return this;
-            }
-
-            public Heard With<T>(params object[] events)
-            {
-                foreach (object e in events)
-                {
-                    string name = e.ToString();
-                    Callback<T> c = v => Events.Add(name + ":" + v);
-                    Messenger.AddListener<T>(name, c);
-                    removers.Add(() => Messenger.RemoveListener<T>(name, c));
-                }
-                return this;
-            }
-
-            public bool Wait(string e)
-            {
-                return EngineLoop.Run(() => Events.Contains(e), 5);
-            }
-
-            public void Dispose()
-            {
-                removers.ForEach(r => r());
-            }
-        }
-
         [Fact]
         public void VipLevelsListThePacksToTakeAndTakeOne()
         {
