@@ -17,12 +17,8 @@ namespace Civil.Tests
 
         static StandIn Connect()
         {
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandIn server = StandInLink.Start();
+            StandInLink.Wire();
             if (!ready)
             {
                 GlobalData.ContestManager.Initialize();
@@ -31,13 +27,6 @@ namespace Civil.Tests
             }
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
-        }
-
-        static void Disconnect(StandIn server)
-        {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
         }
 
         [Fact]
@@ -85,7 +74,7 @@ namespace Civil.Tests
                 Messenger.RemoveListener(ContestEvent.CONTEST_SITE_DATA_UPDATE.ToString(), onSite);
                 Messenger.RemoveListener(ContestEvent.CONTEST_SITE_GUESS_UPDATE.ToString(), onGuess);
                 Messenger.RemoveListener(ContestEvent.ChangeDiceState.ToString(), onDice);
-                Disconnect(server);
+                StandInLink.Disconnect(server);
             }
         }
 
@@ -122,7 +111,7 @@ namespace Civil.Tests
                 Messenger.RemoveListener(ContestEvent.ChangeContestList.ToString(), onList);
                 Messenger.RemoveListener(ContestEvent.ChangeChampionReward.ToString(), onChampion);
                 Messenger.RemoveListener(ContestEvent.ChangeReceiveReward.ToString(), onRoom);
-                Disconnect(server);
+                StandInLink.Disconnect(server);
             }
         }
     }

@@ -22,11 +22,7 @@ namespace Civil.Tests
         /// </summary>
         static void Wire()
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             if (!modelsReady)
             {
                 if (LSTransfer.lsGet == null)
@@ -57,23 +53,10 @@ namespace Civil.Tests
         /// </summary>
         static StandIn Connect(string stateJson = null)
         {
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (stateJson != null)
-            {
-                file = Path.GetTempFileName();
-                File.WriteAllText(file, stateJson);
-            }
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            StandIn server = StandInLink.Start(stateJson);
             Wire();
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
-        }
-
-        static void Disconnect(StandIn server)
-        {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
         }
 
         [Fact]
@@ -111,7 +94,7 @@ namespace Civil.Tests
                 finally
                 {
                     Messenger.RemoveListener(QualifyingEvent.RECEIVE_TREASURE.ToString(), onOpen);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -142,7 +125,7 @@ namespace Civil.Tests
                 finally
                 {
                     Messenger.RemoveListener(QualifyingEvent.CG_GET_TOTAL_SEASON_INFO.ToString(), onTotal);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -166,7 +149,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -193,7 +176,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -218,7 +201,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -273,7 +256,7 @@ namespace Civil.Tests
                 finally
                 {
                     Messenger.RemoveListener(GameEvent.ERROR_NUM.ToString(), onError);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }

@@ -44,11 +44,7 @@ namespace Civil.Tests
             GlobalData.GrowMissionMng.Initialize();
             GlobalData.OutputDataMng.Initialize();
             GlobalData.OutputGoToMng.Initialize();
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             if (!modelsReady)
             {
                 BagDataModel.Instance.Init();

@@ -5,6 +5,7 @@ using Civil.Data.Card;
 using Civil.Data.Strategos;
 using GameServer;
 using UnityEngine;
+using Civil.Tests;
 using Xunit;
 
 // The battle part (issue 10): the lineup, the battle field's path grid and the units' AI.
@@ -46,11 +47,7 @@ public partial class BattleTests
         Callback<short> onError = status => replies++;
         using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = stateFile }))
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             BattleLineDataModel.Instance.init();
             Messenger.AddListener(StrategosModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), onReply);
             Messenger.AddListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
@@ -130,11 +127,7 @@ public partial class BattleTests
         Callback1 onStop = (id, x, z) => stop = new[] { id, x, z };
         using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0 }))
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             SceneModel.Instance.Init();
             Messenger.AddListener(BattleEvent.SYNC_STOP.ToString(), onStop);
             try

@@ -82,7 +82,7 @@ namespace Civil.Tests
                 {
                     Messenger.RemoveListener(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), onEquip);
                     Messenger.RemoveListener(CardSystemEvent.CARD_BEGINNER_STATUS.ToString(), onAdvance);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace Civil.Tests
                 finally
                 {
                     Messenger.RemoveListener<C2020_GC_PUB_DRINK>(CardSystemEvent.CARD_DEAL.ToString(), onDraw);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace Civil.Tests
                     Messenger.RemoveListener(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), onEquip);
                     UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
                     ApplicationGlobal.tooltip = null;
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace Civil.Tests
                     WindowStack.Instance.CloseWindow(WindowResId.CardPanel);
                     UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
                     ApplicationGlobal.tooltip = null;
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }

@@ -79,7 +79,7 @@ namespace Civil.Tests
                     WindowStack.Instance.CloseWindow(WindowResId.StoneMatrixPanel);
                     UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
                     ApplicationGlobal.tooltip = null;
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }

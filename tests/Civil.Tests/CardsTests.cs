@@ -25,11 +25,7 @@ namespace Civil.Tests
         /// </summary>
         static void Wire()
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             if (modelsReady)
             {
                 return;
@@ -64,24 +60,11 @@ namespace Civil.Tests
 
         static StandIn Connect(string stateJson = null)
         {
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (stateJson != null)
-            {
-                file = Path.GetTempFileName();
-                File.WriteAllText(file, stateJson);
-            }
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            StandIn server = StandInLink.Start(stateJson);
             Wire();
             GlobalData.PlayerVo.Level = 12;
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
-        }
-
-        static void Disconnect(StandIn server)
-        {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
         }
 
         static void LoadGenerals(Heard heard)
@@ -139,7 +122,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -182,7 +165,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -220,7 +203,7 @@ namespace Civil.Tests
                 finally
                 {
                     UnityEngine.Object.Destroy(button);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -252,7 +235,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }

@@ -21,11 +21,7 @@ public partial class DungeonTests
     /// </summary>
     static StandIn StartServer()
     {
-        NetService.SendFun = NetClient.SendData;
-        NetService.AddListenFun = NetClient.Add;
-        NetService.RemoveListenFun = NetClient.Remove;
-        NetService.ConnectFun = NetClient.Connect;
-        SingletonMono<NetClient>.GetInstance();
+        StandInLink.Wire();
         lock (once)
         {
             if (!modelsReady)
@@ -39,7 +35,7 @@ public partial class DungeonTests
                 modelsReady = true;
             }
         }
-        StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
+        StandIn server = StandInLink.Start();
         NetService.Connect("127.0.0.1", server.Game.Port);
         return server;
     }

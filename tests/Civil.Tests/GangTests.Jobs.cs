@@ -20,18 +20,8 @@ namespace Civil.Tests
 
         static StandIn Connect(string stateJson = null)
         {
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (stateJson != null)
-            {
-                file = Path.GetTempFileName();
-                File.WriteAllText(file, stateJson);
-            }
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandIn server = StandInLink.Start(stateJson);
+            StandInLink.Wire();
             if (!ready)
             {
                 ready = true;
@@ -76,9 +66,7 @@ namespace Civil.Tests
 
         static void Disconnect(StandIn server)
         {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
+            StandInLink.Disconnect(server);
             UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
             ApplicationGlobal.tooltip = null;
         }

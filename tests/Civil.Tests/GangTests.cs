@@ -61,16 +61,12 @@ namespace Civil.Tests
         [Fact]
         public void MembersFromTheServerThenThePushesChangeThem()
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             LoadTables();
             C2035_GC_GET_MEMBERS reply = null;
             ProtocolAction heard = p => reply = (C2035_GC_GET_MEMBERS)p;
             NetService.Add(C2035_GC_GET_MEMBERS.CmdKey, heard);
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
+            StandIn server = StandInLink.Start();
             try
             {
                 NetService.Connect("127.0.0.1", server.Game.Port);
@@ -80,9 +76,7 @@ namespace Civil.Tests
             finally
             {
                 NetService.Remove(C2035_GC_GET_MEMBERS.CmdKey, heard);
-                NetClient.Instance.LogOut();
-                EngineLoop.RunFrames(2);
-                server.Dispose();
+                StandInLink.Disconnect(server);
             }
 
             GangMyVo gang = new GangMyVo();

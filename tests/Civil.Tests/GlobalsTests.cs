@@ -5,6 +5,7 @@ using Civil.Data.Email;
 using Civil.Data.Localization;
 using GameServer;
 using UnityEngine;
+using Civil.Tests;
 using Xunit;
 
 // The globals part: the event bus, timers, localization and the state the managers keep.
@@ -166,11 +167,7 @@ public class GlobalsTests
         ProtocolAction onMails = p => { GlobalData.EmailMng.ReceiveAll((C2029_GC_EMAIL_LIST)p); handled++; };
         using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = state }))
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             NetService.Add(C2001_GC_LOGIN.CmdKey, onLogin);
             NetService.Add(C2029_GC_EMAIL_LIST.CmdKey, onMails);
             try

@@ -22,11 +22,7 @@ namespace Civil.Tests
         /// </summary>
         static void Wire()
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             if (!modelsReady)
             {
                 modelsReady = true;
@@ -55,23 +51,10 @@ namespace Civil.Tests
         /// </summary>
         static StandIn Connect(string stateJson = null)
         {
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (stateJson != null)
-            {
-                file = Path.GetTempFileName();
-                File.WriteAllText(file, stateJson);
-            }
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            StandIn server = StandInLink.Start(stateJson);
             Wire();
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
-        }
-
-        static void Disconnect(StandIn server)
-        {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
         }
 
         [Fact]
@@ -96,7 +79,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -117,7 +100,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -147,7 +130,7 @@ namespace Civil.Tests
             {
                 Messenger.RemoveListener<int>(PlayerEvent.DIAMOND_UPDATE.ToString(), onDiamond);
                 Messenger.RemoveListener(PlayerEvent.POWER_UPDATE.ToString(), onPower);
-                Disconnect(server);
+                StandInLink.Disconnect(server);
             }
         }
 
@@ -170,7 +153,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -200,7 +183,7 @@ namespace Civil.Tests
             finally
             {
                 Messenger.RemoveListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
-                Disconnect(server);
+                StandInLink.Disconnect(server);
             }
         }
 

@@ -93,12 +93,8 @@ public class MapTests
     /// </summary>
     static StandIn StartServer()
     {
-        NetService.SendFun = NetClient.SendData;
-        NetService.AddListenFun = NetClient.Add;
-        NetService.RemoveListenFun = NetClient.Remove;
-        NetService.ConnectFun = NetClient.Connect;
-        SingletonMono<NetClient>.GetInstance();
-        StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
+        StandInLink.Wire();
+        StandIn server = StandInLink.Start();
         NetService.Connect("127.0.0.1", server.Game.Port);
         return server;
     }

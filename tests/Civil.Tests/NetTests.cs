@@ -15,32 +15,12 @@ namespace Civil.Tests
 {
     public class NetTests
     {
-        /// <summary>
-        /// The server stand-in in this process, on free ports, with the sample state file.
-        /// </summary>
-        static StandIn StartServer()
-        {
-            return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
-        }
-
-        /// <summary>
-        /// What Launcher.Awake does for the network.
-        /// </summary>
-        static void WireNetService()
-        {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
-        }
-
         [Fact]
         public void LoginOverTheWire()
         {
-            using (StandIn server = StartServer())
+            using (StandIn server = StandInLink.Start())
             {
-                WireNetService();
+                StandInLink.Wire();
                 List<object> got = new List<object>();
                 ProtocolAction onReply = got.Add;
                 NetService.Add(C2001_GC_PLATFORM_AUTH.CmdKey, onReply);
@@ -79,9 +59,9 @@ namespace Civil.Tests
                 LoadTable("common", 401, new CommonData { id = 401, __val = "360" });
             }
             LSTransfer.lsGet = LS.Str;
-            using (StandIn server = StartServer())
+            using (StandIn server = StandInLink.Start())
             {
-                WireNetService();
+                StandInLink.Wire();
                 HeartModel.Instance.Init();
                 List<float> beats = new List<float>();
                 ProtocolAction onBeat = o => beats.Add(Time.time);
@@ -137,15 +117,15 @@ namespace Civil.Tests
             Messenger.AddListener(NetEvent.CommunicationRecover, onRecover);
             try
             {
-                WireNetService();
-                using (StandIn server = StartServer())
+                StandInLink.Wire();
+                using (StandIn server = StandInLink.Start())
                 {
                     NetService.Connect("127.0.0.1", server.Game.Port);
                     EngineLoop.RunFrames(5);
                     server.Game.Stop();
                     Assert.True(EngineLoop.Run(() => drops == 1, 15));
                 }
-                using (StandIn server = StartServer())
+                using (StandIn server = StandInLink.Start())
                 {
                     NetService.Connect("127.0.0.1", server.Game.Port);
                     Assert.True(EngineLoop.Run(() => recoveries == 1, 15));
@@ -170,7 +150,7 @@ namespace Civil.Tests
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            WireNetService();
+            StandInLink.Wire();
             List<object> got = new List<object>();
             ProtocolAction onReply = got.Add;
             NetService.Add(C2001_GC_PLAYER.CmdKey, onReply);

@@ -23,11 +23,7 @@ namespace Civil.Tests
         /// </summary>
         static StandIn Connect()
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             if (!modelsReady)
             {
                 modelsReady = true;
@@ -47,17 +43,9 @@ namespace Civil.Tests
                 HouseModel.Instance.Init();
                 GoldenTouchModel.Instance.Init();
             }
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            StandIn server = StandInLink.Start();
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
-        }
-
-        static void Disconnect(StandIn server)
-        {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
         }
 
         [Fact]
@@ -81,7 +69,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -115,7 +103,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -145,7 +133,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -179,7 +167,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -214,7 +202,7 @@ namespace Civil.Tests
                 finally
                 {
                     Messenger.RemoveListener<listRechargeGift[]>("recharge_gift_get", onGifts);
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -246,7 +234,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -272,7 +260,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }
@@ -314,7 +302,7 @@ namespace Civil.Tests
             finally
             {
                 Messenger.RemoveListener(HouseEvent.netAllLandInfo, onLands);
-                Disconnect(server);
+                StandInLink.Disconnect(server);
             }
         }
         [Fact]
@@ -340,7 +328,7 @@ namespace Civil.Tests
                 }
                 finally
                 {
-                    Disconnect(server);
+                    StandInLink.Disconnect(server);
                 }
             }
         }

@@ -19,22 +19,10 @@ namespace Civil.Tests
         /// </summary>
         static StandIn Connect()
         {
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            StandInLink.Wire();
+            StandIn server = StandInLink.Start();
             NetService.Connect("127.0.0.1", server.Game.Port);
             return server;
-        }
-
-        static void Disconnect(StandIn server)
-        {
-            NetClient.Instance.LogOut();
-            EngineLoop.RunFrames(2);
-            server.Dispose();
         }
 
         /// <summary>
@@ -77,7 +65,7 @@ namespace Civil.Tests
             }
             finally
             {
-                Disconnect(server);
+                StandInLink.Disconnect(server);
             }
         }
     }

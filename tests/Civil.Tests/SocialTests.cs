@@ -34,11 +34,7 @@ namespace Civil.Tests
             GlobalData.PlayerVo.playerId = 10001;
             GlobalData.PlayerVo.playerName = "Aldric";
             GlobalData.PlayerVo.Level = 12;
-            NetService.SendFun = NetClient.SendData;
-            NetService.AddListenFun = NetClient.Add;
-            NetService.RemoveListenFun = NetClient.Remove;
-            NetService.ConnectFun = NetClient.Connect;
-            SingletonMono<NetClient>.GetInstance();
+            StandInLink.Wire();
             if (!modelsReady)
             {
                 FriendController.Instance.Init();

@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using GameServer;
+using UnityEngine;
+
+namespace Civil.Tests
+{
+    /// <summary>
+    /// The tests' link to the server stand-in on loopback, made as the game makes it.
+    /// </summary>
+    static class StandInLink
+    {
+        /// <summary>
+        /// What Launcher.Awake does for the network: NetService's calls go to NetClient.
+        /// </summary>
+        public static void Wire()
+        {
+            NetService.SendFun = NetClient.SendData;
+            NetService.AddListenFun = NetClient.Add;
+            NetService.RemoveListenFun = NetClient.Remove;
+            NetService.ConnectFun = NetClient.Connect;
+            SingletonMono<NetClient>.GetInstance();
+        }
+
+        /// <summary>
+        /// The stand-in with the sample state, or with a state of the test's own.
+        /// </summary>
+        public static StandIn Start(string stateJson = null)
+        {
+            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
+            if (stateJson != null)
+            {
+                file = Path.GetTempFileName();
+                File.WriteAllText(file, stateJson);
+            }
+            return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+        }
+
+        /// <summary>
+        /// Leaves the stand-in on purpose and stops it.
+        /// </summary>
+        public static void Disconnect(StandIn server)
+        {
+            NetClient.Instance.LogOut();
+            EngineLoop.RunFrames(2);
+            server.Dispose();
+        }
+    }
+}
