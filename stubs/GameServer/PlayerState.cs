@@ -2,15 +2,19 @@
 // line. Its form:
 //   {
 //     "replies": { "<reply class>": { "<field>": value, ... }, ... },
-//     "follow":  { "<request class>": [ "<reply class>", ... ], ... }
+//     "follow":  { "<request class>": [ "<reply class>", ... ], ... },
+//     "by":      { "<request class>": "<request member>", ... }
 //   }
 // "replies" gives field values for a reply class: they are set on that reply whenever it is sent.
 // "follow" names replies sent after the answer to a request, each only if "replies" names it
 // (so a state without a role sends no C2001_GC_PLAYER after C2001_GC_PLATFORM_AUTH). A followed
 // name may be "<reply class>:<variant>": that class, with the values "replies" gives under the
 // whole name (one reply class filled two ways, e.g. a chat push to the world and to one player).
+// "by" answers a request by one of its values: its reply and follows are looked up first under
+// "<class>:<value>" (a CDKEY by its code, a token purchase by its row), else under the class.
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text.Json;
 using Net.Package;
 
@@ -20,6 +24,7 @@ namespace GameServer
     {
         readonly Dictionary<string, JsonElement> replies = new Dictionary<string, JsonElement>();
         readonly Dictionary<string, List<string>> follow = new Dictionary<string, List<string>>();
+        readonly Dictionary<string, string> by = new Dictionary<string, string>();
 
         public static PlayerState Load(string path)
         {
@@ -50,6 +55,13 @@ namespace GameServer
                         state.follow[p.Name] = names;
                     }
                 }
+                if (doc.RootElement.TryGetProperty("by", out section))
+                {
+                    foreach (JsonProperty p in section.EnumerateObject())
+                    {
+                        state.by[p.Name] = p.Value.GetString();
+                    }
+                }
             }
             return state;
         }
@@ -69,6 +81,20 @@ namespace GameServer
             {
                 Packets.Apply(reply, values);
             }
+        }
+
+        /// <summary>
+        /// ":<value>" of the request's member that "by" names for its class; "" for other classes.
+        /// </summary>
+        public string Variant(ProtocolBase request)
+        {
+            string member;
+            if (!by.TryGetValue(request.GetType().Name, out member))
+            {
+                return "";
+            }
+            PropertyInfo p = request.GetType().GetProperty(member, BindingFlags.Public | BindingFlags.Instance);
+            return ":" + p.GetValue(request);
         }
 
         public IEnumerable<string> Follows(string requestClass)

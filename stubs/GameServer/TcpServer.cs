@@ -4,10 +4,8 @@
 // the values the state file gives for that class; then the replies the state file has follow the
 // request. The heartbeat's reply carries the server's clock; a tavern draw's gold update follows
 // a paid gold draw only; a contest bet's, the contester's place in the state's room; the guild war
-// scene's info, the point the player last entered (end of a move). A CDKEY request is answered as
-// its code: the state's "C2026_GC_CDKEY:<code>" and the follows of "C2026_CG_CDKEY_8034:<code>"
-// where the state names them; other codes get the plain entries (a refusal, if the state gives
-// one). A war-god token purchase is answered the same way by its row id (":<id>"). Frames are the game's FrameSplitor's.
+// scene's info, the point the player last entered (end of a move). A request the state's "by"
+// names is answered by that value (PlayerState). Frames are the game's FrameSplitor's.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -123,9 +121,7 @@ namespace GameServer
                 Console.Error.WriteLine("game server: no request class for " + id);
                 return replies;
             }
-            C2026_CG_CDKEY_8034 cdkey = request as C2026_CG_CDKEY_8034;
-            C2068_CG_WAR_GOD_BUY_TOKEN_1003 token = request as C2068_CG_WAR_GOD_BUY_TOKEN_1003;
-            string variant = cdkey != null ? ":" + cdkey.cdkey : token != null ? ":" + token.id : "";
+            string variant = state.Variant(request);
             ProtocolBase reply = ProtocolFactory.CreateProtocol(id + 1);
             if (reply != null)
             {
