@@ -163,7 +163,10 @@ namespace Civil.Tests
         [Fact]
         public void LevelUpAndBuyFromTheShop()
         {
-            StandIn server = Connect();
+            // The level-up asks for the hall again, and the stateless stand-in's hall holds the
+            // sample's level 2; on a slow machine both replies are handled in one frame. The hall is
+            // refused here, so the level read is the level-up reply's own.
+            StandIn server = Connect(InAGang("{ \"C2035_GC_GET_GANG_HALL\": { \"status\": 1 } }"));
             try
             {
                 GangMyVo gang = GlobalData.GangDataMng.GetGangInfo();
