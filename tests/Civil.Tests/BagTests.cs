@@ -18,7 +18,6 @@ namespace Civil.Tests
     {
         static bool modelsReady;
         StandIn server;
-        string stateFile;
 
         /// <summary>
         /// What the start does before the big map for this part: the tables, the managers, the
@@ -56,13 +55,7 @@ namespace Civil.Tests
             }
             ApplicationGlobal.gameController.sceneDefinition = SceneDefinition.sdBigMap;
 
-            stateFile = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (state != null)
-            {
-                stateFile = Path.Combine(Path.GetTempPath(), "bag_state_" + Guid.NewGuid().ToString("N") + ".json");
-                File.WriteAllText(stateFile, state);
-            }
-            server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = stateFile });
+            server = StandInLink.Start(state);
             NetService.Connect("127.0.0.1", server.Game.Port);
         }
 
@@ -86,10 +79,6 @@ namespace Civil.Tests
             EngineLoop.Step(0.1f);
             NetClient.Instance.LogOut();
             server.Dispose();
-            if (!stateFile.StartsWith(AppContext.BaseDirectory))
-            {
-                File.Delete(stateFile);
-            }
         }
 
         static bool Until(Func<bool> done)

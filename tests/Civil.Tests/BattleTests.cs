@@ -36,16 +36,10 @@ public partial class BattleTests
     // reply the model hands to the lineup panel; false when none came.
     static bool SendLineup(int general, List<CardVO> slots, string state)
     {
-        string stateFile = null;
-        if (state != null)
-        {
-            stateFile = Path.Combine(Path.GetTempPath(), "battle-state-" + Guid.NewGuid() + ".json");
-            File.WriteAllText(stateFile, state);
-        }
         int replies = 0;
         Callback onReply = () => replies++;
         Callback<short> onError = status => replies++;
-        using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = stateFile }))
+        using (StandIn server = state == null ? new StandIn(new Settings { Port = 0, HttpPort = 0 }) : StandInLink.Start(state))
         {
             StandInLink.Wire();
             BattleLineDataModel.Instance.init();
@@ -62,7 +56,6 @@ public partial class BattleTests
                 Messenger.RemoveListener(StrategosModuleEvent.GC_EMBATTLE_UPDATE_ACTION.ToString(), onReply);
                 Messenger.RemoveListener<short>(GameEvent.ERROR_NUM.ToString(), onError);
                 NetClient.Instance.LogOut();
-                if (stateFile != null) File.Delete(stateFile);
             }
         }
     }

@@ -147,13 +147,12 @@ public class GlobalsTests
     [Fact]
     public void RepliesFromTheServerLeaveTheValuesTheScreensRead()
     {
-        string state = Path.Combine(Path.GetTempPath(), "globals_state_" + Guid.NewGuid().ToString("N") + ".json");
-        File.WriteAllText(state, @"{ ""replies"": {
+        string state = @"{ ""replies"": {
             ""C2001_GC_LOGIN"": { ""playerId"": 10001, ""playerName"": ""Aldric"", ""silver"": 500, ""gold"": 880, ""level"": 12, ""vipLevel"": 2 },
             ""C2029_GC_EMAIL_LIST"": { ""emailList"": [
                 { ""id"": 7, ""modelId"": 0, ""title"": ""Welcome"", ""content"": ""Hello"", ""from"": ""GM"", ""state"": 0, ""date"": 1000 },
                 { ""id"": 8, ""modelId"": 3, ""state"": 1, ""date"": 2000,
-                  ""textParamsMap"": [ { ""paramKey"": ""PLAYER_NAME"", ""paramValue"": ""Aldric"" } ] } ] } } }");
+                  ""textParamsMap"": [ { ""paramKey"": ""PLAYER_NAME"", ""paramValue"": ""Aldric"" } ] } ] } } }";
         GlobalData.LocalizationMng = new LocalizationManager();
         LSTransfer.lsGet = LS.Str;
         LoadTable("localization", "map", Text(1, "mail_reward_title", "Reward"), Text(2, "mail_reward_body", "Well done, {PLAYER_NAME}"));
@@ -165,7 +164,7 @@ public class GlobalsTests
         int handled = 0;
         ProtocolAction onLogin = p => { GlobalData.PlayerVo.setPlayerBaseData((C2001_GC_LOGIN)p); handled++; };
         ProtocolAction onMails = p => { GlobalData.EmailMng.ReceiveAll((C2029_GC_EMAIL_LIST)p); handled++; };
-        using (StandIn server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = state }))
+        using (StandIn server = StandInLink.Start(state))
         {
             StandInLink.Wire();
             NetService.Add(C2001_GC_LOGIN.CmdKey, onLogin);
@@ -182,7 +181,6 @@ public class GlobalsTests
                 NetService.Remove(C2001_GC_LOGIN.CmdKey, onLogin);
                 NetService.Remove(C2029_GC_EMAIL_LIST.CmdKey, onMails);
                 NetClient.Instance.LogOut();
-                File.Delete(state);
             }
         }
 

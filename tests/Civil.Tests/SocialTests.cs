@@ -14,7 +14,6 @@ namespace Civil.Tests
     {
         static bool modelsReady;
         StandIn server;
-        string stateFile;
 
         /// <summary>
         /// What the start does before the big map for this part: the tables, the managers, the
@@ -46,13 +45,7 @@ namespace Civil.Tests
                 modelsReady = true;
             }
 
-            stateFile = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (state != null)
-            {
-                stateFile = Path.Combine(Path.GetTempPath(), "social_state_" + Guid.NewGuid().ToString("N") + ".json");
-                File.WriteAllText(stateFile, state);
-            }
-            server = new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = stateFile });
+            server = StandInLink.Start(state);
             NetService.Connect("127.0.0.1", server.Game.Port);
         }
 
@@ -62,10 +55,6 @@ namespace Civil.Tests
             EngineLoop.Step(0.1f);
             NetClient.Instance.LogOut();
             server.Dispose();
-            if (!stateFile.StartsWith(AppContext.BaseDirectory))
-            {
-                File.Delete(stateFile);
-            }
         }
 
         static bool Until(Func<bool> done)

@@ -23,17 +23,25 @@ namespace Civil.Tests
         }
 
         /// <summary>
-        /// The stand-in with the sample state, or with a state of the test's own.
+        /// The stand-in with the sample state, or with a state of the test's own (its file is gone
+        /// once the stand-in has read it).
         /// </summary>
         public static StandIn Start(string stateJson = null)
         {
-            string file = Path.Combine(AppContext.BaseDirectory, "state.json");
-            if (stateJson != null)
+            if (stateJson == null)
             {
-                file = Path.GetTempFileName();
-                File.WriteAllText(file, stateJson);
+                return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
             }
-            return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, stateJson);
+            try
+            {
+                return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         /// <summary>
