@@ -26,11 +26,7 @@ namespace Civil.Tests
         /// </summary>
         void Start(string state = null)
         {
-            LSTransfer.lsGet = LS.Str;
-            foreach (string table in new[] { "item", "task", "dialogue", "new_output", "output_goto", "item_reward_reason", "common", "errorCode" })
-            {
-                DATA.LoadConfigData(table, Path.Combine(Application.streamingAssetsPath, "Config/data/" + table + ".dat"));
-            }
+            Tables.Load("item", "task", "dialogue", "new_output", "output_goto", "item_reward_reason", "common", "errorCode");
             // As a new login does (GlobalData.ResetPlayer), for this part's managers only.
             if (modelsReady)
             {
@@ -264,10 +260,7 @@ namespace Civil.Tests
         /// </summary>
         static void LoadCities()
         {
-            foreach (string table in new[] { "city_group", "city_chest", "city", "city_dungeon", "city_banner_color", "city_waypoint" })
-            {
-                DATA.LoadConfigData(table, Path.Combine(Application.streamingAssetsPath, "Config/data/" + table + ".dat"));
-            }
+            Tables.Load("city_group", "city_chest", "city", "city_dungeon", "city_banner_color", "city_waypoint");
             GlobalData.CitySystemVo.Initialize();
         }
 

@@ -31,14 +31,7 @@ namespace Civil.Tests
                 return;
             }
             modelsReady = true;
-            if (LSTransfer.lsGet == null)
-            {
-                LSTransfer.lsGet = name => name;
-            }
-            foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "*.dat"))
-            {
-                DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
-            }
+            Tables.LoadAll();
             // Fresh stores over these tables, whatever earlier tests put in them.
             GlobalData.ConsumeDataMng = new ConsumDataManager();
             GlobalData.ConsumeDataMng.Initialize();

@@ -17,7 +17,7 @@ public partial class DungeonTests
     [Fact]
     public void DungeonCollectionWindowListsEachDungeonTheServerTells()
     {
-        LoadTables("fuben");
+        Tables.Load("fuben");
         GlobalData.FuBenCollectManager.Initialize();
         StandIn server = StartServer();
         try
@@ -37,7 +37,7 @@ public partial class DungeonTests
     [Fact]
     public void RichWheelWithoutTheDiamondsForASpinAsksTheServerNothing()
     {
-        LoadTables("dial_consume", "consume", "consume_item", "new_output", "item");
+        Tables.Load("dial_consume", "consume", "consume_item", "new_output", "item");
         GlobalData.DialDataManager.Initialize();
         GlobalData.ConsumeDataMng.Initialize();
         GlobalData.OutputDataMng.Initialize();

@@ -46,28 +46,19 @@ public partial class DungeonTests
         server.Dispose();
     }
 
-    static void LoadTables(params string[] names)
-    {
-        LSTransfer.lsGet = LS.Str;
-        foreach (string name in names)
-        {
-            DATA.LoadConfigData(name, Path.Combine(Application.streamingAssetsPath, "Config/data/" + name + ".dat"));
-        }
-    }
-
     /// <summary>
     /// The sweep window's list, as GlobalData builds it with the map's tables.
     /// </summary>
     static void SweepList()
     {
-        LoadTables("item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
+        Tables.Load("item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
         GlobalData.CitySystemVo.Initialize();
     }
 
     [Fact]
     public void ChaosDungeonTellsItsFortsAndOpensAZoneChestOnceItsStarsAreWon()
     {
-        LoadTables("chaos_dun");
+        Tables.Load("chaos_dun");
         CruciataVO vo = GlobalData.CruciataVO;
         vo.Initialize();
         StandIn server = StartServer();
@@ -172,7 +163,7 @@ public partial class DungeonTests
     [Fact]
     public void VoyageCountsItsFightsTellsAFightsResultAndSweepsACity()
     {
-        LoadTables("channel_dun", "channel_buy_times_price", "channel_vip_buy_times", "bigsail_loc");
+        Tables.Load("channel_dun", "channel_buy_times_price", "channel_vip_buy_times", "bigsail_loc");
         GlobalData.BigSailDataManager.Initialize();
         SweepList();
         StandIn server = StartServer();
@@ -229,7 +220,7 @@ public partial class DungeonTests
     [Fact]
     public void PyramidClimbTakesAChestAndAStageFoughtAsksForTheClimbAgain()
     {
-        LoadTables("pyramid", "pyramid_chest");
+        Tables.Load("pyramid", "pyramid_chest");
         GlobalData.PyramidDataManager.Initialize();
         StandIn server = StartServer();
         try
@@ -265,7 +256,7 @@ public partial class DungeonTests
     [Fact]
     public void DungeonCollectionListsEachDungeonInTheTablesOrder()
     {
-        LoadTables("fuben");
+        Tables.Load("fuben");
         FuBenCollectManager collection = GlobalData.FuBenCollectManager;
         collection.Initialize();
         StandIn server = StartServer();
@@ -290,7 +281,7 @@ public partial class DungeonTests
     [Fact]
     public void WheelsSpin()
     {
-        LoadTables("dial_consume");
+        Tables.Load("dial_consume");
         GlobalData.DialDataManager.Initialize();
         StandIn server = StartServer();
         try

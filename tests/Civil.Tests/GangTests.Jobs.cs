@@ -25,14 +25,7 @@ namespace Civil.Tests
             if (!ready)
             {
                 ready = true;
-                if (LSTransfer.lsGet == null)
-                {
-                    LSTransfer.lsGet = name => name;
-                }
-                foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "*.dat"))
-                {
-                    DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
-                }
+                Tables.LoadAll();
                 GangController.Instance.Init();
             }
             GlobalData.GangDataMng = new GangDataManager();

@@ -19,14 +19,7 @@ namespace Civil.Tests
     {
         static void LoadTables()
         {
-            if (LSTransfer.lsGet == null)
-            {
-                LSTransfer.lsGet = name => name;
-            }
-            foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "gang_*.dat"))
-            {
-                DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
-            }
+            Tables.LoadAll("gang_*.dat");
         }
 
         static GangMemberVo Member(GangMyVo gang, long id)

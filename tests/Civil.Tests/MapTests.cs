@@ -61,21 +61,10 @@ public class MapTests
         Assert.Equal(string.Empty, city.CastellanName);
     }
 
-    // The tables the map ships, as DeployDataLoader loads them.
-    static void LoadTables(params string[] names)
-    {
-        // As Launcher does: the tables' texts through LS, which gives an untranslated key back.
-        LSTransfer.lsGet = LS.Str;
-        foreach (string name in names)
-        {
-            DATA.LoadConfigData(name, Path.Combine(Application.streamingAssetsPath, "Config/data/" + name + ".dat"));
-        }
-    }
-
     [Fact]
     public void ExploreTellsEachCitysAwardsAndADialogueInOrder()
     {
-        LoadTables("city_award", "city_dialogue");
+        Tables.Load("city_award", "city_dialogue");
         CityDiscoveryDataManager discovery = new CityDiscoveryDataManager();
         discovery.Initialize();
 
@@ -108,7 +97,7 @@ public class MapTests
     [Fact]
     public void PushedMapEventJoinsTheQueueWithItsTableData()
     {
-        LoadTables("big_map_event");
+        Tables.Load("big_map_event");
         BigMapEventManager events = GlobalData.BigMapEventManager;
         events.Initialize();
         // What the map event module (its script, through Lua_C2037_MAIN) does with protocol 2037.
@@ -155,7 +144,7 @@ public class MapTests
             CitySystemDataModel.Instance.init();
             modelReady = true;
         }
-        LoadTables("item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
+        Tables.Load("item", "city", "city_group", "city_dungeon", "city_chest", "city_banner_color", "city_waypoint", "city_award", "city_dialogue");
         GlobalData.CitySystemVo.Initialize();
         GlobalData.CityDiscoveryDataMng.Initialize();
         return server;

@@ -135,11 +135,7 @@ namespace Civil.Tests
         public void ListScreenFillsItsListWithItsRowsInPlace()
         {
             // The city tables and their texts, as the start loads them.
-            LSTransfer.lsGet = LS.Str;
-            foreach (string table in new[] { "city_group", "city_chest", "city", "city_dungeon", "city_banner_color", "city_waypoint" })
-            {
-                DATA.LoadConfigData(table, Path.Combine(Application.streamingAssetsPath, "Config/data/" + table + ".dat"));
-            }
+            Tables.Load("city_group", "city_chest", "city", "city_dungeon", "city_banner_color", "city_waypoint");
             GlobalData.CitySystemVo.Initialize();
             C3036_GC_GET_REVENUES revenues = new C3036_GC_GET_REVENUES();
             revenues.cityIdList = new listCityId[4];

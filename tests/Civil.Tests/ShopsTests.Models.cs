@@ -27,14 +27,7 @@ namespace Civil.Tests
             if (!modelsReady)
             {
                 modelsReady = true;
-                if (LSTransfer.lsGet == null)
-                {
-                    LSTransfer.lsGet = name => name;
-                }
-                foreach (string table in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config/data"), "*.dat"))
-                {
-                    DATA.LoadConfigData(Path.GetFileNameWithoutExtension(table), table);
-                }
+                Tables.LoadAll();
                 VipModel.Instance.Init();
                 VipShopModel.Instance.Init();
                 ShopModel.Instance.Init();

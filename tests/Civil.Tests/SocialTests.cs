@@ -22,11 +22,7 @@ namespace Civil.Tests
         /// </summary>
         void Start(string state = null)
         {
-            LSTransfer.lsGet = LS.Str;
-            foreach (string table in new[] { "fast_chat", "filter_name_string", "broadcast", "player_icon", "common", "errorCode", "rank" })
-            {
-                DATA.LoadConfigData(table, Path.Combine(Application.streamingAssetsPath, "Config/data/" + table + ".dat"));
-            }
+            Tables.Load("fast_chat", "filter_name_string", "broadcast", "player_icon", "common", "errorCode", "rank");
             GlobalData.FriendManager = new FriendManager();
             GlobalData.Chatvo.Initialize();
             GlobalData.QualifyingMng.Initialize();
