@@ -82,8 +82,8 @@ public class DragAndDropManager : MonoBehaviour {
     {
 		Messenger.AddListener<Puppet>(AreaEvent.AddTroop.ToString(), AddTroop);
 		Messenger.AddListener<Puppet>(AreaEvent.DeleteTroop.ToString(), DeleteTroop);
-		Messenger.AddListener(SkillEvent.StartGenaralSkill.ToString(), SelectGeneralSkillArea);
-		Messenger.AddListener(SkillEvent.RequestGeneralSkill.ToString(), UseGeneralSkill);
+		Messenger.AddListener(SkillEvent.ONSELECT_SKILL.ToString(), SelectGeneralSkillArea);
+		Messenger.AddListener(SkillEvent.START_RELEASE_SKILL.ToString(), UseGeneralSkill);
 		Messenger.AddListener(CardEvent.CARDED_START.ToString(), SelectCard);
         Messenger.AddListener(CardEvent.CARD_REQUEST.ToString(), UseCard);
         Messenger.AddListener("clear_skill_state", OnClearSkillState);
@@ -584,7 +584,7 @@ public class DragAndDropManager : MonoBehaviour {
 					data.dY = targetDy;
 
 					Messenger.Broadcast<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString(), data);
-					Messenger.Broadcast<CardVO>(CardEvent.CARD_UPDATE.ToString(), cardVO);
+					Messenger.Broadcast<CardVO>(CardEvent.CARD_USE_DONE.ToString(), cardVO);
 					used = true;
 				}
             }
@@ -877,8 +877,8 @@ public class DragAndDropManager : MonoBehaviour {
 		StopAllCoroutines();
 		Messenger.RemoveListener<Puppet>(AreaEvent.AddTroop.ToString(), AddTroop);
 		Messenger.RemoveListener<Puppet>(AreaEvent.DeleteTroop.ToString(), DeleteTroop);
-		Messenger.RemoveListener(SkillEvent.StartGenaralSkill.ToString(), SelectGeneralSkillArea);
-		Messenger.RemoveListener(SkillEvent.RequestGeneralSkill.ToString(), UseGeneralSkill);
+		Messenger.RemoveListener(SkillEvent.ONSELECT_SKILL.ToString(), SelectGeneralSkillArea);
+		Messenger.RemoveListener(SkillEvent.START_RELEASE_SKILL.ToString(), UseGeneralSkill);
 		Messenger.RemoveListener(CardEvent.CARDED_START.ToString(), SelectCard);
 		Messenger.RemoveListener(CardEvent.CARD_REQUEST.ToString(), UseCard);
         Messenger.RemoveListener("clear_skill_state", OnClearSkillState);

@@ -22,7 +22,7 @@ public class GuidBattleTalkManager : MonoBehaviour
         spriteTalk = transform.FindChild("Sprite_Talk").GetComponent<UISprite>();
         // The listener is removed in OnDestroy; without that, a destroyed bubble would still
         // receive morale events.
-        Messenger.AddListener(BattleEvent.PROVISION_UPDATE.ToString(), UpdateProvision);
+        Messenger.AddListener(BattleEvent.UPDATE_PROVISION.ToString(), UpdateProvision);
 	}
 
     void OnDestroy()
@@ -32,7 +32,7 @@ public class GuidBattleTalkManager : MonoBehaviour
         {
             DestroyAction(this);
         }
-        Messenger.RemoveListener(BattleEvent.PROVISION_UPDATE.ToString(), UpdateProvision);
+        Messenger.RemoveListener(BattleEvent.UPDATE_PROVISION.ToString(), UpdateProvision);
     }
 	
     public void Show(string p)

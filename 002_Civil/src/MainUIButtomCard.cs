@@ -145,7 +145,7 @@ public class MainUIButtomCard : WindowControl, ICheckOutArea
             // amount, so press and release must stay paired.
             panel.depth = panel.depth + 500;
             startPos = transform.localPosition;
-            Messenger.Broadcast(CardEvent.CARD_SELECT.ToString(), cardVO, this);
+            Messenger.Broadcast(CardEvent.CARDED_START.ToString(), cardVO, this);
             ApplicationGlobal.tooltip.TooltipCardInfo(cardVO);
         }
         else
@@ -156,7 +156,7 @@ public class MainUIButtomCard : WindowControl, ICheckOutArea
             // skill-state clearing only run on a short drop.
             if (Vector3.Distance(transform.localPosition, startPos) > CHECK_OUT_AREA)
             {
-                Messenger.Broadcast(CardEvent.CARD_USE.ToString(), cardVO, this);
+                Messenger.Broadcast(CardEvent.CARD_REQUEST.ToString(), cardVO, this);
                 return;
             }
             Messenger.Broadcast(CardEvent.CARD_CANCEL.ToString(), cardVO.FightCardId);

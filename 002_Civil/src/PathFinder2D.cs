@@ -5,9 +5,9 @@ using UnityEngine;
 /// <summary>
 /// 2D寻路: A* over the battle map's mask (GridData[column, row], 1 = walkable), one cell every
 /// Tilesize on the ground from MapStartPosition, in the (z, x) order the battle uses. Requests are
-/// queued and answered in Update, each with the path as ground points from the start cell to the
-/// end cell; when the end cannot be reached the path leads to the reachable cell nearest to it,
-/// and an empty path means nothing better than the start was found. Cells under the request's
+/// queued and answered in Update, each with the path as ground points from the start point itself
+/// through the cells to the end cell; when the end cannot be reached the path leads to the
+/// reachable cell nearest to it, and an empty path means nothing better than the start was found. Cells under the request's
 /// block rects (in cells) are closed for that request, the start cell excepted.
 /// </summary>
 public class PathFinder2D : MonoBehaviour
@@ -58,6 +58,7 @@ public class PathFinder2D : MonoBehaviour
                 map[i, j] = new Node(i, j, MapStartPosition.x + i * Tilesize, MapStartPosition.y + j * Tilesize, GridData[i, j] != 0);
             }
         }
+        Messenger.Broadcast("path_finder_ok");
     }
 
     /// <summary>
@@ -172,8 +173,11 @@ public class PathFinder2D : MonoBehaviour
 
         if (best == from)
             return path;
-        for (Node n = best; n != null; n = parent[n.x, n.y])
+        for (Node n = best; n != from; n = parent[n.x, n.y])
             path.Insert(0, new Vector3(n.xCoord, n.yCoord));
+        // The path begins where the walker stands, not at its cell's corner, which may lie behind
+        // it: a unit that plans again every second would walk back to that corner each time.
+        path.Insert(0, new Vector3(start.x, start.y));
         return path;
     }
 

@@ -217,7 +217,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 
 	public void ShowHp()
 	{
-		Messenger.Broadcast<GameObject>(BattleEvent.ShowHp.ToString(), Viewer);
+		Messenger.Broadcast<GameObject>(BattleEvent.ON_BATTLE_SHOW_BLOODBAR.ToString(), Viewer);
 	}
 
 	/// <summary>
@@ -225,7 +225,7 @@ public class Puppet : BlockObj, Evrerix.Entity.IEntityBase
 	/// </summary>
 	public void HidHp()
 	{
-		Messenger.Broadcast<GameObject>(BattleEvent.HidHp.ToString(), Viewer);
+		Messenger.Broadcast<GameObject>(BattleEvent.ON_BATTLE_HIDE_BLOODBAR.ToString(), Viewer);
 	}
 
 	/// <summary>

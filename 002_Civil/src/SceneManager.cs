@@ -454,7 +454,7 @@ public class SceneManager : MonoBehaviour
         if (isShowBattleResult)//战斗结果界面
         {
             yield return new WaitForSeconds(1.5f);
-            Messenger.Broadcast<int>(BattleEvent.SHOW_BATTLE_RESULT.ToString(), result);
+            Messenger.Broadcast<int>(BattleEvent.RESOULT.ToString(), result);
         }
         else //直接退出场景
         {
@@ -575,7 +575,7 @@ public class SceneManager : MonoBehaviour
 					// Only named troops are announced to the ADD_BATTLE_VP listeners; the
 					// add-finished message below is sent for every troop.
 					if (vo.Name != string.Empty) {
-                    	Messenger.Broadcast<Puppet>(BattleEvent.ADD_BATTLE_VP.ToString(), troop);
+                    	Messenger.Broadcast<Puppet>(BattleEvent.ADD_BLOODBAR.ToString(), troop);
 					}
                     Messenger.Broadcast<object>("be_add_new_troop_finish", troop.Id);
 					CheckIfMainBuilding(troop);

@@ -26,16 +26,16 @@ class UseCardAction : BasicAction
     {
         base.InitEventListeners();
         Messenger.AddListener(BattleGuideEvent.START_DRAG_CARD.ToString(), OnStartDragCard);
-        Messenger.AddListener(BattleEvent.USE_CARD_REF.ToString(), OnUseCardRef);
-        Messenger.AddListener<CardVO>(CardEvent.USE_CARD_OK.ToString(), OnUseCardOk);
+        Messenger.AddListener(BattleEvent.UPDATE_PROP_CARD.ToString(), OnUseCardRef);
+        Messenger.AddListener<CardVO>(CardEvent.CARD_USE_DONE.ToString(), OnUseCardOk);
     }
 
     protected override void RemoveEventListeners()
     {
         base.RemoveEventListeners();
         Messenger.RemoveListener(BattleGuideEvent.START_DRAG_CARD.ToString(), OnStartDragCard);
-        Messenger.RemoveListener(BattleEvent.USE_CARD_REF.ToString(), OnUseCardRef);
-        Messenger.RemoveListener<CardVO>(CardEvent.USE_CARD_OK.ToString(), OnUseCardOk);
+        Messenger.RemoveListener(BattleEvent.UPDATE_PROP_CARD.ToString(), OnUseCardRef);
+        Messenger.RemoveListener<CardVO>(CardEvent.CARD_USE_DONE.ToString(), OnUseCardOk);
     }
 
     public override void Run(int guideId, JsonObject jd)

@@ -830,13 +830,13 @@ namespace Civil.Data.Scene
         void OnBattleInit()
         {
             if (initCardsData != null)
-                Messenger.Broadcast(BattleEvent.be_init_cards.ToString(), initCardsData);
+                Messenger.Broadcast(BattleEvent.INIT_FIGHT_CARD.ToString(), initCardsData);
             else
             {
                 Debug.LogError("PlayerVO initCardsData is null");
             }
             if (initGeneralData != null)
-                Messenger.Broadcast(BattleEvent.be_init_general.ToString(), initGeneralData);
+                Messenger.Broadcast(BattleEvent.ON_INITGENERAL.ToString(), initGeneralData);
             else
             {
                 Debug.LogError("PlayerVO initGeneralData is null");
@@ -991,7 +991,7 @@ namespace Civil.Data.Scene
 
         private void initEventListener()
         {
-            Messenger.AddListener<EntityVO>(BattleEvent.be_add_troop_ref.ToString(), OnAddTroop);
+            Messenger.AddListener<EntityVO>(BattleEvent.ADD_TROOP.ToString(), OnAddTroop);
             Messenger.AddListener(BattleEvent.be_battle_init.ToString(), OnBattleInit);
         }
 
@@ -1034,7 +1034,7 @@ namespace Civil.Data.Scene
         {
             for (var i = 0; i < EntityCacheList.Count; i++)
             {
-                Messenger.Broadcast(BattleEvent.be_add_troop_ref.ToString(), EntityCacheList[i]);
+                Messenger.Broadcast(BattleEvent.ADD_TROOP.ToString(), EntityCacheList[i]);
             }
             EntityCacheList.Clear();
         }
@@ -1156,7 +1156,7 @@ namespace Civil.Data.Scene
 
         public override void Dispose(bool gc = false)
         {
-            Messenger.RemoveListener<EntityVO>(BattleEvent.be_add_troop_ref.ToString(), OnAddTroop);
+            Messenger.RemoveListener<EntityVO>(BattleEvent.ADD_TROOP.ToString(), OnAddTroop);
             Messenger.RemoveListener(BattleEvent.be_battle_init.ToString(), OnBattleInit);
         }
     }
