@@ -20,7 +20,7 @@ namespace SLua
         /// Fixed total, not computed from the list below. Adding or removing an entry does not
         /// update it, so it must be kept in step by hand wherever it is read.
         /// </summary>
-        public static int Steps = 1238;
+        public static int Steps = 1239;
 
         /// <summary>
         /// Returns the registration callbacks for the script-side types. Each callback takes the
@@ -47,6 +47,7 @@ namespace SLua
                                         Lua_WindowLayerBase.reg,
                                         Lua_AlertPanel.reg,
                                         Lua_LoadingAlertPanel.reg,
+                                        Lua_ReConnectDialog.reg,
                                         Lua_WindowControl.reg,
                                         Lua_TipMessageAlert.reg,
                                         Lua_BattleLuaSupport.reg,
