@@ -24,19 +24,19 @@ namespace Civil.Tests
 
         /// <summary>
         /// The stand-in with the sample state, or with a state of the test's own (its file is gone
-        /// once the stand-in has read it).
+        /// once the stand-in has read it), on a free port or the given one.
         /// </summary>
-        public static StandIn Start(string stateJson = null)
+        public static StandIn Start(string stateJson = null, int port = 0)
         {
             if (stateJson == null)
             {
-                return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
+                return new StandIn(new Settings { Port = port, HttpPort = 0, StateFile = Path.Combine(AppContext.BaseDirectory, "state.json") });
             }
             string file = Path.GetTempFileName();
             File.WriteAllText(file, stateJson);
             try
             {
-                return new StandIn(new Settings { Port = 0, HttpPort = 0, StateFile = file });
+                return new StandIn(new Settings { Port = port, HttpPort = 0, StateFile = file });
             }
             finally
             {
