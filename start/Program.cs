@@ -2,7 +2,10 @@
 // Launcher and Game; this creates them, Launcher's first (its Awake wires the network before
 // Game's Awake registers the listeners), runs the engine stand-in's frame loop and takes plain
 // commands on stdin, one a line, in place of a screen and touch:
-//   click <path>          a touch on the object at that path (NGUI's click handlers fire)
+//   click <path>          a touch on the object at that path (NGUI's click handlers fire); on an
+//                         object of the scene (not under a UI root), a tap on the screen at its
+//                         point as the main camera shows it (its collider's centre, else its
+//                         position): the mouse is pressed and released there
 //   type <path> <text>    puts the text in the UIInput at that path and submits it
 //   show                  prints the active UI tree with each label's text
 //   wait <seconds>        runs the frames for that long before the next command
@@ -137,11 +140,17 @@ namespace Start
         }
 
         /// <summary>
-        /// A touch on the object: NGUI's press, release and click reach its handlers.
+        /// A touch on the object: NGUI's press, release and click reach its handlers; on an object
+        /// of the scene, a tap on the screen at its point.
         /// </summary>
         public static void Click(GameObject target)
         {
-            if (!UICamera.Click(target))
+            if (NGUITools.FindInParents<UIRoot>(target) == null && Camera.main != null)
+            {
+                Collider col = target.GetComponent<Collider>();
+                UICamera.Tap(Camera.main.WorldToScreenPoint(col != null ? col.bounds.center : target.transform.position));
+            }
+            else if (!UICamera.Click(target))
                 Console.WriteLine(target.name + " can't be touched (inactive or its collider is off)");
         }
 

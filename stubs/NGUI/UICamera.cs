@@ -1,7 +1,12 @@
 // Stand-in for NGUI's UICamera (NGUI library, see README): the event camera. The engine stand-in
-// has no screen, so nothing is raycast; the host delivers touches with Click/Type (see the top of
+// draws nothing; the host delivers touches on objects with Click/Type (see the top of
 // UIEventListener.cs), which set up the touch state NGUI keeps (currentTouch, currentTouchID,
 // hoveredObject, lastHit, lastTouchPosition) and send the messages in NGUI's order through Notify.
+// A touch at a screen point (Tap: the host's mouse press and release there, over two frames) is
+// handled as NGUI handles the mouse: the first event camera's Update raycasts at the press and the
+// release. No UI is laid out here (no anchor runs), so the UI under a point is known only where a
+// widget covers the whole screen (a touch layer over a scene, sized so in its view): the topmost such
+// widget with an enabled collider on a layer its camera receives takes the touch; else no object.
 using UnityEngine;
 
 public class UICamera : MonoBehaviour
@@ -37,6 +42,7 @@ public class UICamera : MonoBehaviour
 
     static GameObject mSelected;
     static bool mNotifying = false;
+    static GameObject mPressed;
 
     // Layers whose objects receive this camera's events.
     public LayerMask eventReceiverMask = -1;
@@ -95,6 +101,69 @@ public class UICamera : MonoBehaviour
         list.Remove(this);
     }
 
+    // The mouse, as NGUI's first event camera processes it: press, then release and click on the
+    // object pressed when released over it.
+    void Update()
+    {
+        if (eventHandler != this) return;
+        Vector2 pos = Input.mousePosition;
+        if (Input.GetMouseButtonDown(0))
+        {
+            mPressed = Raycast(pos);
+            if (mPressed != null) Send(mPressed, pos, true, false);
+        }
+        else if (Input.GetMouseButtonUp(0) && mPressed != null)
+        {
+            GameObject pressed = mPressed;
+            mPressed = null;
+            Send(pressed, pos, false, Raycast(pos) == pressed);
+        }
+    }
+
+    static void Send(GameObject go, Vector2 pos, bool press, bool click)
+    {
+        BeginTouch(go, pos);
+        try
+        {
+            Notify(go, "OnPress", press);
+            if (click && NGUITools.GetActive(go)) Notify(go, "OnClick", null);
+        }
+        finally
+        {
+            EndTouch();
+        }
+    }
+
+    // The host's tap at a screen point: the mouse pressed there for a frame, then released.
+    public static void Tap(Vector2 pos)
+    {
+        Input.mousePosition = pos;
+        Input.SetMouseButton(0, true);
+        EngineLoop.RunFrames(1);
+        Input.SetMouseButton(0, false);
+        EngineLoop.RunFrames(1);
+    }
+
+    // The object a touch at the screen point reaches (see the top of this file).
+    public static GameObject Raycast(Vector2 pos)
+    {
+        UIWidget best = null;
+        foreach (UIWidget w in Object.FindObjectsOfType<UIWidget>())
+        {
+            BoxCollider box = w.GetComponent<BoxCollider>();
+            UIRoot root = NGUITools.FindInParents<UIRoot>(w.gameObject);
+            Camera cam = NGUITools.FindCameraForLayer(w.gameObject.layer);
+            UICamera events = cam != null ? cam.GetComponent<UICamera>() : null;
+            if (!w.enabled || box == null || !box.enabled || root == null || events == null || (events.eventReceiverMask & (1 << w.gameObject.layer)) == 0) continue;
+            Vector3 size = Vector3.Scale(box.size, w.transform.lossyScale) / root.transform.lossyScale.y;
+            if (size.y >= root.activeHeight && size.x >= root.activeHeight * (float)Screen.width / Screen.height && (best == null || Depth(w) > Depth(best)))
+                best = w;
+        }
+        return best != null ? best.gameObject : null;
+    }
+
+    static int Depth(UIWidget w) { return (w.panel != null ? w.panel.depth * 1000 : 0) + w.depth; }
+
     // Sends the message to the object (and to the generic handler), as NGUI does for each event.
     public static void Notify(GameObject go, string funcName, object obj)
     {
@@ -120,7 +189,8 @@ public class UICamera : MonoBehaviour
     public static bool Click(GameObject go)
     {
         if (!IsTouchable(go)) return false;
-        BeginTouch(go);
+        Camera cam = NGUITools.FindCameraForLayer(go.layer);
+        BeginTouch(go, cam != null ? (Vector2)cam.WorldToScreenPoint(go.transform.position) : Vector2.zero);
         try
         {
             Notify(go, "OnPress", true);
@@ -154,11 +224,9 @@ public class UICamera : MonoBehaviour
         return col == null || col.enabled;
     }
 
-    static void BeginTouch(GameObject go)
+    static void BeginTouch(GameObject go, Vector2 pos)
     {
-        Vector2 pos = Vector2.zero;
         Camera cam = NGUITools.FindCameraForLayer(go.layer);
-        if (cam != null) pos = cam.WorldToScreenPoint(go.transform.position);
         currentTouchID = 0;
         currentTouch = new MouseOrTouch();
         currentTouch.pos = pos;

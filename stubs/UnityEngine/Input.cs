@@ -1,6 +1,8 @@
 // Stand-in for UnityEngine.Input (Unity engine, see README): this player has no touch screen,
-// keyboard or mouse, so nothing is ever pressed, no touch is down, axes read 0 and the pointer rests
-// at the origin. (The start program's `click` command reaches NGUI's handlers directly.)
+// keyboard or mouse, so no key is pressed, no touch is down and axes read 0. The mouse is the host's:
+// it sets mousePosition and presses or releases a button with SetMouseButton, which the next frame
+// sees (GetMouseButtonDown/Up in that frame, GetMouseButton while held). (The start program's
+// `click` command reaches NGUI's handlers directly, or for an object of the scene presses there.)
 using System;
 
 namespace UnityEngine
@@ -12,7 +14,18 @@ namespace UnityEngine
         public static bool touchSupported { get { return false; } }
         public static bool multiTouchEnabled { get; set; }
         public static bool mousePresent { get { return false; } }
-        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        public static Vector3 mousePosition { get; set; }
+
+        static readonly bool[] s_Held = new bool[7];
+        static readonly int[] s_ChangedFrame = new int[7];
+
+        // The host's press (down) or release of a mouse button, seen from the next frame.
+        public static void SetMouseButton(int button, bool down)
+        {
+            if (s_Held[button] == down) return;
+            s_Held[button] = down;
+            s_ChangedFrame[button] = Time.frameCount + 1;
+        }
         public static Vector2 mouseScrollDelta { get { return Vector2.zero; } }
         public static bool anyKey { get { return false; } }
         public static bool anyKeyDown { get { return false; } }
@@ -29,9 +42,9 @@ namespace UnityEngine
         public static bool GetKeyDown(string name) { return false; }
         public static bool GetKeyUp(KeyCode key) { return false; }
         public static bool GetKeyUp(string name) { return false; }
-        public static bool GetMouseButton(int button) { return false; }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
+        public static bool GetMouseButton(int button) { return s_Held[button]; }
+        public static bool GetMouseButtonDown(int button) { return s_Held[button] && s_ChangedFrame[button] == Time.frameCount; }
+        public static bool GetMouseButtonUp(int button) { return !s_Held[button] && s_ChangedFrame[button] == Time.frameCount; }
         public static bool GetButton(string buttonName) { return false; }
         public static bool GetButtonDown(string buttonName) { return false; }
         public static bool GetButtonUp(string buttonName) { return false; }
