@@ -885,7 +885,6 @@ public class DragAndDropManager : MonoBehaviour {
 		Messenger.RemoveListener<MainUIButtomCard>(CardEvent.Reset.ToString(), OnResetCard);
 
         Messenger.RemoveListener<int>(BattleGuideEvent.use_troop_card_start.ToString(), guideUseTroopCardStart);
-        // This key may not match the "guide_use_troop_card_finish" string used to subscribe.
-        Messenger.RemoveListener<int>(BattleGuideEvent.use_troop_card_finish.ToString(), guideUseTroopCardFinish);
+        Messenger.RemoveListener<int>(BattleGuideEvent.guide_use_troop_card_finish.ToString(), guideUseTroopCardFinish);
     }
 }

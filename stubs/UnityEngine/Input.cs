@@ -45,9 +45,11 @@ namespace UnityEngine
         public static bool GetMouseButton(int button) { return s_Held[button]; }
         public static bool GetMouseButtonDown(int button) { return s_Held[button] && s_ChangedFrame[button] == Time.frameCount; }
         public static bool GetMouseButtonUp(int button) { return !s_Held[button] && s_ChangedFrame[button] == Time.frameCount; }
-        public static bool GetButton(string buttonName) { return false; }
-        public static bool GetButtonDown(string buttonName) { return false; }
-        public static bool GetButtonUp(string buttonName) { return false; }
+        // The default input's virtual buttons: "Fire1" is the left mouse button; the others have no
+        // key here.
+        public static bool GetButton(string buttonName) { return buttonName == "Fire1" && GetMouseButton(0); }
+        public static bool GetButtonDown(string buttonName) { return buttonName == "Fire1" && GetMouseButtonDown(0); }
+        public static bool GetButtonUp(string buttonName) { return buttonName == "Fire1" && GetMouseButtonUp(0); }
         public static float GetAxis(string axisName) { return 0f; }
         public static float GetAxisRaw(string axisName) { return 0f; }
     }

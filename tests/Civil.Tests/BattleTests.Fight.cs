@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.Json.Nodes;
 using Civil.Tests;
 using GameServer;
+using SLua;
 using UnityEngine;
 using Xunit;
 
@@ -14,7 +16,9 @@ public partial class BattleTests
     static bool fightModels;
 
     /// <summary>
-    /// The sample state with a war-god fight's request followed by the fight's init.
+    /// The sample state, whose battle pushes follow the battle's own requests, with a war-god fight's
+    /// request followed by the fight's init: its map (1005), the cards in hand, the general, the
+    /// provision and two enemy troops.
     /// </summary>
     static string FightState()
     {
@@ -23,13 +27,13 @@ public partial class BattleTests
             ""campInitList"": [], ""intIdList"": [ { ""troopId"": 11002 } ],
             ""controlInitList"": [ { ""controlId"": 1, ""campId"": 1, ""playerId"": 10001, ""vidiconId"": 0 }, { ""controlId"": 2, ""campId"": 2, ""playerId"": 0, ""vidiconId"": 1 } ] }");
         state["follow"]["C2068_CG_WAR_GOD_FIGHT_1009"] = JsonNode.Parse(@"[ ""C2004_GC_FIGHT_INIT:godwar"", ""C2004_GC_INIT_CARDS"", ""C2004_GC_INIT_GENERAL"",
-            ""C2004_GC_UPDATE_PROVISION"", ""C2002_GC_ADD_TROOP:enemy"", ""C2002_GC_ADD_TROOP:own"", ""C2004_GC_FIGHT_INIT_END"" ]");
+            ""C2004_GC_UPDATE_PROVISION"", ""C2002_GC_ADD_TROOP:enemy"", ""C2002_GC_ADD_TROOP:guard"", ""C2004_GC_FIGHT_INIT_END"" ]");
         return state.ToJsonString();
     }
 
     /// <summary>
-    /// What the engine scene of the battlefield holds: the two cameras under their parent and the
-    /// ground on the map layer.
+    /// What the engine scene of the battlefield holds: the two cameras under their parent, looking
+    /// at the field from either end, and the ground on the map layer.
     /// </summary>
     static void BattlefieldScene(UnityEngine.SceneManagement.Scene scene, UnityEngine.SceneManagement.LoadSceneMode mode)
     {
@@ -40,7 +44,7 @@ public partial class BattleTests
             cam.AddComponent<Camera>();
             cam.transform.parent = cameras.transform;
             cam.transform.position = new Vector3(15, 20, name == "Camera_Left" ? -5 : 65);
-            cam.transform.LookAt(new Vector3(15, 0, 30));
+            cam.transform.LookAt(new Vector3(15, 0, name == "Camera_Left" ? 15 : 45));
         }
         GameObject ground = new GameObject("Ground");
         ground.layer = LayerMask.NameToLayer("Map");
@@ -50,27 +54,11 @@ public partial class BattleTests
     }
 
     /// <summary>
-    /// Leaves the battle as the game does when it enters the next scene, and takes the scene's own
-    /// objects away.
+    /// What the start does for a battle before the big map: the tables, the player, the models'
+    /// reply handlers, the global panels and the battle's Lua module (once), the network wired as
+    /// Launcher wires it; then the stand-in and the link to it.
     /// </summary>
-    static void LeaveBattle()
-    {
-        WarInstance war = ApplicationGlobal.gameController.GetSceneInstance() as WarInstance;
-        if (war != null)
-        {
-            war.ExitScene();
-            war.DestoryScene();
-            UnityEngine.Object.Destroy(war.gameObject);
-        }
-        foreach (string name in new[] { "Cameras", "Ground" })
-        {
-            UnityEngine.Object.Destroy(GameObject.Find(name));
-        }
-        EngineLoop.Step(0.1f);
-    }
-
-    [Fact]
-    public void FightRunsFromItsRequestThroughTheBattleToTheResultWindow()
+    static StandIn StartFight()
     {
         Tables.LoadAll();
         GlobalData.ResetPlayer();
@@ -88,26 +76,123 @@ public partial class BattleTests
         }
         UnityEngine.SceneManagement.SceneManager.sceneLoaded += BattlefieldScene;
         StandIn server = StandInLink.Start(FightState());
+        NetService.Connect("127.0.0.1", server.Game.Port);
+        return server;
+    }
+
+    /// <summary>
+    /// Leaves the battle as the game does when it enters the next scene, and takes the scene's own
+    /// objects away.
+    /// </summary>
+    static void LeaveBattle(StandIn server)
+    {
+        UnityEngine.SceneManagement.SceneManager.sceneLoaded -= BattlefieldScene;
+        NetClient.Instance.LogOut();
+        server.Dispose();
+        WarInstance war = ApplicationGlobal.gameController.GetSceneInstance() as WarInstance;
+        if (war != null)
+        {
+            war.ExitScene();
+            war.DestoryScene();
+            UnityEngine.Object.Destroy(war.gameObject);
+        }
+        foreach (string name in new[] { "Cameras", "Ground" })
+        {
+            UnityEngine.Object.Destroy(GameObject.Find(name));
+        }
+        EngineLoop.Step(0.1f);
+    }
+
+    static bool Until(Func<bool> done, float seconds = 15)
+    {
+        return EngineLoop.Run(done, seconds);
+    }
+
+    static Puppet Troop(int id)
+    {
+        return SceneManager.Instance.DO.FirstOrDefault(p => p.Id == id);
+    }
+
+    /// <summary>
+    /// What the battle's Lua module (battle/BattleModule) noted last under that name.
+    /// </summary>
+    static object LuaNoted(string name)
+    {
+        object script = typeof(ScriptBehaviour).GetField("script", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ApplicationGlobal.battleLuaSupport);
+        return ((LuaTable)script)[name];
+    }
+
+    /// <summary>
+    /// The player's finger on a card of the hand, moved to a point of the ground and lifted there.
+    /// </summary>
+    static void DropCard(MainUIButtomCard card, Vector3 ground)
+    {
+        GameObject sprite = card.transform.Find("Container/CardPrefab/Sprite_Quality").gameObject;
+        Input.mousePosition = Vector3.Scale(SceneManager.Instance.UICamera.WorldToScreenPoint(sprite.transform.position), new Vector3(1, 1, 0));
+        Input.SetMouseButton(0, true);
+        UICamera.Notify(sprite, "OnPress", true);
+        EngineLoop.RunFrames(2);
+        Input.mousePosition = Vector3.Scale(SceneManager.Instance.SceneCamera.WorldToScreenPoint(ground), new Vector3(1, 1, 0));
+        EngineLoop.RunFrames(3);
+        Input.SetMouseButton(0, false);
+        EngineLoop.RunFrames(2);
+    }
+
+    [Fact]
+    public void WarGodFightRunsFromItsRequestThroughTheBattleToItsResultWindow()
+    {
+        StandIn server = StartFight();
         try
         {
-            NetService.Connect("127.0.0.1", server.Game.Port);
             CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);
-            Assert.True(EngineLoop.Run(() => SceneManager.Instance != null, 15), "scene");
-            Assert.True(EngineLoop.Run(() => GlobalData.IsHandclasp, 20), "handclasp");
-            Assert.True(EngineLoop.Run(() => !SceneManager.LockedOP, 10), "begin");
-            for (int i = 0; i < 20; i++)
+            // The scene loads, the countdown ends with the handshake and the server begins the fight.
+            Assert.True(Until(() => GlobalData.IsHandclasp && !SceneManager.LockedOP, 30));
+            WarInstance war = (WarInstance)ApplicationGlobal.gameController.GetSceneInstance();
+            MainUIButtomCardListPanel hand = war.mainUIBattlePanel.mainUIButtomCardListPanel;
+            Puppet enemy = Troop(201), guard = Troop(202);
+            Assert.Equal(Civil.Const.Force.Enemy, enemy.VO.BelongForce);
+            Assert.Equal(new Vector3(15, 0.2f, 20), enemy.Position);
+            Assert.Equal(new[] { 1 }, hand.GetCardList());
+
+            // The link drops and comes back: the battle's info restores the troops, the hand and
+            // the provision.
+            NetClient.Instance.ShutDownSocketTest();
+            EngineLoop.RunFrames(2);
+            NetService.Connect("127.0.0.1", server.Game.Port);
+            Assert.True(Until(() => hand.GetCardList().Count == 2));
+            Assert.Equal(280, enemy.VO.CurHP);
+            // The guard, gone from the server's list, dies on the field and in the Lua module.
+            Assert.False(guard.IsLive);
+            Assert.Equal(202.0, LuaNoted("lastDie"));
+
+            // A card dropped on the ground places a troop.
+            using (Heard<C2004_CG_CASE_CARD_1006> used = new Heard<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString()))
             {
-                EngineLoop.RunFor(1);
-                foreach (Puppet p in SceneManager.Instance.DO)
-                    Console.Error.WriteLine("T " + p.Id + " " + p.Position + " " + p.State + " hp " + p.VO.CurHP + " enemy " + (p.GetEnemy() == null ? "-" : p.GetEnemy().ToString()) + " way " + p.wayPoints.Count);
+                DropCard(hand.GetComponentsInChildren<MainUIButtomCard>().First(c => c.CardVO.FightCardId == 1), new Vector3(15, 0, 10));
+                Assert.True(Until(() => Troop(101) != null));
+                Assert.Equal(1, used.Got.Single().cardId);
             }
+            Assert.Equal(new[] { 2 }, hand.GetCardList());
+            Assert.Equal(3, GlobalData.PlayerVo.LastProvision);
+
+
+            // The troop's AI finds the enemy, walks to it, fires its skill through BattleLuaSupport
+            // to the Lua module, then strikes; the enemy dies and the war-god result comes: three
+            // stars, the time each star asks, the experience and silver won.
+            Assert.True(Until(() => !enemy.IsLive, 30));
+            LuaTable skill = (LuaTable)LuaNoted("lastSkill"), attack = (LuaTable)LuaNoted("lastAttack");
+            Assert.Equal(new object[] { 101.0, 201.0, 1.0, 501.0 }, new[] { skill["attacker"], skill["target"], skill["triggerSkill"], skill["rootSkill"] });
+            Assert.Equal(new object[] { 101.0, 201.0 }, new[] { attack["attacker"], attack["target"] });
+            Assert.Equal(0, enemy.VO.CurHP);
+            CruciataResult result = null;
+            Assert.True(Until(() => (result = UnityEngine.Object.FindObjectOfType<CruciataResult>()) != null && result.GoldText.text == "45", 20));
+            Assert.Equal("30", result.ExpText.text);
+            Assert.Equal(new[] { true, true, true }, Enumerable.Range(0, 3).Select(i => result.transform.Find("ResultGo/Star/Sprite_Star" + i).gameObject.activeSelf));
+            Assert.Equal("0s-60s", result.transform.Find("ResultGo/Win_Layer/Layer_guize/Star3/Label").GetComponent<UILabel>().text);
         }
         finally
         {
-            UnityEngine.SceneManagement.SceneManager.sceneLoaded -= BattlefieldScene;
-            NetClient.Instance.LogOut();
-            server.Dispose();
-            LeaveBattle();
+            LeaveBattle(server);
         }
     }
 }
