@@ -589,9 +589,9 @@ public class DragAndDropManager : MonoBehaviour {
 				}
             }
         }
-        // Any refused card use signals the card UI to restore its button.
+        // A card refused here goes back to its place in the hand.
         if (!used) {
-            Messenger.Broadcast<int>(CardEvent._BROKEMATERIAL_BTN_.ToString(), cardVO.FightCardId);
+            Messenger.Broadcast<int>(CardEvent.CARD_CANCEL.ToString(), cardVO.FightCardId);
         }
 		clear();
         Messenger.Broadcast(CardEvent._HIDERECOMMEND_BTN_.ToString());

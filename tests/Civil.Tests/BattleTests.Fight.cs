@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -20,7 +21,7 @@ public partial class BattleTests
     /// request followed by the fight's init: its map (1005), the cards in hand, the general, the
     /// provision and two enemy troops.
     /// </summary>
-    static string FightState()
+    static string FightState(Action<JsonNode> change = null)
     {
         JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
         state["replies"]["C2004_GC_FIGHT_INIT:godwar"] = JsonNode.Parse(@"{ ""mapId"": 1005, ""mapModelId"": 1005, ""fightType"": 10020,
@@ -28,6 +29,7 @@ public partial class BattleTests
             ""controlInitList"": [ { ""controlId"": 1, ""campId"": 1, ""playerId"": 10001, ""vidiconId"": 0 }, { ""controlId"": 2, ""campId"": 2, ""playerId"": 0, ""vidiconId"": 1 } ] }");
         state["follow"]["C2068_CG_WAR_GOD_FIGHT_1009"] = JsonNode.Parse(@"[ ""C2004_GC_FIGHT_INIT:godwar"", ""C2004_GC_INIT_CARDS"", ""C2004_GC_INIT_GENERAL"",
             ""C2004_GC_UPDATE_PROVISION"", ""C2002_GC_ADD_TROOP:enemy"", ""C2002_GC_ADD_TROOP:guard"", ""C2004_GC_FIGHT_INIT_END"" ]");
+        change?.Invoke(state);
         return state.ToJsonString();
     }
 
@@ -58,7 +60,7 @@ public partial class BattleTests
     /// reply handlers, the global panels and the battle's Lua module (once), the network wired as
     /// Launcher wires it; then the stand-in and the link to it.
     /// </summary>
-    static StandIn StartFight()
+    static StandIn StartFight(string state)
     {
         Tables.LoadAll();
         GlobalData.ResetPlayer();
@@ -75,7 +77,7 @@ public partial class BattleTests
             fightModels = true;
         }
         UnityEngine.SceneManagement.SceneManager.sceneLoaded += BattlefieldScene;
-        StandIn server = StandInLink.Start(FightState());
+        StandIn server = StandInLink.Start(state);
         NetService.Connect("127.0.0.1", server.Game.Port);
         return server;
     }
@@ -108,6 +110,14 @@ public partial class BattleTests
         return EngineLoop.Run(done, seconds);
     }
 
+    /// <summary>
+    /// The battle scene is up, the handshake made and the fight begun.
+    /// </summary>
+    static bool Begun()
+    {
+        return SceneManager.Instance != null && GlobalData.IsHandclasp && !SceneManager.LockedOP;
+    }
+
     static Puppet Troop(int id)
     {
         return SceneManager.Instance.DO.FirstOrDefault(p => p.Id == id);
@@ -123,7 +133,8 @@ public partial class BattleTests
     }
 
     /// <summary>
-    /// The player's finger on a card of the hand, moved to a point of the ground and lifted there.
+    /// The player's finger on a card of the hand (the press reaches the card through NGUI, as the
+    /// stand-in lays no UI out), moved to a point of the ground and lifted there.
     /// </summary>
     static void DropCard(MainUIButtomCard card, Vector3 ground)
     {
@@ -141,12 +152,12 @@ public partial class BattleTests
     [Fact]
     public void WarGodFightRunsFromItsRequestThroughTheBattleToItsResultWindow()
     {
-        StandIn server = StartFight();
+        StandIn server = StartFight(FightState());
         try
         {
             CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);
             // The scene loads, the countdown ends with the handshake and the server begins the fight.
-            Assert.True(Until(() => GlobalData.IsHandclasp && !SceneManager.LockedOP, 30));
+            Assert.True(Until(Begun, 30));
             WarInstance war = (WarInstance)ApplicationGlobal.gameController.GetSceneInstance();
             MainUIButtomCardListPanel hand = war.mainUIBattlePanel.mainUIButtomCardListPanel;
             Puppet enemy = Troop(201), guard = Troop(202);
@@ -168,13 +179,15 @@ public partial class BattleTests
             // A card dropped on the ground places a troop.
             using (Heard<C2004_CG_CASE_CARD_1006> used = new Heard<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString()))
             {
-                DropCard(hand.GetComponentsInChildren<MainUIButtomCard>().First(c => c.CardVO.FightCardId == 1), new Vector3(15, 0, 10));
+                DropCard(hand.GetComponentsInChildren<MainUIButtomCard>().First(c => c.CardVO.FightCardId == 1), new Vector3(15.5f, 0, 10.5f));
                 Assert.True(Until(() => Troop(101) != null));
-                Assert.Equal(1, used.Got.Single().cardId);
+                // The ground point under the finger (z 10.5, x 15.5), moved to the nearest free cell of
+                // the drop area (z 9, x 14), goes to the server doubled.
+                C2004_CG_CASE_CARD_1006 sent = used.Got.Single();
+                Assert.Equal(new object[] { 1, 18f, 28f }, new object[] { sent.cardId, sent.targetX, sent.targetY });
             }
             Assert.Equal(new[] { 2 }, hand.GetCardList());
             Assert.Equal(3, GlobalData.PlayerVo.LastProvision);
-
 
             // The troop's AI finds the enemy, walks to it, fires its skill through BattleLuaSupport
             // to the Lua module, then strikes; the enemy dies and the war-god result comes: three
@@ -194,5 +207,57 @@ public partial class BattleTests
         {
             LeaveBattle(server);
         }
+    }
+
+    // A card dropped outside its side's drop area is not played; one the server refuses comes back
+    // to the hand and places nothing.
+    [Fact]
+    public void CardDroppedOutsideItsAreaOrRefusedGoesBackToTheHand()
+    {
+        StandIn server = StartFight(FightState(state =>
+        {
+            state["replies"]["C2004_GC_CASE_CARD"] = JsonNode.Parse(@"{ ""status"": 30201 }");
+            state["follow"]["C2004_CG_CASE_CARD_1006"] = new JsonArray();
+        }));
+        try
+        {
+            CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);
+            Assert.True(Until(Begun, 30));
+            MainUIButtomCardListPanel hand = ((WarInstance)ApplicationGlobal.gameController.GetSceneInstance()).mainUIBattlePanel.mainUIButtomCardListPanel;
+            MainUIButtomCard card = hand.GetComponentsInChildren<MainUIButtomCard>().Single();
+            using (Heard<C2004_CG_CASE_CARD_1006> used = new Heard<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString()))
+            {
+                DropCard(card, new Vector3(15, 0, 30));
+                Assert.Empty(used.Got);
+                Assert.Equal(new[] { 1 }, hand.GetCardList());
+                Assert.True(card.transform.Find("Container/CardPrefab").gameObject.activeSelf);
+
+                DropCard(card, new Vector3(15, 0, 10));
+                Assert.Single(used.Got);
+                Assert.True(Until(() => hand.GetCardList().Count == 1));
+                Assert.Same(hand.transform, card.transform.parent);
+                EngineLoop.RunFrames(5);
+                Assert.Null(Troop(101));
+                Assert.Equal(5, GlobalData.PlayerVo.LastProvision);
+            }
+        }
+        finally
+        {
+            LeaveBattle(server);
+        }
+    }
+
+    // A walker between cells plans from the spot it stands on: the path's first point is that spot
+    // (the walker drops it), the next lies ahead. From its cell's corner, a troop that plans again
+    // every second walked back to the corner each time and a slow one never got on.
+    [Fact]
+    public void PathBeginsWhereTheWalkerStandsNotAtItsCellsCorner()
+    {
+        PathFinder2D finder = Grid(10, 3);
+        List<Vector3> path = finder.FindPath(new Vector2(0.3f, 0.5f), new Vector2(3f, 0.5f), null);
+        Assert.Equal(new Vector3(0.3f, 0.5f), path[0]);
+        Assert.Equal(new Vector3(0.5f, 0.5f), path[1]);
+        Assert.Equal(new Vector3(3f, 0.5f), path[path.Count - 1]);
+        UnityEngine.Object.Destroy(finder.gameObject);
     }
 }
