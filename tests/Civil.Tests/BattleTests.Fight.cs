@@ -63,7 +63,17 @@ public partial class BattleTests
     static StandIn StartFight(string state)
     {
         Tables.LoadAll();
-        GlobalData.ResetPlayer();
+        // As a new login does (GlobalData.ResetPlayer), for the battle's managers only.
+        if (fightModels)
+        {
+            GlobalData.PlayerVo.Dispose();
+            GlobalData.SceneVo.Dispose();
+        }
+        GlobalData.PlayerVo.Initialize();
+        GlobalData.SceneVo.Initialize();
+        GlobalData.TroopDataMng.Initialize();
+        GlobalData.ItemDataMng.Initialize();
+        GlobalData.OutputDataMng.Initialize();
         GlobalData.PlayerVo.playerId = 10001;
         StandInLink.Wire();
         if (!fightModels)
