@@ -7,8 +7,10 @@ using UnityEngine;
 /// Tilesize on the ground from MapStartPosition, in the (z, x) order the battle uses. Requests are
 /// queued and answered in Update, each with the path as ground points from the start point itself
 /// through the cells to the end cell; when the end cannot be reached the path leads to the
-/// reachable cell nearest to it, and an empty path means nothing better than the start was found. Cells under the request's
-/// block rects (in cells) are closed for that request, the start cell excepted.
+/// reachable cell nearest to it, and an empty path means nothing better than the start was found.
+/// Cells under the request's block rects (in cells) are closed for that request, the start cell
+/// excepted. Once its grid is loaded the finder says so ("path_finder_ok", which the battle's
+/// scene waits for).
 /// </summary>
 public class PathFinder2D : MonoBehaviour
 {
