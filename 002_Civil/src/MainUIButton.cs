@@ -823,7 +823,7 @@ public class MainUIButton : WindowControl
         AudioManager.Play(AudioEnum.Audio_Button_Click);
         // Assumes a main mission exists; a null result would fail when reading data.where.
         TaskData data = GlobalData.MissionDataMng.GetMainMission();
-        Messenger.Broadcast(MissionEvent.MissionGoto.ToString(), data.where, data.id);
+        Messenger.Broadcast(MissionEvent.CITY_MOUDLE_GO_MISSION.ToString(), data.where, data.id);
     }
 
     //更新在线奖励状态

@@ -118,7 +118,7 @@ public class MissionModel
         // value of 0 means there is no NPC position to broadcast.
         TaskData data = GlobalData.MissionDataMng.GetMissionById(missionId_);
         if (!data.where.Equals(0))
-            Messenger.Broadcast<int>(MissionEvent.MISSION_NPC_POS.ToString(), data.where);
+            Messenger.Broadcast<int>(MissionEvent.SHOW_CITY_PANEL.ToString(), data.where);
     }
 
     private void GC_MISSION_UPDATE(object val)

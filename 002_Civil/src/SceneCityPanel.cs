@@ -417,7 +417,7 @@ public class SceneCityPanel : WindowLayerBase
 
         if ((int)cityid == GlobalData.CitySystemVo.CurrentCity)
         {
-            Messenger.Broadcast(MissionEvent.CG_OPENCG.ToString());
+            Messenger.Broadcast(MissionEvent.me_handler_mission.ToString());
         }
         else
         {
@@ -624,7 +624,7 @@ public class SceneCityPanel : WindowLayerBase
             GotoTargetCity(pro.Id, () =>
             {
                 HideAllPanel();
-                Messenger.Broadcast(MissionEvent.CG_OPENCG.ToString());
+                Messenger.Broadcast(MissionEvent.me_handler_mission.ToString());
             });
         }
         return true;//暂停跳转

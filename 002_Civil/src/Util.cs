@@ -1434,7 +1434,7 @@ public class Util
             // The main mission's where and id are sent as object arguments to match the listener's
             // signature.
             TaskData mainMission = GlobalData.MissionDataMng.GetMainMission();
-            Messenger.Broadcast(MissionEvent.MISSION_CLICK.ToString(), (object)mainMission.where, (object)mainMission.id);
+            Messenger.Broadcast(MissionEvent.CITY_MOUDLE_GO_MISSION.ToString(), (object)mainMission.where, (object)mainMission.id);
         }
         // The caller's panel is closed only for targets that leave the window stack: scene, camera
         // or mission moves. It closes after the jump has started.
