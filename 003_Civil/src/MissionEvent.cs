@@ -1,5 +1,5 @@
 /// <summary>
-/// Values run 0 to 58 by position, with GROW_MISSION_UPDATE at 22 and me_eye_effect at 27.
+/// Values run 0 to 54 by position, with GROW_MISSION_UPDATE at 22 and me_eye_effect at 27.
 /// </summary>
 public enum MissionEvent
 {
@@ -36,7 +36,6 @@ public enum MissionEvent
 		DAILY_MISSION_UPTATE,
 		GROW_MISSION_UPDATA,
 		GUIDE_SHOW_PANLE,
-		CG_OPENCG,
 		CITY_MOUDLE_GO_MISSION,
 		FINISH_MISSHION,
 		FIRSTOPEN,
@@ -56,10 +55,7 @@ public enum MissionEvent
 		ADD_NEW_MISSION,
 		COMPLETE_MISSION,
 		C_MISSION_INIT,
-		MISSION_CLICK,
-		MISSION_NPC_POS,
 		MISSION_UPDATE_FINISH,
-		MissionGoto,
 		SHOW_BATTLE_MISSION_DIALOGUE_END,
 		SHOW_BATTLE_MISSION_RESULT_START,
 		UPDATE_GROW_MISSION,
