@@ -19,8 +19,8 @@ namespace Civil.Tests
         /// <summary>
         /// What the start does for these jobs before the big map (the tables, the stores, the
         /// models' replies, the global panels), then the big map as the game controller enters it.
-        /// The test has no SDK sign-in, so the entry's last step ends the link; the stand-in is
-        /// linked after it, and the cities and missions asked for as the login asks for them.
+        /// The test has no SDK sign-in, so the entry ends with a logout; the stand-in is linked
+        /// after it, and the cities and missions asked for as the login asks for them.
         /// </summary>
         void EnterBigMap(string state)
         {
@@ -79,11 +79,15 @@ namespace Civil.Tests
                 map.DestoryScene();
                 map.Dispose();
                 UnityEngine.Object.Destroy(map.gameObject);
+                // The city panel the map built on the pop-up layer, which DestoryScene leaves.
+                GameObjectUtility.ClearChildGameObject(LayerHolder.GetLayerRootObject(WindowLayerDefinition.POPUP), false);
             }
             WindowStack.Instance.DestoryAll();
             EngineLoop.Step(0.1f);
             NetClient.Instance.LogOut();
             server.Dispose();
+            // The player's stores as a logout leaves them (the map's function list among them).
+            GlobalData.ResetPlayer();
         }
 
         [Fact]
