@@ -4,6 +4,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
+using Civil.Data.Conq;
+using Civil.Data.Mission;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -37,7 +39,21 @@ namespace Civil.Tests
                 ApplicationGlobal.EnterGameBefore();
                 modelsReady = true;
             }
-            GlobalData.ResetPlayer();
+            // As a new login does (GlobalData.ResetPlayer), for the stores the map reads.
+            GlobalData.MissionDataMng = new MissionDataManager();
+            GlobalData.MissionDataMng.Initialize();
+            GlobalData.DailyMissionMng = new DailyMissionManager();
+            GlobalData.DailyMissionMng.Initialize();
+            GlobalData.GrowMissionMng = new GrowMissionManager();
+            GlobalData.GrowMissionMng.Initialize();
+            GlobalData.CitySystemVo = new CitySystemVo();
+            GlobalData.CitySystemVo.Initialize();
+            GlobalData.QualifyingMng = new QualifyingData();
+            GlobalData.QualifyingMng.Initialize();
+            GlobalData.ItemDataMng = new ItemDataManager();
+            GlobalData.ItemDataMng.Initialize();
+            GlobalData.Chatvo = new ChatVO();
+            GlobalData.Chatvo.Initialize();
             ApplicationGlobal.gameController.sceneDefinition = SceneDefinition.sdBigMap;
             using (Heard entered = new Heard("initBigmapFinish"))
             {
@@ -85,13 +101,13 @@ namespace Civil.Tests
             WindowStack.Instance.DestoryAll();
             EngineLoop.Step(0.1f);
             NetClient.Instance.LogOut();
-            server.Dispose();
-            // The player's stores as a logout leaves them (the map's function list among them).
-            GlobalData.ResetPlayer();
+            server?.Dispose();
+            // The function list the map read, which a logout clears.
+            GlobalData.FunctionOpenVO.Dispose();
         }
 
         [Fact]
-        public void MainStoryButtonTakesTheMapToTheMissionsCityWhereItsTalkAndThenTheCityOpen()
+        public void MainStoryButtonMarchesToTheMissionsCityAndOpensItsTalkThenTheCity()
         {
             EnterBigMap(MissionAtCaldera());
             Assert.Equal(2, GlobalData.CitySystemVo.CurrentCity);
