@@ -108,8 +108,6 @@ public class HouseUIModule : WindowLayerBase
         UIEventListener.Get(operRemoveBtn).onClick = OnOperRemoveBtnClick;
         UIEventListener.Get(operInfoBtn).onClick = OnOperShowInfoBtnClick;
         UIEventListener.Get(kaikenBtn).onClick = KaikenBtnClick;
-        // Delayed by 0.1 seconds instead of called inline.
-        Invoke("UpdateCabinLocation", 0.1f);
         RequestStoreItemInfo();
         if (GlobalData.HouseDataMng.OpenShop)
         {
