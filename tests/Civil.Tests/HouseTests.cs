@@ -156,6 +156,7 @@ namespace Civil.Tests
             UILabel title = screen.transform.Find("Bottom/StateInfo/LabelTitle").GetComponent<UILabel>();
             Assert.Equal(string.Format(LS.Str("homestead_openTip"), 6), title.text);
             Assert.Equal(Color.red, title.color);
+
         }
     }
 }
