@@ -109,14 +109,14 @@ public class UICamera : MonoBehaviour
         Vector2 pos = Input.mousePosition;
         if (Input.GetMouseButtonDown(0))
         {
-            mPressed = Raycast(pos);
+            mPressed = TouchedAt(pos);
             if (mPressed != null) Send(mPressed, pos, true, false);
         }
         else if (Input.GetMouseButtonUp(0) && mPressed != null)
         {
             GameObject pressed = mPressed;
             mPressed = null;
-            Send(pressed, pos, false, Raycast(pos) == pressed);
+            Send(pressed, pos, false, TouchedAt(pos) == pressed);
         }
     }
 
@@ -145,7 +145,7 @@ public class UICamera : MonoBehaviour
     }
 
     // The object a touch at the screen point reaches (see the top of this file).
-    public static GameObject Raycast(Vector2 pos)
+    static GameObject TouchedAt(Vector2 pos)
     {
         UIWidget best = null;
         foreach (UIWidget w in Object.FindObjectsOfType<UIWidget>())
