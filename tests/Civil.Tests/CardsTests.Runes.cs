@@ -58,7 +58,7 @@ namespace Civil.Tests
                     ClickAt(WindowResId.StoneMatrixPanel, "BtnSprite_yinji");
                     ClickFirstStone();
                     ClickAt(WindowResId.StoneMatrixHechengPanel, "BtnSprite_hecheng");
-                    Assert.Equal("stonematrix_DeiLiangKe", ApplicationGlobal.tooltip.transform.Find("ErrorMessageTooltip/Background/Label").GetComponent<UILabel>().text);
+                    Assert.Equal(LS.Str("stonematrix_DeiLiangKe"), ApplicationGlobal.tooltip.transform.Find("ErrorMessageTooltip/Background/Label").GetComponent<UILabel>().text);
 
                     // Breaking the mark up gives the two nameless stones of the reply.
                     ClickAt(WindowResId.StoneMatrixHechengPanel, "BtnSprite_fanhui");
