@@ -15,6 +15,7 @@ using Xunit;
 public partial class BattleTests
 {
     static bool fightModels;
+    static SceneDefinition sceneBefore;
 
     /// <summary>
     /// The sample state, whose battle pushes follow the battle's own requests, with a war-god fight's
@@ -86,6 +87,7 @@ public partial class BattleTests
             ApplicationGlobal.battleLuaSupport.gameObject.SetActive(false);
             fightModels = true;
         }
+        sceneBefore = ApplicationGlobal.gameController.sceneDefinition;
         UnityEngine.SceneManagement.SceneManager.sceneLoaded += BattlefieldScene;
         StandIn server = StandInLink.Start(state);
         NetService.Connect("127.0.0.1", server.Game.Port);
@@ -93,8 +95,8 @@ public partial class BattleTests
     }
 
     /// <summary>
-    /// Leaves the battle as the game does when it enters the next scene, and takes the scene's own
-    /// objects away.
+    /// Leaves the battle as the game does when it enters the next scene (back to the scene before),
+    /// and takes the scene's own objects away.
     /// </summary>
     static void LeaveBattle(StandIn server)
     {
@@ -108,6 +110,7 @@ public partial class BattleTests
             war.DestoryScene();
             UnityEngine.Object.Destroy(war.gameObject);
         }
+        ApplicationGlobal.gameController.sceneDefinition = sceneBefore;
         foreach (string name in new[] { "Cameras", "Ground" })
         {
             UnityEngine.Object.Destroy(GameObject.Find(name));
