@@ -14,7 +14,7 @@ namespace Civil.Tests
     /// with the sample state: membership, the hall, level-up and shop, mercenaries and the guild
     /// war.
     /// </summary>
-    public class GangJobsTests
+    public partial class GangJobsTests
     {
         static bool ready;
 
