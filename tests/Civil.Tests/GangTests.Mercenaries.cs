@@ -40,6 +40,7 @@ namespace Civil.Tests
                 ApplicationGlobal.alert = WindowLayer.Builder<AlertPanel>("UI/AlertTip/AlertTipPanel", WindowLayerDefinition.ALERT);
                 ApplicationGlobal.alert.Initialize();
             }
+            ApplicationGlobal.alert.CloseAllAlertPanel();
             using (Heard heard = new Heard(GangEvent.GET_GANG_RESPONSE, StrategosModuleEvent.STRATEGOS_LIST, CardSystemEvent.CARD_INFO,
                 GangEvent.GC_GANG_GET_ALL_MERCENARY_ACTION, GangEvent.GC_GANG_RENT_MERCENARY_ACTION, CitySystemModuleEvent.GC_GET_EMBATTLE_INFO_ACTION))
             {
@@ -62,17 +63,20 @@ namespace Civil.Tests
                     Assert.True(UICamera.Click(Child(siege, "Button_Fight")));
                     BattleLineupPanel lineup = (BattleLineupPanel)WindowStack.Instance.GetWindow(WindowResId.BattleLineupPanel);
                     Assert.True(heard.Wait(GangEvent.GC_GANG_GET_ALL_MERCENARY_ACTION.ToString()));
+                    Assert.True(heard.Wait(CitySystemModuleEvent.GC_GET_EMBATTLE_INFO_ACTION.ToString()));
                     Assert.True(Child(lineup, "Button_Mercenary").activeSelf);
 
-                    // Brenna's pikeman, on offer for the gang's coins, goes to the first slot.
+                    // Once the lineup is drawn, its tab shows Brenna's pikeman, on offer for the gang's coins;
+                    // rented, it goes to the first slot.
                     Assert.True(UICamera.Click(Child(lineup, "Button_Mercenary")));
                     BattleLineupCardControl offered = null;
                     Assert.True(EngineLoop.Run(() => (offered = lineup.GetComponentsInChildren<BattleLineupCardControl>().FirstOrDefault(c => c.Cardvo != null && c.Cardvo.Id == 7)) != null, 15));
                     Assert.Equal("Brenna", offered.Cardvo.PlayerName);
                     Assert.True(UICamera.Click(offered.gameObject));
                     // The card takes a release on its next frame; renting asks first.
-                    Assert.True(EngineLoop.Run(() => ApplicationGlobal.alert.Alert.gameObject.activeInHierarchy, 5));
-                    Assert.True(UICamera.Click(ApplicationGlobal.alert.Alert.transform.Find("TwoSprite/SecondButton").gameObject));
+                    GameObject confirm = ApplicationGlobal.alert.Alert.transform.Find("TwoSprite/SecondButton").gameObject;
+                    Assert.True(EngineLoop.Run(() => confirm.activeInHierarchy, 5));
+                    Assert.True(UICamera.Click(confirm));
                     Assert.True(heard.Wait(GangEvent.GC_GANG_RENT_MERCENARY_ACTION.ToString()));
                     Assert.Equal(1, offered.Cardvo.IsRent);
                     BattleLineupEquipedCardControl first = Child(lineup, "LineupList/LineupCardList/0").GetComponent<BattleLineupEquipedCardControl>();
