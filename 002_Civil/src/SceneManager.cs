@@ -572,7 +572,7 @@ public class SceneManager : MonoBehaviour
                     troop.Rotate(Vector3.up, vo.direction * 45);
                     troop.SetQT(this.QtTree);
                     DO.Add(troop);
-					// Only named troops are announced to the ADD_BATTLE_VP listeners; the
+					// Only named troops are given a blood bar (ADD_BLOODBAR); the
 					// add-finished message below is sent for every troop.
 					if (vo.Name != string.Empty) {
                     	Messenger.Broadcast<Puppet>(BattleEvent.ADD_BLOODBAR.ToString(), troop);
