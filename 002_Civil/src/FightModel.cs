@@ -93,7 +93,7 @@ public class FightModel
         }
         GlobalData.SceneVo.ParseSceneInfo(data);
         GlobalData.IsBattleEnd = false;
-        ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBattle, GlobalData.SceneVo.Config.name);
+        ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBattle, GlobalData.SceneVo.Config.name, GlobalData.SceneVo.IsPvpLoading ? LoadType.ltPvp : LoadType.ltNormal);
     }
 
     private void GC_BEGIN_FIGHT(object obj)
