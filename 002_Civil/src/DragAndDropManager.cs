@@ -82,8 +82,8 @@ public class DragAndDropManager : MonoBehaviour {
     {
 		Messenger.AddListener<Puppet>(AreaEvent.AddTroop.ToString(), AddTroop);
 		Messenger.AddListener<Puppet>(AreaEvent.DeleteTroop.ToString(), DeleteTroop);
-		Messenger.AddListener(SkillEvent.StartGenaralSkill.ToString(), SelectGeneralSkillArea);
-		Messenger.AddListener(SkillEvent.RequestGeneralSkill.ToString(), UseGeneralSkill);
+		Messenger.AddListener(SkillEvent.ONSELECT_SKILL.ToString(), SelectGeneralSkillArea);
+		Messenger.AddListener(SkillEvent.START_RELEASE_SKILL.ToString(), UseGeneralSkill);
 		Messenger.AddListener(CardEvent.CARDED_START.ToString(), SelectCard);
         Messenger.AddListener(CardEvent.CARD_REQUEST.ToString(), UseCard);
         Messenger.AddListener("clear_skill_state", OnClearSkillState);
@@ -584,14 +584,14 @@ public class DragAndDropManager : MonoBehaviour {
 					data.dY = targetDy;
 
 					Messenger.Broadcast<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString(), data);
-					Messenger.Broadcast<CardVO>(CardEvent.CARD_UPDATE.ToString(), cardVO);
+					Messenger.Broadcast<CardVO>(CardEvent.CARD_USE_DONE.ToString(), cardVO);
 					used = true;
 				}
             }
         }
-        // Any refused card use signals the card UI to restore its button.
+        // A card refused here goes back to its place in the hand.
         if (!used) {
-            Messenger.Broadcast<int>(CardEvent._BROKEMATERIAL_BTN_.ToString(), cardVO.FightCardId);
+            Messenger.Broadcast<int>(CardEvent.CARD_CANCEL.ToString(), cardVO.FightCardId);
         }
 		clear();
         Messenger.Broadcast(CardEvent._HIDERECOMMEND_BTN_.ToString());
@@ -877,15 +877,14 @@ public class DragAndDropManager : MonoBehaviour {
 		StopAllCoroutines();
 		Messenger.RemoveListener<Puppet>(AreaEvent.AddTroop.ToString(), AddTroop);
 		Messenger.RemoveListener<Puppet>(AreaEvent.DeleteTroop.ToString(), DeleteTroop);
-		Messenger.RemoveListener(SkillEvent.StartGenaralSkill.ToString(), SelectGeneralSkillArea);
-		Messenger.RemoveListener(SkillEvent.RequestGeneralSkill.ToString(), UseGeneralSkill);
+		Messenger.RemoveListener(SkillEvent.ONSELECT_SKILL.ToString(), SelectGeneralSkillArea);
+		Messenger.RemoveListener(SkillEvent.START_RELEASE_SKILL.ToString(), UseGeneralSkill);
 		Messenger.RemoveListener(CardEvent.CARDED_START.ToString(), SelectCard);
 		Messenger.RemoveListener(CardEvent.CARD_REQUEST.ToString(), UseCard);
         Messenger.RemoveListener("clear_skill_state", OnClearSkillState);
 		Messenger.RemoveListener<MainUIButtomCard>(CardEvent.Reset.ToString(), OnResetCard);
 
         Messenger.RemoveListener<int>(BattleGuideEvent.use_troop_card_start.ToString(), guideUseTroopCardStart);
-        // This key may not match the "guide_use_troop_card_finish" string used to subscribe.
-        Messenger.RemoveListener<int>(BattleGuideEvent.use_troop_card_finish.ToString(), guideUseTroopCardFinish);
+        Messenger.RemoveListener<int>(BattleGuideEvent.guide_use_troop_card_finish.ToString(), guideUseTroopCardFinish);
     }
 }
