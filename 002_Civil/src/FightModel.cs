@@ -117,7 +117,7 @@ public class FightModel
         }
         GlobalData.SceneVo.ParseSceneInfo(data);
         GlobalData.IsBattleEnd = false;
-        ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBattle, GlobalData.SceneVo.Config.name);
+        ApplicationGlobal.gameController.EnterScene(SceneDefinition.sdBattle, GlobalData.SceneVo.Config.name, GlobalData.SceneVo.IsPvpLoading ? LoadType.ltPvp : LoadType.ltNormal);
     }
 
     /// <summary>
