@@ -14,23 +14,18 @@ using Xunit;
 // (named as the map config's cameras) and a ground collider.
 public partial class BattleTests
 {
-    static bool fightModels;
+    static IDisposable models;
     static SceneDefinition sceneBefore;
 
     /// <summary>
-    /// The sample state, whose battle pushes follow the battle's own requests, with a war-god fight's
-    /// request followed by the fight's init: its map (1005), the cards in hand, the general, the
-    /// provision and two enemy troops.
+    /// The sample state (whose war-god fight's request is followed by the fight's init: its map
+    /// (1005), the cards in hand, the general, the provision and two enemy troops), changed as the
+    /// test asks.
     /// </summary>
-    static string FightState(Action<JsonNode> change = null)
+    static string FightState(Action<JsonNode> change)
     {
         JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
-        state["replies"]["C2004_GC_FIGHT_INIT:godwar"] = JsonNode.Parse(@"{ ""mapId"": 1005, ""mapModelId"": 1005, ""fightType"": 10020,
-            ""campInitList"": [], ""intIdList"": [ { ""troopId"": 11002 } ],
-            ""controlInitList"": [ { ""controlId"": 1, ""campId"": 1, ""playerId"": 10001, ""vidiconId"": 0 }, { ""controlId"": 2, ""campId"": 2, ""playerId"": 0, ""vidiconId"": 1 } ] }");
-        state["follow"]["C2068_CG_WAR_GOD_FIGHT_1009"] = JsonNode.Parse(@"[ ""C2004_GC_FIGHT_INIT:godwar"", ""C2004_GC_INIT_CARDS"", ""C2004_GC_INIT_GENERAL"",
-            ""C2004_GC_UPDATE_PROVISION"", ""C2002_GC_ADD_TROOP:enemy"", ""C2002_GC_ADD_TROOP:guard"", ""C2004_GC_FIGHT_INIT_END"" ]");
-        change?.Invoke(state);
+        change(state);
         return state.ToJsonString();
     }
 
@@ -57,35 +52,36 @@ public partial class BattleTests
     }
 
     /// <summary>
-    /// What the start does for a battle before the big map: the tables, the player, the models'
-    /// reply handlers, the global panels and the battle's Lua module (once), the network wired as
-    /// Launcher wires it; then the stand-in and the link to it.
+    /// What the start does for a battle before the big map: the tables, the player, the battle's
+    /// stores and models (taken away again when the test leaves the battle), the global panels and
+    /// the battle's Lua module (once), the network wired as Launcher wires it; then the stand-in
+    /// (with the sample state, or the test's own) and the link to it.
     /// </summary>
-    static StandIn StartFight(string state)
+    static StandIn StartFight(string state = null)
     {
         Tables.LoadAll();
-        // As a new login does (GlobalData.ResetPlayer), for the battle's managers only.
-        if (fightModels)
-        {
-            GlobalData.PlayerVo.Dispose();
-            GlobalData.SceneVo.Dispose();
-        }
-        GlobalData.PlayerVo.Initialize();
-        GlobalData.SceneVo.Initialize();
-        GlobalData.TroopDataMng.Initialize();
-        GlobalData.ItemDataMng.Initialize();
-        GlobalData.OutputDataMng.Initialize();
-        GlobalData.PlayerVo.playerId = 10001;
         StandInLink.Wire();
-        if (!fightModels)
+        // As a new login does (GlobalData.ResetPlayer, GlobalModule), for the battle's part only.
+        models = StandInLink.Registered(() =>
         {
+            GlobalData.PlayerVo.Initialize();
+            GlobalData.SceneVo.Initialize();
+            GlobalData.TroopDataMng.Initialize();
+            GlobalData.ItemDataMng.Initialize();
+            GlobalData.OutputDataMng.Initialize();
             FightModel.Instance.Init();
             SceneModel.Instance.Init();
+        });
+        GlobalData.PlayerVo.playerId = 10001;
+        if (ApplicationGlobal.battleLuaSupport == null)
+        {
             ApplicationGlobal.UIRoot.SetActive(true);
-            ApplicationGlobal.EnterGameBefore();
+            if (ApplicationGlobal.reconnectDialog == null)
+            {
+                ApplicationGlobal.EnterGameBefore();
+            }
             ApplicationGlobal.battleLuaSupport = SingletonMono<ScriptManager>.Instance.GetScriptBehaviour<BattleLuaSupport>("battle/BattleModule", null);
             ApplicationGlobal.battleLuaSupport.gameObject.SetActive(false);
-            fightModels = true;
         }
         sceneBefore = ApplicationGlobal.gameController.sceneDefinition;
         UnityEngine.SceneManagement.SceneManager.sceneLoaded += BattlefieldScene;
@@ -96,7 +92,8 @@ public partial class BattleTests
 
     /// <summary>
     /// Leaves the battle as the game does when it enters the next scene (back to the scene before),
-    /// and takes the scene's own objects away.
+    /// takes the scene's own objects away, and the battle's handlers, so
+    /// that no other test's fight request starts a battle.
     /// </summary>
     static void LeaveBattle(StandIn server)
     {
@@ -110,12 +107,14 @@ public partial class BattleTests
             war.DestoryScene();
             UnityEngine.Object.Destroy(war.gameObject);
         }
+        GlobalData.ClearBattleData();
         ApplicationGlobal.gameController.sceneDefinition = sceneBefore;
         foreach (string name in new[] { "Cameras", "Ground" })
         {
             UnityEngine.Object.Destroy(GameObject.Find(name));
         }
         EngineLoop.Step(0.1f);
+        models.Dispose();
     }
 
     static bool Until(Func<bool> done, float seconds = 15)
@@ -165,7 +164,7 @@ public partial class BattleTests
     [Fact]
     public void WarGodFightRunsFromItsRequestThroughTheBattleToItsResultWindow()
     {
-        StandIn server = StartFight(FightState());
+        StandIn server = StartFight();
         try
         {
             CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using GameServer;
 using UnityEngine;
 using Civil.Tests;
@@ -22,12 +21,9 @@ public class FightModesTests
         GlobalData.PlayerVo.playerId = 10001;
         GlobalData.SceneVo.Initialize();
         StandInLink.Wire();
-        // FightModel registers as GlobalModule does; its handlers are noted so that they go again
-        // and the other tests' fight requests start no battle.
-        List<KeyValuePair<int, ProtocolAction>> handlers = new List<KeyValuePair<int, ProtocolAction>>();
-        NetService.AddListenFun = (key, handler) => { handlers.Add(new KeyValuePair<int, ProtocolAction>(key, handler)); NetClient.Add(key, handler); };
-        FightModel.Instance.Init();
-        NetService.AddListenFun = NetClient.Add;
+        // FightModel registers as GlobalModule does; its handlers and listeners go again after, so
+        // that the other tests' fight requests start no battle.
+        IDisposable fight = StandInLink.Registered(FightModel.Instance.Init);
         SceneDefinition before = ApplicationGlobal.gameController.sceneDefinition;
         WarInstance war = null;
         using (StandIn server = StandInLink.Start())
@@ -48,10 +44,7 @@ public class FightModesTests
             }
             finally
             {
-                foreach (KeyValuePair<int, ProtocolAction> h in handlers)
-                {
-                    NetService.Remove(h.Key, h.Value);
-                }
+                fight.Dispose();
                 NetClient.Instance.LogOut();
                 if (war != null)
                 {

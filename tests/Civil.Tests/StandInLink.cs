@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using GameServer;
 using UnityEngine;
 
@@ -42,6 +45,44 @@ namespace Civil.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        /// <summary>
+        /// Runs what registers handlers as the login does (a model's Init, a store's Initialize)
+        /// and gives back what takes the NetService handlers and Messenger listeners it added away
+        /// again, so that a test leaves them as it found them.
+        /// </summary>
+        public static IDisposable Registered(Action init)
+        {
+            List<KeyValuePair<object, Delegate>> before = Listeners();
+            init();
+            List<KeyValuePair<object, Delegate>> added = Listeners();
+            foreach (KeyValuePair<object, Delegate> old in before)
+            {
+                added.Remove(old);
+            }
+            return new Undo(() =>
+            {
+                foreach (KeyValuePair<object, Delegate> a in added)
+                {
+                    if (a.Key is int key) NetService.Remove(key, (ProtocolAction)a.Value);
+                    else if (Messenger.eventTable.TryGetValue((string)a.Key, out List<Delegate> list)) list.Remove(a.Value);
+                }
+            });
+        }
+
+        static List<KeyValuePair<object, Delegate>> Listeners()
+        {
+            var handlers = (Dictionary<int, List<ProtocolAction>>)typeof(NetClient).GetField("listeners", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return handlers.SelectMany(h => h.Value.Select(d => new KeyValuePair<object, Delegate>(h.Key, d)))
+                .Concat(Messenger.eventTable.SelectMany(e => e.Value.Select(d => new KeyValuePair<object, Delegate>(e.Key, d)))).ToList();
+        }
+
+        sealed class Undo : IDisposable
+        {
+            readonly Action undo;
+            public Undo(Action undo) { this.undo = undo; }
+            public void Dispose() { undo(); }
         }
 
         /// <summary>
