@@ -70,9 +70,10 @@ namespace GameServer
                     t.Start();
                 }
             }
-            catch (SocketException)
+            catch (Exception e) when (e is SocketException || e is InvalidOperationException)
             {
-                // Stop closed the listener.
+                // Stop closed the listener: while it waited (SocketException) or before it
+                // waited again (InvalidOperationException, "Not listening").
             }
         }
 
