@@ -83,6 +83,13 @@ public partial class BattleTests
             ApplicationGlobal.battleLuaSupport = SingletonMono<ScriptManager>.Instance.GetScriptBehaviour<BattleLuaSupport>("battle/BattleModule", null);
             ApplicationGlobal.battleLuaSupport.gameObject.SetActive(false);
         }
+        // The tooltip layer, as EnterGameBefore builds it (some tests take theirs away after): a
+        // card pressed in the hand shows its tip there.
+        if (ApplicationGlobal.tooltip == null)
+        {
+            ApplicationGlobal.tooltip = WindowLayer.Builder<TooltipPanel>("UI/Tooltip/TooltipPanel", WindowLayerDefinition.TOOLTIP);
+            ApplicationGlobal.tooltip.Initialize();
+        }
         sceneBefore = ApplicationGlobal.gameController.sceneDefinition;
         UnityEngine.SceneManagement.SceneManager.sceneLoaded += BattlefieldScene;
         StandIn server = StandInLink.Start(state);

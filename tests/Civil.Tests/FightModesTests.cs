@@ -5,7 +5,7 @@ using Civil.Tests;
 using Xunit;
 
 // The fight modes (issue 22): in the sample state each mode's fight request is followed by the
-// fight's init, which FightModel turns into the battle scene's load.
+// fight's init, which FightModel turns into the battle scene's load, and the battle's start pushes.
 public class FightModesTests
 {
     // The ladder's match through QualifyingModel: the fight's init that follows it names the
