@@ -3,8 +3,6 @@
 // re-authenticates; the server stand-in is stopped and started again on the same port.
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 using GameServer;
 using SLua;
 using UnityEngine;
@@ -15,14 +13,12 @@ namespace Civil.Tests
     public class ReconnectTests : IDisposable
     {
         const int SessionKey = 7001;
-        static readonly int[] ScriptReplies = { C2001_GC_PLATFORM_AUTH.CmdKey, C2001_GC_PLAYER.CmdKey, C2001_GC_CREATE.CmdKey, C2001_GC_LOGIN.CmdKey, C2001_GC_CONN_REAUTH.CmdKey };
-        static readonly string[] ScriptEvents = { "login_enter_server", NetEvent.CommunicationDisconnect };
         static bool bound;
 
         StandIn server;
         int port;
         ScriptBehaviour game;
-        readonly List<KeyValuePair<object, Delegate>> before;
+        readonly IDisposable script;
         readonly List<C2001_GC_CONN_REAUTH> reauths = new List<C2001_GC_CONN_REAUTH>();
         readonly ProtocolAction onReauth;
         int beats;
@@ -61,8 +57,7 @@ namespace Civil.Tests
             NetService.Connect("127.0.0.1", port);
             HeartModel.Instance.Init();
             HeartModel.Instance.Start();
-            before = ScriptListeners();
-            game = ScriptManager.Instance.GetScriptBehaviour("Game");
+            script = StandInLink.Registered(() => game = ScriptManager.Instance.GetScriptBehaviour("Game"));
             Assert.True(Until(() => beats > 0));
         }
 
@@ -72,31 +67,13 @@ namespace Civil.Tests
             ApplicationGlobal.reconnectDialog.HideAll();
             Until(() => !Panel("Loading").activeSelf);
             // The script's handlers go with it (the game's Game script lives as long as the game).
-            foreach (var added in ScriptListeners().Except(before))
-            {
-                if (added.Key is int key) NetService.Remove(key, (ProtocolAction)added.Value);
-                else Messenger.RemoveListener((string)added.Key, (Callback)added.Value);
-            }
+            script.Dispose();
             UnityEngine.Object.Destroy(game.gameObject);
             NetService.Remove(C2001_GC_CONN_REAUTH.CmdKey, onReauth);
             NetService.Remove(C2001_GC_CONN_HEART.CmdKey, onBeat);
             NetClient.Instance.LogOut();
             EngineLoop.Step(0.1f);
             server.Dispose();
-        }
-
-        /// <summary>
-        /// The NetService handlers and Messenger listeners of the keys the script listens to.
-        /// </summary>
-        static List<KeyValuePair<object, Delegate>> ScriptListeners()
-        {
-            var handlers = (Dictionary<int, List<ProtocolAction>>)typeof(NetClient).GetField("listeners", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var all = new List<KeyValuePair<object, Delegate>>();
-            foreach (int key in ScriptReplies)
-                if (handlers.TryGetValue(key, out var list)) all.AddRange(list.Select(d => new KeyValuePair<object, Delegate>(key, d)));
-            foreach (string e in ScriptEvents)
-                if (Messenger.eventTable.TryGetValue(e, out var list)) all.AddRange(list.Select(d => new KeyValuePair<object, Delegate>(e, d)));
-            return all;
         }
 
         static GameObject Panel(string path)
