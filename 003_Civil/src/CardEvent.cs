@@ -62,12 +62,7 @@ public enum CardEvent
     CARD_REQUEST,
     CARD_USE_DONE,
     Reset,
-    USE_CARD_OK,
     UpdateRedHot,
-    CARD_SELECT,
-    CARD_UPDATE,
     CARD_UPDATE_RED,
-    CARD_USE,
-    _BROKEMATERIAL_BTN_,
     _HIDERECOMMEND_BTN_,
 }
