@@ -37,6 +37,8 @@ namespace Civil.Tests
                     ApplicationGlobal.Initialize();
                 }
                 ApplicationGlobal.EnterGameBefore();
+                // The bindings the main screen's script (the activity button's) runs on.
+                Scripts.Bind();
                 modelsReady = true;
             }
             // As a new login does (GlobalData.ResetPlayer), for the stores the map reads.

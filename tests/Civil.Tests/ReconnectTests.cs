@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using GameServer;
-using SLua;
 using UnityEngine;
 using Xunit;
 
@@ -13,7 +12,6 @@ namespace Civil.Tests
     public class ReconnectTests : IDisposable
     {
         const int SessionKey = 7001;
-        static bool bound;
 
         StandIn server;
         int port;
@@ -37,12 +35,7 @@ namespace Civil.Tests
             {
                 ApplicationGlobal.EnterGameBefore();
             }
-            if (!bound)
-            {
-                foreach (var list in new[] { BindUnity.GetBindList(), BindDll.GetBindList(), BindCustom.GetBindList() })
-                    foreach (var reg in list) reg(ScriptManager.Instance.Env.L);
-                bound = true;
-            }
+            Scripts.Bind();
             ApplicationGlobal.gameController.sceneDefinition = SceneDefinition.sdBigMap;
             server = StandInLink.Start();
             port = server.Game.Port;
