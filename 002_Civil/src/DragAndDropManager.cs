@@ -89,7 +89,7 @@ public class DragAndDropManager : MonoBehaviour {
         Messenger.AddListener("clear_skill_state", OnClearSkillState);
 		Messenger.AddListener<MainUIButtomCard>(CardEvent.Reset.ToString(), OnResetCard);
 
-        Messenger.AddListener<int>(BattleGuideEvent.use_troop_card_start.ToString(), guideUseTroopCardStart);
+        Messenger.AddListener<int>(BattleGuideEvent.guide_use_troop_card_start.ToString(), guideUseTroopCardStart);
         Messenger.AddListener<int>("guide_use_troop_card_finish", guideUseTroopCardFinish);
 	}
 
@@ -446,7 +446,7 @@ public class DragAndDropManager : MonoBehaviour {
 			_troop = prefab.transform;
 			_troop.localPosition = Vector3.zero;
 
-            Messenger.Broadcast(BattleGuideEvent.skill_drap_and_drop_enter_guide.ToString(), this, skillVo);
+            Messenger.Broadcast(BattleGuideEvent.guide_start_skill.ToString(), this, skillVo);
         }
     }
 
@@ -460,7 +460,7 @@ public class DragAndDropManager : MonoBehaviour {
         if (checkResult != string.Empty) {
             showWarning(checkResult);
 			Messenger.Broadcast<int>(SkillEvent.Skill9StartGuide.ToString(), skillVo.SkillId);
-			Messenger.Broadcast<int>(BattleGuideEvent.skill_mark_finish.ToString(), skillVo.SkillId);
+			Messenger.Broadcast<int>(BattleGuideEvent.guide_use_skill_cancel.ToString(), skillVo.SkillId);
         } else {
 			C2004_CG_CASE_GENERAL_1008 data = new C2004_CG_CASE_GENERAL_1008();
 			data.generalSkillId = 0;
@@ -519,7 +519,7 @@ public class DragAndDropManager : MonoBehaviour {
     {
         isWorked = true;
         UITool.CAMERA_STATE = UITool.UiCameraState.CARD;
-		Messenger.Broadcast(BattleGuideEvent.drap_and_drop_enter_guide.ToString(), this, cardVO);
+		Messenger.Broadcast(BattleGuideEvent.guide_start_card.ToString(), this, cardVO);
         if (cardVO.FixedData.CardType == CardDataType.Troop) {
 			int troopMId = cardVO.FixedData.TroopModelId;
 			// A troop model that fails to load is logged and reported by a popup with the model
@@ -884,7 +884,7 @@ public class DragAndDropManager : MonoBehaviour {
         Messenger.RemoveListener("clear_skill_state", OnClearSkillState);
 		Messenger.RemoveListener<MainUIButtomCard>(CardEvent.Reset.ToString(), OnResetCard);
 
-        Messenger.RemoveListener<int>(BattleGuideEvent.use_troop_card_start.ToString(), guideUseTroopCardStart);
+        Messenger.RemoveListener<int>(BattleGuideEvent.guide_use_troop_card_start.ToString(), guideUseTroopCardStart);
         Messenger.RemoveListener<int>(BattleGuideEvent.guide_use_troop_card_finish.ToString(), guideUseTroopCardFinish);
     }
 }

@@ -25,7 +25,7 @@ class UseCardAction : BasicAction
     protected override void InitEventListeners()
     {
         base.InitEventListeners();
-        Messenger.AddListener(BattleGuideEvent.START_DRAG_CARD.ToString(), OnStartDragCard);
+        Messenger.AddListener(BattleGuideEvent.guide_start_card.ToString(), OnStartDragCard);
         Messenger.AddListener(BattleEvent.UPDATE_PROP_CARD.ToString(), OnUseCardRef);
         Messenger.AddListener<CardVO>(CardEvent.CARD_USE_DONE.ToString(), OnUseCardOk);
     }
@@ -33,7 +33,7 @@ class UseCardAction : BasicAction
     protected override void RemoveEventListeners()
     {
         base.RemoveEventListeners();
-        Messenger.RemoveListener(BattleGuideEvent.START_DRAG_CARD.ToString(), OnStartDragCard);
+        Messenger.RemoveListener(BattleGuideEvent.guide_start_card.ToString(), OnStartDragCard);
         Messenger.RemoveListener(BattleEvent.UPDATE_PROP_CARD.ToString(), OnUseCardRef);
         Messenger.RemoveListener<CardVO>(CardEvent.CARD_USE_DONE.ToString(), OnUseCardOk);
     }
@@ -59,9 +59,9 @@ class UseCardAction : BasicAction
         // The pending StartGuide timer is cancelled so it cannot fire after the step has ended.
         TimerTaskManager.Instance.UnRegister(actionTimerTask);
 
-        // END_DRAG_CARD is broadcast even if no drag began; GuideLockCard(-1) then releases the
-        // card lock.
-        Messenger.Broadcast<int>(BattleGuideEvent.END_DRAG_CARD.ToString(), cardId);
+        // guide_use_troop_card_finish is broadcast even if no drag began; GuideLockCard(-1) then
+        // releases the card lock.
+        Messenger.Broadcast<int>(BattleGuideEvent.guide_use_troop_card_finish.ToString(), cardId);
         WarInstance instance = ApplicationGlobal.gameController.GetSceneInstance() as WarInstance;
         if (instance != null)
         {
@@ -111,7 +111,7 @@ class UseCardAction : BasicAction
         }
 
 
-        Messenger.Broadcast<int>(BattleGuideEvent.START_NEW_GUIDE.ToString(), cardId);
+        Messenger.Broadcast<int>(BattleGuideEvent.guide_use_troop_card_start.ToString(), cardId);
 
         int width = int.Parse(curAction["width"].ToString());
         int height = int.Parse(curAction["height"].ToString());

@@ -26,20 +26,20 @@ class UseSkillAction : BasicAction
     protected override void InitEventListeners()
     {
         base.InitEventListeners();
-        Messenger.AddListener(BattleGuideEvent.START_DRAG_SKILL.ToString(), OnStartDragCard);
+        Messenger.AddListener(BattleGuideEvent.guide_start_skill.ToString(), OnStartDragCard);
         Messenger.AddListener<int>(BattleEvent.USE_SKILL_REF.ToString(), OnUseSkillRef);
-        Messenger.AddListener<int>(BattleGuideEvent.USE_SKILL_OK.ToString(), OnUseSkillOk);
-        Messenger.AddListener<int>(BattleGuideEvent.USE_SKILL_FAIL.ToString(), OnUseSkillFail);
+        Messenger.AddListener<int>(BattleGuideEvent.guide_use_skill_ok.ToString(), OnUseSkillOk);
+        Messenger.AddListener<int>(BattleGuideEvent.guide_use_skill_cancel.ToString(), OnUseSkillFail);
 
     }
 
     protected override void RemoveEventListeners()
     {
         base.RemoveEventListeners();
-        Messenger.RemoveListener(BattleGuideEvent.START_DRAG_SKILL.ToString(), OnStartDragCard);
+        Messenger.RemoveListener(BattleGuideEvent.guide_start_skill.ToString(), OnStartDragCard);
         Messenger.RemoveListener<int>(BattleEvent.USE_SKILL_REF.ToString(), OnUseSkillRef);
-        Messenger.RemoveListener<int>(BattleGuideEvent.USE_SKILL_OK.ToString(), OnUseSkillOk);
-        Messenger.RemoveListener<int>(BattleGuideEvent.USE_SKILL_FAIL.ToString(), OnUseSkillFail);
+        Messenger.RemoveListener<int>(BattleGuideEvent.guide_use_skill_ok.ToString(), OnUseSkillOk);
+        Messenger.RemoveListener<int>(BattleGuideEvent.guide_use_skill_cancel.ToString(), OnUseSkillFail);
     }
 
     public override void Run(int guideId, JsonObject jd)

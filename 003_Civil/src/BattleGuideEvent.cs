@@ -27,17 +27,5 @@ public enum BattleGuideEvent
     /// <summary>
     /// 新手指导——总动员战斗取消
     /// </summary>
-    guide_use_skill_cancel,
-    // Keys the callers send and listen for under these names
-    START_DRAG_CARD,
-    START_DRAG_SKILL,
-    USE_SKILL_FAIL,
-    USE_SKILL_OK,
-    use_troop_card_start,
-    END_DRAG_CARD,
-    START_NEW_GUIDE,
-    drap_and_drop_enter_guide,
-    skill_drap_and_drop_enter_guide,
-    skill_mark_finish,
-    use_troop_card_finish,
+    guide_use_skill_cancel
 }
