@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Civil.Tests;
+using GameServer;
 using UnityEngine;
 using Xunit;
 
@@ -43,6 +47,92 @@ public partial class BattleTests
             queue.StopWork();
             Object.Destroy(guide.gameObject);
             WindowStack.Instance.DestoryAll();
+        }
+    }
+
+    // The tutorial's tip step: a spotlight on the screen point and the tip beside it; the step waits
+    // for the player's tap, and with it the guide ends.
+    [Fact]
+    public void GuideTipStepSpotlightsItsPointShowsItsTipAndEndsOnATap()
+    {
+        BattleGuidePanel guide = WindowLayer.Builder<BattleGuidePanel>("UI/Battle/BattleGuidePanel", WindowLayerDefinition.UI_GAURD);
+        guide.Initialize();
+        List<int> done = new List<int>();
+        Callback<int> onDone = done.Add;
+        Messenger.AddListener<int>("guide_action_done", onDone);
+        try
+        {
+            guide.Show(12, "[{\"action\":\"tipDialog\",\"timer\":0,\"data\":[" +
+                "{\"cx\":640,\"cy\":360,\"csize\":100,\"tx\":400,\"ty\":300,\"content\":\"Your provision fills here\",\"audio\":0,\"left\":1}]}]");
+            TipDialogGuide tip = null;
+            Assert.True(EngineLoop.Run(() => (tip = guide.GetComponentInChildren<TipDialogGuide>()) != null, 5));
+            Assert.Equal("Your provision fills here", tip.transform.Find("Camera/Tip_Dialog/Dialog_Layer/Label").GetComponent<UILabel>().text);
+            // The spotlight (size 100) opens to its full scale, 500 / 100, on the mask's first slot.
+            CircleMaskEffect mask = guide.GetComponentInChildren<CircleMaskEffect>();
+            Material material = mask.GetComponent<Renderer>().material;
+            Assert.True(EngineLoop.Run(() => material.GetTextureScale("_Mask") == new Vector2(5, 5), 5));
+            Assert.True(mask.gameObject.activeInHierarchy);
+
+            EngineLoop.RunFor(1);
+            Assert.Empty(done);
+            Input.SetMouseButton(0, true);
+            EngineLoop.RunFrames(2);
+            Input.SetMouseButton(0, false);
+            Assert.True(EngineLoop.Run(() => done.Count == 1, 5));
+            Assert.Equal(12, done[0]);
+        }
+        finally
+        {
+            Input.SetMouseButton(0, false);
+            Messenger.RemoveListener<int>("guide_action_done", onDone);
+            Object.Destroy(guide.gameObject);
+        }
+    }
+
+    // The tutorial's card step in a battle: the card in hand is framed with the step's text and a
+    // track runs from it to the ground point; only a drop near that point plays the card, and the
+    // card played ends the step.
+    [Fact]
+    public void GuideCardStepFramesTheCardAndEndsWhenItIsPlayedAtItsPoint()
+    {
+        StandIn server = StartFight();
+        List<int> done = new List<int>();
+        Callback<int> onDone = done.Add;
+        Messenger.AddListener<int>("guide_action_done", onDone);
+        try
+        {
+            CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);
+            Assert.True(Until(Begun, 30));
+            WarInstance war = (WarInstance)ApplicationGlobal.gameController.GetSceneInstance();
+            MainUIButtomCard card = war.mainUIBattlePanel.mainUIButtomCardListPanel.GetComponentsInChildren<MainUIButtomCard>().Single();
+            war.battleGuidePanel.Show(21, "[{\"action\":\"card\",\"timer\":0,\"data\":[" +
+                "{\"id\":1001,\"tx\":13,\"tz\":6,\"width\":120,\"height\":160,\"twidth\":100,\"theight\":100,\"left\":1,\"content\":\"Send your pikemen in here\",\"audio\":0}]}]");
+            SelectRectEffect frame = null;
+            Assert.True(Until(() => (frame = war.battleGuidePanel.GetComponentInChildren<SelectRectEffect>()) != null));
+            Assert.Equal("Send your pikemen in here", frame.transform.Find("Sprite_Talk/Label_Talk").GetComponent<UILabel>().text);
+            UISprite target = frame.transform.Find("Sprite_Target").GetComponent<UISprite>();
+            Assert.Equal(new[] { 120, 160 }, new[] { target.width, target.height });
+            Assert.True(Until(() => war.battleGuidePanel.transform.Find("ButtomLeft_Movie(Clone)/Target_Postion").gameObject.activeInHierarchy));
+
+            using (Heard<C2004_CG_CASE_CARD_1006> used = new Heard<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString()))
+            {
+                // Dropped in its side's area (x 11 to 19, z 5 to 15) but over 6 from the step's point, the
+                // card stays in hand.
+                DropCard(card, new Vector3(18, 0, 10));
+                Assert.Empty(used.Got);
+                Assert.Empty(done);
+
+                DropCard(card, new Vector3(13, 0, 6));
+                Assert.Single(used.Got);
+                Assert.True(Until(() => done.Count == 1));
+                Assert.Equal(21, done[0]);
+                Assert.False(frame.gameObject.activeSelf);
+            }
+        }
+        finally
+        {
+            Messenger.RemoveListener<int>("guide_action_done", onDone);
+            LeaveBattle(server);
         }
     }
 }
