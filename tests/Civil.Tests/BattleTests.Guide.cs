@@ -6,7 +6,8 @@ using GameServer;
 using UnityEngine;
 using Xunit;
 
-// The battle part (issue 10), once the guide classes are in the build: the battle tutorial.
+// The battle part (issue 10), once the guide classes are in the build: the battle tutorial; its
+// steps' views and the lost battle's guide (issue 30).
 public partial class BattleTests
 {
     // The tutorial's dialogue step: the guide layer opens the talk with the step's lines, each
@@ -116,8 +117,8 @@ public partial class BattleTests
 
             using (Heard<C2004_CG_CASE_CARD_1006> used = new Heard<C2004_CG_CASE_CARD_1006>(BattleEvent.USE_CARD.ToString()))
             {
-                // Dropped in its side's area (x 11 to 19, z 5 to 15) but over 6 from the step's point, the
-                // card stays in hand.
+                // Dropped in its side's area (x 11 to 19, z 5 to 15) but over 6 from the step's
+                // point, the card stays in hand.
                 DropCard(card, new Vector3(18, 0, 10));
                 Assert.Empty(used.Got);
                 Assert.Empty(done);
@@ -132,6 +133,64 @@ public partial class BattleTests
         finally
         {
             Messenger.RemoveListener<int>("guide_action_done", onDone);
+            LeaveBattle(server);
+        }
+    }
+
+    // The lost battle's guide (9001): once city 6 is passed, the result window of a battle lost
+    // frames its recruit button with the guide's text, and that button saves the guide.
+    [Fact]
+    public void LostBattleAfterCitySixFramesTheRecruitButtonWhichSavesTheGuide()
+    {
+        // The server ends the fight lost as soon as it begins.
+        StandIn server = StartFight(FightState(state =>
+        {
+            state["replies"]["C2004_GC_PLAYER_RESULT_FIGHT"]["winResult"] = 0;
+            state["follow"]["C2004_CG_STAND_TO_1027"] = JsonNode.Parse(@"[ ""C2004_GC_BEGIN_FIGHT"", ""C2004_GC_PLAYER_RESULT_FIGHT"" ]");
+        }));
+        GuideNewData guides = GlobalData.GuideNewData;
+        CitySystemVo cities = GlobalData.CitySystemVo;
+        List<object> sent = new List<object>();
+        NetService.SendFun = p => { sent.Add(p); NetClient.SendData(p); };
+        try
+        {
+            // As the login reads the guide's table; the map (whose table has four cities) with a
+            // sixth whose stage is passed.
+            GlobalData.GuideNewData = new GuideNewData();
+            GlobalData.GuideNewData.Initialize();
+            GlobalData.CitySystemVo = new CitySystemVo();
+            GlobalData.CitySystemVo.Initialize();
+            CitySystemItemVo six = new CitySystemItemVo { Id = 6 };
+            new CitySystemDungeonVo { Id = 1011, BelongCity = six, IsPass = true };
+            GlobalData.CitySystemVo.CityDictionary[6] = six;
+
+            CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);
+            SelectRectEffect frame = null;
+            Assert.True(Until(() => SceneManager.Instance != null && (frame = SceneManager.Instance.warInstance.battleGuidePanel.GetComponentInChildren<SelectRectEffect>()) != null, 30));
+            SimplyResult result = Object.FindObjectOfType<SimplyResult>();
+            GameObject recruit = result.transform.Find("ResultGo/Lose_Layer/Button_2").gameObject;
+            Assert.True(recruit.activeInHierarchy);
+            Assert.Equal(recruit.transform.position, frame.transform.position);
+            Assert.Equal("Beaten? Strengthen your troops here, then try again.", frame.transform.Find("Sprite_Talk/Label_Talk").GetComponent<UILabel>().text);
+
+            Assert.True(Until(() => { UICamera.Click(recruit); return sent.OfType<C2022_CG_NEWGUID_SAVE_8020>().Any(); }));
+            Assert.Equal(9001, sent.OfType<C2022_CG_NEWGUID_SAVE_8020>().Single().newGuidModelId);
+        }
+        finally
+        {
+            // The recruit button took the game back to the big map: its scene is taken away as
+            // the game leaves it.
+            BigMapInstance map = ApplicationGlobal.gameController.GetSceneInstance() as BigMapInstance;
+            if (map != null)
+            {
+                map.ExitScene();
+                map.DestoryScene();
+                map.Dispose();
+                Object.Destroy(map.gameObject);
+            }
+            NetService.SendFun = NetClient.SendData;
+            GlobalData.GuideNewData = guides;
+            GlobalData.CitySystemVo = cities;
             LeaveBattle(server);
         }
     }
