@@ -2,8 +2,7 @@
 // button of the main screen's view, put there through the game's ScriptManager as MainUIButton
 // puts it, hearing the login's open activities and the state pushes through NetService from the
 // server stand-in on loopback.
-using System.Collections.Generic;
-using System.Reflection;
+using System.Linq;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -26,8 +25,7 @@ namespace Civil.Tests
 
         static int Handlers(int cmdKey)
         {
-            var handlers = (Dictionary<int, List<ProtocolAction>>)typeof(NetClient).GetField("listeners", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            return handlers.TryGetValue(cmdKey, out List<ProtocolAction> list) ? list.Count : 0;
+            return StandInLink.Listeners().Count(l => l.Key.Equals(cmdKey));
         }
 
         [Fact]

@@ -71,7 +71,10 @@ namespace Civil.Tests
             });
         }
 
-        static List<KeyValuePair<object, Delegate>> Listeners()
+        /// <summary>
+        /// The NetService handlers (by cmd key) and Messenger listeners (by name) now registered.
+        /// </summary>
+        public static List<KeyValuePair<object, Delegate>> Listeners()
         {
             var handlers = (Dictionary<int, List<ProtocolAction>>)typeof(NetClient).GetField("listeners", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             return handlers.SelectMany(h => h.Value.Select(d => new KeyValuePair<object, Delegate>(h.Key, d)))
