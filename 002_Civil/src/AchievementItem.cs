@@ -165,9 +165,9 @@ public class AchievementItem : WindowControl
                     CardVO tempcard = GlobalData.PlayerVo.GetCardVoByModelId(outputs[i].outputid);
                     if (tempcard == null)
                     {
-                        // A missing card or item returns from the whole method, so later rewards
-                        // and the button state are not updated.
-                        return;
+                        // A missing card or item skips only this reward; later rewards
+                        // and the button state are still updated.
+                        break;
                     }
                     SpriteProxy.SetSpriteProxy(outputIcon, ResPath.CardprefabTroopIconAtlas);
                     outputIcon.spriteName = outputs[i].outputid.ToString();
@@ -185,7 +185,7 @@ public class AchievementItem : WindowControl
                     ItemVo itemVo = GlobalData.ItemDataMng.GetItemData(outputs[i].outputid);
                     if (itemVo == null)
                     {
-                        return;
+                        break;
                     }
                     //魂魄
                     if (itemVo.type == 13)
