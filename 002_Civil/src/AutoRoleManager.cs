@@ -93,6 +93,7 @@ public class AutoRoleManager : WindowLayerBase
         // LastestCity.Id minus 1.
         if (GlobalData.CitySystemVo == null || GlobalData.CitySystemVo.LastestCity == null || (GlobalData.CitySystemVo.LastestCity.Id <= 1))
         {
+            isArrived = true;
             return;
         }
         // The upper bound is exclusive, so the latest city is never the starting point.
@@ -100,6 +101,7 @@ public class AutoRoleManager : WindowLayerBase
         List<int> list = CityMapManager.Instance.GetLinkCities(cityid);
         if (list.Count == 0)
         {
+            isArrived = true;
             return;
         }
         // Any neighbour linked by a waypoint edge can be the destination, including one never
