@@ -327,7 +327,8 @@ public class BackgroundPanel: WindowLayerBase
     private void OnMoveToCityDirectly(int id)
     {
         if (id < 1 || id >= 52) { return; }
-        Vector3 pos = BigMapCoordinate.Map[id];
+        int coordinateId = GlobalData.CitySystemVo.CityDictionary[id].BaseData.coordinate_id;
+        Vector3 pos = BigMapCoordinate.Map[coordinateId];
 
         float x = Mathf.Clamp(pos.x, edgeRect.xMin, edgeRect.xMax);
         float y = Mathf.Clamp(pos.y, edgeRect.yMin, edgeRect.yMax);
