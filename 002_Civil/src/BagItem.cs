@@ -139,7 +139,7 @@ public class BagItem : BaseCustomItem
             background.gameObject.SetActive(true);
             spriteFrame.gameObject.SetActive(false);
             spriteFuwenIcon.gameObject.SetActive(false);
-            spriteIconBg2.gameObject.SetActive(true);
+            spriteIconBg2.gameObject.SetActive(false);
         }
 
         // Applied after every spriteName change so the proxy sees the final icon name.
