@@ -477,7 +477,7 @@ public class BagPanel: JallavanDialogBase
 	{
 		// A type of -1 returns items of all types.
 		List<ItemVo> temp = GlobalData.ItemDataMng.GetItems(this.type);
-		if (null == temp && temp.Count == 0)
+		if (null == temp)
 		{
 			return;
 		}
@@ -529,7 +529,7 @@ public class BagPanel: JallavanDialogBase
     private void SellUpdateItem()
     {
         List<ItemVo> temp = GlobalData.ItemDataMng.GetItems(this.type);
-        if (null == temp && temp.Count == 0)
+        if (null == temp)
         {
             return;
         }
