@@ -122,7 +122,7 @@ public class BagSellPanel : JallavanDialogBase
 		}
 		else
 		{
-			num = 1;
+			num = item.numb;
 		}
 		this.UpdatePrice();
 	}
