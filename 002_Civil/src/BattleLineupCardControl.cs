@@ -99,8 +99,8 @@ public class BattleLineupCardControl : ScriptBehaviour
 	float upTime;
 	
 	/// <summary>
-	/// downTime is only set on press, so while the finger is held, downTime - upTime measures the
-	/// gap since the last release, not the length of the hold.
+	/// downTime is only set on press, so while the finger is held, the time elapsed since downTime
+	/// measures the length of the hold.
 	/// </summary>
 	protected override void Update()
 	{
@@ -109,7 +109,7 @@ public class BattleLineupCardControl : ScriptBehaviour
 		{
 			// isShow is set before the null check, so a hold on an empty card still fires only
 			// once per press.
-			if(downTime - upTime > longClickDuration)
+			if(Time.realtimeSinceStartup - downTime > longClickDuration)
 			{
 				isShow = true;
 				if(Cardvo == null)
