@@ -230,7 +230,7 @@ public class BattleLineupPanel : JallavanDialogBase
     public void SetPanel(List<int> strategosList)
     {
         showStrategosList.Clear();
-        if (strategosList != null)
+        if (strategosList != null && strategosList.Count > 0)
         {
             int count = strategosList.Count;
             for (int i = 0; i < count; i++)
@@ -240,7 +240,7 @@ public class BattleLineupPanel : JallavanDialogBase
             // The first id in the list becomes the main general for the current battle type.
             StrategosDataModel.Instance.ChangeMainStrategos(strategosList[0], (int)GameCommonValue.Battle);
         }
-        SetCurrentStrategos(strategosList[0]);
+        SetCurrentStrategos(showStrategosList.Count > 0 ? strategosList[0] : GlobalData.Strategosvo.MainStrategos);
         CitySystemDataModel.Instance.CG_GET_EMBATTLE_INFO();
     }
 
