@@ -79,6 +79,10 @@ public class BattleLineupStrategosItemControl : BaseCustomItem
         strategosvo = obj as StrategosItemVO;
         if (strategosvo == null)
         {
+            if (SelectedItem == this)
+                SelectedItem = null;
+            UnSelected();
+            icon.spriteName = string.Empty;
             return;
         }
         // The list reuses items, so selection is restored by index rather than by item instance.
