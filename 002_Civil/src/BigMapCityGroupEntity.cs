@@ -48,7 +48,7 @@ public class BigMapCityGroupEntity : WindowControl
 	{
         //确认条件是否满足 并且通知服务器
         int pass = GroupVo.BaseData.explore_dungeon;
-        CitySystemDungeonVo passVo = GlobalData.CitySystemVo.CityDungeonDictionary[pass];
+        CitySystemDungeonVo passVo = pass != 0 ? GlobalData.CitySystemVo.CityDungeonDictionary[pass] : null;
         if (pass != 0 && !passVo.IsPass)
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
@@ -151,7 +151,7 @@ public class BigMapCityGroupEntity : WindowControl
 
         //显示条件时需要提示上一个未通关的城市
         int pass = GroupVo.BaseData.explore_dungeon;
-        CitySystemDungeonVo passVo = GlobalData.CitySystemVo.CityDungeonDictionary[pass];
+        CitySystemDungeonVo passVo = pass != 0 ? GlobalData.CitySystemVo.CityDungeonDictionary[pass] : null;
         // A dungeon id of 0 means there is no prerequisite dungeon.
         if (pass != 0 && !passVo.IsPass)
         {
