@@ -113,6 +113,6 @@ public class BuyItemPanel : JallavanDialogBase
 	/// </summary>
 	public void UpdateInfo()
 	{
-		this.UpdateInfo(this.itemVo.itemModelId, this.itemState, null);
+		this.UpdateInfo(this.itemVo.itemModelId, this.itemState, this.callAction);
 	}
 }
