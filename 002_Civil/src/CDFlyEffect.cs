@@ -46,6 +46,8 @@ public class CDFlyEffect
     {
         // Destruction is deferred by 0.05 s, but the fields are cleared now so the next Show
         // builds a fresh object.
+        TimerTaskManager.Instance.UnRegister(timerTask);
+        timerTask = null;
         GameObject.Destroy(obj, 0.05f);
         obj = null;
         timer = null;
