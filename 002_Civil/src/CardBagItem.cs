@@ -95,9 +95,13 @@ public class CardBagItem : WindowControl
             {
                 vo = Util.Instance.PackageItemAward(itemVo.itemModelId);
             }
-            else
+            else if (cardVo != null)
             {
                 vo = Util.Instance.PackageCardAward(cardVo.FixedData.CardId, cardVo.CardQuality, cardVo.CardStar.ToString());
+            }
+            else
+            {
+                return;
             }
             Messenger.Broadcast(AwardEvent.TIPSINFO_PRESE.ToString(), vo);
         }
@@ -113,6 +117,8 @@ public class CardBagItem : WindowControl
     public byte UpdataInfo(object obj)
     {
         data = (listAddItemCard)obj;
+        itemVo = null;
+        cardVo = null;
         UpdateStars(data.cardStar);
         UISprite fuwenSprite = awardItemIcon.transform.Find("Sprite_FuwenIcon").GetComponent<UISprite>();
         fuwenSprite.gameObject.SetActive(false);
@@ -239,11 +245,12 @@ public class CardBagItem : WindowControl
                         break;
                 }
             }
-            // Type 2 is handled like a card here, but UpdataInfo leaves cardVo unset for it.
+            // Type 2 is handled like a card here, but UpdataInfo leaves cardVo unset for it, so it
+            // takes the normal draw sound.
             if (data.type == 1 || data.type == 2)
             {
                 //原骨卡牌单独播放音效 
-                if (cardVo.FixedData.BackGroundImage == 1002)
+                if (cardVo != null && cardVo.FixedData.BackGroundImage == 1002)
                 {
                     AudioManager.Play(AudioEnum.Aduio_Open_YuanGu);
                 }
