@@ -534,7 +534,7 @@ public class CardBagPanel : JallavanDialogBase
             return;
         }
         // The buttons are disabled before the checks. Each failing alert path turns them back on
-        // through its callbacks, but the bag-full paths return with the buttons still disabled.
+        // through its callbacks, and the bag-full paths turn them back on before returning.
         DisableButton();
         switch (byteBuyType)
         {
@@ -543,6 +543,7 @@ public class CardBagPanel : JallavanDialogBase
                 if(GlobalData.PlayerVo.GetCardsList().Count >= MAXCARDBAGCOUNT)
                 {
                     ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_NewCardBagModule_3"));
+                    EnableButton();
                     return;
                 }
 
@@ -567,6 +568,7 @@ public class CardBagPanel : JallavanDialogBase
                 if (GlobalData.PlayerVo.GetCardsList().Count >= MAXCARDBAGCOUNT)
                 {
                     ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_NewCardBagModule_3"));
+                    EnableButton();
                     return;
                 }
                 if (GlobalData.PlayerVo.gold < 10000)
@@ -592,11 +594,11 @@ public class CardBagPanel : JallavanDialogBase
                 {
                     AudioManager.Play(AudioEnum.Audio_Warn_Tips);
                     ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_NewCardBagModule_3"));
+                    EnableButton();
                     return;
                 }
-                // The ten-draw retry here requires 3000 diamonds, while the main button requires
-                // 2800.
-                if (GlobalData.PlayerVo.diamond < 3000)   //钻石不足
+                // The ten-draw retry here requires 2800 diamonds, the same as the main button.
+                if (GlobalData.PlayerVo.diamond < 2800)   //钻石不足
                 {
 					AudioManager.Play(AudioEnum.Audio_Tips_Window);
                     ApplicationGlobal.alert.Alert.ShowTwoButtonWin(diamondTip,
@@ -730,11 +732,9 @@ public class CardBagPanel : JallavanDialogBase
         }
         else if (GlobalData.PlayerVo.DiamondCount<=0)    //没有免费次数
         {
-            // The countdown runs whether or not diamond free uses remain. RightCoolTime stops it
-            // once either the count or the time reaches zero.
-            if (!IsInvoking("RightCoolTime"))
-                InvokeRepeating("RightCoolTime", 1, 1);
-            freeBuyCountStr = Util.Instance.GetTime((int)GlobalData.PlayerVo.DiamondTime) + LS.Str("file_cs_NewCardBagModule_11");
+            // With no diamond free uses left, no countdown is shown.
+            freeBuyCountStr = LS.Str("file_cs_NewCardBagModule_10");
+            LabelDiamondCost.text = consumeDimond;  //没有免费次数的情况下，显示玉牌花费
         }
         else
         {
