@@ -61,12 +61,15 @@ public class CardPreviewPanel : JallavanDialogBase
 
         if (arg1.GetCardType() == CardDataType.Troop)
         {
-            // When arg2 is false the skill row keeps whatever active state and contents it had
-            // before.
+            // When arg2 is false the skill row is hidden.
             if (arg2)
             {
                 skillParent.gameObject.SetActive(true);
                 UpdateTroopSkillShow(arg1);
+            }
+            else
+            {
+                skillParent.gameObject.SetActive(false);
             }
         }
         else
@@ -118,7 +121,7 @@ public class CardPreviewPanel : JallavanDialogBase
 
         int maxSkillCount = skillDic.Count;
 
-        int childCount = skillParent.transform.childCount;
+        int childCount = listTroopSkill == null ? 0 : listTroopSkill.Count;
 
         GameObject skillItemGo = null;
 
@@ -127,8 +130,8 @@ public class CardPreviewPanel : JallavanDialogBase
             listTroopSkill = new List<TroopSkill>();
         }
 
-        // Counts come from the parent's children, which include the template object when it sits
-        // under the same parent, so the pool and the child count can differ by one.
+        // Counts come from the pool itself, so a template object under the same parent is not
+        // counted.
         if (maxSkillCount > childCount)
         {
             for (int i = childCount; i < maxSkillCount; i++)
@@ -137,8 +140,8 @@ public class CardPreviewPanel : JallavanDialogBase
 
                 skillItemGo.SetActive(true);
                 skillItemGo.name = i.ToString();
-                // Items are placed 180 units apart; item 1 sits at x = 0 and item 2 at x = 180.
-                skillItemGo.transform.localPosition = new Vector3(offsetX * (i - 1), 0, 0);
+                // Items are placed 180 units apart; the first sits at x = 0 and the second at x = 180.
+                skillItemGo.transform.localPosition = new Vector3(offsetX * i, 0, 0);
 
                 TroopSkill troopSkill = skillItemGo.AddMissingComponent<TroopSkill>();
                 listTroopSkill.Add(troopSkill);
