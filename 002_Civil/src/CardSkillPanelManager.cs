@@ -161,7 +161,7 @@ public class CardSkillPanelManager : WindowControl
     void GC_CARD_CONVERT(int cardModelId) {
         // Ignores convert events for cards this panel never listed, including before the first
         // show when mapManager is null.
-        if (!mapManager.ContainsKey(cardModelId)) {
+        if (mapManager == null || !mapManager.ContainsKey(cardModelId)) {
             return;
         }
         CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(cardModelId);
