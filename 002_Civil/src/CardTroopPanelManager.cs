@@ -240,7 +240,7 @@ public class CardTroopPanelManager : WindowControl
     private void GC_CARD_CONVERT(int cardModelId)
     {
         // Only cards that already have an item in this panel react to the convert event.
-        if (!smallCardPrefabInfoManager.ContainsKey(cardModelId))
+        if (smallCardPrefabInfoManager == null || !smallCardPrefabInfoManager.ContainsKey(cardModelId))
         {
             return;
         }
