@@ -271,9 +271,9 @@ public class CardUpStartPanel : JallavanDialogBase
         propertyObj.gameObject.SetActive(false);
         propertyObj.transform.localPosition = Vector3.zero;
 
-        // This checks for exactly six stars, while SetCardUpStart uses six or more to choose the
+        // This checks for six stars or more, as SetCardUpStart does to choose the
         // special effect.
-        if (startCardVo.CardStar == 6)
+        if (startCardVo.CardStar >= 6)
         {
             GameObjectUtility.DestoryGameObject(specialEffect, false);
             specialEffect = null;
