@@ -66,7 +66,8 @@ public class ChatModel
                 }
                 // 跑马灯
                 BigMapInstance bigMapInstance = ApplicationGlobal.gameController.GetSceneInstance() as BigMapInstance;
-                if (bigMapInstance != null)
+                if (bigMapInstance != null && bigMapInstance.mainUIPanel != null &&
+                    bigMapInstance.mainUIPanel.mainUITooltip != null)
                 {
                     // The scroll priority is read from common config entry 2065001; its value must
                     // parse as an int or int.Parse throws FormatException.
