@@ -243,6 +243,7 @@ public class CheckRoleDetailsPanel : JallavanDialogBase
     private void SetGeneral()
     {
         strategosInfo.gameObject.SetActive(true);
+        lblNull.gameObject.SetActive(false);
         this.GetStrategosInfo(GlobalData.CheckRoleDetailsVo.StrategosId);
         SetGeneralStarts(GlobalData.CheckRoleDetailsVo.StrategosStarts);
         lblStrategosLevel.text = GlobalData.CheckRoleDetailsVo.StrategosLevel.ToString();
