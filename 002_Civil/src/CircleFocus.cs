@@ -18,7 +18,7 @@ public class CircleFocus : RectFocus
     {
         Vector3 pos = UICamera.WorldToScreenPoint(obj.transform.position);
         // Start and end radii are fixed at 800 and 50 pixels.
-        Focus((int)pos.x, (int)pos.y, 50, 800);
+        focus((int)pos.x, (int)pos.y, 50, 800);
     }
 
 
