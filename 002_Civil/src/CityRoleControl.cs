@@ -224,7 +224,7 @@ public class CityRoleControl : WindowControl
         // A role already moving replans from the city its current leg ends at.
         if (isMoving)
         {
-            start = currentid;
+            start = to;
         }
 
         if (start == end) { return; }
