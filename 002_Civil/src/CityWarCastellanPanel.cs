@@ -293,6 +293,7 @@ public class CityWarCastellanPanel : JallavanDialogBase
         // Server times are in seconds. The countdowns work in milliseconds, so 90 s becomes 90000.
         revenueTime = data.nextRevenueTime * 1000;
         protectTime = data.protectTime * 1000;
+        isRequestTime = false;
         UpdateBar(revenueTime);
         InvokeRepeating("UpdateRevenueTime", 0, 1);
         InvokeRepeating("UpdateProtectTime", 0, 1);
