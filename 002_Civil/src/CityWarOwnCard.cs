@@ -22,7 +22,10 @@ public class CityWarOwnCard : CityWarCard
 
     void OnPressGo(GameObject go, bool state)
     {
-        OnPressAction(state,this.CardModelId);
+        if (OnPressAction != null)
+        {
+            OnPressAction(state,this.CardModelId);
+        }
     }
 
     void OnClickGo(GameObject go)
