@@ -92,6 +92,7 @@ public class CityWarRedPacketPanel : JallavanDialogBase
         lblTitle.text = string.Empty;
         lblHonour.text = string.Empty;
         isClick = false;
+        NGUITools.SetActive(btnOpen.gameObject, true);
     }
 
 
