@@ -107,6 +107,7 @@ public class CityWarSalaryPanel : JallavanDialogBase
         int index3 = index2 > index1 ? index1 : index2;
         for (int i = 0; i < index3; i++)
         {
+            this.itemList[i].transform.gameObject.SetActive(true);
             this.itemList[i].UpdateData(outdata.NewOwnLists[i]);
         }
         if (index2 > index3)
