@@ -192,6 +192,7 @@ public class CityWarSiegePanel : JallavanDialogBase
         spriteGeneralIcon.spriteName = data.strategosId.ToString();
         lblGeneralName.text = GlobalData.Strategosvo.GetStrategosById(data.strategosId).BaseData.Name;
         UpdateDefendCard(data.cardList);
+        currentRevenueCount = data.revenueCount;
         UpdateSalary(data.rewardList);
 
         spriteCountryIcon.spriteName = Util.Instance.GetPlayerIcon(data.iconId);
