@@ -117,27 +117,27 @@ namespace Civil.Modules.Battle.Misc
                 Vector3 start;
                 float _step_ = step;
                
-                    // This builds the start point from x and y only, so z is dropped.
-                    start = new Vector3(f.x,  f.y);
+                    // The start point keeps all three coordinates of f.
+                    start = f;
 
-                if (equals(f.x, t.x))
+                if (equals(f.x, t.x) && equals(f.z, t.z))
                 {
                     //x轴成一个平面，纵向
                     _step_ = t.y > f.y ? _step_ : -_step_;
                     while (IsTooLong(start, t))
                     {
-                        start = new Vector3( start.x, start.y + _step_);
+                        start = new Vector3( start.x, start.y + _step_, start.z);
                         points.Add(start);
                         
                     }
                 }
-                else if (equals(f.y, t.y))
+                else if (equals(f.y, t.y) && equals(f.z, t.z))
                 {
                     //y轴成平面，横向
                     _step_ = t.x > f.x ? _step_ : -_step_;
                     while (IsTooLong(start, t))
                     {
-                        start = new Vector3(start.x + _step_, start.y);
+                        start = new Vector3(start.x + _step_, start.y, start.z);
                         points.Add(start);
                     }
                    
