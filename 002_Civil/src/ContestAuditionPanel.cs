@@ -24,6 +24,7 @@ public class ContestAuditionPanel : DomamolDialogBase
     private UIGrid fristZoneGrid = null;                    //第一梯队Grid
     private UIGrid secondZoneGrid = null;                   //第二梯队Grid
     private UIGrid thirdZoneGrid = null;                    //第三梯队Grid
+    private float fristGridY = 0f;                          //第一梯队Grid初始Y
 
     private Transform tranFristBg = null;                   //第一梯队标题
     private Transform tranSecondBg = null;                  //第二梯队标题
@@ -79,6 +80,7 @@ public class ContestAuditionPanel : DomamolDialogBase
         fristZoneGrid = Find("FristZoneGrid") as UIGrid;
         secondZoneGrid = Find("SecondZoneGrid") as UIGrid;
         thirdZoneGrid = Find("ThirdZoneGrid") as UIGrid;
+        fristGridY = fristZoneGrid.transform.localPosition.y;
 
         tranFristBg = (Find("FristSpriteBg") as GameObject).transform;
         tranSecondBg = (Find("SecondSpriteBg") as GameObject).transform;
@@ -370,9 +372,16 @@ public class ContestAuditionPanel : DomamolDialogBase
                (sixtyFour == 0 && ohTwentyEight == 0 && thFiftySix != 0))
             {
                 SetTitleLine(1);
-                // This assumes FristList already exists and that ContestItemList has at least as
-                // many entries. A first call that lands here with FristList null would throw.
-                UpdateListData();
+                // On the first call the list is built from ContestItemList; later calls only
+                // rewrite the existing items.
+                if (FristList == null)
+                {
+                    SetOnceListData(knockList, knockOutData.ContestItemList);
+                }
+                else
+                {
+                    UpdateListData();
+                }
             }
             else if ((ohTwentyEight != 0 && thFiftySix == 0) ||
                     (ohTwentyEight == 0 && thFiftySix != 0))
@@ -394,9 +403,9 @@ public class ContestAuditionPanel : DomamolDialogBase
     /// </summary>
     private void UpdateListData()
     {
-        // The loop is driven by the existing item count, not the new data size. Items are never
+        // The loop covers the existing items that have new data. Items are never
         // added or removed here.
-        int count = FristList.Count;
+        int count = Mathf.Min(FristList.Count, knockOutData.ContestItemList.Count);
 
         for (int i = 0; i < count; i++)
         {
@@ -513,9 +522,9 @@ public class ContestAuditionPanel : DomamolDialogBase
             // The title rank comes from the first entry of ContestItemList, so that list must not
             // be empty here.
             lblFristTitle.text = string.Format(LS.Str("biwu_haixun_01"), knockOutData.ContestItemList[0].rank);
-            // Each call moves the grid down by another 62. Calling this repeatedly shifts the grid
-            // further each time.
-            fristZoneGrid.transform.localPosition = new Vector3(fristZoneGrid.transform.localPosition.x, fristZoneGrid.transform.localPosition.y - 62f, fristZoneGrid.transform.localPosition.z);
+            // The grid sits 62 below its original position, so repeated calls leave it in
+            // place.
+            fristZoneGrid.transform.localPosition = new Vector3(fristZoneGrid.transform.localPosition.x, fristGridY - 62f, fristZoneGrid.transform.localPosition.z);
         }
         else
         {
