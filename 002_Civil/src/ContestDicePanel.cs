@@ -145,6 +145,7 @@ public class ContestDicePanel : WindowControl
     protected override void OnEnable()
     {
         base.OnEnable();
+        this.isClick = false;
         this.btnDice.color = Color.white;
         this.btnDice.GetComponent<BoxCollider>().enabled = true;
         // Rows are filled from the manager's list, so that list must not hold more than the two
