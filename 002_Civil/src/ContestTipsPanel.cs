@@ -66,7 +66,7 @@ public class ContestTipsPanel : JallavanDialogBase
     private void SetItemPos()
     {
         float tempY = traList[0].localPosition.y - lblContent1.height - 10;
-        traList[1].localPosition = new Vector3(traList[0].position.x, tempY, 0);
+        traList[1].localPosition = new Vector3(traList[0].localPosition.x, tempY, 0);
 
         tempY = traList[1].localPosition.y - lblTitle2.height - lblContent2.height - 10;
         traList[2].localPosition = new Vector3(traList[1].localPosition.x, tempY, 0);
@@ -74,7 +74,7 @@ public class ContestTipsPanel : JallavanDialogBase
         tempY = lblTitle3.transform.localPosition.y - lblContent3.height - 5;
         titleObj.transform.localPosition = new Vector3(traList[2].localPosition.x, tempY, 0);
 
-        tempY = traList[2].localPosition.y - lblTitle3.height - lblTitle3.height - 40;
+        tempY = traList[2].localPosition.y - lblTitle3.height - lblContent3.height - 40;
         itemGrid.transform.localPosition = new Vector3(0, tempY, 0);
     }
 
