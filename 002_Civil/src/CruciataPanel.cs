@@ -251,7 +251,7 @@ public class CruciataPanel : JallavanDialogBase {
                     Messenger.Broadcast("flag_moving_L");
                     item.IsOpen = false;
                     ZoneMovingR(zoneId, false);
-                    yield return new WaitForSeconds(0.3f);
+                    yield return new WaitForSeconds(0.5f);
 
                     if (OnCheckIsLastZone()) {
                         ZoneMovingR2(zoneId);
@@ -303,6 +303,7 @@ public class CruciataPanel : JallavanDialogBase {
     private void OnUpdateFlag(int zoneId) {
         List<FortData> frotsInZone = cruciataVo.getFrotsByZoneId(zoneId);
         bool isOpen = cruciataVo.ZoneIsOpen(zoneId);
+        bool pickDefault = selectId == 0;
 
         // Only as many flags as forts are touched, and flags has three entries, so a zone with
         // more than three forts throws an index error.
@@ -316,7 +317,7 @@ public class CruciataPanel : JallavanDialogBase {
 
             // Default selection for an open zone: the last HAVE_DONE fort in order, or the final
             // fort if none are done. For a locked zone it is the first fort.
-            if (selectId == 0) {
+            if (pickDefault) {
                 if (isOpen) {
                     if (fort.state == FortState.capture) {
                         selectId = fort.id;
