@@ -995,15 +995,14 @@ public class CruciataShadowPanel : JallavanDialogBase
         {
             if ((cruciataListData[i] as CruciataGodFuBenVO).dungeonId == data.dungeonId)
             {
-                // The sweep sets lockCount directly instead of counting, so input stays blocked
-                // for the 1.6 s animation and is then released. Any count left by other effects at
-                // that moment is overwritten.
-                lockCount = 1;
+                // The sweep adds to lockCount, so input stays blocked for the 1.6 s animation and
+                // its share is then released. Counts left by other effects are kept.
+                lockCount++;
                 (cruciataListData[i] as CruciataGodFuBenVO).isPlaySao = true;
                 cruciataListData.UpdateItem(cruciataListData[i]);
                 yield return new WaitForSeconds(1.6f);
 
-                lockCount = 0;
+                lockCount--;
                 // The token is taken off locally after the animation, so the label drops in step
                 // with the sweep.
                 GlobalData.CruciataGodDataMng.BaseData.tokenCount -= 1;
