@@ -91,6 +91,7 @@ public class CustomList : MonoBehaviour
     /// the build.
     /// </summary>
     int _itemIdx = 0;
+    Coroutine _setListRoutine;
     /// <summary>
     /// Cells that fit wholly in the clip area (the clip size divided by the cell size, rounded
     /// down). ResetIfNeeded only resets the scroll position when the data has more entries than
@@ -341,7 +342,7 @@ public class CustomList : MonoBehaviour
             case Arrangement.Vertical:
                 return Mathf.FloorToInt((this._listZeroOffsetY - this._panel.clipOffset.y) / CellHeight);
             case Arrangement.Horizontal:
-                return Mathf.FloorToInt((this._listZeroOffsetX - this._panel.clipOffset.x) / CellWidth);
+                return Mathf.FloorToInt((this._panel.clipOffset.x - this._listZeroOffsetX) / CellWidth);
         }
         return -1;
     }
@@ -396,11 +397,15 @@ public class CustomList : MonoBehaviour
                 break;
         }
         _itemIdx = 0; _isReady = false;
+        if (_setListRoutine != null)
+        {
+            StopCoroutine(_setListRoutine);
+        }
         // Coroutines cannot start on an inactive object. In that case OnEnable starts the build
         // later, using the default ResetIfNeeded option.
         if (this.gameObject.activeInHierarchy == true)
         {
-            StartCoroutine(SetList(resetposition));
+            _setListRoutine = StartCoroutine(SetList(resetposition));
         }
     }
     public void SetData_LocUnchanged(List<object> list, GameObject obj)
@@ -465,14 +470,14 @@ public class CustomList : MonoBehaviour
         }
         if (!_isReady)
         {
-            StartCoroutine(SetList());
+            _setListRoutine = StartCoroutine(SetList());
         }
     }
     void ItemClear()
     {
         BaseCustomItem item;
-        // Only the entry objects are destroyed here. The template in ItemGo is left alone, unless
-        // it became _fItem.
+        // Only the entry objects are destroyed here. The template in ItemGo is left alone, even
+        // when it became _fItem.
         for (int i = itemList.Count - 1; i >= 0; i--)
         {
             item = itemList[i];
@@ -480,7 +485,10 @@ public class CustomList : MonoBehaviour
         }
         if (_fItem != null)
         {
-            GameObject.Destroy(_fItem.gameObject);
+            if (_fItem.gameObject != ItemGo)
+            {
+                GameObject.Destroy(_fItem.gameObject);
+            }
             _fItem = null;
         }
         if (_lItem != null)
@@ -566,11 +574,11 @@ public class CustomList : MonoBehaviour
                 item.OnCreate();
                 item.OnSetItemData(idx, _dataList[idx]);
             }
-            if (_itemIdx > 0 && _itemIdx % 2 == 0)
+            _itemIdx++;
+            if (_itemIdx > 1 && _itemIdx % 2 == 1)
             {
                 yield return new WaitForEndOfFrame();
             }
-            _itemIdx++;
         }
         // Waits one more frame so NGUI has updated the bounds before the position is reset and the
         // zero offset is read.
@@ -970,7 +978,7 @@ public class CustomList : MonoBehaviour
                 if (arrangement == Arrangement.Vertical)
                 {
                     //每次插入都有动画
-                    tweenPosition = TweenPosition.Begin(item.gameObject, 0.1f, item.transform.localPosition + new Vector3(0f, CellHeight, 0f));
+                    tweenPosition = TweenPosition.Begin(item.gameObject, 0.1f, item.transform.localPosition + new Vector3(0f, -CellHeight, 0f));
                 }
                 else if (arrangement == Arrangement.Horizontal)
                 {
@@ -1232,11 +1240,11 @@ public class CustomList : MonoBehaviour
                         previousItem.itemIndex--;
                     }
                 }
-                else if (_dataList.Count - 2 >= tt_list[0].itemIndex)
+                else if (_dataList.Count - 2 > tt_list[0].itemIndex)
                 {
                     previousItem.itemIndex = tt_list[0].itemIndex + 1;
                 }
-                else if (_dataList.Count - 2 < tt_list[0].itemIndex)
+                else if (_dataList.Count - 2 <= tt_list[0].itemIndex)
                 {
                     if (tt_list[tt_list.Count - 1].itemIndex == 0)
                     {
