@@ -107,7 +107,10 @@ public class DailyMissionItem : WindowControl
 
         panel = dailyMissionPanel;
 
-        UpdateDailyMission();
+        if (labelMissionInfo != null)
+        {
+            UpdateDailyMission();
+        }
     }
 
     public void UpdateDailyMission()
@@ -197,7 +200,10 @@ public class DailyMissionItem : WindowControl
 
                     // The frame colour comes from the card's own quality, looked up from the
                     // player's cards by model id.
-                    spriteSmallOutput[i].transform.FindChild("Sprite_Quality").GetComponent<UISprite>().spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)(int)(cardVO.FixedData.QualityLevel));
+                    if (cardVO != null)
+                    {
+                        spriteSmallOutput[i].transform.FindChild("Sprite_Quality").GetComponent<UISprite>().spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)(int)(cardVO.FixedData.QualityLevel));
+                    }
                     break;
                 default:
 
