@@ -163,15 +163,15 @@ public class DailyMissionPanel : JallavanDialogBase
         var color = Util.Instance.GetStringColor(missionTotalExp.ToString(), ColorType.Unique);
 
         // This previews the level reached if all listed experience is claimed. Example: level 5,
-        // 250 exp, 100 needed for level 5 and 120 for level 6. Step one gives level 6 with 130
+        // 250 exp, 100 needed for level 5 and 120 for level 6. Step one gives level 6 with 150
         // left; the loop stops once the remainder fits the current level's need.
         if(totalExp > currentLevelTotalExp)
         {
             var level = GlobalData.PlayerVo.Level;
-            for (; totalExp > GetLevelExp(level); )
+            for (; totalExp > GetLevelExp(level) && GetLevelExp(level) > 0; )
             {
-                level++;
                 totalExp -= GetLevelExp(level);
+                level++;
             }
             currentLevel = Util.Instance.GetStringColor(level.ToString(), ColorType.Unique);
             Label_expTipExplain.text = LS.StrFormat("ex_shengji_jingyanxianshi_2", color, currentLevel);
