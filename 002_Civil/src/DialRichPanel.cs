@@ -366,6 +366,7 @@ public class DialRichPanel : JallavanDialogBase
 				consumeIcon.spriteName="icon-diamond";
 				DialConsumeVo consumeVo=mapDialConsume[24];
 				ConsumeStruct consume = GlobalData.ConsumeDataMng.GetConsumeById(consumeVo.Comsume_id);
+				currentDiamond=consume.consume_diamond;
 				labelConsume.text = consume.consume_diamond.ToString();
 			}else
 			{
