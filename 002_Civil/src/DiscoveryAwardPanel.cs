@@ -28,11 +28,6 @@ public class DiscoveryAwardPanel : JallavanDialogBase
 
     private List<Award> listAward;
     private List<RewardList> listReward;
-    /// <summary>
-    /// Splitting on '#' with empty parts kept turns "a##b" into three parts. Type 0 reads parts [0]
-    /// and [1] around the item text.
-    /// </summary>
-    private char[] arrSplit = new char[] { '#', '#', '#', '#' };
     private int generalId = 810001;
     private Vector3 vec3Base = new Vector3(-30f, -4f, 0f);
     /// <summary>
@@ -157,7 +152,7 @@ public class DiscoveryAwardPanel : JallavanDialogBase
             btnOpen.gameObject.SetActive(false);
             //切分字符串
             RewardList tmp = data.rewardList[0];
-            string[] tmpStrArr = listDialogue[0].Content.Split(arrSplit);
+            string[] tmpStrArr = listDialogue[0].Content.Split(new string[] { "##" }, System.StringSplitOptions.None);
             ItemVo item = GlobalData.ItemDataMng.GetItemData(tmp.id);
             string name = Util.Instance.GetColorByQuality(item.name, (byte)item.quality);
             // Example: parts "You found " and "!" with item Sword and count 2 give "You found
