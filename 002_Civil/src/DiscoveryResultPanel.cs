@@ -9,6 +9,7 @@ public class DiscoveryResultPanel : JallavanDialogBase {
     private int curCount = 0;                               //这次操作获得的次数
     private float lastItemHeight = 0;                       //获得item的高度
     private float panelHeight = 0;                          //面板数值
+    private DiscoverySweepItem lastSweepItem = null;        //上一个获得item
     private int consume = 0;                                //消耗的探索卷
 
     private GameObject container;                            //奖励结果的容器
@@ -117,6 +118,7 @@ public class DiscoveryResultPanel : JallavanDialogBase {
         dragContainer.SetActive(false);
         index = 0;
         lastItemHeight = 0;
+        lastSweepItem = null;
         // Always removes child 0 once per existing child; DestroyImmediate is needed so childCount
         // and positions are correct before the first new row.
         for (int i = container.transform.childCount; i > 0; i--) {
@@ -126,6 +128,9 @@ public class DiscoveryResultPanel : JallavanDialogBase {
     }
     void CheckSweep() {
         if (index < curCount) {
+            if (lastSweepItem != null) {
+                lastItemHeight = lastSweepItem.itemHeight + lastSweepItem.transform.localPosition.y;
+            }
             GameObject resultGo = ResourceLoader.Instantiate(ResPath.CityPrefabPath + "DiscoverySweepItem", container);
             resultGo.transform.localPosition = new Vector3(0, lastItemHeight);
             DiscoverySweepItem sweepItem = resultGo.AddMissingComponent<DiscoverySweepItem>();
@@ -134,7 +139,7 @@ public class DiscoveryResultPanel : JallavanDialogBase {
             DiscoverySweepVo it= GlobalData.CityDiscoveryDataMng.SweepDictionary[(++index)];
             sweepItem.Show(it);
             // itemHeight is negative, so each row is placed below the previous one.
-            lastItemHeight = sweepItem.itemHeight + resultGo.transform.localPosition.y;
+            lastSweepItem = sweepItem;
             if (index == 1) {
                 panelAwardScrollview.ResetPosition();
             }
