@@ -46,8 +46,8 @@ public class DiscoveryTotalAwardPanel : JallavanDialogBase
 
 
     /// <summary>
-    /// Every enable replays the animation with no callback; a later ShowSweepAward call replaces
-    /// the callback but also starts a second coroutine.
+    /// Every enable replays the animation with no callback; a ShowSweepAward call that enables the
+    /// panel then sets the callback for that replay.
     /// </summary>
     protected override void OnEnable()
     {
@@ -57,6 +57,12 @@ public class DiscoveryTotalAwardPanel : JallavanDialogBase
 
     public void ShowSweepAward(System.Action callAction)
     {
+        if (!gameObject.activeSelf)
+        {
+            gameObject.SetActive(true);
+            callBack = callAction;
+            return;
+        }
         callBack = callAction;
         gameObject.SetActive(true);
         // Always removes child 0 because DestroyImmediate detaches it at once, so the next child
