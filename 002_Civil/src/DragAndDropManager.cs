@@ -210,8 +210,8 @@ public class DragAndDropManager : MonoBehaviour {
         if (result != string.Empty) {
             return result;
         }
-		if (!LimitedPos.Equals(Vector3.zero)) {
-			// Assumes that at least one of _area and _troop is set while a drag is active.
+		if (!LimitedPos.Equals(Vector3.zero) && (_area != null || _troop != null)) {
+			// Only checked when _area or _troop is set; a card drag may have neither.
 			Vector3 selfPos = _area != null ? _area.position : _troop.position;
 			if (Vector3.Distance(selfPos, LimitedPos) >= 6) {
 				return SkillsError.POS_LIMITED;
@@ -290,9 +290,9 @@ public class DragAndDropManager : MonoBehaviour {
             if (!CheckTroopType(info.type, puppet)) {
                 continue;
             }
-            // notypes is an exclusion list here; an empty or null list excludes nothing, because
-            // CheckTroopTypes returns true for it, which makes every unit fail this test.
-            if (!CheckTroopTypes(info.notypes, puppet)) {
+            // notypes is an exclusion list here; an empty or null list excludes nothing, so it is
+            // tested first, because CheckTroopTypes returns true for it.
+            if (info.notypes == null || info.notypes.Length == 0 || !CheckTroopTypes(info.notypes, puppet)) {
                 selectAble = puppet;
                 break;
             }
