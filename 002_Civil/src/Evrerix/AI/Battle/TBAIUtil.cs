@@ -99,10 +99,10 @@ namespace Evrerix.AI.Battle
                 .AddChild(new ReverseValueNode().Proxy(new HasCurrEnemy())));
             sequence.AddChild(findPriorityNode);
             sequence.AddChild(new FindEnemyAction());
-            // When findPand is set, a target already in attack radius gets a path search;
-            // ReturnSuccess still runs after it.
+            // When findPand is set, a target outside attack radius gets a path search;
+            // ReturnSuccess keeps the branch successful either way.
             if(findPand)
-                sequence.AddChild(new SequenceNode()
+                sequence.AddChild(new SelectorNode()
                     .AddChild(new InAttackRadius())
                     .AddChild(new FindPathAction())
                     .AddChild(new ReturnSuccess()));
