@@ -405,7 +405,10 @@ public class ExchangeGiftPanel : MonoBehaviour
                     {
                         // The effect is destroyed before the shop window opens. The next ShowBox
                         // rebuilds it.
-                        NGUITools.Destroy(threeBoxComeout.gameObject);
+                        if (threeBoxComeout != null)
+                        {
+                            NGUITools.Destroy(threeBoxComeout.gameObject);
+                        }
                         WindowStack.Instance.OpenWindow(WindowResId.ShopPanel);
                     }
                 }, LS.Str("queren_15"));
@@ -428,7 +431,10 @@ public class ExchangeGiftPanel : MonoBehaviour
                     }
                     else
                     {
-                        NGUITools.Destroy(threeBoxComeout.gameObject);
+                        if (threeBoxComeout != null)
+                        {
+                            NGUITools.Destroy(threeBoxComeout.gameObject);
+                        }
                         WindowStack.Instance.OpenWindow(WindowResId.ShopPanel);
                     }
                 }, LS.Str("queren_15"));
@@ -451,7 +457,10 @@ public class ExchangeGiftPanel : MonoBehaviour
                     }
                     else
                     {
-                        NGUITools.Destroy(threeBoxComeout.gameObject);
+                        if (threeBoxComeout != null)
+                        {
+                            NGUITools.Destroy(threeBoxComeout.gameObject);
+                        }
                         WindowStack.Instance.OpenWindow(WindowResId.ShopPanel);
                     }
                 }, LS.Str("queren_15"));
