@@ -243,7 +243,7 @@ public class FlagManager : MonoBehaviour
         }
         hpForeground.spriteName = spriteBlood;
         campSprite.spriteName = isMine ? "Battle-icon-3" : "Battle-icon-4";
-        if (campSprite != null)
+        if (campbgSprite != null)
         {
             var attrData = (AttrData)DATA.GetItemInFileById("attr", puppet.VO.BaseId);
             // The camp background shows only when the unit's attr row has special == 1.
@@ -386,7 +386,7 @@ public class FlagManager : MonoBehaviour
             hpForeground.spriteName = hpRes[0];
         // When max exceeds one bar, only the top bar's part shows. For example, 25000 gives 0.5.
         if (max > MAX_BAR_HP)
-            hpSlider.value = Convert.ToSingle(cur % MAX_BAR_HP) / Convert.ToSingle(MAX_BAR_HP);
+            hpSlider.value = Convert.ToSingle(cur > 0 && cur % MAX_BAR_HP == 0 ? MAX_BAR_HP : cur % MAX_BAR_HP) / Convert.ToSingle(MAX_BAR_HP);
         else
             hpSlider.value = Convert.ToSingle(cur) / Convert.ToSingle(max);
     }
