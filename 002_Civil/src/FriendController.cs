@@ -747,10 +747,9 @@ public class FriendController : BaseDataModel
     }
     public void CG_FRIEND_ADD(long playerid)
     {
-        // The fixed count of 50 is checked before the request is sent, so the server never sees an
-        // add request past that count. This check does not read MaxFriendNum, which is set from
-        // the upper-limit reply.
-        if (GlobalData.FriendManager.FriendList.Count>=50)
+        // The count is checked before the request is sent, against 50 or the larger MaxFriendNum
+        // set from the upper-limit reply.
+        if (GlobalData.FriendManager.FriendList.Count>=50 && GlobalData.FriendManager.FriendList.Count>=GlobalData.FriendManager.MaxFriendNum)
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_GameLabelConstant_48"));
@@ -773,9 +772,9 @@ public class FriendController : BaseDataModel
     }
     public void CG_FRIEND_ADD_AGREE(long playerid)
     {
-        // Accepting a request is held to the same count of 50 as sending one. Refusing a request
+        // Accepting a request is held to the same limit as sending one. Refusing a request
         // has no such check.
-        if (GlobalData.FriendManager.FriendList.Count >= 50)
+        if (GlobalData.FriendManager.FriendList.Count >= 50 && GlobalData.FriendManager.FriendList.Count >= GlobalData.FriendManager.MaxFriendNum)
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
             ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_GameLabelConstant_48"));
