@@ -77,6 +77,8 @@ public class FriendViewControl : WindowControl
 
     float clickTime;
 
+    private System.Action pendingDelete;
+
     public Dictionary<int, FriendItemControl> friendItemControlDic;
 
     /// <summary>
@@ -536,18 +538,23 @@ public class FriendViewControl : WindowControl
         if (FriendItemControl.selectedObject != null)
         {
             AudioManager.Play(AudioEnum.Audio_Tips_Window);
+            var deletePlayerId = FriendItemControl.selectedObject.ItemData.PlayerId;
+            pendingDelete = () => FriendController.Instance.CG_FRIEND_REMOVE(deletePlayerId);
             string deleteHint = GameStringUtils.Replace(LS.Str("file_cs_GameLabelConstant_54"), "xxxx", FriendItemControl.selectedObject.ItemData.PlayerName);
             ApplicationGlobal.alert.Alert.ShowTwoButtonWin(deleteHint, OnCertainDelete, LS.Str("queren_09"));
         }
 	}
 
     /// <summary>
-    /// Called after confirmation and reads the current selection at that moment, not the selection
-    /// from when the dialog opened.
+    /// Called after confirmation and removes the friend that was selected when the dialog opened.
     /// </summary>
     void OnCertainDelete()
     {
-        FriendController.Instance.CG_FRIEND_REMOVE(FriendItemControl.selectedObject.ItemData.PlayerId);
+        if (pendingDelete != null)
+        {
+            pendingDelete();
+            pendingDelete = null;
+        }
     }
     void OnChat(GameObject go)
     {
