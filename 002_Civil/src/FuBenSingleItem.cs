@@ -115,8 +115,8 @@ public class FuBenSingleItem : WindowControl
         if (fuBenLocalItem == null)
             return;
 
-        // The Clock is added only for entries whose table gives them a cooldown, so clockTime
-        // stays null for the rest.
+        // The Clock is added here for entries whose table gives them a cooldown, and below when
+        // the server sends a running cooldown.
         if (fuBenLocalItem.fuBenCdTime > 0)
         {
             clockTime = NGUITools.AddMissingComponent<Clock>(gameObject);
@@ -157,6 +157,7 @@ public class FuBenSingleItem : WindowControl
             if (cd > 0)
             {
                 isCdTime = false;
+                clockTime = NGUITools.AddMissingComponent<Clock>(gameObject);
                 // One second is added so the countdown does not reach zero while part of a second
                 // is still left; 90 becomes 91.
                 clockTime.CountDown(CDTimer, cd + 1);
