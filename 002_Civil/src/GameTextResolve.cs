@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using SLua;
 
@@ -22,11 +23,10 @@ public class GameTextResolve : IDispose
     #region 接口封装
     public static string TextParseKeyLua(string strFormat, LuaTable kvTable)
     {
-        // Sized from kvTable.length(), so entries beyond that length or skipped non-table entries
-        // leave gaps or overflow the array.
-        mapTextParams[] maps = new mapTextParams[kvTable.length()];
+        // Grows with each table entry, so non-sequence keys and skipped non-table entries leave no
+        // gaps.
+        List<mapTextParams> maps = new List<mapTextParams>(kvTable.length());
 
-        int i = 0;
         foreach (var obj in kvTable.values)
         {
             // Each value must be a table whose first key is the placeholder name; other values are
@@ -40,9 +40,9 @@ public class GameTextResolve : IDispose
             object[] keys = maptable.keys;
             // Only the first key of each inner table is used; e.g. {{name="Tom"}} maps {name} to
             // "Tom".
-            maps[i++] = new mapTextParams() { sKey = keys[0].ToString(), sValue = maptable[keys[0]].ToString() };
+            maps.Add(new mapTextParams() { sKey = keys[0].ToString(), sValue = maptable[keys[0]].ToString() });
         }
-        return TextParseKey(strFormat, maps);
+        return TextParseKey(strFormat, maps.ToArray());
     }
 
     public static string TextParseKey(string strFormat, mapTextParams[] params1)
