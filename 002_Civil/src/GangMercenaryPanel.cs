@@ -68,8 +68,8 @@ public class GangMercenaryPanel : JallavanDialogBase
 
     private void SetMercenaryList()
     {
-        // Ignores updates that arrive while the dialog is hidden.
-        if (gameObject.activeInHierarchy)
+        // Ignores updates that arrive while the dialog is hidden or the own tab is shown.
+        if (gameObject.activeInHierarchy && isOwnBtn)
         {
             gangMercenary.SetGangMercenary();
         }
