@@ -26,7 +26,7 @@ public class GangNoticePanel : JallavanDialogBase
         cancelLabelNotice.text = LS.Str("common_cancel");
 
         // Placeholder text, kept only when the guild has no notice yet.
-        noticeInput.value = LS.Str("gang_zuiduo20gezi");
+        noticeInput.defaultText = LS.Str("gang_zuiduo20gezi");
         UIEventListener.Get(okOnNotice.gameObject).onClick = OnOkOnNoticeClick;
         UIEventListener.Get(cancelOnNotice.gameObject).onClick = Close;
     }
