@@ -101,6 +101,7 @@ public class GangOwnMercenary : WindowControl
                 MapOwnMercenary.Add(i, item);
                 OwnMercenaryList.Add(go);
             }
+            UpdteMercenary();
         }
         else
         {
@@ -111,6 +112,8 @@ public class GangOwnMercenary : WindowControl
 
     private void UpdteMercenary()
     {
+        if (MapOwnMercenary == null)
+            return;
         var iter = MapOwnMercenary.GetEnumerator();
         while (iter.MoveNext())
         {
