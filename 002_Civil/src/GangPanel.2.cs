@@ -467,8 +467,9 @@ public class GangCreatePanel : JallavanDialogBase
     /// <param name="id"></param>
     void OnSelectIcon(int id)
     {
-        // Only the sprite name changes here; iconId is filled from this name at creation time.
+        // Both the sprite name and iconId follow the chosen icon.
         spIcon.spriteName = "gonghui-" + id;
+        this.iconId = id;
     }
 }
 
