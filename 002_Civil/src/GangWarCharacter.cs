@@ -18,6 +18,8 @@ public class GangWarCharacter : WindowControl
 
     protected override void Awake()
     {
+        if (isStart)
+            return;
         base.Awake();
 
         playerTexture = this.transform.FindChild("Character/Sprite_Role/Texture_General").GetComponent<UITexture>();
