@@ -307,7 +307,7 @@ public class GuidePanel : ScriptBehaviour
         // A label wider than GuideTextWidth is clamped to that width, so long texts wrap instead
         // of running off screen.
         if(labelContent.width > GameCommonValue.GuideTextWidth) {
-            labelContent.overflowMethod = UILabel.Overflow.ClampContent;
+            labelContent.overflowMethod = UILabel.Overflow.ResizeHeight;
             labelContent.width = GameCommonValue.GuideTextWidth;
         }
         labelContent.MakePixelPerfect();
