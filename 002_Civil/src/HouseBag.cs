@@ -185,7 +185,7 @@ public class HouseBag : JallavanDialogBase
     private void updateItemList()
     {
         List<ItemVo> items = GlobalData.ItemDataMng.GetItems(type);
-        if (null == items && items.Count == 0) return;
+        if (null == items) items = new List<ItemVo>();
         int count = items.Count;
         ItemDataList.Clear();
         for (int i = 0; i < ITEM_GRID_NUM; i++)
@@ -226,7 +226,7 @@ public class HouseBag : JallavanDialogBase
     private void SellUpdateItem()
     {
         List<ItemVo> items = GlobalData.ItemDataMng.GetItems(type);
-        if (null == items && items.Count == 0) return;
+        if (null == items) items = new List<ItemVo>();
         int count = items.Count;
         ItemDataList.Clear();
         for (int i = 0; i < ITEM_GRID_NUM; i++)
@@ -264,9 +264,9 @@ public class HouseBag : JallavanDialogBase
 		if (item.type != type)
 			return;
 
-		// The item is appended and also copied into the first empty slot, so it can appear twice
-		// in the list.
-		ItemDataList.Add(item);
+		// The item is copied into the first empty slot, or appended when no slot is empty.
+		if (ItemDataList.IndexOf(null) < 0)
+			ItemDataList.Add(item);
 		for (int i = 0, max = ItemDataList.Count; i < max; i++)
 		{
 			if (ItemDataList[i] == null)
