@@ -139,7 +139,7 @@ public class IntroDialoguePanel : JallavanDialogBase
                 lblContent.transform.localPosition = vectorRight;
                 // Mirrors the left portrait x across the texture width; a width of 1000 gives 1000
                 // - 200 = 800.
-                textureIcon.transform.localPosition = new Vector3(tpTexture.width - vectorTextureLeft.x, 0, vectorTextureLeft.z);
+                textureIcon.transform.localPosition = new Vector3(tpTexture.width - vectorTextureLeft.x, vectorTextureLeft.y, vectorTextureLeft.z);
                 tpSkin.transform.localPosition = vectorNextRight;
                 tpSkin.from = new Vector3(tpTexture.width / 2 - 100, -85, 0);
                 tpSkin.to = new Vector3(tpTexture.width / 2 - 100, -65, 0);
@@ -248,7 +248,7 @@ public class IntroDialoguePanel : JallavanDialogBase
             {
                 NGUITools.SetActive(labelVersion, false);
             }
-            TextureProxy proxy = TextureProxy.GetProxy(labelVersion);
+            TextureProxy proxy = TextureProxy.GetProxy(sceneTextureBg);
             proxy.SetTextureName("Texture/MissionBg/10001");
             Transform logoTransform = sceneTextureBg.transform.Find("TextureLogo");
             GameObject textLogo = logoTransform != null ? logoTransform.gameObject : null;
