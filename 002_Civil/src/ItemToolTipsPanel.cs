@@ -234,6 +234,7 @@ public class ItemToolTipsPanel : WindowLayerBase
         spriteFuwen.gameObject.SetActive(false);
         spriteQuality.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6(vo.Quality);
 
+        NGUITools.SetActive(transItem.gameObject, true);
         NGUITools.SetActive(transSkill.gameObject, false);
     }
 
