@@ -206,6 +206,10 @@ public class MainUIActiveSkill : MainUISkillInterface,ICheckOutArea
         else
         {
             ApplicationGlobal.tooltip.CloseBattleTooltip();
+            // A press during cooldown started no selection, so its release neither casts nor
+            // restores the button, which would end the cooldown.
+            if (isUse)
+                return;
             // Releasing more than 50 pixels from the press point casts the skill; a shorter drag
             // counts as a tap and restores the button.
             if (Vector3.Distance(startPos, followPos) > 50)
