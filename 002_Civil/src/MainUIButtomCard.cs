@@ -138,6 +138,8 @@ public class MainUIButtomCard : WindowControl, ICheckOutArea
         {
             return;
         }
+        if (!state && !isSelect)
+            return;
         isSelect = state;
         if (state)
         {
