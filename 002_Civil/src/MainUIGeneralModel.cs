@@ -57,14 +57,14 @@ public class MainUIGeneralModel : ReplaceWindowModel
         GlobalData.PlayerVo.GeneralId = generalId;
         GeneralId = generalId;
         var strategosData = (StrategosData) DATA.GetItemInFileById("strategos", GeneralId);
-        // strategosData.model is read before the Equals(null) check, so this line runs first.
-        GeneralModelId = strategosData.model;
-        if (strategosData.Equals(null))
+        // strategosData.model is read after the null check.
+        if (strategosData == null)
         {
             _generalName.text = string.Empty;
             Debug.Log("初始化将军失败，将军id不正确!" + GeneralId);
             return;
         }
+        GeneralModelId = strategosData.model;
         // The render texture size is set before the model path.
         SetTextureSize(256);
         SetReplaceModelPath("Models/General/" + strategosData.model);
