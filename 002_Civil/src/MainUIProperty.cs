@@ -360,6 +360,7 @@ public class MainUIProperty : WindowLayerBase
         // A value of -1 means no growth mission has been picked yet. Only a positive show_num
         // counts as a pick.
         int showTab = -1;
+        growMissionVO = null;
         // Reward missions are searched before unfinished ones, and the lowest show_num from the
         // two lists wins.
         showTab = FindGrowMissionVO(rewardMissions, showTab);
