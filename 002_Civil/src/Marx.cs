@@ -76,7 +76,7 @@ public class Marx
                 // symmetric.
                 int n = temp * row + team;
                 bool sign = false;
-                if (dist[temp] < dist[team] + distance[n])
+                if (dist[temp] < (long)dist[team] + distance[n])
                 {
                     dist[temp] = dist[temp];
                 }
