@@ -254,10 +254,11 @@ public class NameDialogurePanel : JallavanDialogBase
 		{
 			for (int j = count; j < count2; j++)
 			{
-				// Extra rows are destroyed but stay in listAward, so the list can be longer than
+				// Extra rows are destroyed and then removed from listAward, so the list matches
 				// the rows shown.
 				NGUITools.Destroy(this.listAward[j].transform.gameObject);
 			}
+			this.listAward.RemoveRange(count, count2 - count);
 		}
 		for (int k = 0; k < count; k++)
 		{
