@@ -103,7 +103,10 @@ public class NewDialogAwardItem
 			// in the panel gets one.
 			this.tpItem.SetOnFinished(delegate
 			{
-				this.action();
+				if (this.action != null)
+				{
+					this.action();
+				}
 			});
 		}
 		this.taItem.from = 1f;
