@@ -68,7 +68,10 @@ public class NewGuideViewControl : MonoBehaviour
     #region DragEnd
     public void CopyDragEndObjects(Transform target)
     {
-        this.lastLayer = target.gameObject.layer;
+        if (target.gameObject.layer != UnityEngine.LayerMask.NameToLayer("Guide"))
+        {
+            this.lastLayer = target.gameObject.layer;
+        }
         NGUITools.SetLayer(target.gameObject, UnityEngine.LayerMask.NameToLayer("Guide"));
         this.targetsList.Add(target.gameObject);
         UIEventListener.Get(target.gameObject).onDragEnd -= this.OnDragEnd;
