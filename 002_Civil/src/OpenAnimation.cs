@@ -17,27 +17,26 @@ public class OpenAnimation : WindowControl
 		if (!enable)
 			return;
 		TweenScale twScale = GetComponent<TweenScale>();
-		// Tween settings and callbacks are applied only when the tween is first added; later
-		// enables and disables reuse that tween unchanged.
+		// Tween settings and callbacks are applied on every enable and disable, since both
+		// share one tween.
 		if (twScale == null)
-		{
 			twScale = this.gameObject.AddComponent <TweenScale> () as TweenScale;
-			if(enableCallback != null)
+		twScale.onFinished.Clear();
+		if(enableCallback != null)
+		{
+			twScale.SetOnFinished(() => 
 			{
-				twScale.SetOnFinished(() => 
-				{
-					enableCallback();
-					// The finish handler is cleared after its first run, so the callback fires at
-					// most once.
-					twScale.onFinished.Clear();
-				});
-			}
-			twScale.from = Vector3.zero;
-			twScale.to = Vector3.one;
-			twScale.style = UITweener.Style.Once;
-			twScale.duration = 0.2f;
-			twScale.ignoreTimeScale = true;
+				enableCallback();
+				// The finish handler is cleared after its first run, so the callback fires at
+				// most once per enable.
+				twScale.onFinished.Clear();
+			});
 		}
+		twScale.from = Vector3.zero;
+		twScale.to = Vector3.one;
+		twScale.style = UITweener.Style.Once;
+		twScale.duration = 0.2f;
+		twScale.ignoreTimeScale = true;
 		twScale.ResetToBeginning ();
 		twScale.PlayForward ();
 
@@ -48,22 +47,21 @@ public class OpenAnimation : WindowControl
 			return;
 		TweenScale twScale = GetComponent<TweenScale>();
 		if (twScale == null)
-		{
 			twScale = this.gameObject.AddComponent <TweenScale> () as TweenScale;
-			if(disEnableCallback != null)
-			{
-				twScale.SetOnFinished(() => 
-				{			
-					disEnableCallback();
-					twScale.onFinished.Clear();
-				});
-			}
-			twScale.from = Vector3.one;
-			twScale.to = Vector3.zero;
-			twScale.style = UITweener.Style.Once;
-			twScale.duration = 0.2f;
-			twScale.ignoreTimeScale = true;
+		twScale.onFinished.Clear();
+		if(disEnableCallback != null)
+		{
+			twScale.SetOnFinished(() => 
+			{			
+				disEnableCallback();
+				twScale.onFinished.Clear();
+			});
 		}
+		twScale.from = Vector3.one;
+		twScale.to = Vector3.zero;
+		twScale.style = UITweener.Style.Once;
+		twScale.duration = 0.2f;
+		twScale.ignoreTimeScale = true;
 		twScale.ResetToBeginning ();
 		twScale.PlayForward ();
 
