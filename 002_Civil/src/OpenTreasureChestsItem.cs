@@ -46,6 +46,10 @@ public class OpenTreasureChestsItem : WindowControl
     public void ShowCardReward(RewardList data)
     {
         CardData cardData = (CardData)DATA.GetItemInFileById("card", data.id);
+        if (cardData == null)
+        {
+            return;
+        }
 
         OutPutIconVo baseVo = new OutPutIconVo();
         baseVo.id = data.id;
