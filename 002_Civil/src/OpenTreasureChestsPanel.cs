@@ -288,6 +288,8 @@ public class OpenTreasureChestsPanel : DomamolDialogBase
         if(curRewardList.Length > canShowNum)
         {
             scrollView.contentPivot = UIWidget.Pivot.TopLeft;
+            scrollView.panel.clipOffset = originalOffset;
+            scrollView.transform.localPosition = originalPos;
         }
         else
         {
@@ -462,7 +464,7 @@ public class OpenTreasureChestsPanel : DomamolDialogBase
         {
             curCheckIndex = -2;
             curRewardIndex = -2;
-            curItemIndex = -1;
+            curItemIndex = i;
 
             yield return new WaitForSeconds(0.6f);
             if(treasureChestNum >= 0)
