@@ -21,6 +21,9 @@ public class OutputItemControl :  MonoBehaviour
 	ItemToolTipsItemManager tips;
 	
 	void Awake(){
+		if (CommonItem != null) {
+			return;
+		}
 
 
 		// Hides the prefab's own icon sprites so only the common item added below shows.
