@@ -205,16 +205,16 @@ public class OutputManager
         outPut.transform.localScale = Vector3.one;
         outPut.transform.localPosition = Vector3.zero;
         OutputDataVO outPutData = this.datamanager.GetNewOutPut(id);
-        // No maxCount cap is applied here, and isLeft, isHorizotal and spacey do not affect the
-        // layout; items always run along x.
+        // maxCount caps the count as in the other methods; a row runs toward positive x.
         int count = outPutData.NewOwnLists.Count;
+        count = count > maxCount && maxCount > 0 ? maxCount : count;
 
         for (int i = 0; i < count; i++)
         {
             GameObject single = ResourceLoader.Instantiate("Prefabs/Common/OutputItemSprite", outPut);
             OutputItemControl outputItemContorl = single.GetComponent<OutputItemControl>();
 
-            single.transform.localPosition = new Vector3(spacex * i,0,0);
+            single.transform.localPosition = isHorizotal ? new Vector3(spacex * i, 0, 0) : new Vector3(0, spacey * i, 0);
 
             single.transform.parent = outPut.transform;
             outputItemContorl.SetData(outPutData.NewOwnLists[i]);
@@ -227,25 +227,28 @@ public class OutputManager
     /// </summary>
     public OutputDataVO SortOutputData(OutputDataVO outputData)
     {
-        // The comparer looks only at x, so it is not consistent. List.Sort is not stable, and the
-        // resulting order depends on the sort's internal steps.
+        // Coins are placed after the other items. List.Sort is not stable.
         outputData.NewOwnLists.Sort((x, y) => {
-            if (x.ItemType == OutputType.COIN)
-            {
-                return 1;
-            }
-            return 0;
+            return (x.ItemType == OutputType.COIN ? 1 : 0) - (y.ItemType == OutputType.COIN ? 1 : 0);
         });
-        // A second pass over the list left by the first. Its comparer also looks only at x,
-        // reading its Quality only when x is a coin.
+        // A second pass that keeps coins last and orders the coins by ascending Quality.
         outputData.NewOwnLists.Sort((x, y) => {
-            if (x.ItemType == OutputType.COIN)
+            int xCoin = x.ItemType == OutputType.COIN ? 1 : 0;
+            int yCoin = y.ItemType == OutputType.COIN ? 1 : 0;
+            if (xCoin != yCoin)
+            {
+                return xCoin - yCoin;
+            }
+            if (xCoin == 1)
             {
                 if (x.Quality > y.Quality)
                 {
                     return 1;
                 }
-                return -1;
+                if (x.Quality < y.Quality)
+                {
+                    return -1;
+                }
             }
             return 0;
         });
