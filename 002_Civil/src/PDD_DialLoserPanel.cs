@@ -196,7 +196,7 @@ public class DialLoserPanel : JallavanDialogBase
 
     protected override void Dispose()
     {
-        base.Initialize();
+        base.Dispose();
         Messenger.RemoveListener(DialEvent.DIAL_RUN.ToString(), UpdateDial);
         Messenger.RemoveListener(DialEvent.LOSER_DIAL_RUN.ToString(), LoserDialRun);
     }
@@ -267,6 +267,7 @@ public class DialLoserPanel : JallavanDialogBase
                 Destroy(obj, 0.03f);
             }
             mapRewardItem.Clear();
+            listRewardItem.Clear();
         }
         var records = GlobalData.DialDataManager.LoserRewardList;
         if (records!=null)
