@@ -298,7 +298,7 @@ public class ProtocolTool
         result.Add("{");
 
         ArrayList List = node.Children;
-        for (int i = 0; i < List.Count; i++)
+        for (int i = 0; List != null && i < List.Count; i++)
         {
             SecurityElement subNode = List[i] as SecurityElement;
             object type = subNode.Attributes["type"];
