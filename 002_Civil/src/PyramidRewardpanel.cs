@@ -33,7 +33,7 @@ public class PyRewardItem : MonoBehaviour
         data = outputDataBaseVO;
         ItemVo item = null;
         // Only the Item branch assigns item; for Output entries item stays null, so the icon line
-        // after the switch dereferences null.
+        // after the switch is skipped.
         switch (data.ItemType)
         {
             case OutputType.Output:
@@ -46,7 +46,10 @@ public class PyRewardItem : MonoBehaviour
                 spriteFrame.spriteName = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)item.quality, item.type);
                 break;
         }
-        spriteIcon.spriteName = item.icon.ToString();
+        if (item != null)
+        {
+            spriteIcon.spriteName = item.icon.ToString();
+        }
         itemName.text = data.Name;
         // Number is compared with an empty string, so the fallback text "1" applies only when
         // Number is a string type.
