@@ -70,9 +70,13 @@ public class QualifyingCardsPanel : DomamolDialogBase
 
         // Index 1 is read here, so promotion needs at least two containers; a count above zero
         // alone does not guarantee that.
-        if (containerList.Count > 0 && GlobalData.QualifyingMng.IsUpdateGrade)
+        if (containerList.Count > 1 && GlobalData.QualifyingMng.IsUpdateGrade)
         {
             containerList[1].ShowEffect(UpdateScrollView);
+        }
+        else if (containerList.Count > 0 && GlobalData.QualifyingMng.IsUpdateGrade)
+        {
+            NGUITools.SetActive(containerList[0].gameObject, true);
         }
     }
 
