@@ -56,6 +56,7 @@ public class QualifyingCardContainer : ScriptBehaviour
         string[] cards = data.cards.Split(':');
         count = cards.Length;
         int cardId = 0;
+        int cellIndex = 0;
         float centerIndex = 1.5f;
         for (int i = 0; i < count; i++)
         {
@@ -79,7 +80,7 @@ public class QualifyingCardContainer : ScriptBehaviour
                 cardItem.transform.localPosition = new Vector3(180 * (rIndex - centerIndex), -230 * index, 0);
             }
             // When isCreate is false, the cells made on an earlier call are reused by position.
-            cardItemList[i].SetData(cardVo, CanGet);
+            cardItemList[cellIndex++].SetData(cardVo, CanGet);
         }
         transform.localPosition = containerPos;
         // The height counts rows by rounding up; for example, five cards make two rows, so 100 + 2
