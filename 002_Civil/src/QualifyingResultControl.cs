@@ -205,6 +205,10 @@ public class QualifyingResultControl : SimplyResult
 			}
             isCanClick = true;
         }
+        else
+        {
+            isCanClick = true;
+        }
 		
         int itemMax = rewards.Length;
         for (int i = 0; i < itemMax; i++)
