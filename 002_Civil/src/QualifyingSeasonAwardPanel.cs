@@ -140,6 +140,8 @@ public class QualifyingSeasonAwardPanel : DomamolDialogBase
                 path = "Effects/YT_pre/Effect_SJjingbox";
                 break;
         }
+        if (effectObj != null)
+            UnityEngine.Object.Destroy(effectObj);
         effectObj = null;
         effectObj = ResourceLoader.Instantiate(path, treasureIcon.gameObject);
         effectObj.SetActive(true);
