@@ -203,6 +203,11 @@ public class QualifyingSeasonPanel : JallavanDialogBase
         // Unregisters any previous loop before starting a new one, because every season-info reply
         // calls this again. Without it the timers would stack.
         TimerTaskManager.Instance.UnRegister(timerTask);
+        if (GlobalData.ConquestSeasonData.seasonEndTime <= TimeManager.Instance.ServerTimeNow)
+        {
+            lblCountDown.gameObject.SetActive(false);
+            return;
+        }
         UpdateTime();
         timerTask = TimerTaskManager.Instance.RegisterLoop(UpdateTime, 1);
     }
