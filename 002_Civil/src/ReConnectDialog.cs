@@ -200,11 +200,11 @@ public class ReConnectDialog : WindowLayerBase
     }
 
     /// <summary>
-    /// The path argument is ignored; both calls inside a caller act on "UI Root/Camera".
+    /// Sets the event mask of the UICamera found at the given path.
     /// </summary>
     void SetCamera(string path, int value)
     {
-        GameObject camera = GameObject.Find("UI Root/Camera");
+        GameObject camera = GameObject.Find(path);
         if (camera != null)
         {
             UICamera nguiCamera = camera.GetComponent<UICamera>();
