@@ -79,6 +79,12 @@ public class RechargeGiftSmallItem : WindowControl
         lblTime.color = t < 1800000 ? Color.red : Color.white; //30分钟就红色显示
     }
 
+    public override void Dispose()
+    {
+        base.Dispose();
+        TimerTaskManager.Instance.UnRegister(timerTask);
+    }
+
     void OpenPanel(GameObject go)
     {
         WindowStack windowStack = WindowStack.Instance;
