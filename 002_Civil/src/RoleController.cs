@@ -12,6 +12,7 @@ public class RoleController : MonoBehaviour
     MeshRenderer[] meshRenderers;
     bool isFlashing;//防止闪烁时 重复调用
     Material[] materials;//返回原始材质
+    Material[][] rendererMaterials;
     bool isSkin;
     Color ghostColor = Color.gray;
     Color flashingColor = Color.white;
@@ -33,6 +34,13 @@ public class RoleController : MonoBehaviour
         {
             this.isSkin = true;
             materials = this.skinnedMeshRenderer[0].materials;
+        }
+
+        Renderer[] renderers = this.isSkin ? (Renderer[])this.skinnedMeshRenderer : this.meshRenderers;
+        this.rendererMaterials = new Material[renderers.Length][];
+        for (int i = 0; i < renderers.Length; i++)
+        {
+            this.rendererMaterials[i] = i == 0 ? materials : renderers[i].materials;
         }
 
         if (materials != null && materials.Length > 0)
@@ -87,9 +95,8 @@ public class RoleController : MonoBehaviour
             for (int i = 0; i < length; i++)
             {
                 SkinnedMeshRenderer smr = this.skinnedMeshRenderer[i];
-                // Every renderer is given the material array captured from the first renderer in
-                // Awake.
-                smr.materials = this.materials;
+                // Every renderer is given back its own material array captured in Awake.
+                smr.materials = this.rendererMaterials[i];
             }
         }
         else
@@ -98,7 +105,7 @@ public class RoleController : MonoBehaviour
             for (int i = 0; i < length; i++)
             {
                 MeshRenderer mr = this.meshRenderers[i];
-                mr.materials = this.materials;
+                mr.materials = this.rendererMaterials[i];
             }
         }
     }
