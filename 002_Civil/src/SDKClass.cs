@@ -484,12 +484,12 @@ public partial class SDKClass : SingletonMono<SDKClass> {
 			var serverlistObject = jsonObject["servers"];
 			serverlist = serverlistObject.ToString();
 					
-			var downloadURL = jsonObject["downurl"];
+			var downloadURL = jsonObject.ContainsKey("downurl") ? jsonObject["downurl"] : null;
 			if(downloadURL != null){
 				AssetStatusManager.Instance.remoteConfProject.packageBodyURI = downloadURL.ToString();
 			}
 			
-			var updateDesc = jsonObject["updateDesc"];
+			var updateDesc = jsonObject.ContainsKey("updateDesc") ? jsonObject["updateDesc"] : null;
 			if (updateDesc != null ) {
 				AssetStatusManager.Instance.remoteConfProject.updateDesc = updateDesc.ToString();
 			}
