@@ -105,8 +105,11 @@ public class ScenePlotPanel : JallavanDialogBase
 		tween.method = UITweener.Method.EaseInOut;
 		EventDelegate.Add(tween.onFinished, new EventDelegate.Callback(this.ShowLabel));
 		yield return new WaitForSeconds(0.5f);
-		AudioPlayer.instance.OpenBackgroundMusic();
-		AudioPlayer.instance.PlayBackgroundMusic(this.sceneId.ToString());
+		if (GlobalData.SettingVo.IsOpenMusic)
+		{
+			AudioPlayer.instance.OpenBackgroundMusic();
+			AudioPlayer.instance.PlayBackgroundMusic(this.sceneId.ToString());
+		}
 		yield break;
 	}
 	private IEnumerator DelayToShowInfo()
