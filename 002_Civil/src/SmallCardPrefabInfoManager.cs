@@ -484,7 +484,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
         if (itemsCount > 0)
         {            
             NGUITools.SetActive(transMaterials.gameObject, true);
-            for (int i = 0, max = listMaterial.Count; i < max; ++i)
+            for (int i = 0, max = Mathf.Min(listMaterial.Count, itemsCount); i < max; ++i)
             {
                 listMaterial[i].UpdateInfo(GlobalData.ConsumeDataMng.GetConsumeItemById(itemsList[i]).item_model_id, cardVo);
             }
