@@ -93,6 +93,8 @@ public class StoneMatrixZhenfa : WindowBase
     public static bool isTweening = false;
     //last operation
     private C2064_CG_LAW_EQUIP_1003 lastOperation;
+    //requests still waiting for their reply, in send order
+    private Queue<C2064_CG_LAW_EQUIP_1003> pendingOperations = new Queue<C2064_CG_LAW_EQUIP_1003>();
     private GameObject effectZFInlay;
     private bool effect_init = false;
     //这是当右边的3个列表的变化的时候，右侧的差异显示
@@ -221,6 +223,7 @@ public class StoneMatrixZhenfa : WindowBase
     protected override void Show()
     {
         base.Show();
+        isTweening = false;
         ShowLockState();
         RefreshData();
 
@@ -867,11 +870,15 @@ public class StoneMatrixZhenfa : WindowBase
             TweenPosition.Begin(attriDescs[index], 0.5f, initPos);
         }
 
-        yield return new WaitForSeconds(0.5f);  //delay
-        // If the list shrank during the wait, this index can fall out of range.
         GameObject lastObj = attriDescs[index];
-        attriDescs.RemoveAt(index);
-        attriDescs.Insert(0, lastObj);
+        yield return new WaitForSeconds(0.5f);  //delay
+        // The row is looked up again, since the list may have changed during the wait.
+        int curIndex = attriDescs.IndexOf(lastObj);
+        if (curIndex != -1)
+        {
+            attriDescs.RemoveAt(curIndex);
+            attriDescs.Insert(0, lastObj);
+        }
 
         isTweening = false;
     }
@@ -1109,6 +1116,7 @@ public class StoneMatrixZhenfa : WindowBase
         // The reply carries no slot info, so the request is kept here and read back in
         // GC_LAW_EQUIP to know which slot and stone to update.
         lastOperation = info;
+        pendingOperations.Enqueue(info);
 
         NetService.Send(info);
     }
@@ -1116,6 +1124,10 @@ public class StoneMatrixZhenfa : WindowBase
     private void GC_LAW_EQUIP(object obj)
     {
         C2064_GC_LAW_EQUIP info = (C2064_GC_LAW_EQUIP)obj;
+        if (pendingOperations.Count > 0)
+        {
+            lastOperation = pendingOperations.Dequeue();
+        }
 
         if (info.status != 0)
         {
@@ -1123,9 +1135,9 @@ public class StoneMatrixZhenfa : WindowBase
             return;
         }
 
-        // Equip and unequip share one reply, so the last request sent decides the branch; a
-        // modelId of 0 means that request was an unequip. Only the most recent request is kept, so
-        // two quick requests both resolve against the second one.
+        // Equip and unequip share one reply, so the matching request decides the branch; a
+        // modelId of 0 means that request was an unequip. Replies are matched to requests in
+        // send order.
         if (lastOperation.modelId == 0)
         {
             //下
