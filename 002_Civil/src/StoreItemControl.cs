@@ -110,6 +110,7 @@ public class StoreItemControl : BaseCustomItem
 		// item data for atlas, icon and frame.
 		if (outputDataBaseVO.ItemType != OutputType.ITEM)
 		{
+			this.itemModelId = 0;
 			this.spriteItemBg.gameObject.SetActive(true);
 			this.spriteFuwenIcon.gameObject.SetActive(false);
 			this.spriteIcon.spriteName = num.ToString();
