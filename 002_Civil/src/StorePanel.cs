@@ -214,9 +214,9 @@ public class StorePanel : JallavanDialogBase
 		{
 			return;
 		}
-		// Range with int bounds excludes the maximum, so key Count is never picked; keys appear to
-		// start at 1.
-		int num = UnityEngine.Random.Range(1, this.talkData.Count);
+		// Range with int bounds excludes the maximum, so one is added to reach key Count; keys appear
+		// to start at 1.
+		int num = UnityEngine.Random.Range(1, this.talkData.Count + 1);
 		string text = ((Store_talkData)this.talkData[num]).talk;
 		// A repeat of the current line draws again, but only when more than one line exists, which
 		// ends the recursion.
