@@ -224,6 +224,7 @@ public class StrategosItemControl : BaseCustomItem
     /// </summary>
     private void SetEquipTip()
     {
+        this.isLevel = false;
         bool equipFlag = GlobalData.Strategosvo.isTipShow(strategosvo.StrategosId);
         this.isEquip = equipFlag;
         this.SetTipIcon();
