@@ -182,7 +182,7 @@ public class StrategosPanel : JallavanDialogBase , WindowSrcBase
 		base.Dispose();
 		ClearAsset();
 		// Each listener added in Initialize is removed here so a disposed panel receives no
-		// further events; DYNAMIC_ITEM_LIST_UPDATE is not among them.
+		// further events.
 		Messenger.RemoveListener<int>(StrategosModuleEvent.UPDATE.ToString(), GC_UPDATE_STRATEGOS);
 		Messenger.RemoveListener<int>(StrategosModuleEvent.GENERAL_CALL.ToString(), GC_ADD_STRATEGOS);
 		Messenger.RemoveListener(StrategosModuleEvent.STRATEGOS_MAIN.ToString(), GC_STRATEGOS_MAIN);
@@ -193,6 +193,7 @@ public class StrategosPanel : JallavanDialogBase , WindowSrcBase
 		Messenger.RemoveListener(StrategosModuleEvent.SKILL_UPGRADE.ToString(), new Callback2(UpgradeSkill));
 		Messenger.RemoveListener(StrategosModuleEvent.UPDATE_EMBATTLE.ToString(), GC_EMBATTLE_UPDATE);
 		Messenger.RemoveListener(StrategosModuleEvent.ADD_STARS.ToString(), GC_ADD_STAR);
+		Messenger.RemoveListener(BagEvent.DYNAMIC_ITEM_LIST_UPDATE.ToString(), UpdateStrategosNumber);
 		Messenger.RemoveListener<byte>(StrategosModuleEvent.EQUIP_UPDATE.ToString(), UpdateStrategosEquip);
 		
 		Messenger.RemoveListener<byte>("StratogesEquipList", OnShowEquipList);
