@@ -427,7 +427,7 @@ public class StrategosStrengthenPanel : JallavanDialogBase
     void InitBag()
     {
         List<ItemVo> items = GlobalData.ItemDataMng.GetItems(10, 7);
-        if (items == null && items.Count == 0)
+        if (items == null)
             return;
         int itemCount = items.Count;
         int gridLen = items.Count <= 12 ? 12 : (items.Count / 6 + 1) * 6;
