@@ -116,6 +116,8 @@ public class StrengthenStrategosItem : BaseCustomItem
         }
         else
         {
+            if (SelectedStrengthenItem == this)
+                SelectedStrengthenItem = null;
             UnSelected();
         }
 
