@@ -31,8 +31,8 @@ public class SweepAwardPanel : JallavanDialogBase
     {
         base.OnEnable();
 
-        // Every enable starts the animation with no callback, so a callback passed to
-        // ShowSweepAward before this enable is overwritten with null.
+        // Every enable starts the animation with no callback; ShowSweepAward sets its own
+        // callback again once this enable returns.
         ShowSweepAward(null);
     }
 
@@ -56,6 +56,14 @@ public class SweepAwardPanel : JallavanDialogBase
     public void ShowSweepAward(Action callAction)
     {
         callBack = callAction;
+
+        if (!gameObject.activeSelf)
+        {
+            // Enabling runs OnEnable, which starts the animation; only the callback is kept here.
+            gameObject.SetActive(true);
+            callBack = callAction;
+            return;
+        }
 
         gameObject.SetActive(true);
 
