@@ -73,6 +73,10 @@ internal class TrackEffect : MonoBehaviour
         ShowEffect();
         // The previous loop is removed first so repeated Play calls don't stack loops.
         TimerTaskManager.Instance.UnRegister(showEffectTimerTask);
+        if (!loop)
+        {
+            return;
+        }
         // The period is 2.5s plus the tween duration, and each run hides at 1.5s plus the
         // duration. With a duration of 1, a run lasts 3.5s and the marker is hidden for the last
         // 1s.
