@@ -19,6 +19,11 @@ public class TroopSkill : UnityEngine.MonoBehaviour
 		skillIcon = transform.Find("Sprite_Icon").GetComponent<UISprite>();
         UIEventListener.Get(gameObject).onPress += OnPressSkillIcon;
     }
+    private void OnEnable()
+    {
+        if (entityCardskillIcon != null)
+            UpdateTroopSkillData(moduleId, entityCardskillIcon, boolOpen);
+    }
     /// <summary>
     /// 点击技能显示Tips
     /// </summary>
@@ -43,12 +48,14 @@ public class TroopSkill : UnityEngine.MonoBehaviour
 
     public void UpdateTroopSkillData(int skillModuleId, Civil.Data.Card.CardVO cardvo, bool isOpen = true)
     {
-        // A hidden icon is left untouched, so the press handler keeps whatever card it was given
-        // last, or none.
-        if (cardvo == null || !gameObject.activeInHierarchy)
+        // The data is always stored; before Awake has run the sprites are applied in OnEnable.
+        if (cardvo == null)
             return;
         entityCardskillIcon = cardvo;
         boolOpen = isOpen;
+        moduleId = skillModuleId;
+        if (skillIcon == null)
+            return;
 
         if (!isOpen)
         {
