@@ -67,6 +67,7 @@ class TweenBezierPostion : MonoBehaviour
         // 20 at speed 10 takes 2 seconds.
         duration = curDistance / speed;
         t = 0f;
+        move = true;
         StartCoroutine(Shoot());
     }
 	/// <summary>
