@@ -58,6 +58,12 @@ public class UIGangWarLevelItem : UIItemRenderer
     }
     private void SetRewardData(int id)
     {
+        Transform old;
+        while ((old = rewardGrid.transform.FindChild("OutputContainer")) != null)
+        {
+            old.parent = null;
+            Destroy(old.gameObject);
+        }
         GameObject obj = OutputManager.Instance.CreatInstancesByOutputId(id.ToString(), true, 120, 120);
         obj.transform.parent = rewardGrid.transform;
         obj.transform.localScale = Vector3.one * 0.65f;
