@@ -1224,7 +1224,7 @@ public class Util
     {
         for (int i = transform.childCount; i > 0; i--)
         {
-            GameObject.Destroy(transform.GetChild(0).gameObject);
+            GameObject.Destroy(transform.GetChild(i - 1).gameObject);
         }
     }
 
