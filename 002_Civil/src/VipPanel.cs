@@ -555,8 +555,8 @@ public class VipPanel : JallavanDialogBase
     {
         if (s.Contains(s1) && s.Contains(s2))
         {
-            string[] arr1 = s.Split(new string[] { s1 }, System.StringSplitOptions.RemoveEmptyEntries);
-            string[] arr2 = arr1[1].Split(new string[] { s2 }, System.StringSplitOptions.RemoveEmptyEntries);
+            string[] arr1 = s.Split(new string[] { s1 }, System.StringSplitOptions.None);
+            string[] arr2 = arr1[1].Split(new string[] { s2 }, System.StringSplitOptions.None);
             string[] arr3 = arr2[0].Split(new string[] { s3 }, System.StringSplitOptions.RemoveEmptyEntries);
             if (arr3.Length < 4)
             {
