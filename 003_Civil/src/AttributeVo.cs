@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 /// <summary>
 /// Maps an attribute name to its value parts, parsed from text such as "atk_base_100,atk_pt_0.1".
@@ -35,11 +36,11 @@ public class AttributeVo
                 if (AttributeValue.ContainsKey(valueArray[0]))
                 {
                     // A repeated name and key is summed, not replaced.
-                    AttributeValue[valueArray[0]].AddAttrValue(valueArray[1], float.Parse(valueArray[2]));
+                    AttributeValue[valueArray[0]].AddAttrValue(valueArray[1], float.Parse(valueArray[2], CultureInfo.InvariantCulture));
                 }
                 else
                 {
-                    AttributeValue.Add(valueArray[0], new AttributeValueVo(valueArray[1], float.Parse(valueArray[2])));
+                    AttributeValue.Add(valueArray[0], new AttributeValueVo(valueArray[1], float.Parse(valueArray[2], CultureInfo.InvariantCulture)));
                 }
             }
         }
