@@ -220,7 +220,7 @@ public class AudioPlayer {
         audioGameObject.transform.parent = mountTrans;
 
         // Volume is stored as text in the config, and float.Parse throws on a non-numeric value.
-        float volume = float.Parse(audioData.volume);
+        float volume = float.Parse(audioData.volume, System.Globalization.CultureInfo.InvariantCulture);
         // Config convention: loop == 0 means the sound loops; any other value, for example 1,
         // plays it once.
         bool loop = audioData.loop == 0 ? true : false;
