@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Civil.Data.BigSail;
 
@@ -66,9 +67,9 @@ public class BigSailDataManager : IDispose
             foreach (Bigsail_locData _loc in locDict.Values)
             {
                 string[] loc = _loc.loc.Split(',');
-                v.x = float.Parse(loc[0]);
-                v.y = float.Parse(loc[1]);
-                v.z = float.Parse(loc[2]);
+                v.x = float.Parse(loc[0], CultureInfo.InvariantCulture);
+                v.y = float.Parse(loc[1], CultureInfo.InvariantCulture);
+                v.z = float.Parse(loc[2], CultureInfo.InvariantCulture);
                 // v is a struct, so each Add stores its own copy.
                 locList.Add(_loc.id, v);
             }
