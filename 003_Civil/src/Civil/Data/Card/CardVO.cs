@@ -489,6 +489,9 @@ namespace Civil.Data.Card
             this.Grade = xml.grade;
 
             attrData.SetData(xml.attributes);
+            this.AddAp = (int) attrData.GetAttributeValueVo(AttrEnums.ATK).GetTotalValue();
+            this.AddMaxHp = (int) attrData.GetAttributeValueVo(AttrEnums.HP).GetTotalValue();
+            this.AddCcPt = (int) attrData.GetAttributeValueVo(AttrEnums.CRIT).GetTotalValue();
         }
 
         public AttributeValueVo GetAttrValue(string type)
