@@ -116,7 +116,7 @@ namespace Civil.Data.Mission
                 DailyMissionVO vo = new DailyMissionVO();
 
                 // Finished missions are fixed at FINISH, so neither SetData branch runs and the vo
-                // is added with default fields.
+                // is not added.
                 byte missionState = GcMissionVo.MissionState_FINISH;
                 if (missionState < GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
@@ -125,6 +125,10 @@ namespace Civil.Data.Mission
                 if (missionState == GcMissionVo.MissionState_WAIT_SUBMIT)
                 {
                     vo.SetData(mission.missionId, DailyMissionState.Reward);
+                }
+                if (missionState > GcMissionVo.MissionState_WAIT_SUBMIT)
+                {
+                    continue;
                 }
                 //完成任务
                 dicDailyMissions.Add(mission.missionId, vo);
