@@ -49,13 +49,17 @@ public class ShopData :IDispose
 
            
 
-            // When the id is already present, vo1 still points at the entry made on an earlier
-            // pass, so the fields below land on that object.
+            // When the id is already present, vo1 is set to the entry stored for that id,
+            // so the fields below land on that object.
             if (!shopDic.ContainsKey(gift.id))
             {
                 vo1 = new ShopVo();
                 vo1.Id = gift.id;     
                 shopDic[gift.id] = vo1;                
+            }
+            else
+            {
+                vo1 = shopDic[gift.id];
             }
             vo1.Platform = gift.platform;
             vo1.Product = gift.product;
