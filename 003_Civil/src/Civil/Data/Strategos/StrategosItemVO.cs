@@ -554,6 +554,7 @@ namespace Civil.Data.Strategos
                     this.CardsNumber++;
                 }
                 cardlist.Add(cardVO);
+                cards[i] = cardVO;
             }
         }
 
