@@ -40,7 +40,7 @@ namespace Civil.Data.Strategos
         /// when the star changes.
         /// </summary>
         public int CheckStrategosStarMaxLevel(int star) {
-            if (StarMaxLevel.need_strategos_star != star) {
+            if (StarMaxLevel == null || StarMaxLevel.need_strategos_star != star) {
                 StarMaxLevel = GlobalData.Strategosvo.GetMaxSkillLevelByStar(SkillId,star);
             }
             return StarMaxLevel.level;
