@@ -343,8 +343,8 @@ namespace Civil.Data.Strategos
 
         /// <summary>
         /// First sums the experience available from items 300025 to 300027. For example, 4 of an
-        /// item worth 100 exp plus 2 worth 500 gives 1400. Any owned commander whose level equals
-        /// the player level makes the whole result false at once.
+        /// item worth 100 exp plus 2 worth 500 gives 1400. Owned commanders whose level equals
+        /// the player level are skipped, and the one asked about gives false.
         /// </summary>
         public bool IsShoStrategosLv(int id)
         {
@@ -375,7 +375,11 @@ namespace Civil.Data.Strategos
                 int levelGap = GlobalData.PlayerVo.Level - strategos.Level;
                 if (levelGap == 0)
                 {
-                    return false;
+                    if (strategos.BaseData.Id == id)
+                    {
+                        return false;
+                    }
+                    continue;
                 }
                 if (!result)
                 {
@@ -397,8 +401,8 @@ namespace Civil.Data.Strategos
         }
 
         /// <summary>
-        /// Adds up the table's exp once per level of gap, always reading row lev + levelGap. With a
-        /// gap of 3, the same row is therefore added three times. The method returns true if any
+        /// Adds up the table's exp once per level of gap, reading rows lev to lev + levelGap - 1.
+        /// With a gap of 3, three consecutive rows are added. The method returns true if any
         /// owned item among the three has exp at or below that total.
         /// </summary>
         private bool isLev(int lev)
@@ -407,7 +411,7 @@ namespace Civil.Data.Strategos
             int levelGap = GlobalData.PlayerVo.Level - lev;
             for (int i = 0; i < levelGap; i++)
             {
-                Strategos_levelData levelData = (Strategos_levelData) DATA.GetItemInFileById("strategos_level", lev + levelGap);
+                Strategos_levelData levelData = (Strategos_levelData) DATA.GetItemInFileById("strategos_level", lev + i);
                 totalExp += levelData.exp;
             }
             ItemVo item = GlobalData.ItemDataMng.getItemByModelId(300025);
