@@ -46,7 +46,7 @@ public class GameSpriteAnimation : UISpriteAnimation
                     // there and is shown or hidden according to stay.
                     mActive = mLoop;
                     Debug.LogError(" update   " + mStay);
-                    gameObject.SetActive(mStay);
+                    if (!mLoop) gameObject.SetActive(mStay);
                 }
 
                 // After a non-looping run, the sprite stays on the last frame and is not reset to
