@@ -28,7 +28,7 @@ public class GameTool
             {
                 // Everything except digits and '.' is stripped first, so "Lv 12" becomes 12. Null
                 // or empty input returns 0.
-                returnValue = int.Parse(str);
+                int.TryParse(str, out returnValue);
             }
         }
 
