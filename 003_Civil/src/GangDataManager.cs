@@ -621,8 +621,10 @@ public class GangDataManager : IDispose
 
     public override void Dispose(bool gc = false)
     {
-        // The guild object is replaced, but gangId and the log are not reset here.
+        // The guild object is replaced, and gangId and the log are reset here.
         myGangVo = new GangMyVo();
+        gangId = 0;
+        GangLogList.Clear();
         
         GangMyMercenaryDictionary.Clear();
         gangMyMercenaryList.Clear();
