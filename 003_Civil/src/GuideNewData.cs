@@ -73,6 +73,13 @@ public class GuideNewData : IDispose
     public override void Dispose(bool gc = false)
     {
         IsInit = false;
+        if (XmlStageData != null)
+        {
+            foreach (var stage in XmlStageData.Values)
+            {
+                stage.isFinish = false;
+            }
+        }
     }
 
     /// <summary>
@@ -247,7 +254,8 @@ public class GuideNewData : IDispose
     }
 
     /// <summary>
-    /// Marks the whole stage done and saves the steps from its start up to its end; the loop has no
+    /// Saves the steps from the stage's start up to its end, which becomes the current step; the
+    /// caller's FinishGuide then finishes that end step and with it the stage. The loop has no
     /// stop at 0, so guideEnd must be reachable through guideNext.
     /// </summary>
     public void SetCurStage(GuideStageXmlData stageXmlData)
@@ -255,7 +263,6 @@ public class GuideNewData : IDispose
         curStep = stageXmlData.guideEnd;
         this.curStage = stageXmlData;
         int temp = stageXmlData.guideStart;
-        FinishStageList.Add(stageXmlData.id);
         while (this.curStep != temp)
         {
             FinishList.Add(temp);
