@@ -625,7 +625,7 @@ public class ItemDataManager : IDispose
     }
 
     /// <summary>
-    /// An item in both maps is the same object, so numb is counted twice for equipment.
+    /// An item in both maps is the same object, so its numb is counted once for equipment.
     /// </summary>
     public int DelItemByID(C2023_GC_REMOVE_ITEM value, out int itemModelId)
     {
@@ -643,7 +643,7 @@ public class ItemDataManager : IDispose
         if (ItemStrategosEquipDic.ContainsKey(itemId))
         {
             var vo = ItemStrategosEquipDic[itemId];
-            numb += vo.numb;
+            numb = vo.numb;
             itemModelId = vo.itemModelId;
             ItemStrategosEquipDic.Remove(itemId);
             List<object> strategosItemVoList = GlobalData.Strategosvo.GetHasStrategosVOs();
