@@ -175,9 +175,10 @@ public class Messenger
             }
             else if (@delegate != null)
             {
-                // A permanent event with recorded handlers keeps only those handlers, in the order
-                // they were combined; every other listener is dropped.
-                eventTable[current.Key] = @delegate.GetInvocationList().ToList();
+                // A permanent event with recorded handlers keeps only those handlers that are still
+                // registered, in the order they were combined; every other listener is dropped.
+                var remaining = new List<Delegate>(current.Value);
+                eventTable[current.Key] = @delegate.GetInvocationList().Where(d => remaining.Remove(d)).ToList();
             }
         }
         foreach (var current3 in keysToRemove)
