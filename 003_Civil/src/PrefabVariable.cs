@@ -99,10 +99,10 @@ public class PrefabVariable{
                         return _gameObject;
                     }
 
-                    // Any other value is expected to be a MonoBehaviour here.
-                    MonoBehaviour m = ((MonoBehaviour)value);
+                    // Any other value is expected to be a Component here.
+                    Component m = ((Component)value);
                     if(m)
-                        _gameObject = ((MonoBehaviour)value).gameObject;
+                        _gameObject = m.gameObject;
                 }
                 return _gameObject;
             }
