@@ -44,7 +44,7 @@ public class ScriptMessageHandler : MonoBehaviour
     }
     public void removeListenerProtocol(string eventType, ProtocolAction handler)
     {
-        Messenger.RemoveListener(eventType, handler);
+        Messenger.RemoveListenerProtocol(eventType, handler);
     }
     /// <summary>
     /// 触发事件
