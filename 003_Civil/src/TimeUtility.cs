@@ -45,12 +45,12 @@ public class TimeUtility
     /// <returns></returns>
     public static string FormatDate(long millisecondDate)
     {
-        // The epoch is shifted to local time, so dt reads as local clock time. One millisecond is
+        // The instant is converted to local time, so dt reads as local clock time. One millisecond is
         // 10,000 ticks.
-        DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
+        DateTime startTime = new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         long toTicks = startTime.Ticks;
         long timeLong = toTicks + millisecondDate * 10000;
-        DateTime dt = new System.DateTime(timeLong);
+        DateTime dt = new System.DateTime(timeLong, DateTimeKind.Utc).ToLocalTime();
         string strTime = string.Format("{0:00}/{1:00}", dt.Month, dt.Day) + 
             " " + string.Format("{0:00}:{1:00}:{2:00}", dt.Hour, dt.Minute, dt.Second);
         return strTime;
