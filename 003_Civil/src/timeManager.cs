@@ -112,10 +112,22 @@ public class TimeManager
             while (keyArr.Count > 0)
             {
                 var t = keyArr.Dequeue();
-                // A null action throws here and stops the rest of this batch.
-                TimeMap[t]();
-                TimeMap[t] = null;
+                // An entry removed by an earlier callback is skipped. A throwing action is logged
+                // and the rest of this batch still runs.
+                Action act;
+                if (!TimeMap.TryGetValue(t, out act))
+                {
+                    continue;
+                }
                 TimeMap.Remove(t);
+                try
+                {
+                    act();
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
             }
         }
     }
@@ -139,9 +151,8 @@ public class TimeManager
 
     public void UnRegister(long time, Action action)
     {
-        // A hit on the time removes whatever action is stored there, even if it is not the one
-        // passed in.
-        if (TimeMap.ContainsKey(time))
+        // A hit on the time removes the action stored there only if it is the one passed in.
+        if (TimeMap.ContainsKey(time) && TimeMap[time] == action)
         {
             TimeMap.Remove(time);
             return;
