@@ -332,15 +332,15 @@ public class StoneMatrixBagItem : BaseItem {
         if (percent)
         {
             // Percent values are stored as fractions, e.g. 0.125 becomes "+12.5%".
-            float val = float.Parse(attr_value);
+            float val = float.Parse(attr_value, System.Globalization.CultureInfo.InvariantCulture);
             val = val * 100;
             val = (float)System.Math.Round(val, 2);
             desc = "+" + val.ToString() + "%";
         }
         else
         {
-            // float.Parse follows the current culture and throws on text that is not a number.
-            float val = float.Parse(attr_value);
+            // float.Parse throws on text that is not a number.
+            float val = float.Parse(attr_value, System.Globalization.CultureInfo.InvariantCulture);
             val = (float)System.Math.Round(val, 2);
             desc = "+" + val.ToString();
         }

@@ -697,7 +697,7 @@ public class StoneMatrixZhenfa : WindowBase
             string valueType = strArray[1];
             string valueStr = strArray[2];
 
-            desEntity.value = float.Parse(valueStr);
+            desEntity.value = float.Parse(valueStr, System.Globalization.CultureInfo.InvariantCulture);
             desEntity.isPercent = StoneMatrixBagItem.IsPercent( valueType,  attriType);
             desEntity.isChange = true;
             // Stones are merged by display name, so two stones whose names match add their values

@@ -166,7 +166,7 @@ public class CheckRoleDetailsVo : IDispose
             string percent = words[1];
             string value = words[2];
 
-            desc.value = float.Parse(value);
+            desc.value = float.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
             desc.isPercent = IsPercent(percent, attribute);
             // Runes with the same name are merged by summing values, e.g. two 5 entries show as
             // 10; the first entry's isPercent is kept.
