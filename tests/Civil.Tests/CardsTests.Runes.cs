@@ -83,5 +83,41 @@ namespace Civil.Tests
                 }
             }
         }
+
+        [Fact]
+        public void TwoQuickSlotTapsEachTakeTheirOwnReply()
+        {
+            StandIn server = Connect();
+            ApplicationGlobal.tooltip = WindowLayer.Builder<TooltipPanel>("UI/Tooltip/TooltipPanel", WindowLayerDefinition.TOOLTIP);
+            ApplicationGlobal.tooltip.Initialize();
+            using (Heard heard = new Heard().Plain(StoneMatrixEvent.GetSystemInfo))
+            {
+                try
+                {
+                    NetService.Send(new C2023_CG_CONTAINER_1001());
+                    StoneMatrixModel.Instance.CG_LAW_SYSTEM();
+                    Assert.True(EngineLoop.Run(() => heard.Has(StoneMatrixEvent.GetSystemInfo), 15));
+                    // The screen asks for the array again as it shows; its reply is awaited too.
+                    heard.Events.Clear();
+                    WindowStack.Instance.OpenWindow(WindowResId.StoneMatrixPanel);
+                    Assert.True(EngineLoop.Run(() => heard.Has(StoneMatrixEvent.GetSystemInfo), 15));
+                    EngineLoop.RunFrames(5);
+
+                    // The essence in the first slot comes off and one from the bag goes in, both
+                    // tapped before either reply is in.
+                    Assert.True(UICamera.Click(At(WindowResId.StoneMatrixZhenfaPanel, "Panel/Caos/BtnSprite_jinghuacao1")));
+                    Assert.True(UICamera.Click(At(WindowResId.StoneMatrixPanel, "LeftScrollView/customList/Mount").transform.GetChild(0).gameObject));
+                    Assert.True(EngineLoop.Run(() => GlobalData.StoneDataMng.GetMainInfo()[0].equipList[1].itemId == 501001, 15));
+                    Assert.Equal(0, GlobalData.StoneDataMng.GetMainInfo()[0].equipList[0].itemId);
+                }
+                finally
+                {
+                    WindowStack.Instance.CloseWindow(WindowResId.StoneMatrixPanel);
+                    UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
+                    ApplicationGlobal.tooltip = null;
+                    StandInLink.Disconnect(server);
+                }
+            }
+        }
     }
 }
