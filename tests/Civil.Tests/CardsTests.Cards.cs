@@ -201,5 +201,38 @@ namespace Civil.Tests
                 }
             }
         }
+
+        [Fact]
+        public void TheTavernSaysNoDiamondFreeDrawIsLeftOnceItIsUsed()
+        {
+            StandIn server = Connect();
+            ApplicationGlobal.tooltip = WindowLayer.Builder<TooltipPanel>("UI/Tooltip/TooltipPanel", WindowLayerDefinition.TOOLTIP);
+            ApplicationGlobal.tooltip.Initialize();
+            using (Heard heard = new Heard().Plain(CardSystemEvent.CARD_INFO, CardSystemEvent.CARD_FREE_DEAL))
+            {
+                try
+                {
+                    LoadCards(heard);
+                    Transform tavern = WindowStack.Instance.OpenWindow(WindowResId.CardBagPanel).transform;
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_FREE_DEAL.ToString()), 15));
+                    UILabel free = tavern.Find("lblDiamondFree").GetComponent<UILabel>();
+                    Assert.Equal(string.Format(LS.Str("file_cs_NewCardBagModule_7"), 1, 1), free.text);
+
+                    // The day's free diamond draw is used: none is left.
+                    heard.Events.Clear();
+                    CardModel.Instance.CG_CARD_DEAL(1, 1);
+                    Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_FREE_DEAL.ToString()), 15));
+                    EngineLoop.RunFrames(2);
+                    Assert.Equal(LS.Str("file_cs_NewCardBagModule_10"), free.text);
+                }
+                finally
+                {
+                    WindowStack.Instance.CloseWindow(WindowResId.CardBagPanel);
+                    UnityEngine.Object.Destroy(ApplicationGlobal.tooltip.gameObject);
+                    ApplicationGlobal.tooltip = null;
+                    StandInLink.Disconnect(server);
+                }
+            }
+        }
     }
 }
