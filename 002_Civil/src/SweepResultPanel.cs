@@ -20,6 +20,7 @@ public class SweepResultPanel : JallavanDialogBase
     /// </summary>
     private byte index = 0;
     private float lastItemHeight;
+    private CitySweepAwardItemControl lastItemControl;
 
     private UIButton buttonCertain, btnOnceAgain, btnTenAgain;
     private UILabel labelBtn;
@@ -173,6 +174,7 @@ public class SweepResultPanel : JallavanDialogBase
         // 索引
         index = 0;
         lastItemHeight = 0f;
+        lastItemControl = null;
 
         // GetChild(0) each pass because DestroyImmediate removes children at once.
         for (var i = container.transform.childCount; i > 0; i--)
@@ -200,6 +202,11 @@ public class SweepResultPanel : JallavanDialogBase
     {
         if (index < curCount)
         {
+            // The previous row's height is final only now, after its animation sent ShowSweepResult.
+            if (lastItemControl != null)
+            {
+                lastItemHeight = lastItemControl.itemHeight + lastItemControl.transform.localPosition.y;
+            }
             var item = ResourceLoader.Instantiate("UI/CitySweep/SweepAwardItem", container);
 
             item.transform.localPosition = new Vector3(0f, lastItemHeight);
@@ -211,7 +218,7 @@ public class SweepResultPanel : JallavanDialogBase
 
             // Each item starts where the previous one ended, so itemHeight is expected to be
             // negative for a downward list.
-            lastItemHeight = itemControl.itemHeight + item.transform.localPosition.y;
+            lastItemControl = itemControl;
 
             if (index == 1)
             {
