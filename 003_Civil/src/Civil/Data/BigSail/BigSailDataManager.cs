@@ -164,17 +164,17 @@ public class BigSailDataManager : IDispose
         {
             string playerLoc1 = GlobalData.CommonValue.GetValue(1);
             string[] player1 = playerLoc1.Split(',');
-            playerLoc.x = float.Parse(player1[0]);
-            playerLoc.y = float.Parse(player1[1]);
-            playerLoc.z = float.Parse(player1[2]);
+            playerLoc.x = float.Parse(player1[0], CultureInfo.InvariantCulture);
+            playerLoc.y = float.Parse(player1[1], CultureInfo.InvariantCulture);
+            playerLoc.z = float.Parse(player1[2], CultureInfo.InvariantCulture);
         }
         else if (loc == 2)
         {
             string playerLoc1 = GlobalData.CommonValue.GetValue(2);
             string[] player1 = playerLoc1.Split(',');
-            playerLoc.x = float.Parse(player1[0]);
-            playerLoc.y = float.Parse(player1[1]);
-            playerLoc.z = float.Parse(player1[2]);
+            playerLoc.x = float.Parse(player1[0], CultureInfo.InvariantCulture);
+            playerLoc.y = float.Parse(player1[1], CultureInfo.InvariantCulture);
+            playerLoc.z = float.Parse(player1[2], CultureInfo.InvariantCulture);
         }
         return playerLoc;
     }
