@@ -184,8 +184,8 @@ public class BigMapRelicItem : MonoBehaviour
 		// xyId "1000,225" gives local position (1000, 225, 0); z always stays 0.
 		string[] strPos = str.Split(new char[] { ',' });
 		//轴赋值
-		pos.x = float.Parse(strPos[0]);
-		pos.y = float.Parse(strPos[1]);
+		pos.x = float.Parse(strPos[0], System.Globalization.CultureInfo.InvariantCulture);
+		pos.y = float.Parse(strPos[1], System.Globalization.CultureInfo.InvariantCulture);
 
         //地标赋值
         icon.GetComponent<UISprite>().spriteName = relicData.iconId.ToString();
@@ -212,7 +212,7 @@ public class BigMapRelicItem : MonoBehaviour
         bubbleIcon.spriteName = relicData.bubbleIcon;
         // bubbleScale is a number string; for example "1.5" scales the bubble to 1.5 on every
         // axis.
-        bubble.transform.localScale = Vector3.one * float.Parse(relicData.bubbleScale);
+        bubble.transform.localScale = Vector3.one * float.Parse(relicData.bubbleScale, System.Globalization.CultureInfo.InvariantCulture);
 
         // 刷新一下气泡
         RefreshBubble();
