@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Text.Json.Nodes;
 using GameServer;
 using UnityEngine;
 using Civil.Tests;
@@ -27,6 +29,28 @@ public partial class DungeonTests
             Assert.True(EngineLoop.Run(() => list.childCount == 7, 15));
             Assert.Equal("Chaos Dungeon", list.Find("FuBenId1/FuBenName").GetComponent<UILabel>().text);
             Assert.NotNull(list.Find("FuBenId7"));
+        }
+        finally
+        {
+            CloseWindows(server);
+        }
+    }
+
+    [Fact]
+    public void DungeonTheServerTellsIsCoolingDownCountsItsTimeDownInTheWindow()
+    {
+        Tables.Load("fuben");
+        GlobalData.FuBenCollectManager.Initialize();
+        // The chaos dungeon's table row has no cooldown; the server tells one of 90 s.
+        JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
+        state["replies"]["C2067_GC_GET_FUBEN_INFO"]["fubenList"][0]["cdTime"] = 90000;
+        StandIn server = StartServer(state.ToJsonString());
+        try
+        {
+            FuBenCollectPanel panel = (FuBenCollectPanel)WindowStack.Instance.OpenWindow(WindowResId.FuBenCollectPanel);
+            Transform list = panel.transform.Find("ItemList");
+            Assert.True(EngineLoop.Run(() => list.childCount == 7, 15));
+            Assert.Contains("00:01:30", list.Find("FuBenId1/FuBenHint").GetComponent<UILabel>().text);
         }
         finally
         {

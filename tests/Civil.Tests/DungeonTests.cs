@@ -19,7 +19,7 @@ public partial class DungeonTests
     /// The network wired as Launcher.Awake wires it, the stand-in on free ports with the sample
     /// state, and the models' replies registered as GlobalModule registers them (once).
     /// </summary>
-    static StandIn StartServer()
+    static StandIn StartServer(string state = null)
     {
         StandInLink.Wire();
         lock (once)
@@ -35,7 +35,7 @@ public partial class DungeonTests
                 modelsReady = true;
             }
         }
-        StandIn server = StandInLink.Start();
+        StandIn server = StandInLink.Start(state);
         NetService.Connect("127.0.0.1", server.Game.Port);
         return server;
     }

@@ -307,6 +307,29 @@ public class MapTests
     }
 
     [Fact]
+    public void ExploredItemIsToldInsideItsDialogue()
+    {
+        StandIn server = StartMap();
+        try
+        {
+            // What the city's explore button does: the effect window asks, the award window tells.
+            DiscoveryEffectPanel effect = (DiscoveryEffectPanel)WindowStack.Instance.OpenWindow(WindowResId.DiscoveryEffectPanel, null, false);
+            effect.SetCityId(2, 1);
+            Assert.True(EngineLoop.Run(() => WindowStack.Instance.IsWindowExist(WindowResId.DiscoveryAwardPanel), 15));
+            DiscoveryAwardPanel award = (DiscoveryAwardPanel)WindowStack.Instance.GetWindow(WindowResId.DiscoveryAwardPanel);
+            UILabel dialogue = Array.Find(award.GetComponentsInChildren<UILabel>(true), l => l.name == "lblDialogue");
+            // "In a crate behind the market you find ## . Lucky!" with two compasses in place of "##".
+            Assert.StartsWith("In a crate behind the market you find ", dialogue.text);
+            Assert.EndsWith("Explorer's Compass[-]x2 . Lucky!", dialogue.text);
+        }
+        finally
+        {
+            WindowStack.Instance.DestoryAll();
+            StopServer(server);
+        }
+    }
+
+    [Fact]
     public void OpenedChestIsMarkedReceived()
     {
         StandIn server = StartMap();
