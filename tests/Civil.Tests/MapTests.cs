@@ -310,6 +310,7 @@ public class MapTests
     public void ExploredItemIsToldInsideItsDialogue()
     {
         StandIn server = StartMap();
+        GlobalData.ItemDataMng.Initialize();
         try
         {
             // What the city's explore button does: the effect window asks, the award window tells.
@@ -318,9 +319,8 @@ public class MapTests
             Assert.True(EngineLoop.Run(() => WindowStack.Instance.IsWindowExist(WindowResId.DiscoveryAwardPanel), 15));
             DiscoveryAwardPanel award = (DiscoveryAwardPanel)WindowStack.Instance.GetWindow(WindowResId.DiscoveryAwardPanel);
             UILabel dialogue = Array.Find(award.GetComponentsInChildren<UILabel>(true), l => l.name == "lblDialogue");
-            // "In a crate behind the market you find ## . Lucky!" with two compasses in place of "##".
-            Assert.StartsWith("In a crate behind the market you find ", dialogue.text);
-            Assert.EndsWith("Explorer's Compass[-]x2 . Lucky!", dialogue.text);
+            // One of the two item dialogues, with the two compasses in place of its "##".
+            Assert.Matches(@"^(In a crate behind the market you find |An old soldier hands you )\[[0-9a-f]{6}\]Explorer's Compass\[-\]x2( \. Lucky!| for the road\.)$", dialogue.text);
         }
         finally
         {
