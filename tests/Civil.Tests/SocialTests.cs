@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -217,6 +218,37 @@ namespace Civil.Tests
             {
                 chat.Dispose();
                 UnityEngine.Object.DestroyImmediate(chat.gameObject);
+            }
+        }
+
+        /// <summary>
+        /// The server raises the friend cap to 60: a player with 50 friends still asks and accepts.
+        /// </summary>
+        [Fact]
+        public void FriendsPastFiftyAreAskedAndAcceptedUnderARaisedCap()
+        {
+            string friends = string.Join(",", Enumerable.Range(0, 50).Select(i =>
+                "{ \"playerId\": " + (20000 + i) + ", \"playerName\": \"F" + i + "\", \"rankId\": 0, \"level\": 1, \"vipLevel\": 0, \"icon\": 1, \"onLineType\": 0, \"isGive\": 0 }"));
+            JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
+            state["replies"]["C2009_GC_FRIEND"] = JsonNode.Parse("{ \"leftGiveCount\": 5, \"friendList\": [" + friends + "] }");
+            state["replies"]["C2009_GC_FRIEND_UPPER_LIMIT"] = JsonNode.Parse("{ \"upperLimit\": 60 }");
+            Start(state.ToJsonString());
+            FriendController.Instance.CG_FRIEND();
+            Assert.True(Until(() => GlobalData.FriendManager.FriendList.Count == 50 && GlobalData.FriendManager.MaxFriendNum == 60));
+
+            FriendController.Instance.CG_FRIEND_ADD_AGREE(10005);
+            Assert.True(Until(() => GlobalData.FriendManager.GetFriendById(10005) != null));
+            int adds = 0;
+            ProtocolAction onAdd = p => adds++;
+            NetService.Add(C2009_GC_FRIEND_ADD.CmdKey, onAdd);
+            try
+            {
+                FriendController.Instance.CG_FRIEND_ADD(10007);
+                Assert.True(Until(() => adds == 1));
+            }
+            finally
+            {
+                NetService.Remove(C2009_GC_FRIEND_ADD.CmdKey, onAdd);
             }
         }
 
