@@ -109,6 +109,26 @@ namespace Civil.Tests
             }
         }
 
+        /// <summary>
+        /// The next login (GlobalData.ResetPlayer disposes the store) starts with no guild.
+        /// </summary>
+        [Fact]
+        public void AGuildIsGoneAfterTheStoreIsDisposed()
+        {
+            StandIn server = Connect(InAGang());
+            try
+            {
+                Assert.True(Hears(GangEvent.GET_GANG_RESPONSE, () => GangController.Instance.CG_GET_GANG()));
+                Assert.True(GlobalData.GangDataMng.HasGang());
+                GlobalData.GangDataMng.Dispose();
+                Assert.False(GlobalData.GangDataMng.HasGang());
+            }
+            finally
+            {
+                Disconnect(server);
+            }
+        }
+
         [Fact]
         public void CreatingAGangFetchesItButNotWhenTheNameIsTaken()
         {
