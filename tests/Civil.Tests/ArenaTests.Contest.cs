@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.Json.Nodes;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -15,9 +16,9 @@ namespace Civil.Tests
     {
         static bool ready;
 
-        static StandIn Connect()
+        static StandIn Connect(string stateJson = null)
         {
-            StandIn server = StandInLink.Start();
+            StandIn server = StandInLink.Start(stateJson);
             StandInLink.Wire();
             if (!ready)
             {
@@ -74,6 +75,35 @@ namespace Civil.Tests
                 Messenger.RemoveListener(ContestEvent.CONTEST_SITE_DATA_UPDATE.ToString(), onSite);
                 Messenger.RemoveListener(ContestEvent.CONTEST_SITE_GUESS_UPDATE.ToString(), onGuess);
                 Messenger.RemoveListener(ContestEvent.ChangeDiceState.ToString(), onDice);
+                StandInLink.Disconnect(server);
+            }
+        }
+
+        /// <summary>
+        /// With 40 players left and none of the listed ones in the last 64, the audition shows its
+        /// single list.
+        /// </summary>
+        [Fact]
+        public void AuditionWithFewPlayersLeftListsItsContesters()
+        {
+            JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
+            state["replies"]["C2076_GC_KNOCKOUT_CONTEST_INFO"] = JsonNode.Parse(@"{ ""iconId"": 3, ""name"": ""Aldric"", ""serverName"": ""S1"", ""rank"": 0,
+                ""nextFightTime"": ""$now"", ""leftPlayerCount"": 40, ""playerCount"": 256, ""contesterList"": [
+                { ""playerId"": 10007, ""rank"": 70, ""name"": ""Gideon"", ""iconId"": 1, ""serverName"": ""S1"" },
+                { ""playerId"": 10002, ""rank"": 71, ""name"": ""Brenna"", ""iconId"": 2, ""serverName"": ""S1"" } ] }");
+            Tables.Load("player_icon");
+            StandIn server = Connect(state.ToJsonString());
+            try
+            {
+                ContestAuditionPanel panel = (ContestAuditionPanel)WindowStack.Instance.OpenWindow(WindowResId.ContestAuditionPanel);
+                panel.SetAuditionPanel(ContestType.CONTEST_KNOCKOUT);
+                Transform grid = panel.transform.Find("FristZoneGrid");
+                Assert.True(EngineLoop.Run(() => grid.childCount == 2, 15));
+            }
+            finally
+            {
+                WindowStack.Instance.DestoryAll();
+                EngineLoop.Step(0.1f);
                 StandInLink.Disconnect(server);
             }
         }
