@@ -27,10 +27,10 @@ public class Castellan
 
         // time is seconds since the Unix epoch; multiplying by 10,000,000 gives ticks, e.g. 3600
         // becomes 36,000,000,000 ticks, one hour.
-        System.DateTime dateStart = System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 01, 01));
+        System.DateTime dateStart = new System.DateTime(1970, 01, 01, 0, 0, 0, System.DateTimeKind.Utc);
         long lTime = listPraise.time * 10000000L;
         System.TimeSpan toNow = new System.TimeSpan(lTime);
-        System.DateTime dt = dateStart.Add(toNow);
+        System.DateTime dt = dateStart.Add(toNow).ToLocalTime();
         string time = dt.ToString("HH:mm:ss");
 
         string content = string.Empty;

@@ -213,11 +213,11 @@ public class TimeManager
     {
         // Reads ServerTimeNow as ms since 1970 in local time. Ms times 10,000 gives TimeSpan
         // ticks.
-        DateTime startTime = System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
+        DateTime startTime = new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         long lTime = this.ServerTimeNow * 10000;
         TimeSpan toNow = new TimeSpan(lTime);
 
-        return startTime.Add(toNow);
+        return startTime.Add(toNow).ToLocalTime();
     }
 
     public int GetServerDayOfWeek()
