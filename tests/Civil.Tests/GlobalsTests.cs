@@ -122,6 +122,33 @@ public class GlobalsTests
         Assert.Equal(new[] { "first", "second", "second" }, heard);
     }
 
+    // A screen that never removed its listener is destroyed: its listener goes, the next one hears.
+    class Ear : MonoBehaviour
+    {
+        public List<string> heard;
+        public void Hear(string what) { heard.Add("gone " + what); }
+    }
+
+    [Fact]
+    public void AListenerOfADestroyedObjectIsDroppedAndTheNextStillHears()
+    {
+        string key = "globals_test_destroyed_owner";
+        var heard = new List<string>();
+        GameObject go = new GameObject("ear");
+        Ear gone = go.AddComponent<Ear>();
+        gone.heard = heard;
+        Callback<string> after = what => heard.Add("after " + what);
+        Messenger.AddListener<string>(key, gone.Hear);
+        Messenger.AddListener<string>(key, after);
+        UnityEngine.Object.DestroyImmediate(go);
+
+        Messenger.Broadcast<string>(key, "one");
+        Messenger.Broadcast<string>(key, "two");
+        Messenger.RemoveListener<string>(key, after);
+
+        Assert.Equal(new[] { "after one", "after two" }, heard);
+    }
+
     [Fact]
     public void TimerTaskRunsOnceAfterItsDelayAndALoopTaskRepeatsOnTheFrames()
     {
@@ -142,6 +169,23 @@ public class GlobalsTests
         for (int i = 0; i < 5; i++) EngineLoop.Step(0.1f);
         Assert.Equal(1, once);
         Assert.Equal(stopped, loop);
+    }
+
+    [Fact]
+    public void TwoTimersDueAtOneTimeStopOnlyForTheOwnerThatUnregisters()
+    {
+        var fired = new List<string>();
+        Action first = () => fired.Add("first");
+        Action second = () => fired.Add("second");
+        long due = TimeManager.Instance.ServerTimeNow - 1000;
+        TimeManager.Instance.Register(due, first);
+        TimeManager.Instance.Register(due, second);
+        TimeManager.Instance.UnRegister(due, second);
+
+        // Game's FixedUpdate steps the timers; they are checked about once a second of steps.
+        for (int i = 0; i < 2 * (int)(1f / Time.fixedDeltaTime); i++) TimeManager.Instance.FixedUpdate();
+
+        Assert.Equal(new[] { "first" }, fired);
     }
 
     [Fact]
