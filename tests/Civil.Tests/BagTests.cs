@@ -318,6 +318,28 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void MaxInTheSellDialogChoosesTheWholeStack()
+        {
+            Start(SampleWithThreeItems());
+            BagDataModel.Instance.CG_CONTAINER();
+            Assert.True(Until(() => GlobalData.ItemDataMng.GetItems(-1).Count == 3));
+            BagPanel bag = (BagPanel)WindowStack.Instance.OpenWindow(WindowResId.BagPanel);
+            EngineLoop.RunFrames(3);
+            Assert.True(UICamera.Click(Child(bag, "tabBtn4")));
+            EngineLoop.RunFrames(3);
+
+            // Five iron ores: down to three, then Max.
+            Assert.True(UICamera.Click(Child(bag, "btnSell")));
+            BagSellPanel dialog = (BagSellPanel)WindowStack.Instance.GetWindow(WindowResId.BagSellPanel);
+            Assert.True(UICamera.Click(Child(dialog, "goMinus")));
+            Assert.True(UICamera.Click(Child(dialog, "goMinus")));
+            Assert.Equal("3/5", Text(dialog, "lblSellNum"));
+            Assert.True(UICamera.Click(Child(dialog, "goMax")));
+            Assert.Equal("5/5", Text(dialog, "lblSellNum"));
+            Assert.Equal("100", Text(dialog, "lblGetMoney"));
+        }
+
+        [Fact]
         public void MailWithoutGoodsIsDeletedByItsButtonAndAnUnreadOneIsMarkedRead()
         {
             Start(@"{ ""replies"": {

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using com.drateza.service.protocol.csproto;
 using GameServer;
 using UnityEngine;
@@ -65,6 +67,41 @@ namespace Civil.Tests
             }
             finally
             {
+                StandInLink.Disconnect(server);
+            }
+        }
+
+        /// <summary>
+        /// A touch on the storekeeper shows another of his three lines; in turn each is shown,
+        /// the last one too.
+        /// </summary>
+        [Fact]
+        public void TheStorekeeperSaysEachOfHisLines()
+        {
+            StandIn server = Connect();
+            Tables.Load("store_talk");
+            GlobalData.StoresBaseVO = new StoreBaseVO();
+            UnityEngine.Random.InitState(1);
+            StorePanel store = (StorePanel)WindowStack.Instance.OpenWindow(WindowResId.StorePanel);
+            try
+            {
+                GameObject storekeeper = store.transform.Find("StorerTex").gameObject;
+                UILabel talk = store.transform.Find("TalkSp/TalkLbl").GetComponent<UILabel>();
+                HashSet<string> said = new HashSet<string>();
+                for (int i = 0; i < 10; i++)
+                {
+                    // The line shown stays three seconds before another can be asked for.
+                    EngineLoop.Step(3.1f);
+                    EngineLoop.Step(0.1f);
+                    Assert.True(UICamera.Click(storekeeper));
+                    said.Add(talk.text);
+                }
+                Assert.Equal(new[] { "Come back after the next delivery.", "Fine wares, fair prices.", "Looking for something rare?" }, said.OrderBy(t => t));
+            }
+            finally
+            {
+                WindowStack.Instance.DestoryAll();
+                EngineLoop.Step(0.1f);
                 StandInLink.Disconnect(server);
             }
         }
