@@ -531,10 +531,10 @@ public class QualifyingViewControl : WindowControl
         {
             return;
         }
-        // Random.Range with int arguments excludes the upper bound, so this picks a key from 1 to
-        // Count - 1. The key is used directly on the dictionary, so the table's keys must include
-        // every value in that range, or the lookup throws.
-        int index = UnityEngine.Random.Range(1, talkData.Count);
+        // Random.Range with int arguments excludes the upper bound, so one is added to pick a key
+        // from 1 to Count. The key is used directly on the dictionary, so the table's keys must
+        // include every value in that range, or the lookup throws.
+        int index = UnityEngine.Random.Range(1, talkData.Count + 1);
         string desc = ((Qualifying_talkData)talkData[index]).description;
         lblWordMatching.text = desc;
     }
