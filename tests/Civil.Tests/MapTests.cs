@@ -307,6 +307,29 @@ public class MapTests
     }
 
     [Fact]
+    public void ExploredItemIsToldInsideItsDialogue()
+    {
+        StandIn server = StartMap();
+        GlobalData.ItemDataMng.Initialize();
+        try
+        {
+            // What the city's explore button does: the effect window asks, the award window tells.
+            DiscoveryEffectPanel effect = (DiscoveryEffectPanel)WindowStack.Instance.OpenWindow(WindowResId.DiscoveryEffectPanel, null, false);
+            effect.SetCityId(2, 1);
+            Assert.True(EngineLoop.Run(() => WindowStack.Instance.IsWindowExist(WindowResId.DiscoveryAwardPanel), 15));
+            DiscoveryAwardPanel award = (DiscoveryAwardPanel)WindowStack.Instance.GetWindow(WindowResId.DiscoveryAwardPanel);
+            UILabel dialogue = Array.Find(award.GetComponentsInChildren<UILabel>(true), l => l.name == "lblDialogue");
+            // One of the two item dialogues, with the two compasses in place of its "##".
+            Assert.Matches(@"^(In a crate behind the market you find |An old soldier hands you )\[[0-9a-f]{6}\]Explorer's Compass\[-\]x2( \. Lucky!| for the road\.)$", dialogue.text);
+        }
+        finally
+        {
+            WindowStack.Instance.DestoryAll();
+            StopServer(server);
+        }
+    }
+
+    [Fact]
     public void OpenedChestIsMarkedReceived()
     {
         StandIn server = StartMap();

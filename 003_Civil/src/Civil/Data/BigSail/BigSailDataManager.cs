@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Civil.Data.BigSail;
 
@@ -66,9 +67,9 @@ public class BigSailDataManager : IDispose
             foreach (Bigsail_locData _loc in locDict.Values)
             {
                 string[] loc = _loc.loc.Split(',');
-                v.x = float.Parse(loc[0]);
-                v.y = float.Parse(loc[1]);
-                v.z = float.Parse(loc[2]);
+                v.x = float.Parse(loc[0], CultureInfo.InvariantCulture);
+                v.y = float.Parse(loc[1], CultureInfo.InvariantCulture);
+                v.z = float.Parse(loc[2], CultureInfo.InvariantCulture);
                 // v is a struct, so each Add stores its own copy.
                 locList.Add(_loc.id, v);
             }
@@ -163,17 +164,17 @@ public class BigSailDataManager : IDispose
         {
             string playerLoc1 = GlobalData.CommonValue.GetValue(1);
             string[] player1 = playerLoc1.Split(',');
-            playerLoc.x = float.Parse(player1[0]);
-            playerLoc.y = float.Parse(player1[1]);
-            playerLoc.z = float.Parse(player1[2]);
+            playerLoc.x = float.Parse(player1[0], CultureInfo.InvariantCulture);
+            playerLoc.y = float.Parse(player1[1], CultureInfo.InvariantCulture);
+            playerLoc.z = float.Parse(player1[2], CultureInfo.InvariantCulture);
         }
         else if (loc == 2)
         {
             string playerLoc1 = GlobalData.CommonValue.GetValue(2);
             string[] player1 = playerLoc1.Split(',');
-            playerLoc.x = float.Parse(player1[0]);
-            playerLoc.y = float.Parse(player1[1]);
-            playerLoc.z = float.Parse(player1[2]);
+            playerLoc.x = float.Parse(player1[0], CultureInfo.InvariantCulture);
+            playerLoc.y = float.Parse(player1[1], CultureInfo.InvariantCulture);
+            playerLoc.z = float.Parse(player1[2], CultureInfo.InvariantCulture);
         }
         return playerLoc;
     }
