@@ -1,4 +1,4 @@
-// The main screen's activity button's red dot (issue 31): module.activity.RedTipsActivity on the
+// The main screen's activity button's red dot: module.activity.RedTipsActivity on the
 // button of the main screen's view, put there through the game's ScriptManager as MainUIButton
 // puts it, hearing the login's open activities and the state pushes through NetService from the
 // server stand-in on loopback.

@@ -1,4 +1,4 @@
-// The bag, rewards, mail and missions part (issue 12): each job through its model and NetService
+// The bag, rewards, mail and missions part: each job through its model and NetService
 // against the server stand-in on loopback, the screens on their views; then the part's own rules
 // and error paths.
 using System;

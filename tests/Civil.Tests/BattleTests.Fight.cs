@@ -9,7 +9,7 @@ using SLua;
 using UnityEngine;
 using Xunit;
 
-// The real-time battle (issue 22): from the fight request through the battle scene's own code to
+// The real-time battle: from the fight request through the battle scene's own code to
 // the result window. Only what the engine scene holds is supplied: the cameras under their parent
 // (named as the map config's cameras) and a ground collider.
 public partial class BattleTests

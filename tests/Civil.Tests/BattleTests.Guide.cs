@@ -6,8 +6,8 @@ using GameServer;
 using UnityEngine;
 using Xunit;
 
-// The battle part (issue 10), once the guide classes are in the build: the battle tutorial; its
-// steps' views and the lost battle's guide (issue 30).
+// The battle part, once the guide classes are in the build: the battle tutorial; its
+// steps' views and the lost battle's guide.
 public partial class BattleTests
 {
     // The tutorial's dialogue step: the guide layer opens the talk with the step's lines, each

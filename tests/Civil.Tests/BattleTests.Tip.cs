@@ -4,7 +4,7 @@ using GameServer;
 using UnityEngine;
 using Xunit;
 
-// The battle's tip (issue 30): the server's C2004_GC_BATTLE_TIP shows its guid_battle_talk row in
+// The battle's tip: the server's C2004_GC_BATTLE_TIP shows its guid_battle_talk row in
 // a bubble over the card it names in the hand (type 2) or over the general's skill (type 1).
 public partial class BattleTests
 {

@@ -8,7 +8,7 @@ using UnityEngine;
 using Civil.Tests;
 using Xunit;
 
-// The battle part (issue 10): the lineup, the battle field's path grid and the units' AI.
+// The battle part: the lineup, the battle field's path grid and the units' AI.
 public partial class BattleTests
 {
     static StrategosItemVO General(int id)

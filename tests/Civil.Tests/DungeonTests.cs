@@ -7,7 +7,7 @@ using UnityEngine;
 using Civil.Tests;
 using Xunit;
 
-// Dungeons and dials (issue 16): the chaos dungeon, the war-god dungeon, the dragon-boat voyage,
+// Dungeons and dials: the chaos dungeon, the war-god dungeon, the dragon-boat voyage,
 // the pyramid, the dungeon collection and the two fortune wheels, through their models and
 // NetService against the server stand-in.
 public partial class DungeonTests

@@ -4,7 +4,7 @@ using UnityEngine;
 using Civil.Tests;
 using Xunit;
 
-// The fight modes (issue 22): in the sample state each mode's fight request is followed by the
+// The fight modes: in the sample state each mode's fight request is followed by the
 // fight's init, which FightModel turns into the battle scene's load, and the battle's start pushes.
 public class FightModesTests
 {

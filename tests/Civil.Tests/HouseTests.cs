@@ -1,4 +1,4 @@
-// The homestead (issue 23, job 47) past its scene: the scene holds only what the engine scene would
+// The homestead past its scene: the scene holds only what the engine scene would
 // (SceneMap and its camera); the rest is the game's own code against the server stand-in.
 using System;
 using System.IO;

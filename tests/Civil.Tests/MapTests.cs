@@ -8,7 +8,7 @@ using UnityEngine;
 using Civil.Tests;
 using Xunit;
 
-// The big map and cities part (issue 9): cities, dungeons, routes, sweeps, explores, chests,
+// The big map and cities part: cities, dungeons, routes, sweeps, explores, chests,
 // revenue and the city war.
 public class MapTests
 {

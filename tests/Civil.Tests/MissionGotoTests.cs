@@ -1,4 +1,4 @@
-// The main story mission's way to its place (issue 26): the main screen's mission button on the
+// The main story mission's way to its place: the main screen's mission button on the
 // big map, entered as the start enters it, against the server stand-in on loopback.
 using System;
 using System.IO;

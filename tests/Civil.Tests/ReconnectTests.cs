@@ -1,4 +1,4 @@
-// Reconnect after the link is lost outside a battle (issue 24): the login's script (Game.lua) on
+// Reconnect after the link is lost outside a battle: the login's script (Game.lua) on
 // the game's bindings hears NetClient's drop, shows ReConnectDialog, connects again and
 // re-authenticates; the server stand-in is stopped and started again on the same port.
 using System;

@@ -1,4 +1,4 @@
-// The friends and chat part (issue 13): each job through its controller and NetService against the
+// The friends and chat part: each job through its controller and NetService against the
 // server stand-in on loopback (state: stubs/GameServer/state.json), then the part's own rules and
 // error paths. The mail job's tests are the bag part's (BagTests).
 using System;
