@@ -46,7 +46,7 @@ public class GuidBattleTalkManager : MonoBehaviour
 
     private void UpdateProvision(object lastProveison,object updateProvesion)
     {
-        // Compares the previous morale value, not the new one, against the threshold.
+        // The first value is the morale after the change (the packet's lastProvision), the second the change.
         gameObject.SetActive((int)lastProveison >= provision);
     }
 }
