@@ -240,40 +240,40 @@ public class CustomList : MonoBehaviour
                             // Largest valid first index: the count minus the cells that fit.
                             // Example: 20 items with 5 visible gives 15, so any value from 15 to
                             // 20 lands on 15.
-                            int num = this._dataList.Count - this._contentItemN;
-                            int num2 = Mathf.Min(Mathf.Max(0, value), (num <= 0) ? 0 : num);
-                            if (this._index != num2)
+                            int maxIndex = this._dataList.Count - this._contentItemN;
+                            int newIndex = Mathf.Min(Mathf.Max(0, value), (maxIndex <= 0) ? 0 : maxIndex);
+                            if (this._index != newIndex)
                             {
-                                this._index = num2;
+                                this._index = newIndex;
                                 switch (this.arrangement)
                                 {
                                     case CustomList.Arrangement.Vertical:
                                         {
-                                            float num4 = (float)this._index * this.CellHeight;
+                                            float offsetY = (float)this._index * this.CellHeight;
                                             // When the request was clamped down, the list scrolls
                                             // to its very end (content height minus clip height)
                                             // instead of to the clamped cell.
                                             if (value > this._index)
                                             {
-                                                num4 = this.ScrollView.bounds.size.y - this._panel.clipRange.w;
+                                                offsetY = this.ScrollView.bounds.size.y - this._panel.clipRange.w;
                                             }
                                             // ResetPosition returns to the top or left, so
                                             // MoveRelative is an absolute offset from there.
                                             this.ScrollView.ResetPosition();
-                                            this.ScrollView.MoveRelative(new Vector3(0f, num4));
+                                            this.ScrollView.MoveRelative(new Vector3(0f, offsetY));
                                             break;
                                         }
                                     case CustomList.Arrangement.Horizontal:
                                         {
-                                            float num3 = (float)this._index * this.CellWidth;
+                                            float offsetX = (float)this._index * this.CellWidth;
                                             if (value > this._index)
                                             {
-                                                num3 = this.ScrollView.bounds.size.x - this._panel.clipRange.z;
+                                                offsetX = this.ScrollView.bounds.size.x - this._panel.clipRange.z;
                                             }
                                             this.ScrollView.ResetPosition();
                                             // Negative because content moves left to reveal higher
                                             // indices in a horizontal list.
-                                            this.ScrollView.MoveRelative(new Vector3(-num3, 0f));
+                                            this.ScrollView.MoveRelative(new Vector3(-offsetX, 0f));
                                             break;
                                         }
                                 }
@@ -866,9 +866,9 @@ public class CustomList : MonoBehaviour
         Vector3 vector = NGUIMath.SpringDampen(ref b, 9f, 2f);
         Vector3 panelCenter = a - vector * 0.01f;
         // Starts at float.MaxValue so any active child is closer.
-        float num = 3.40282347E+38f;
-        Transform transform2 = null;
-        int num2 = 0;
+        float closestSqrDist = 3.40282347E+38f;
+        Transform closest = null;
+        int closestIndex = 0;
         for (int i = 0, imax = target.childCount; i < imax; ++i)
         {
             Transform child = target.GetChild(i);
@@ -876,15 +876,15 @@ public class CustomList : MonoBehaviour
             {
                 continue;
             }
-            float num3 = Vector3.SqrMagnitude(child.position - panelCenter);
-            if (num3 < num)
+            float sqrDist = Vector3.SqrMagnitude(child.position - panelCenter);
+            if (sqrDist < closestSqrDist)
             {
-                num = num3;
-                transform2 = child;
-                num2 = i;
+                closestSqrDist = sqrDist;
+                closest = child;
+                closestIndex = i;
             }
         }
-        this.CenterOn(transform2, a);
+        this.CenterOn(closest, a);
     }
 
     void CenterOn(Transform target, Vector3 panelCenter)
@@ -893,21 +893,21 @@ public class CustomList : MonoBehaviour
         {
             Transform cachedTransform = this.ScrollView.panel.cachedTransform;
             this.mCenteredObject = target.gameObject;
-            Vector3 b = cachedTransform.InverseTransformPoint(target.position);
-            Vector3 vector = cachedTransform.InverseTransformPoint(panelCenter);
-            Vector3 b2 = b - vector;
+            Vector3 targetLocal = cachedTransform.InverseTransformPoint(target.position);
+            Vector3 centerLocal = cachedTransform.InverseTransformPoint(panelCenter);
+            Vector3 offset = targetLocal - centerLocal;
             // Offset is removed on axes the scroll view cannot move, and z is ignored, so the
             // spring only moves along the scroll direction.
             if (!this.ScrollView.canMoveHorizontally)
             {
-                b2.x = 0f;
+                offset.x = 0f;
             }
             if (!this.ScrollView.canMoveVertically)
             {
-                b2.y = 0f;
+                offset.y = 0f;
             }
-            b2.z = 0f;
-            SpringPanel.Begin(this.ScrollView.panel.cachedGameObject, cachedTransform.localPosition - b2, springStrength).onFinished = this.onFinished;
+            offset.z = 0f;
+            SpringPanel.Begin(this.ScrollView.panel.cachedGameObject, cachedTransform.localPosition - offset, springStrength).onFinished = this.onFinished;
         }
         else
         {
