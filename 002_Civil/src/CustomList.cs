@@ -866,7 +866,7 @@ public class CustomList : MonoBehaviour
         Vector3 vector = NGUIMath.SpringDampen(ref b, 9f, 2f);
         Vector3 panelCenter = a - vector * 0.01f;
         // Starts at float.MaxValue so any active child is closer.
-        float closestSqrDist = 3.40282347E+38f;
+        float closestSqrDist = float.MaxValue;
         Transform closest = null;
         int closestIndex = 0;
         for (int i = 0, imax = target.childCount; i < imax; ++i)
