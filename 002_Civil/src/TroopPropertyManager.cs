@@ -170,31 +170,31 @@ public class TroopPropertyManager : MonoBehaviour {
     if (cardVo == null) {
       return;
     }
-    Dictionary<int, int> dictionary = cardVo.GetSkillModuleIdMap();
-    if (dictionary == null) {
+    Dictionary<int, int> skillMap = cardVo.GetSkillModuleIdMap();
+    if (skillMap == null) {
       return;
     }
-    int num = dictionary.Count;
+    int skillCount = skillMap.Count;
     int childCount = this.transformSkill.childCount;
-    GameObject gameObject = null;
+    GameObject slotObj = null;
     if (this.listTroopSkill == null) {
       this.listTroopSkill = new List<TroopSkill>();
     }
     // The count is compared with transformSkill's child count, but only listTroopSkill is filled
     // and trimmed. Each new slot is placed 110 units along x from its index, so index 2 sits at x
     // = 220.
-    if (num > childCount) {
-      for (int i = childCount; i < num; i++) {
-        gameObject = NGUITools.AddChild(this.transformSkill.gameObject, this.skillObj);
-        NGUITools.SetActive(gameObject, true);
-        gameObject.name = i.ToString();
-        gameObject.transform.localPosition = new Vector3((float) (110 * i), 0f, 0f);
-        TroopSkill item = gameObject.GetComponent<TroopSkill>();
-        this.listTroopSkill.Add(item);
+    if (skillCount > childCount) {
+      for (int i = childCount; i < skillCount; i++) {
+        slotObj = NGUITools.AddChild(this.transformSkill.gameObject, this.skillObj);
+        NGUITools.SetActive(slotObj, true);
+        slotObj.name = i.ToString();
+        slotObj.transform.localPosition = new Vector3((float) (110 * i), 0f, 0f);
+        TroopSkill troopSkill = slotObj.GetComponent<TroopSkill>();
+        this.listTroopSkill.Add(troopSkill);
       }
     } else {
       // Removes slots from the end and stops once the list is empty.
-      for (int j = num; j < childCount; j++) {
+      for (int j = skillCount; j < childCount; j++) {
         if (this.listTroopSkill.Count == 0) {
           break;
         }
@@ -203,15 +203,15 @@ public class TroopPropertyManager : MonoBehaviour {
         this.listTroopSkill.RemoveAt(index);
       }
     }
-    int num2 = 0;
-    using (var enumerator = dictionary.GetEnumerator()) {
+    int slotIndex = 0;
+    using (var enumerator = skillMap.GetEnumerator()) {
         while (enumerator.MoveNext()) {
             KeyValuePair<int, int> current = enumerator.Current;
             // The key is the quality that unlocks the skill, so a skill shows as active once the
             // card's quality reaches it.
             bool activationState = current.Key <= cardVo.CardQuality;
-            this.listTroopSkill[num2].UpdateTroopSkillData(current.Value, cardVo, activationState);
-            num2++;
+            this.listTroopSkill[slotIndex].UpdateTroopSkillData(current.Value, cardVo, activationState);
+            slotIndex++;
         }
     }
   }
@@ -224,41 +224,41 @@ public class TroopPropertyManager : MonoBehaviour {
     if (cardVo == null) {
       return;
     }
-    int num = 0;
-    num = cardVo.SumAtk(1);
-    if (num > 0) {
+    int atk = 0;
+    atk = cardVo.SumAtk(1);
+    if (atk > 0) {
       this.atkTex.text = "+" + cardVo.SumAtk(1);
-      TweenScale component = this.atkTex.GetComponent<TweenScale>();
+      TweenScale atkTween = this.atkTex.GetComponent<TweenScale>();
       this.atkTex.color = Color.white;
-      component.SetOnFinished(delegate {
+      atkTween.SetOnFinished(delegate {
         this.atkTex.color = Color.white;
       });
-      component.ResetToBeginning();
-      component.PlayForward();
+      atkTween.ResetToBeginning();
+      atkTween.PlayForward();
     }
-    int num2 = 0;
-    num2 = cardVo.SumHp(1);
-    if (num2 > 0) {
+    int hp = 0;
+    hp = cardVo.SumHp(1);
+    if (hp > 0) {
       this.hpTex.text = "+" + cardVo.SumHp(1);
-      TweenScale component2 = this.hpTex.GetComponent<TweenScale>();
+      TweenScale hpTween = this.hpTex.GetComponent<TweenScale>();
       this.hpTex.color = Color.white;
-      component2.SetOnFinished(delegate {
+      hpTween.SetOnFinished(delegate {
         this.hpTex.color = Color.white;
       });
-      component2.ResetToBeginning();
-      component2.PlayForward();
+      hpTween.ResetToBeginning();
+      hpTween.PlayForward();
     }
-    float num3 = 0f;
-    num3 = cardVo.SumCrit(1);
-    if (num3 > 0f) {
+    float crit = 0f;
+    crit = cardVo.SumCrit(1);
+    if (crit > 0f) {
             this.critTex.text = "+" + cardVo.SumCrit(1) * 100 + "%" ;
-      TweenScale component3 = this.critTex.GetComponent<TweenScale>();
+      TweenScale critTween = this.critTex.GetComponent<TweenScale>();
       this.critTex.color = Color.white;
-      component3.SetOnFinished(delegate {
+      critTween.SetOnFinished(delegate {
         this.critTex.color = Color.white;
       });
-      component3.ResetToBeginning();
-      component3.PlayForward();
+      critTween.ResetToBeginning();
+      critTween.PlayForward();
     }
   }
 
@@ -271,9 +271,9 @@ public class TroopPropertyManager : MonoBehaviour {
     }
     this.cardScoreTex.text = cardVo.CardSword.ToString();
     this.score = cardVo.CardSword;
-    TweenScale component = this.cardScoreTex.GetComponent<TweenScale>();
-    component.ResetToBeginning();
-    component.PlayForward();
+    TweenScale scoreTween = this.cardScoreTex.GetComponent<TweenScale>();
+    scoreTween.ResetToBeginning();
+    scoreTween.PlayForward();
   }
 
   /// <summary>
@@ -282,8 +282,8 @@ public class TroopPropertyManager : MonoBehaviour {
   /// </summary>
   private void UpdateStart(UISprite[] arr, int p) {
     for (int i = 0; i < arr.Length; i++) {
-      bool flag = p - 1 >= i;
-      arr[i].color = flag ? Color.white : Color.black;
+      bool lit = p - 1 >= i;
+      arr[i].color = lit ? Color.white : Color.black;
     }
   }
 
