@@ -224,8 +224,7 @@ public class TroopPropertyManager : MonoBehaviour {
     if (cardVo == null) {
       return;
     }
-    int atk = 0;
-    atk = cardVo.SumAtk(1);
+    int atk = cardVo.SumAtk(1);
     if (atk > 0) {
       this.atkTex.text = "+" + cardVo.SumAtk(1);
       TweenScale atkTween = this.atkTex.GetComponent<TweenScale>();
@@ -236,8 +235,7 @@ public class TroopPropertyManager : MonoBehaviour {
       atkTween.ResetToBeginning();
       atkTween.PlayForward();
     }
-    int hp = 0;
-    hp = cardVo.SumHp(1);
+    int hp = cardVo.SumHp(1);
     if (hp > 0) {
       this.hpTex.text = "+" + cardVo.SumHp(1);
       TweenScale hpTween = this.hpTex.GetComponent<TweenScale>();
@@ -248,8 +246,7 @@ public class TroopPropertyManager : MonoBehaviour {
       hpTween.ResetToBeginning();
       hpTween.PlayForward();
     }
-    float crit = 0f;
-    crit = cardVo.SumCrit(1);
+    float crit = cardVo.SumCrit(1);
     if (crit > 0f) {
             this.critTex.text = "+" + cardVo.SumCrit(1) * 100 + "%" ;
       TweenScale critTween = this.critTex.GetComponent<TweenScale>();
