@@ -65,16 +65,16 @@ public class C2007_GC_CARD_CONVERT : ProtocolBase
         this.risingStarNum = rnp.ReadShort();
         // Two independent counted lists follow, equipList first and then attrList. Each has its
         // own short count.
-        int num = rnp.ReadShort();
-        this.equipList = new listEquip[num];
-        for (int i = 0; i < num; i = i + 1)
+        int equipCount = rnp.ReadShort();
+        this.equipList = new listEquip[equipCount];
+        for (int i = 0; i < equipCount; i = i + 1)
         {
             this.equipList[i] = new listEquip();
             this.equipList[i].Read(rnp);
         }
-        int num2 = rnp.ReadShort();
-        this.attrList = new listAttr[num2];
-        for (int j = 0; j < num2; j = j + 1)
+        int attrCount = rnp.ReadShort();
+        this.attrList = new listAttr[attrCount];
+        for (int j = 0; j < attrCount; j = j + 1)
         {
             this.attrList[j] = new listAttr();
             this.attrList[j].Read(rnp);
@@ -100,17 +100,17 @@ public class C2007_GC_CARD_CONVERT : ProtocolBase
         wnp.Write(this.cardItemNum);
         wnp.Write(this.risingStarNum);
         // Each list turns null into a count of 0, so a null list reads back as an empty array.
-        int num = (this.equipList == null) ? 0 : this.equipList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int equipCount = (this.equipList == null) ? 0 : this.equipList.Length;
+        wnp.Write((short)equipCount);
+        for (int i = 0; i < equipCount; i = i + 1)
         {
             this.equipList[i].Write(wnp);
         }
         // The attrList count is written only after every equipList element, matching the order
         // Read expects.
-        int num2 = (this.attrList == null) ? 0 : this.attrList.Length;
-        wnp.Write((short)num2);
-        for (int j = 0; j < num2; j = j + 1)
+        int attrCount = (this.attrList == null) ? 0 : this.attrList.Length;
+        wnp.Write((short)attrCount);
+        for (int j = 0; j < attrCount; j = j + 1)
         {
             this.attrList[j].Write(wnp);
         }

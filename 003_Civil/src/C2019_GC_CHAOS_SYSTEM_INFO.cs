@@ -30,16 +30,16 @@ public class C2019_GC_CHAOS_SYSTEM_INFO : ProtocolBase
         this.status = rnp.ReadShort();
         // chestSectionList comes first, then chaosList. Each list is its own short count followed
         // by its elements.
-        int num = rnp.ReadShort();
-        this.chestSectionList = new listChestSection[num];
-        for (int i = 0; i < num; i = i + 1)
+        int chestSectionCount = rnp.ReadShort();
+        this.chestSectionList = new listChestSection[chestSectionCount];
+        for (int i = 0; i < chestSectionCount; i = i + 1)
         {
             this.chestSectionList[i] = new listChestSection();
             this.chestSectionList[i].Read(rnp);
         }
-        int num2 = rnp.ReadShort();
-        this.chaosList = new listChaos[num2];
-        for (int j = 0; j < num2; j = j + 1)
+        int chaosCount = rnp.ReadShort();
+        this.chaosList = new listChaos[chaosCount];
+        for (int j = 0; j < chaosCount; j = j + 1)
         {
             this.chaosList[j] = new listChaos();
             this.chaosList[j].Read(rnp);
@@ -54,17 +54,17 @@ public class C2019_GC_CHAOS_SYSTEM_INFO : ProtocolBase
         wnp.Write((short)1002);
         wnp.Write(this.status);
         // Null lists are written with a count of 0, so they read back as empty arrays.
-        int num = (this.chestSectionList == null) ? 0 : this.chestSectionList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int chestSectionCount = (this.chestSectionList == null) ? 0 : this.chestSectionList.Length;
+        wnp.Write((short)chestSectionCount);
+        for (int i = 0; i < chestSectionCount; i = i + 1)
         {
             this.chestSectionList[i].Write(wnp);
         }
         // The chaosList count must come after all chestSectionList elements, in the order Read
         // expects.
-        int num2 = (this.chaosList == null) ? 0 : this.chaosList.Length;
-        wnp.Write((short)num2);
-        for (int j = 0; j < num2; j = j + 1)
+        int chaosCount = (this.chaosList == null) ? 0 : this.chaosList.Length;
+        wnp.Write((short)chaosCount);
+        for (int j = 0; j < chaosCount; j = j + 1)
         {
             this.chaosList[j].Write(wnp);
         }

@@ -49,16 +49,16 @@ namespace com.drateza.service.protocol.csproto
 			this.status = rnp.ReadShort();
 			this.times = rnp.ReadInt();
 			this.freeTimes = rnp.ReadInt();
-			int num = (int)rnp.ReadShort();
-			this.showList = new listShow[num];
-			for (int i = 0; i < num; i++)
+			int showCount = (int)rnp.ReadShort();
+			this.showList = new listShow[showCount];
+			for (int i = 0; i < showCount; i++)
 			{
 				this.showList[i] = new listShow();
 				this.showList[i].Read(rnp);
 			}
-			int num2 = (int)rnp.ReadShort();
-			this.historyList = new listHistory[num2];
-			for (int j = 0; j < num2; j++)
+			int historyCount = (int)rnp.ReadShort();
+			this.historyList = new listHistory[historyCount];
+			for (int j = 0; j < historyCount; j++)
 			{
 				this.historyList[j] = new listHistory();
 				this.historyList[j].Read(rnp);
@@ -74,15 +74,15 @@ namespace com.drateza.service.protocol.csproto
 			wnp.Write(this.times);
 			wnp.Write(this.freeTimes);
 			// Null lists become count 0. The short cast wraps counts above 32767.
-			int num = (this.showList != null) ? this.showList.Length : 0;
-			wnp.Write((short)num);
-			for (int i = 0; i < num; i++)
+			int showCount = (this.showList != null) ? this.showList.Length : 0;
+			wnp.Write((short)showCount);
+			for (int i = 0; i < showCount; i++)
 			{
 				this.showList[i].Write(wnp);
 			}
-			int num2 = (this.historyList != null) ? this.historyList.Length : 0;
-			wnp.Write((short)num2);
-			for (int j = 0; j < num2; j++)
+			int historyCount = (this.historyList != null) ? this.historyList.Length : 0;
+			wnp.Write((short)historyCount);
+			for (int j = 0; j < historyCount; j++)
 			{
 				this.historyList[j].Write(wnp);
 			}
