@@ -149,41 +149,41 @@ public class Messenger
         // because the loop also writes eventTable[key]. Changing the dictionary while enumerating
         // it would throw.
         var keysToRemove = new List<string>();
-        foreach (var current in eventTable.ToList())
+        foreach (var entry in eventTable.ToList())
         {
-            bool flag = false;
+            bool isPermanent = false;
             Delegate @delegate = null;
             // Keys are unique, so at most one entry matches. A null value means the event was
             // marked with no handler: the loop breaks, @delegate stays null and the current list
             // is kept whole.
-            foreach (var current2 in permanentMessages)
+            foreach (var permanent in permanentMessages)
             {
-                if (current.Key == current2.Key)
+                if (entry.Key == permanent.Key)
                 {
-                    flag = true;
-                    if (current2.Value == null)
+                    isPermanent = true;
+                    if (permanent.Value == null)
                     {
                         break;
                     }
-                    @delegate = Delegate.Combine(@delegate, current2.Value);
+                    @delegate = Delegate.Combine(@delegate, permanent.Value);
                 }
             }
             // An event never marked permanent loses all its listeners and its key.
-            if (!flag)
+            if (!isPermanent)
             {
-                keysToRemove.Add(current.Key);
+                keysToRemove.Add(entry.Key);
             }
             else if (@delegate != null)
             {
                 // A permanent event with recorded handlers keeps only those handlers that are still
                 // registered, in the order they were combined; every other listener is dropped.
-                var remaining = new List<Delegate>(current.Value);
-                eventTable[current.Key] = @delegate.GetInvocationList().Where(d => remaining.Remove(d)).ToList();
+                var remaining = new List<Delegate>(entry.Value);
+                eventTable[entry.Key] = @delegate.GetInvocationList().Where(d => remaining.Remove(d)).ToList();
             }
         }
-        foreach (var current3 in keysToRemove)
+        foreach (var key in keysToRemove)
         {
-            eventTable.Remove(current3);
+            eventTable.Remove(key);
         }
     }
 
