@@ -53,20 +53,20 @@ public class GuideNewData : IDispose
     {
         Dictionary<int, object> data = (Dictionary<int, object>) DATA.GetItemsByFilename("newguide");
         XmlData = new Dictionary<int, GuideNewXmlData>();
-        GuideNewXmlData temp = null;
+        GuideNewXmlData guide = null;
         foreach (var item in data)
         {
-            temp = new GuideNewXmlData();
-            temp.SetData((NewguideData) item.Value);
-            XmlData.Add(item.Key, temp);
+            guide = new GuideNewXmlData();
+            guide.SetData((NewguideData) item.Value);
+            XmlData.Add(item.Key, guide);
         }
         data = (Dictionary<int, object>) DATA.GetItemsByFilename("newguidestage");
         XmlStageData = new Dictionary<int, GuideStageXmlData>();
         foreach (var item in data)
         {
-            GuideStageXmlData item2 = new GuideStageXmlData();
-            item2.SetData((NewguidestageData) item.Value);
-            XmlStageData.Add(item.Key, item2);
+            GuideStageXmlData stage = new GuideStageXmlData();
+            stage.SetData((NewguidestageData) item.Value);
+            XmlStageData.Add(item.Key, stage);
         }
     }
 
