@@ -69,8 +69,8 @@ public class PyramidDataManager : IDispose {
         {
             return;
         }
-        BoxItem item = BoxDictionary[index];
-        item.state = 2;
+        BoxItem box = BoxDictionary[index];
+        box.state = 2;
     }
 
     public void SetDataResult(C2059_GC_PYRAMID_DUN_RESULT value)
@@ -100,9 +100,9 @@ public class PyramidDataManager : IDispose {
         }
         BoxDictionary.Clear();
         // A repeated chest index makes Add throw.
-        foreach (listReceiveChests item in value.receiveChestsList)
+        foreach (listReceiveChests chest in value.receiveChestsList)
         {
-            BoxDictionary.Add(item.index, ParseBox(item));
+            BoxDictionary.Add(chest.index, ParseBox(chest));
         }
     }
 
@@ -132,16 +132,16 @@ public class PyramidDataManager : IDispose {
         {
             return;
         }
-        Dictionary<int, object> item = (Dictionary<int, object>)DATA.GetItemsByFilename("pyramid");
-        foreach (KeyValuePair<int, object> entry in item)
+        Dictionary<int, object> pyramidRows = (Dictionary<int, object>)DATA.GetItemsByFilename("pyramid");
+        foreach (KeyValuePair<int, object> entry in pyramidRows)
         {
             PyramidData data = (PyramidData)entry.Value;
             PyramidMapVo vo = new PyramidMapVo();
             vo.ParseXml(data);
             PyramidMapDictionary.Add(vo.Id, vo);
         }
-        Dictionary<int, object> item2 = (Dictionary<int, object>)DATA.GetItemsByFilename("pyramid_chest");
-        foreach (KeyValuePair<int, object> entry in item2)
+        Dictionary<int, object> chestRows = (Dictionary<int, object>)DATA.GetItemsByFilename("pyramid_chest");
+        foreach (KeyValuePair<int, object> entry in chestRows)
         {
             Pyramid_chestData data = (Pyramid_chestData)entry.Value;
             PyramidChestVo vo = new PyramidChestVo();
