@@ -60,32 +60,32 @@ public class NameDialogurePanel : JallavanDialogBase
 	}
 	private void OnRandomHandler()
 	{
-		string text = string.Empty;
-		int num = LoginNameConstant.FamilyNames.Length;
+		string randomName = string.Empty;
+		int count = LoginNameConstant.FamilyNames.Length;
 		// Random.Range with int bounds excludes the upper bound, so the index is always within the
 		// array.
-		text = LoginNameConstant.FamilyNames[UnityEngine.Random.Range(0, num)];
-		num = LoginNameConstant.NameStrings.Length;
-		text += LoginNameConstant.NameStrings[UnityEngine.Random.Range(0, num)];
-		this.inputName.value = text;
+		randomName = LoginNameConstant.FamilyNames[UnityEngine.Random.Range(0, count)];
+		count = LoginNameConstant.NameStrings.Length;
+		randomName += LoginNameConstant.NameStrings[UnityEngine.Random.Range(0, count)];
+		this.inputName.value = randomName;
 	}
 	private void OnCertainHandler(GameObject go)
 	{
 		// The name row shows only in name mode, so it tells the two modes apart.
 		if (this.transName.activeInHierarchy)
 		{
-			string text = this.inputName.value;
-			int num = text.Length;
-			Debug.Log("[" + text + "]      [" + this.inputName.value + "]");
-			Debug.Log(" name length is " + num);
+			string enteredName = this.inputName.value;
+			int nameLength = enteredName.Length;
+			Debug.Log("[" + enteredName + "]      [" + this.inputName.value + "]");
+			Debug.Log(" name length is " + nameLength);
 			// The limit counts UTF-16 chars from string.Length, not display width.
-			if (num > GameCommonValue.NameCharMaxNum)
+			if (nameLength > GameCommonValue.NameCharMaxNum)
 			{
 				AudioManager.Play(AudioEnum.Audio_Tips_Window);
 				ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_NewDialogAwardControl_0"));
 				return;
 			}
-			if (ChatFiltler.HasSensitiveWord(text))
+			if (ChatFiltler.HasSensitiveWord(enteredName))
 			{
 				AudioManager.Play(AudioEnum.Audio_Tips_Window);
 				ApplicationGlobal.tooltip.TooltipErrorMessage(LS.Str("file_cs_NewDialogAwardControl_1"));
@@ -107,16 +107,16 @@ public class NameDialogurePanel : JallavanDialogBase
 	/// </summary>
 	private int StringLength(string str)
 	{
-		int num = str.Length;
+		int length = str.Length;
 		foreach (char c in str.ToCharArray())
 		{
 			int byteCount = System.Text.Encoding.UTF8.GetByteCount(c.ToString());
 			if (byteCount == 3)
 			{
-				num++;
+				length++;
 			}
 		}
-		return num;
+		return length;
 	}
 	private void AwardAnimation()
 	{
@@ -144,10 +144,10 @@ public class NameDialogurePanel : JallavanDialogBase
 	public void ShowInputName(TaskData missionVo)
 	{
 		this.currentMission = missionVo;
-		string text = missionVo.info;
-		if (text.Contains("####"))
+		string dialogue = missionVo.info;
+		if (dialogue.Contains("####"))
 		{
-			text = text.Replace("####", Util.Instance.GetStringColor(GlobalData.PlayerVo.playerName, ColorType.Green));
+			dialogue = dialogue.Replace("####", Util.Instance.GetStringColor(GlobalData.PlayerVo.playerName, ColorType.Green));
 		}
 		NGUITools.SetActive(base.gameObject, true);
 		NGUITools.SetActive(this.textureStrategos.gameObject, true);
@@ -155,9 +155,9 @@ public class NameDialogurePanel : JallavanDialogBase
 		NGUITools.SetActive(this.transAwardParent, false);
 		NGUITools.SetActive(this.strategosNameParent, true);
 		NGUITools.SetActive(this.transName, true);
-		this.lblDialogue.text = text;
+		this.lblDialogue.text = dialogue;
 		int id = 0;
-		string text2 = string.Empty;
+		string speakerName = string.Empty;
 		// Missions with an id below 110010 always show the player's main hero portrait. Later
 		// missions use their own role, or the plain icon when role_id is 0.
 		if (this.currentMission.id < 110010)
@@ -167,7 +167,7 @@ public class NameDialogurePanel : JallavanDialogBase
 			id = GlobalData.Strategosvo.MainStrategos;
 			StrategosItemVO strategosById = GlobalData.Strategosvo.GetStrategosById(id);
 			TextureProxy.SetProxyTexture(this.textureStrategos, ResPath.GeneralTexturePath + strategosById.BaseData.Model);
-			text2 = strategosById.BaseData.Name;
+			speakerName = strategosById.BaseData.Name;
 		}
 		else
 		{
@@ -182,21 +182,21 @@ public class NameDialogurePanel : JallavanDialogBase
 				NGUITools.SetActive(this.textureStrategos.gameObject, true);
 				TextureProxy.SetProxyTexture(this.textureStrategos, ResPath.GeneralTexturePath + this.currentMission.role_id);
 			}
-			text2 = this.currentMission.role_name;
+			speakerName = this.currentMission.role_name;
 		}
-		this.lblStrategosName.text = text2;
+		this.lblStrategosName.text = speakerName;
 		// Fills the input with a random name, so the field is never empty at first.
 		this.OnRandomHandler();
 	}
 	public void ShowAwards(TaskData missionVo)
 	{
 		this.currentMission = missionVo;
-		string text = missionVo.info;
-		if (text.Contains("####"))
+		string dialogue = missionVo.info;
+		if (dialogue.Contains("####"))
 		{
-			text = text.Replace("####", Util.Instance.GetStringColor(GlobalData.PlayerVo.playerName, ColorType.Green));
+			dialogue = dialogue.Replace("####", Util.Instance.GetStringColor(GlobalData.PlayerVo.playerName, ColorType.Green));
 		}
-		this.lblDialogue.text = text;
+		this.lblDialogue.text = dialogue;
 		NGUITools.SetActive(base.gameObject, true);
 		NGUITools.SetActive(this.textureStrategos.gameObject, true);
 		NGUITools.SetActive(this.btnCertain.gameObject, true);
@@ -204,7 +204,7 @@ public class NameDialogurePanel : JallavanDialogBase
 		NGUITools.SetActive(this.strategosNameParent, true);
 		NGUITools.SetActive(this.transName, false);
 		int id = 0;
-		string text2 = string.Empty;
+		string speakerName = string.Empty;
 		if (this.currentMission.id < 110010)
 		{
 			NGUITools.SetActive(this.spriteIcon.gameObject, false);
@@ -212,7 +212,7 @@ public class NameDialogurePanel : JallavanDialogBase
 			id = GlobalData.Strategosvo.MainStrategos;
 			StrategosItemVO strategosById = GlobalData.Strategosvo.GetStrategosById(id);
 			TextureProxy.SetProxyTexture(this.textureStrategos, ResPath.GeneralTexturePath + strategosById.BaseData.Model);
-			text2 = strategosById.BaseData.Name;
+			speakerName = strategosById.BaseData.Name;
 		}
 		else
 		{
@@ -227,9 +227,9 @@ public class NameDialogurePanel : JallavanDialogBase
 				NGUITools.SetActive(this.textureStrategos.gameObject, true);
 				TextureProxy.SetProxyTexture(this.textureStrategos, ResPath.GeneralTexturePath + this.currentMission.role_id);
 			}
-			text2 = this.currentMission.role_name;
+			speakerName = this.currentMission.role_name;
 		}
-		this.lblStrategosName.text = text2;
+		this.lblStrategosName.text = speakerName;
 		// Each award row needs the panel already active and the award parent shown before it is
 		// built.
 		this.UpdateAward(missionVo.rewardOutPutId);
