@@ -259,19 +259,11 @@ public class IntroDialoguePanel : JallavanDialogBase
         }
         if (panelData != null)
         {
-            object obj = panelData.dialogudId;
-            object obj2 = panelData.isMissionDialgue;
-            object obj3 = panelData.lay;
-            object obj4 = panelData.battleGuid;
-
-            int dialogudId = (int)obj;
-            isMissionDialgue = (bool)obj2;
+            int dialogudId = panelData.dialogudId;
+            isMissionDialgue = panelData.isMissionDialgue;
             // The panel's layer comes from the caller; MissionDialogueManager passes 8.
-            base.gameObject.layer = (int)obj3;
-            if (obj4 != null)
-            {
-                isBattleGuid = (bool)obj4;
-            }
+            base.gameObject.layer = panelData.lay;
+            isBattleGuid = panelData.battleGuid;
             List<DialogueData> dialogueList = panelData.dialogueList;
             // A list given in panelData takes priority over looking the dialogue up by dialogudId.
             if (dialogueList != null)
