@@ -75,20 +75,20 @@ public class ScenePlotPanel : JallavanDialogBase
 	}
 	private void ShowLabel()
 	{
-		string[] array = this.plotXml.titleXY.Split(new char[]
+		string[] titleXY = this.plotXml.titleXY.Split(new char[]
 		{
 			','
 		});
-		string[] array2 = this.plotXml.contentXY.Split(new char[]
+		string[] contentXY = this.plotXml.contentXY.Split(new char[]
 		{
 			','
 		});
 		// contentXY and titleXY are "x,y" strings. For example, "-120,40" puts the label at (-120,
 		// 40).
-		this.lblInfo.transform.localPosition = new Vector3(float.Parse(array2[0]), float.Parse(array2[1]));
+		this.lblInfo.transform.localPosition = new Vector3(float.Parse(contentXY[0]), float.Parse(contentXY[1]));
 		base.StartCoroutine(this.DelayToShowInfo());
 		this.lblTitle = GameObjectUtility.FindAndGet<UILabel>("BG_Label/Label_Title", this.bgEffer);
-		this.lblTitle.transform.localPosition = new Vector3(float.Parse(array[0]), float.Parse(array[1]));
+		this.lblTitle.transform.localPosition = new Vector3(float.Parse(titleXY[0]), float.Parse(titleXY[1]));
 		this.lblTitle.text = this.plotXml.title;
 		// Typing that finishes by itself also moves to state 1, so the next click closes.
 		EventDelegate.Add(this.lblInfo.GetComponent<TypewriterEffect>().onFinished, delegate
