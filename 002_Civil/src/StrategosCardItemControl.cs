@@ -91,10 +91,10 @@ public class StrategosCardItemControl : BaseCustomItem
 			}
 			return;
 		}
-		bool flag = this.isEnough && this.cardvo != null;
-		this.quality.gameObject.SetActive(flag);
-		this.icon.gameObject.SetActive(flag);
-		this.lblLevel.gameObject.SetActive(flag);
+		bool showCard = this.isEnough && this.cardvo != null;
+		this.quality.gameObject.SetActive(showCard);
+		this.icon.gameObject.SetActive(showCard);
+		this.lblLevel.gameObject.SetActive(showCard);
 		// The add icon marks an empty open slot, and never shows on a friend's commander.
 		this.addIcon.gameObject.SetActive(!GlobalData.Strategosvo.IsFriend && this.isEnough && this.cardvo == null);
 		this.spriteLock.gameObject.SetActive(!this.isEnough);
@@ -102,12 +102,12 @@ public class StrategosCardItemControl : BaseCustomItem
 		{
 			return;
 		}
-		bool flag2 = this.cardvo.FixedData.CardType == CardDataType.Troop;
-		AtlasType altas = (!flag2) ? AtlasType.Soldier : AtlasType.Hero;
-		SpriteProxy.SetSpriteProxy(this.icon, altas);
+		bool isTroop = this.cardvo.FixedData.CardType == CardDataType.Troop;
+		AtlasType atlas = (!isTroop) ? AtlasType.Soldier : AtlasType.Hero;
+		SpriteProxy.SetSpriteProxy(this.icon, atlas);
 		// Soldier cards take quality from fixed data; other cards use their own card quality.
-		byte b = (this.cardvo.GetCardType() != CardDataType.Skill) ? this.cardvo.CardQuality : ((byte)this.cardvo.FixedData.QualityLevel);
-		this.quality.spriteName = GameColorUtils.GetV5FightIconSpriteNameByQuality(b);
+		byte qualityLevel = (this.cardvo.GetCardType() != CardDataType.Skill) ? this.cardvo.CardQuality : ((byte)this.cardvo.FixedData.QualityLevel);
+		this.quality.spriteName = GameColorUtils.GetV5FightIconSpriteNameByQuality(qualityLevel);
 		this.icon.spriteName = this.cardvo.FixedData.CardId.ToString();
 		this.lblLevel.text = ((this.cardvo.FixedData.CardType != CardDataType.Troop) ? string.Empty : (LS.Str("tongyidengjixianshi") + this.cardvo.CardStar));
 	}
