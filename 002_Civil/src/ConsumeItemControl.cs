@@ -40,7 +40,7 @@ public class ConsumeItemControl : MonoBehaviour
     /// The icon sprite name is the item id itself, so each item's atlas must hold a sprite named by
     /// its id.
     /// </summary>
-    public void SetData(int id, int num, int max, Vector3 vector3, bool isItem)
+    public void SetData(int id, int num, int max, Vector3 labelPosition, bool isItem)
     {
         ItemVo itemData = GlobalData.ItemDataMng.GetItemData(id);
 
@@ -56,7 +56,7 @@ public class ConsumeItemControl : MonoBehaviour
         // example 3 held of 5 needed.
         bool isEnough = num >= max;
         numLabel.text = string.Empty + max;
-        numLabel.transform.localPosition = vector3;
+        numLabel.transform.localPosition = labelPosition;
 
 
         addButton.gameObject.SetActive(!isEnough);
