@@ -138,7 +138,7 @@ public class TooltipPanel : WindowLayerBase
         this.tooltipCardInfo.ShowBigCardView(cardData);
     }
 
-    public void TooltipSkillInfo(Civil.Const.GeneralSkillDataVO skillData, UnityEngine.Vector3 vector3)
+    public void TooltipSkillInfo(Civil.Const.GeneralSkillDataVO skillData, UnityEngine.Vector3 worldPosition)
     {
         this.tooltipCardInfo.gameObject.SetActive( false );
         
@@ -146,7 +146,7 @@ public class TooltipPanel : WindowLayerBase
         this.tooltipSkillInfo.UpdateSkillInfo(skillData);
         // This is set in world space after the update, so the caller's world position is used
         // directly and the panel scale does not affect it.
-        this.tooltipSkillInfo.transform.position = vector3;
+        this.tooltipSkillInfo.transform.position = worldPosition;
     }
 
     /// <summary>
