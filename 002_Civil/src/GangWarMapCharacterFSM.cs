@@ -229,15 +229,15 @@ public class GWCharacterMoving
 
         // Moves toward the point after the current index, so the list needs at least two points:
         // start and end.
-        Vector3 vector3 = TurnToVector3(MoveState_Moving_Points[MoveState_Moving_Point_Index + 1]);
-        GameAnimationDirection dir = GetDir(characterMove.mTransform.localPosition, vector3);
+        Vector3 nextPoint = TurnToVector3(MoveState_Moving_Points[MoveState_Moving_Point_Index + 1]);
+        GameAnimationDirection dir = GetDir(characterMove.mTransform.localPosition, nextPoint);
         gangCharacter.Run(dir);
         Vector3 result = characterMove.mTransform.localPosition;
-        result = GetNextPos(characterMove.mTransform.localPosition, GlobalData.GangDataMng.MapInfo.speed, vector3);
+        result = GetNextPos(characterMove.mTransform.localPosition, GlobalData.GangDataMng.MapInfo.speed, nextPoint);
         characterMove.mTransform.localPosition = result;
         // MoveTowards lands exactly on the target, so the equality check does reach the next
         // segment.
-        if (result == vector3)
+        if (result == nextPoint)
         {
             MoveState_Moving_Point_Index += 1;
         }
@@ -254,10 +254,10 @@ public class GWCharacterMoving
         return new Vector3(point.x, point.y, 0);
     }
 
-    static Vector3 GetNextPos(Vector3 curVector3, float speed, Vector3 vector3)
+    static Vector3 GetNextPos(Vector3 current, float speed, Vector3 target)
     {
         float delta = Time.deltaTime * speed;
-        Vector3 pos = Vector3.MoveTowards(curVector3, vector3, delta);
+        Vector3 pos = Vector3.MoveTowards(current, target, delta);
         return pos;
     }
 
