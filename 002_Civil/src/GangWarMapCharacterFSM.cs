@@ -232,8 +232,7 @@ public class GWCharacterMoving
         Vector3 nextPoint = TurnToVector3(MoveState_Moving_Points[MoveState_Moving_Point_Index + 1]);
         GameAnimationDirection dir = GetDir(characterMove.mTransform.localPosition, nextPoint);
         gangCharacter.Run(dir);
-        Vector3 result = characterMove.mTransform.localPosition;
-        result = GetNextPos(characterMove.mTransform.localPosition, GlobalData.GangDataMng.MapInfo.speed, nextPoint);
+        Vector3 result = GetNextPos(characterMove.mTransform.localPosition, GlobalData.GangDataMng.MapInfo.speed, nextPoint);
         characterMove.mTransform.localPosition = result;
         // MoveTowards lands exactly on the target, so the equality check does reach the next
         // segment.
@@ -257,8 +256,7 @@ public class GWCharacterMoving
     static Vector3 GetNextPos(Vector3 current, float speed, Vector3 target)
     {
         float delta = Time.deltaTime * speed;
-        Vector3 pos = Vector3.MoveTowards(current, target, delta);
-        return pos;
+        return Vector3.MoveTowards(current, target, delta);
     }
 
     /// <summary>
