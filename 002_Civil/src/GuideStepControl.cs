@@ -542,13 +542,13 @@ public class GuideStepControl : WindowControl, WindowListener
         {
             return false;
         }
-        Transform obj = this.currenParent;
-        if (obj == null)
+        Transform panel = this.currenParent;
+        if (panel == null)
         {
             return false;
         }
 
-        var strategosStrengthenPanel = obj.GetComponent<StrategosStrengthenPanel>();
+        var strategosStrengthenPanel = panel.GetComponent<StrategosStrengthenPanel>();
         if (strategosStrengthenPanel.CurrentStrategos == null)
         {
             return false;
@@ -564,7 +564,7 @@ public class GuideStepControl : WindowControl, WindowListener
         else if(equipIndex == 0) {
             Messenger.Broadcast<GuideNewXmlData>(NewGuideEvent.nextStep.ToString(), this.stepData);
         }else{
-            this.curTarget = obj.FindChild("Equip_Item"+(equipIndex+1));
+            this.curTarget = panel.FindChild("Equip_Item"+(equipIndex+1));
             this.ViewControl.ShowGuideEffect(0, 1, this.curTarget, this.stepData);
         }
         return true;
@@ -681,13 +681,13 @@ public class GuideStepControl : WindowControl, WindowListener
             return false;
         }
 
-        Transform item = this.currenParent.FindChild(this.stepData.guideTarget);
-        if (item == null)
+        Transform container = this.currenParent.FindChild(this.stepData.guideTarget);
+        if (container == null)
         {
             return false;
         }
 
-        int childCount = item.childCount;
+        int childCount = container.childCount;
         if (childCount == 0)
         {
             this.isNeedCheckView = true;
@@ -697,7 +697,7 @@ public class GuideStepControl : WindowControl, WindowListener
 
         for (int i = 0; i < childCount; i++)
         {
-            Transform child = item.GetChild(i);
+            Transform child = container.GetChild(i);
             if (compareAction(i, strategosPanel.CurrentStrategos))
             {
                 if (CallBack != null)
@@ -829,8 +829,8 @@ public class GuideStepControl : WindowControl, WindowListener
         {
             return false;
         }
-            Transform item = this.currenParent.FindChild(this.stepData.guideTarget);
-        int childCount = item.childCount;
+            Transform container = this.currenParent.FindChild(this.stepData.guideTarget);
+        int childCount = container.childCount;
         if (childCount == 0)
         {
             this.isNeedCheckView = true;
@@ -839,9 +839,9 @@ public class GuideStepControl : WindowControl, WindowListener
         }
         for (int i = 0; i < childCount; i++)
         {
-            Transform child = item.GetChild(i);
-            CardVO item2 = child.GetComponent<SmallCardPrefabInfoManager>().cardVo;
-            if (compareAction(item2))
+            Transform child = container.GetChild(i);
+            CardVO card = child.GetComponent<SmallCardPrefabInfoManager>().cardVo;
+            if (compareAction(card))
             {
                 this.curTarget = child;
                 this.ViewControl.ShowGuideEffect(0, 1, child, this.stepData);
@@ -893,12 +893,12 @@ public class GuideStepControl : WindowControl, WindowListener
             }
             if (tar.Length > 1)
             {
-                int num = int.Parse(tar[1]) - 1;
+                int childIndex = int.Parse(tar[1]) - 1;
                 // An empty container stops the whole walk, so later targets are not searched.
                 if (target.childCount == 0)
                     break;
                 UIGrid grid = target.GetComponent<UIGrid>();
-                target = (grid != null) ? grid.GetChildList()[num] : target.GetChild(num);
+                target = (grid != null) ? grid.GetChildList()[childIndex] : target.GetChild(childIndex);
                 if (target != null && tar.Length == 3)
                 {
                     target = target.FindChild(tar[2]);
