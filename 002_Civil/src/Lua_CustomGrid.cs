@@ -44,12 +44,12 @@ public class Lua_CustomGrid : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l);
+			int argCount = LuaDLL.lua_gettop(l);
 			// Overloads are picked by the Lua argument types, with the List<object> form tried
 			// before the LuaTable form. The count passed is 2 because argument 1 is self, so the
 			// types are checked from argument 2 onward. Reordering these branches changes which
 			// overload a call reaches whenever a value matches both.
-			if (LuaObject.matchType(l, num, 2, new Type[]
+			if (LuaObject.matchType(l, argCount, 2, new Type[]
 			{
 				typeof(List<object>),
 				typeof(GameObject)
@@ -63,7 +63,7 @@ public class Lua_CustomGrid : LuaObject
 				customGrid.SetData(dataList, item);
 				result = 0;
 			}
-			else if (LuaObject.matchType(l, num, 2, new Type[]
+			else if (LuaObject.matchType(l, argCount, 2, new Type[]
 			{
 				typeof(LuaTable),
 				typeof(GameObject)
@@ -159,10 +159,10 @@ public class Lua_CustomGrid : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l);
+			int argCount = LuaDLL.lua_gettop(l);
 			// Only self was passed, so the grid refreshes without new data. This count check must
 			// come before the typed matches, which expect argument 2 to exist.
-			if (num == 1)
+			if (argCount == 1)
 			{
 				CustomGrid customGrid = (CustomGrid)LuaObject.checkSelf(l);
 				customGrid.UpdateData();
@@ -171,7 +171,7 @@ public class Lua_CustomGrid : LuaObject
 			}
 			// As in SetData, the List<object> overload is tried before the LuaTable overload. A
 			// call that matches neither falls through to the error below.
-			if (LuaObject.matchType(l, num, 2, new Type[] { typeof(List<object>) }))
+			if (LuaObject.matchType(l, argCount, 2, new Type[] { typeof(List<object>) }))
 			{
 				CustomGrid customGrid2 = (CustomGrid)LuaObject.checkSelf(l);
 				List<object> dataList;
@@ -180,7 +180,7 @@ public class Lua_CustomGrid : LuaObject
 				result = 0;
 				return result;
 			}
-			if (LuaObject.matchType(l, num, 2, new Type[] { typeof(LuaTable) }))
+			if (LuaObject.matchType(l, argCount, 2, new Type[] { typeof(LuaTable) }))
 			{
 				CustomGrid customGrid3 = (CustomGrid)LuaObject.checkSelf(l);
 				LuaTable dataList2;
