@@ -574,14 +574,14 @@ public class PlayerInformationPanel : JallavanDialogBase
         {
             Dictionary<int, object> table = (Dictionary<int, object>)DATA.GetItemsByFilename("player_icon");    //获取头像表数据
 
-            foreach (KeyValuePair<int, object> item1 in table)
+            foreach (KeyValuePair<int, object> row in table)
             {
-                Player_iconData temp = (Player_iconData)item1.Value;
+                Player_iconData iconData = (Player_iconData)row.Value;
                 // Reassigning item means the next clone copies the previous clone, not the
                 // original template. Each clone's name and data are overwritten, so the copy still
                 // shows the right icon.
                 item = NGUITools.AddChild(grid.gameObject, item);
-                item.name = temp.id.ToString();
+                item.name = iconData.id.ToString();
                 item.SetActive(true);
                
                 playerIconItem listItem = NGUITools.AddMissingComponent<playerIconItem>(item);  //添加组件
@@ -590,14 +590,14 @@ public class PlayerInformationPanel : JallavanDialogBase
                 // Below those, the item is left as SetData leaves it.
                 if (GlobalData.PlayerVo.Level >= 10)                                           //玩家等级大于等于10解锁关卡图标
                 {
-                    listItem.LevelOpen(new PlayerIconVO().ParseXML(temp), GlobalData.PlayerVo.Level);
+                    listItem.LevelOpen(new PlayerIconVO().ParseXML(iconData), GlobalData.PlayerVo.Level);
                 }
 
                 if (GlobalData.VipMng.CurrentVipLevel >= 1)                                    //玩家VIP等级大于等于1
                 {
-                    listItem.VipOpen(new PlayerIconVO().ParseXML(temp),GlobalData.VipMng.CurrentVipLevel);
+                    listItem.VipOpen(new PlayerIconVO().ParseXML(iconData),GlobalData.VipMng.CurrentVipLevel);
                 }
-                listItem.SetData(new PlayerIconVO().ParseXML(temp));
+                listItem.SetData(new PlayerIconVO().ParseXML(iconData));
 
                 // The same object is added to listIcon twice per entry.
                 listIcon.Add(item);
@@ -611,16 +611,16 @@ public class PlayerInformationPanel : JallavanDialogBase
         }
         else
         {
-            foreach (KeyValuePair<int, playerIconItem> items in listPlayerIcon)
+            foreach (KeyValuePair<int, playerIconItem> entry in listPlayerIcon)
             {
-                playerIconItem item = items.Value;
+                playerIconItem iconItem = entry.Value;
                 if (GlobalData.PlayerVo.Level >= 10)
                 {
-                    item.LevelOpen(item.item, GlobalData.PlayerVo.Level);
+                    iconItem.LevelOpen(iconItem.item, GlobalData.PlayerVo.Level);
                 }
                 if (GlobalData.VipMng.CurrentVipLevel >= 1)
                 {
-                    item.VipOpen(item.item, GlobalData.VipMng.CurrentVipLevel);
+                    iconItem.VipOpen(iconItem.item, GlobalData.VipMng.CurrentVipLevel);
                 }
             }
         }
