@@ -351,9 +351,9 @@ public class Item : MonoBehaviour
             this.spriteIcon.spriteName = itemVo.icon.ToString();
             spriteQuality.spriteName = GameColorUtils.GetIconSpriteNameByQuality((byte)itemVo.quality);
 
-            int num = GlobalData.ItemDataMng.GetItemNumByModelId(id);
-            this.labelNum.text = "x" + num;
-            setItemState(num);
+            int ownedCount = GlobalData.ItemDataMng.GetItemNumByModelId(id);
+            this.labelNum.text = "x" + ownedCount;
+            setItemState(ownedCount);
         }
     }
 
@@ -363,16 +363,16 @@ public class Item : MonoBehaviour
     /// </summary>
     private void clickHandler(GameObject go)
     {
-        int num = GlobalData.ItemDataMng.GetItemNumByModelId(this.goodsId);
-        string str = LS.Str("file_cs_StrategosLvUpView_3") + num;
+        int ownedCount = GlobalData.ItemDataMng.GetItemNumByModelId(this.goodsId);
+        string str = LS.Str("file_cs_StrategosLvUpView_3") + ownedCount;
         this.ParControl.ShowOutputGotoPanel(goodsId, str);
     }
 
-    private void setItemState(int num)
+    private void setItemState(int ownedCount)
     {
         // An item with count 0 is drawn black. The frame copies the icon's colour so both always
         // match.
-        this.spriteIcon.color = num > 0 ? Color.white : Color.black;
+        this.spriteIcon.color = ownedCount > 0 ? Color.white : Color.black;
         this.spriteQuality.color = this.spriteIcon.color;
     }
 }
