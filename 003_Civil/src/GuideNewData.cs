@@ -236,13 +236,13 @@ public class GuideNewData : IDispose
         if (StageData.isFinish == true) return;
         StageData.isFinish = true;
         FinishStageList.Add(StageData.id);
-        int temp = StageData.guideStart;
-        while (curStep != temp)
+        int step = StageData.guideStart;
+        while (curStep != step)
         {
-            FinishList.Add(temp);
-            NewGuideDataModel.Instance.CG_NEWGUID_SAVE(temp);
-            temp = XmlData[temp].guideNext;
-            if (temp == 0) break;
+            FinishList.Add(step);
+            NewGuideDataModel.Instance.CG_NEWGUID_SAVE(step);
+            step = XmlData[step].guideNext;
+            if (step == 0) break;
         }
         //发送c2022
         NewGuideDataModel.Instance.CG_NEWGUID_SAVE(StageData.guideEnd);
@@ -262,12 +262,12 @@ public class GuideNewData : IDispose
     {
         curStep = stageXmlData.guideEnd;
         this.curStage = stageXmlData;
-        int temp = stageXmlData.guideStart;
-        while (this.curStep != temp)
+        int step = stageXmlData.guideStart;
+        while (this.curStep != step)
         {
-            FinishList.Add(temp);
-            NewGuideDataModel.Instance.CG_NEWGUID_SAVE(temp);
-            temp = XmlData[temp].guideNext;
+            FinishList.Add(step);
+            NewGuideDataModel.Instance.CG_NEWGUID_SAVE(step);
+            step = XmlData[step].guideNext;
         }
     }
 
