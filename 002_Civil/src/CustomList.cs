@@ -1034,19 +1034,19 @@ public class CustomList : MonoBehaviour
 
         // Waits out the 0.1s insert tween before placing the new entry.
         yield return new WaitForSeconds(0.1f);
-        var tt_list = itemList.OrderByDescending(p => p.itemIndex).ToList();
+        var itemsByIndexDesc = itemList.OrderByDescending(p => p.itemIndex).ToList();
         BaseCustomItem item;
-        if (tt_list.Count >= _contentItemN + this.DumpItemN * 2)
+        if (itemsByIndexDesc.Count >= _contentItemN + this.DumpItemN * 2)
         {
-            if (_dataList.Count - 3 != tt_list[0].itemIndex)
+            if (_dataList.Count - 3 != itemsByIndexDesc[0].itemIndex)
             {
                 // With a full pool, the highest recycled entry is reused. It is left in itemList
                 // because it becomes _lItem's neighbour through the swap below.
-                item = tt_list[0];
+                item = itemsByIndexDesc[0];
             }
             else
             {
-                item = tt_list[tt_list.Count - 1];
+                item = itemsByIndexDesc[itemsByIndexDesc.Count - 1];
                 itemList.Remove(item);
             }
         }
@@ -1080,17 +1080,17 @@ public class CustomList : MonoBehaviour
         // Runs after the 0.1s shift animation. It reuses the highest or the lowest pooled entry
         // when the pool is full, and clones the template otherwise.
         yield return new WaitForSeconds(0.1f);
-        var tt_list = itemList.OrderByDescending(p => p.itemIndex).ToList();
+        var itemsByIndexDesc = itemList.OrderByDescending(p => p.itemIndex).ToList();
         BaseCustomItem item;
-        if (tt_list.Count >= _contentItemN + this.DumpItemN * 2)
+        if (itemsByIndexDesc.Count >= _contentItemN + this.DumpItemN * 2)
         {
-            if (_dataList.Count - 3 != tt_list[0].itemIndex)
+            if (_dataList.Count - 3 != itemsByIndexDesc[0].itemIndex)
             {
-                item = tt_list[0];
+                item = itemsByIndexDesc[0];
             }
             else
             {
-                item = tt_list[tt_list.Count - 1];
+                item = itemsByIndexDesc[itemsByIndexDesc.Count - 1];
             }
             itemList.Remove(item);
         }
@@ -1202,7 +1202,7 @@ public class CustomList : MonoBehaviour
             // Same full-pool size as SetData.
             var maxNum = _contentItemN + this.DumpItemN * 2 + 2;
             BaseCustomItem previousItem = null;
-            List<BaseCustomItem> tt_list = itemList.OrderByDescending(p => p.itemIndex).ToList();
+            List<BaseCustomItem> itemsByIndexDesc = itemList.OrderByDescending(p => p.itemIndex).ToList();
             // With enough data to keep the pool full, the hidden entry is reused for a row just
             // outside the pooled range. With less data it is destroyed.
             if (_dataList.Count >= maxNum)
@@ -1217,40 +1217,40 @@ public class CustomList : MonoBehaviour
                 {
                     // Deleting row 0: the lowest recycled entry becomes the new _fItem, and the
                     // hidden entry goes past the highest pooled row.
-                    if (tt_list[tt_list.Count - 1].itemIndex <= 0)
+                    if (itemsByIndexDesc[itemsByIndexDesc.Count - 1].itemIndex <= 0)
                     {
-                        _fItem = tt_list[tt_list.Count - 1];
+                        _fItem = itemsByIndexDesc[itemsByIndexDesc.Count - 1];
                         _fItem.itemIndex = 0;
                         itemList.Remove(_fItem);
                         itemList.Add(previousItem);
-                        previousItem.itemIndex = tt_list[0].itemIndex + 1;
+                        previousItem.itemIndex = itemsByIndexDesc[0].itemIndex + 1;
                     }
                 }
                 else if (t_index == _dataList.Count)
                 {
-                    if (_dataList.Count - 1 <= tt_list[0].itemIndex)
+                    if (_dataList.Count - 1 <= itemsByIndexDesc[0].itemIndex)
                     {
-                        _lItem = tt_list[0];
+                        _lItem = itemsByIndexDesc[0];
                         itemList.Remove(_lItem);
                         itemList.Add(previousItem);
-                        previousItem.itemIndex = tt_list[tt_list.Count - 1].itemIndex - 1;
+                        previousItem.itemIndex = itemsByIndexDesc[itemsByIndexDesc.Count - 1].itemIndex - 1;
                     }
                     else
                     {
                         previousItem.itemIndex--;
                     }
                 }
-                else if (_dataList.Count - 2 > tt_list[0].itemIndex)
+                else if (_dataList.Count - 2 > itemsByIndexDesc[0].itemIndex)
                 {
-                    previousItem.itemIndex = tt_list[0].itemIndex + 1;
+                    previousItem.itemIndex = itemsByIndexDesc[0].itemIndex + 1;
                 }
-                else if (_dataList.Count - 2 <= tt_list[0].itemIndex)
+                else if (_dataList.Count - 2 <= itemsByIndexDesc[0].itemIndex)
                 {
-                    if (tt_list[tt_list.Count - 1].itemIndex == 0)
+                    if (itemsByIndexDesc[itemsByIndexDesc.Count - 1].itemIndex == 0)
                     {
                         UnityEngine.Debug.LogError("--------------------------------------------fuck equals 0");
                     }
-                    previousItem.itemIndex = tt_list[tt_list.Count - 1].itemIndex - 1;
+                    previousItem.itemIndex = itemsByIndexDesc[itemsByIndexDesc.Count - 1].itemIndex - 1;
                 }
                 previousItem.OnSetItemData(previousItem.itemIndex, _dataList[previousItem.itemIndex]);
                 previousItem.gameObject.SetActive(true);
@@ -1271,9 +1271,9 @@ public class CustomList : MonoBehaviour
                 // entry takes its place.
                 if (t_index == 0)
                 {
-                    if (tt_list.Count > 0)
+                    if (itemsByIndexDesc.Count > 0)
                     {
-                        _fItem = tt_list[tt_list.Count - 1];
+                        _fItem = itemsByIndexDesc[itemsByIndexDesc.Count - 1];
                         itemList.Remove(_fItem);
                     }
                     else if (_lItem != null)
@@ -1286,9 +1286,9 @@ public class CustomList : MonoBehaviour
                 }
                 else if (t_index == _dataList.Count)
                 {
-                    if (tt_list.Count > 0)
+                    if (itemsByIndexDesc.Count > 0)
                     {
-                        _lItem = tt_list[0];
+                        _lItem = itemsByIndexDesc[0];
                         itemList.Remove(_lItem);
                     }
                    
