@@ -1052,7 +1052,7 @@ public class CustomList : MonoBehaviour
         }
         else
         {
-            GameObject go = GameObject.Instantiate(ItemGo) as GameObject;
+            GameObject go = GameObject.Instantiate(ItemGo);
             item = go.GetComponent<BaseCustomItem>();
             item.transform.parent = Area.transform;
             item.transform.localScale = ItemScale;
@@ -1096,7 +1096,7 @@ public class CustomList : MonoBehaviour
         }
         else
         {
-            GameObject go = GameObject.Instantiate(ItemGo) as GameObject;
+            GameObject go = GameObject.Instantiate(ItemGo);
             item = go.GetComponent<BaseCustomItem>();
             item.transform.parent = Area.transform;
             item.transform.localScale = ItemScale;
