@@ -8,7 +8,7 @@
 // - OnPay: OnPay answered unpaid; only a test's own call (Paid = true) makes it paid.
 // - the rest do nothing.
 // Settings (environment variables): CIVIL_SDK_URL, the SDK web service's address (required to
-// reach it, e.g. http://127.0.0.1:8090/gamenew.php); CIVIL_SDK_USER, the signed-in user id
+// reach it, e.g. http://127.0.0.1:9000/gamenew.php); CIVIL_SDK_USER, the signed-in user id
 // (default "player").
 using System;
 using UnityEngine;
