@@ -444,11 +444,11 @@ namespace UnityEngine
                     if (co.m_Stack.Count == 0) Finish(co);
                     continue;
                 }
-                object y = top.Current;
+                object yielded = top.Current;
                 co.m_Frame = Time.frameCount;
                 co.m_FixedStep = s_FixedStepCount;
                 co.m_WaitOn = null;
-                switch (y)
+                switch (yielded)
                 {
                     case WaitForSeconds w:
                         co.m_Wait = Wait.Seconds;
