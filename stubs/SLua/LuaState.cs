@@ -246,8 +246,7 @@ return H
         public void Dispose()
         {
             if (l == IntPtr.Zero) return;
-            IntPtr old = l;
-            LuaDLL.lua_close(old);
+            LuaDLL.lua_close(l);
             l = IntPtr.Zero;
             lock (statesById)
             {
@@ -386,8 +385,7 @@ return H
         public LuaTable newTable()
         {
             LuaDLL.lua_newtable(l);
-            LuaTable t = new LuaTable(l, LuaDLL.luaL_ref(l, LuaDLL.LUA_REGISTRYINDEX));
-            return t;
+            return new LuaTable(l, LuaDLL.luaL_ref(l, LuaDLL.LUA_REGISTRYINDEX));
         }
 
         // t[k] and t[k] = v through Lua, so a metamethod's error can't escape a protected call
@@ -397,8 +395,7 @@ return H
             LuaDLL.lua_getref(l, getRef);
             LuaDLL.lua_getref(l, tref);
             LuaObject.pushVar(l, key);
-            object ret = pcallResults(2, err);
-            return ret;
+            return pcallResults(2, err);
         }
 
         internal void settable(int tref, object key, object value)
