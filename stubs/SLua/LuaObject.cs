@@ -374,10 +374,10 @@ namespace SLua
         {
             int n = (int)LuaDLL.lua_objlen(l, p);
             Array a = Array.CreateInstance(e, n);
-            int t = p < 0 ? LuaDLL.lua_gettop(l) + p + 1 : p;
+            int table = p < 0 ? LuaDLL.lua_gettop(l) + p + 1 : p;
             for (int i = 0; i < n; i++)
             {
-                LuaDLL.lua_rawgeti(l, t, i + 1);
+                LuaDLL.lua_rawgeti(l, table, i + 1);
                 try { a.SetValue(convert(l, -1, e), i); }
                 finally { LuaDLL.lua_pop(l, 1); }
             }
