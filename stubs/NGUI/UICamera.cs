@@ -32,7 +32,8 @@ public class UICamera : MonoBehaviour
     public static UICamera current = null;
     public static Camera currentCamera = null;
     public static MouseOrTouch currentTouch = null;
-    // -1 the left mouse button, 0 and up a finger, -100 none.
+    // In NGUI -1 is the left mouse button, 0 and up a finger, -100 none; every touch here (Click and
+    // the mouse of Tap alike) is 0.
     public static int currentTouchID = -100;
     public static Vector2 lastTouchPosition = Vector2.zero;
     public static RaycastHit lastHit;
