@@ -25,8 +25,7 @@ namespace SLua
         /// <summary>Begins the type registered under the global (dotted) name; its static table is pushed.</summary>
         public static void getTypeTable(IntPtr l, string name)
         {
-            LuaState s = LuaState.get(l);
-            s.builder = new LuaState.TypeBuilder { name = name };
+            LuaState.get(l).builder = new LuaState.TypeBuilder { name = name };
             LuaState.pushPathTable(l, name);
         }
 
@@ -420,8 +419,7 @@ namespace SLua
             }
             if (o is IDictionary dict)
             {
-                Type k = dictKeyType(dict);
-                pushVar(l, dict[convert(l, 2, k)]);
+                pushVar(l, dict[convert(l, 2, dictKeyType(dict))]);
                 return 1;
             }
             string name = LuaDLL.lua_tostring(l, 2);

@@ -462,8 +462,7 @@ return H
         /// <summary>Pushes f as a Lua function that raises the errors f reports.</summary>
         internal static void pushcsfunction(IntPtr l, LuaCSFunction f)
         {
-            LuaState s = get(l);
-            LuaDLL.lua_getref(l, s.wrapRef);
+            LuaDLL.lua_getref(l, get(l).wrapRef);
             pushRawFunction(l, f);
             if (LuaDLL.lua_pcall(l, 1, 1, 0) != 0) throw new LuaException(LuaDLL.lua_tostring(l, -1));
         }
