@@ -53,8 +53,7 @@ namespace Civil.Tests
             tween.SetOnFinished(() => finished++);
 
             EngineLoop.Step(0.1f);
-            float x = go.transform.localPosition.x;
-            Assert.InRange(x, 1f, 99f);
+            Assert.InRange(go.transform.localPosition.x, 1f, 99f);
             for (int i = 0; i < 10; i++) EngineLoop.Step(0.1f);
 
             Assert.Equal(new Vector3(100f, 0f, 0f), go.transform.localPosition);
