@@ -47,8 +47,8 @@ namespace UnityEngine
                 char c = s[i];
                 if (c == '\\' && i + 1 < s.Length)
                 {
-                    char n = s[++i];
-                    sb.Append(n == 't' ? '\t' : n == 'n' ? '\n' : n == 'r' ? '\r' : n);
+                    char escaped = s[++i];
+                    sb.Append(escaped == 't' ? '\t' : escaped == 'n' ? '\n' : escaped == 'r' ? '\r' : escaped);
                 }
                 else sb.Append(c);
             }
