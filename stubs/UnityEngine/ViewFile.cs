@@ -106,7 +106,8 @@ namespace UnityEngine
             return root;
         }
 
-        // "name=value; name=value": public fields or properties of a number, bool, string or enum type.
+        // "name=value; name=value": public fields or properties of a number, bool, string or enum type,
+        // or of an object type, the value a path from the root (set once the whole view is built).
         static void SetValues(Component component, string values, string where, List<Action<Transform>> links)
         {
             foreach (string pair in values.Split(';'))
