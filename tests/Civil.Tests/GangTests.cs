@@ -79,12 +79,12 @@ namespace Civil.Tests
             Assert.False(Member(gang, 10002).MemberIsOnLine);
 
             // A job pushed for another member changes theirs alone; for this player, its own too.
-            gang.Job = 10;
-            gang.SetGangJob(new C2035_GC_PUSH_JOB { playerId = 10003, job = 5 }, 10001);
-            Assert.Equal(5, Member(gang, 10003).MemberJob);
-            Assert.Equal(10, gang.Job);
-            gang.SetGangJob(new C2035_GC_PUSH_JOB { playerId = 10001, job = 0, leaderName = "Brenna", leaderLevel = 15 }, 10001);
-            Assert.Equal(0, gang.Job);
+            gang.Job = (byte)GangJob.gjHuiZhang;
+            gang.SetGangJob(new C2035_GC_PUSH_JOB { playerId = 10003, job = (byte)GangJob.gjFuHuiZhang }, 10001);
+            Assert.Equal((byte)GangJob.gjFuHuiZhang, Member(gang, 10003).MemberJob);
+            Assert.Equal((byte)GangJob.gjHuiZhang, gang.Job);
+            gang.SetGangJob(new C2035_GC_PUSH_JOB { playerId = 10001, job = (byte)GangJob.gjHuiYuan, leaderName = "Brenna", leaderLevel = 15 }, 10001);
+            Assert.Equal((byte)GangJob.gjHuiYuan, gang.Job);
             Assert.Equal("Brenna", gang.ChairmanName);
 
             // A join pushed twice lists the member once; a kick drops one; the head count follows.
