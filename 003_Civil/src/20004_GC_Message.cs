@@ -79,14 +79,14 @@ public class C2004_GC_ADD_CONTROL : ProtocolBase
         wnp.Write((short)1002);
         // Server-to-client messages carry status as the first field after the header.
         // Client-to-server messages have no status.
-        wnp.Write((short)status);
-        wnp.Write((int)controlId);
-        wnp.Write((byte)campId);
-        wnp.Write((byte)controlType);
-        wnp.Write((long)playerId);
-        wnp.Write((string)playerName);
-        wnp.Write((int)aiId);
-        wnp.Write((int)generalId);
+        wnp.Write(status);
+        wnp.Write(controlId);
+        wnp.Write(campId);
+        wnp.Write(controlType);
+        wnp.Write(playerId);
+        wnp.Write(playerName);
+        wnp.Write(aiId);
+        wnp.Write(generalId);
         wnp.Write((float)centerX);
         wnp.Write((float)centerY);
     }
@@ -156,12 +156,12 @@ public class C2004_GC_CASE_SKILL : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1003);
-        wnp.Write((short)status);
-        wnp.Write((int)skillId);
-        wnp.Write((int)skillModelId);
-        wnp.Write((int)attackId);
-        wnp.Write((int)targetControlId);
-        wnp.Write((int)targetVisualId);
+        wnp.Write(status);
+        wnp.Write(skillId);
+        wnp.Write(skillModelId);
+        wnp.Write(attackId);
+        wnp.Write(targetControlId);
+        wnp.Write(targetVisualId);
         wnp.Write((float)targetX);
         wnp.Write((float)targetY);
         wnp.Write((float)dX);
@@ -214,8 +214,8 @@ public class C2004_CG_CASE_ATTACK_1004 : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1004);
-        wnp.Write((int)attackId);
-        wnp.Write((int)targetId);
+        wnp.Write(attackId);
+        wnp.Write(targetId);
         wnp.Write((float)dX);
         wnp.Write((float)dY);
     }
@@ -269,9 +269,9 @@ public class C2004_GC_CASE_ATTACK : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1005);
-        wnp.Write((short)status);
-        wnp.Write((int)attackId);
-        wnp.Write((int)targetId);
+        wnp.Write(status);
+        wnp.Write(attackId);
+        wnp.Write(targetId);
         wnp.Write((float)dX);
         wnp.Write((float)dY);
     }
@@ -329,9 +329,9 @@ public class C2004_CG_CASE_CARD_1006 : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1006);
-        wnp.Write((int)cardId);
-        wnp.Write((int)targetControlId);
-        wnp.Write((int)targetVisualId);
+        wnp.Write(cardId);
+        wnp.Write(targetControlId);
+        wnp.Write(targetVisualId);
         wnp.Write((float)targetX);
         wnp.Write((float)targetY);
         wnp.Write((float)dX);
@@ -377,8 +377,8 @@ public class C2004_GC_CASE_CARD : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1007);
-        wnp.Write((short)status);
-        wnp.Write((int)cardId);
+        wnp.Write(status);
+        wnp.Write(cardId);
     }
 }
 #endregion
@@ -434,9 +434,9 @@ public class C2004_CG_CASE_GENERAL_1008 : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1008);
-        wnp.Write((int)generalSkillId);
-        wnp.Write((int)targetControlId);
-        wnp.Write((int)targetVisualId);
+        wnp.Write(generalSkillId);
+        wnp.Write(targetControlId);
+        wnp.Write(targetVisualId);
         wnp.Write((float)targetX);
         wnp.Write((float)targetY);
         wnp.Write((float)dX);
@@ -487,9 +487,9 @@ public class C2004_GC_CASE_GENERAL : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1009);
-        wnp.Write((short)status);
-        wnp.Write((int)generalSkillId);
-        wnp.Write((long)nextTime);
+        wnp.Write(status);
+        wnp.Write(generalSkillId);
+        wnp.Write(nextTime);
     }
 }
 #endregion
@@ -544,9 +544,9 @@ public class C2004_CG_CASE_RELIEF_1010 : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1010);
-        wnp.Write((int)reliefSkillId);
-        wnp.Write((int)targetControlId);
-        wnp.Write((int)targetVisualId);
+        wnp.Write(reliefSkillId);
+        wnp.Write(targetControlId);
+        wnp.Write(targetVisualId);
         wnp.Write((float)targetX);
         wnp.Write((float)targetY);
         wnp.Write((float)dX);
@@ -592,8 +592,8 @@ public class C2004_GC_CASE_RELIEF : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1011);
-        wnp.Write((short)status);
-        wnp.Write((int)reliefSkillId);
+        wnp.Write(status);
+        wnp.Write(reliefSkillId);
     }
 }
 #endregion
@@ -652,13 +652,13 @@ public class C2004_GC_ADD_BUFF : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1012);
-        wnp.Write((short)status);
-        wnp.Write((int)rootSkillId);
-        wnp.Write((int)rootSkillModelId);
-        wnp.Write((int)currentSkillModelId);
-        wnp.Write((int)ownerId);
-        wnp.Write((long)beginTime);
-        wnp.Write((long)endTime);
+        wnp.Write(status);
+        wnp.Write(rootSkillId);
+        wnp.Write(rootSkillModelId);
+        wnp.Write(currentSkillModelId);
+        wnp.Write(ownerId);
+        wnp.Write(beginTime);
+        wnp.Write(endTime);
     }
 }
 #endregion
@@ -710,11 +710,11 @@ public class C2004_GC_REMOVE_BUFF : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1013);
-        wnp.Write((short)status);
-        wnp.Write((int)rootSkillId);
-        wnp.Write((int)rootSkillModelId);
-        wnp.Write((int)currentSkillModelId);
-        wnp.Write((int)ownerId);
+        wnp.Write(status);
+        wnp.Write(rootSkillId);
+        wnp.Write(rootSkillModelId);
+        wnp.Write(currentSkillModelId);
+        wnp.Write(ownerId);
     }
 }
 #endregion
@@ -774,14 +774,14 @@ public class C2004_GC_TRIGGER : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1014);
-        wnp.Write((short)status);
-        wnp.Write((int)rootSkillId);
-        wnp.Write((int)rootSkillModelId);
-        wnp.Write((int)currentSkillModelId);
-        wnp.Write((int)ownerId);
+        wnp.Write(status);
+        wnp.Write(rootSkillId);
+        wnp.Write(rootSkillModelId);
+        wnp.Write(currentSkillModelId);
+        wnp.Write(ownerId);
         wnp.Write((float)ownerX);
         wnp.Write((float)ownerY);
-        wnp.Write((int)triggerId);
+        wnp.Write(triggerId);
     }
 }
 #endregion
@@ -838,8 +838,8 @@ public class C2004_GC_TROOP_ATTR : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1015);
-        wnp.Write((short)status);
-        wnp.Write((int)visualId);
+        wnp.Write(status);
+        wnp.Write(visualId);
         int tempTroopAttrListSize;
         // A null list is sent as a count of 0. The receiver then gets an empty array, not null.
         tempTroopAttrListSize = troopAttrList == null ? 0 : troopAttrList.Length;
@@ -893,9 +893,9 @@ public class C2004_GC_SNEER : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1016);
-        wnp.Write((short)status);
-        wnp.Write((int)troopId);
-        wnp.Write((int)sneerId);
+        wnp.Write(status);
+        wnp.Write(troopId);
+        wnp.Write(sneerId);
     }
 }
 #endregion
@@ -946,11 +946,11 @@ public class C2004_GC_TROOP_DIE : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1017);
-        wnp.Write((short)status);
-        wnp.Write((int)visualId);
-        wnp.Write((int)skillId);
-        wnp.Write((int)effectModelId);
-        wnp.Write((byte)dieType);
+        wnp.Write(status);
+        wnp.Write(visualId);
+        wnp.Write(skillId);
+        wnp.Write(effectModelId);
+        wnp.Write(dieType);
     }
 }
 #endregion
@@ -1012,14 +1012,14 @@ public class C2004_GC_UPDATE_HP : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1018);
-        wnp.Write((short)status);
-        wnp.Write((int)visualId);
-        wnp.Write((int)skillId);
-        wnp.Write((int)effectModelId);
-        wnp.Write((byte)updateType);
-        wnp.Write((int)hp);
-        wnp.Write((int)maxHp);
-        wnp.Write((int)updateHp);
+        wnp.Write(status);
+        wnp.Write(visualId);
+        wnp.Write(skillId);
+        wnp.Write(effectModelId);
+        wnp.Write(updateType);
+        wnp.Write(hp);
+        wnp.Write(maxHp);
+        wnp.Write(updateHp);
     }
 }
 #endregion
@@ -1074,8 +1074,8 @@ public class C2004_GC_INIT_CARDS : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1019);
-        wnp.Write((short)status);
-        wnp.Write((int)extractSize);
+        wnp.Write(status);
+        wnp.Write(extractSize);
         int tempFightCardListSize;
         // A null fightCardList is written as a count of 0.
         tempFightCardListSize = fightCardList == null ? 0 : fightCardList.Length;
@@ -1137,8 +1137,8 @@ public class C2004_GC_ADD_CARDS : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1020);
-        wnp.Write((short)status);
-        wnp.Write((int)extractSize);
+        wnp.Write(status);
+        wnp.Write(extractSize);
         int tempFightCardListSize;
         // A null list is written as 0, so the receiver sees an empty array.
         tempFightCardListSize = fightCardList == null ? 0 : fightCardList.Length;
@@ -1199,8 +1199,8 @@ public class C2004_GC_INIT_GENERAL : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1021);
-        wnp.Write((short)status);
-        wnp.Write((int)generalId);
+        wnp.Write(status);
+        wnp.Write(generalId);
         int tempFightGeneralListSize;
         // A null fightGeneralList is sent as a count of 0.
         tempFightGeneralListSize = fightGeneralList == null ? 0 : fightGeneralList.Length;
@@ -1259,7 +1259,7 @@ public class C2004_GC_INIT_RELIEF_SKILL : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1022);
-        wnp.Write((short)status);
+        wnp.Write(status);
         int tempFightReliefListSize;
         // A null fightReliefList is sent as a count of 0.
         tempFightReliefListSize = fightReliefList == null ? 0 : fightReliefList.Length;
@@ -1312,9 +1312,9 @@ public class C2004_GC_UPDATE_PROVISION : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1023);
-        wnp.Write((short)status);
-        wnp.Write((int)lastProvision);
-        wnp.Write((int)updateProvision);
+        wnp.Write(status);
+        wnp.Write(lastProvision);
+        wnp.Write(updateProvision);
     }
 }
 #endregion
@@ -1390,8 +1390,8 @@ public class C2004_GC_SURRENDER : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1025);
-        wnp.Write((short)status);
-        wnp.Write((int)controlId);
+        wnp.Write(status);
+        wnp.Write(controlId);
     }
 }
 #endregion
@@ -1439,10 +1439,10 @@ public class C2004_GC_WIN : ProtocolBase
     {
         wnp.Write((short)2004);
         wnp.Write((short)1026);
-        wnp.Write((short)status);
-        wnp.Write((int)battle_id);
-        wnp.Write((int)win_camp);
-        wnp.Write((int)winType);
+        wnp.Write(status);
+        wnp.Write(battle_id);
+        wnp.Write(win_camp);
+        wnp.Write(winType);
     }
 }
 #endregion
