@@ -33,8 +33,8 @@ public class listCorpsTech : ProtocolBase
 	[DoNotToLua]
 	public override void Write(WriteNetPacket wnp)
 	{
-		wnp.Write((long)corpsTechId);
-		wnp.Write((Byte)stat);
+		wnp.Write(corpsTechId);
+		wnp.Write(stat);
 	}
 }
 
@@ -61,7 +61,7 @@ public class listVipGoods : ProtocolBase
 	[DoNotToLua]
 	public override void Write(WriteNetPacket wnp)
 	{
-		wnp.Write((int)vipLevel);
+		wnp.Write(vipLevel);
 	}
 }
 
@@ -92,9 +92,9 @@ public class listShop : ProtocolBase
 	[DoNotToLua]
 	public override void Write(WriteNetPacket wnp)
 	{
-		wnp.Write((int)index);
-		wnp.Write((Byte)state);
-		wnp.Write((int)vipShopModelId);
+		wnp.Write(index);
+		wnp.Write(state);
+		wnp.Write(vipShopModelId);
 	}
 }
 
@@ -140,11 +140,11 @@ public class listWarGodLog : ProtocolBase
 	[DoNotToLua]
 	public override void Write(WriteNetPacket wnp)
 	{
-		wnp.Write((int)id);
-		wnp.Write((long)logTime);
-		wnp.Write((long)playerId);
-		wnp.Write((long)logEndTime);
-		wnp.Write((int)logType);
+		wnp.Write(id);
+		wnp.Write(logTime);
+		wnp.Write(playerId);
+		wnp.Write(logEndTime);
+		wnp.Write(logType);
 		// A null array is sent as a count of zero. The count is cast to short, so lists must stay
 		// at or below 32767 entries to round-trip.
 		short iLen0 = (short)(textParamsMap == null ? 0:textParamsMap.Length);
@@ -185,9 +185,9 @@ public class listWarGodCard : ProtocolBase
 	[DoNotToLua]
 	public override void Write(WriteNetPacket wnp)
 	{
-		wnp.Write((int)isGet);
-		wnp.Write((int)cardId);
-		wnp.Write((int)star);
+		wnp.Write(isGet);
+		wnp.Write(cardId);
+		wnp.Write(star);
 	}
 }
 
@@ -237,14 +237,14 @@ public class listWarGodDungeon : ProtocolBase
 	[DoNotToLua]
 	public override void Write(WriteNetPacket wnp)
 	{
-		wnp.Write((int)dungeonId);
-		wnp.Write((int)star);
-		wnp.Write((int)leftCount);
-		wnp.Write((int)buyCount);
-		wnp.Write((int)boxCount);
-		wnp.Write((long)seekHelpEndTime);
-		wnp.Write((long)seekHelpResponeTime);
-		wnp.Write((int)logType);
+		wnp.Write(dungeonId);
+		wnp.Write(star);
+		wnp.Write(leftCount);
+		wnp.Write(buyCount);
+		wnp.Write(boxCount);
+		wnp.Write(seekHelpEndTime);
+		wnp.Write(seekHelpResponeTime);
+		wnp.Write(logType);
 		short iLen0 = (short)(textParamsMap == null ? 0:textParamsMap.Length);
 		wnp.Write(iLen0);
 		for( int i0 = 0; i0 < iLen0; i0++ )
@@ -342,7 +342,7 @@ public class C2016_GC_ACHIEVEMENT : ProtocolBase
 	{
 		wnp.Write((short)2016);
 		wnp.Write((short)6802);
-		wnp.Write((short)status);
+		wnp.Write(status);
 		// Null lists go out as count zero, which keeps the layout readable by Read.
 		short iLen0 = (short)(rankList == null ? 0:rankList.Length);
 		wnp.Write(iLen0);
@@ -391,8 +391,8 @@ public class C2016_CG_REPLACE_ACHIEVEMENT_6803 : ProtocolBase
 	{
 		wnp.Write((short)2016);
 		wnp.Write((short)6803);
-		wnp.Write((int)positionId);
-		wnp.Write((int)achieveModelId);
+		wnp.Write(positionId);
+		wnp.Write(achieveModelId);
 	}
 }
 
@@ -437,7 +437,7 @@ public class C2016_GC_REPLACE_ACHIEVEMENT : ProtocolBase
 	{
 		wnp.Write((short)2016);
 		wnp.Write((short)6804);
-		wnp.Write((short)status);
+		wnp.Write(status);
 		short iLen0 = (short)(rankList == null ? 0:rankList.Length);
 		wnp.Write(iLen0);
 		for( int i0 = 0; i0 < iLen0; i0++ )
@@ -491,7 +491,7 @@ public class C2016_GC_UPDATE_ACHIEVEMENT : ProtocolBase
 	{
 		wnp.Write((short)2016);
 		wnp.Write((short)6805);
-		wnp.Write((short)status);
+		wnp.Write(status);
 		short iLen0 = (short)(achieveList == null ? 0:achieveList.Length);
 		wnp.Write(iLen0);
 		for( int i0 = 0; i0 < iLen0; i0++ )
@@ -530,7 +530,7 @@ public class C2016_CG_ACHIEVEMENT_NEW_6806 : ProtocolBase
 	{
 		wnp.Write((short)2016);
 		wnp.Write((short)6806);
-		wnp.Write((int)achieveModelId);
+		wnp.Write(achieveModelId);
 	}
 }
 
@@ -568,7 +568,7 @@ public class C2016_GC_ACHIEVEMENT_NEW : ProtocolBase
 	{
 		wnp.Write((short)2016);
 		wnp.Write((short)6807);
-		wnp.Write((short)status);
-		wnp.Write((int)achieveModelId);
+		wnp.Write(status);
+		wnp.Write(achieveModelId);
 	}
 }

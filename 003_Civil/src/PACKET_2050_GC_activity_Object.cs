@@ -33,7 +33,7 @@ public class C2050_CG_GET_OPEN_ACTIVITYS_1001 : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1001);
-		wnp.Write((int)functionType);
+		wnp.Write(functionType);
 	}
 }
 
@@ -82,8 +82,8 @@ public class C2050_GC_GET_OPEN_ACTIVITYS : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1002);
-		wnp.Write((short)status);
-		wnp.Write((int)functionType);
+		wnp.Write(status);
+		wnp.Write(functionType);
 		// Null is written as count zero. More than 32767 entries do not fit the short count.
 		short iLen0 = (short)(activityList == null ? 0:activityList.Length);
 		wnp.Write(iLen0);
@@ -123,7 +123,7 @@ public class C2050_CG_ACTIVITY_IS_OPEN_1003 : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1003);
-		wnp.Write((int)activityId);
+		wnp.Write(activityId);
 	}
 }
 
@@ -163,9 +163,9 @@ public class C2050_GC_ACTIVITY_IS_OPEN : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1004);
-		wnp.Write((short)status);
-		wnp.Write((int)activityId);
-		wnp.Write((Byte)state);
+		wnp.Write(status);
+		wnp.Write(activityId);
+		wnp.Write(state);
 	}
 }
 
@@ -196,7 +196,7 @@ public class C2050_CG_GET_ACTIVITY_INFO_1005 : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1005);
-		wnp.Write((int)activityId);
+		wnp.Write(activityId);
 	}
 }
 
@@ -232,7 +232,7 @@ public class C2050_GC_GET_ACTIVITY_INFO : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1006);
-		wnp.Write((short)status);
+		wnp.Write(status);
 	}
 }
 
@@ -286,10 +286,10 @@ public class C2050_GC_GET_ACTIVITY_TASKS : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1008);
-		wnp.Write((short)status);
-		wnp.Write((int)activityId);
-		wnp.Write((long)startDate);
-		wnp.Write((long)endDate);
+		wnp.Write(status);
+		wnp.Write(activityId);
+		wnp.Write(startDate);
+		wnp.Write(endDate);
 		short iLen0 = (short)(activityTaskList == null ? 0:activityTaskList.Length);
 		wnp.Write(iLen0);
 		for( int i0 = 0; i0 < iLen0; i0++ )
@@ -328,7 +328,7 @@ public class C2050_CG_SUBMIT_ACTIVITY_TASK_1009 : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1009);
-		wnp.Write((int)taskId);
+		wnp.Write(taskId);
 	}
 }
 
@@ -370,10 +370,10 @@ public class C2050_GC_SUBMIT_ACTIVITY_TASK : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1010);
-		wnp.Write((short)status);
-		wnp.Write((int)activityId);
-		wnp.Write((int)taskId);
-		wnp.Write((int)submitCount);
+		wnp.Write(status);
+		wnp.Write(activityId);
+		wnp.Write(taskId);
+		wnp.Write(submitCount);
 	}
 }
 
@@ -425,10 +425,10 @@ public class C2050_GC_GET_BUY_INFO : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1012);
-		wnp.Write((short)status);
-		wnp.Write((int)activityId);
-		wnp.Write((long)startDate);
-		wnp.Write((long)endDate);
+		wnp.Write(status);
+		wnp.Write(activityId);
+		wnp.Write(startDate);
+		wnp.Write(endDate);
 		// Null buyList is sent as count zero.
 		short iLen0 = (short)(buyList == null ? 0:buyList.Length);
 		wnp.Write(iLen0);
@@ -468,7 +468,7 @@ public class C2050_CG_ACTIVITY_BUY_GOODS_1013 : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1013);
-		wnp.Write((int)goodsId);
+		wnp.Write(goodsId);
 	}
 }
 
@@ -510,10 +510,10 @@ public class C2050_GC_ACTIVITY_BUY_GOODS : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1014);
-		wnp.Write((short)status);
-		wnp.Write((int)activityId);
-		wnp.Write((int)goodsId);
-		wnp.Write((int)buyCount);
+		wnp.Write(status);
+		wnp.Write(activityId);
+		wnp.Write(goodsId);
+		wnp.Write(buyCount);
 	}
 }
 
@@ -560,8 +560,8 @@ public class C2050_GC_CONTINUOUS : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1016);
-		wnp.Write((short)status);
-		wnp.Write((int)days);
+		wnp.Write(status);
+		wnp.Write(days);
 		short iLen0 = (short)(continuousList == null ? 0:continuousList.Length);
 		wnp.Write(iLen0);
 		for( int i0 = 0; i0 < iLen0; i0++ )
@@ -600,7 +600,7 @@ public class C2050_CG_CONTINUOUS_RECEIVE_1017 : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1017);
-		wnp.Write((int)dayId);
+		wnp.Write(dayId);
 	}
 }
 
@@ -638,8 +638,8 @@ public class C2050_GC_CONTINUOUS_RECEIVE : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1018);
-		wnp.Write((short)status);
-		wnp.Write((int)dayId);
+		wnp.Write(status);
+		wnp.Write(dayId);
 	}
 }
 
@@ -685,7 +685,7 @@ public class C2050_GC_PUSH_ACTIVITY_STATE : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1020);
-		wnp.Write((short)status);
+		wnp.Write(status);
 		short iLen0 = (short)(activityList == null ? 0:activityList.Length);
 		wnp.Write(iLen0);
 		for( int i0 = 0; i0 < iLen0; i0++ )
@@ -736,10 +736,10 @@ public class C2050_GC_CUMULATIVE : ProtocolBase
 	{
 		wnp.Write((short)2050);
 		wnp.Write((short)1022);
-		wnp.Write((short)status);
-		wnp.Write((Byte)isSign);
-		wnp.Write((Byte)mouth);
-		wnp.Write((Byte)signDay);
+		wnp.Write(status);
+		wnp.Write(isSign);
+		wnp.Write(mouth);
+		wnp.Write(signDay);
 	}
 }
 
