@@ -45,7 +45,7 @@ using Net.TcpClient;
 			// Header 2002, 1007, with no status short in between, unlike the server-sent types.
 			wnp.Write((short)2002);
 			wnp.Write((short)1007);
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 			// A null pathList is sent as count 0. The length must fit in a short.
 			int pathListLength = this.pathList == null ? 0 : this.pathList.Length; //此处做判空特殊处理
 			wnp.Write((short)pathListLength);

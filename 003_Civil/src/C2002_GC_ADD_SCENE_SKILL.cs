@@ -58,13 +58,13 @@ using Net.TcpClient;
 			// Header 2002, 1014 matches CmdKey 20021014.
 			wnp.Write((short)2002);
 			wnp.Write((short)1014);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 
-			wnp.Write((int)this.controlId);
+			wnp.Write(controlId);
 
-			wnp.Write((int)this.visualModelId);
+			wnp.Write(visualModelId);
 
 			wnp.Write((float)this.x);
 

@@ -118,13 +118,13 @@ using Net.TcpClient;
 			// Header 2002, 1006 matches CmdKey 20021006.
 			wnp.Write((short)2002);
 			wnp.Write((short)1006);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 
-			wnp.Write((int)this.controlId);
+			wnp.Write(controlId);
 
-			wnp.Write((int)this.troopBaseId);
+			wnp.Write(troopBaseId);
 
 			wnp.Write((float)this.x);
 
@@ -134,11 +134,11 @@ using Net.TcpClient;
 
 			wnp.Write((float)this.targetY);
 
-			wnp.Write((byte)this.d);
+			wnp.Write(d);
 
-			wnp.Write((long)this.moveTime);
+			wnp.Write(moveTime);
 
-			wnp.Write((int)this.hp);
+			wnp.Write(hp);
 			// A null list is sent as count 0. Read then restores it as an empty array, not null.
 			int troopAttrListLength = this.troopAttrList == null ? 0 : this.troopAttrList.Length; //此处做判空特殊处理
 			// The cast keeps only the low 16 bits, so the length must stay within 32767 for the
@@ -155,13 +155,13 @@ using Net.TcpClient;
 				this.buffList[i5].Write(wnp);
 			}
 
-			wnp.Write((int)this.level);
+			wnp.Write(level);
 
-			wnp.Write((int)this.quality);
+			wnp.Write(quality);
 
-			wnp.Write((int)this.callId);
+			wnp.Write(callId);
 
-			wnp.Write((int)this.callSkillId);
+			wnp.Write(callSkillId);
 
 		}
 	}

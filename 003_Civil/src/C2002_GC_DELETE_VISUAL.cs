@@ -42,9 +42,9 @@ using Net.TcpClient;
 			// Header 2002, 1005 matches CmdKey 20021005 (2002 * 10000 + 1005).
 			wnp.Write((short)2002);
 			wnp.Write((short)1005);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 
 		}
 	}

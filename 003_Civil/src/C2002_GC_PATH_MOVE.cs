@@ -52,9 +52,9 @@ using Net.TcpClient;
 			// Header 2002, 1008 matches CmdKey 20021008.
 			wnp.Write((short)2002);
 			wnp.Write((short)1008);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 			// A null pathList is written as count 0. The length must fit in a short.
 			int pathListLength = this.pathList == null ? 0 : this.pathList.Length; //此处做判空特殊处理
 			wnp.Write((short)pathListLength);

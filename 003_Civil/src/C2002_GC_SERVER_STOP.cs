@@ -50,9 +50,9 @@ using Net.TcpClient;
 			// Header 2002, 1009 matches CmdKey 20021009.
 			wnp.Write((short)2002);
 			wnp.Write((short)1009);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 
 			wnp.Write((float)this.currentX);
 

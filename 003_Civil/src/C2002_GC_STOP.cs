@@ -49,9 +49,9 @@ using Net.TcpClient;
 			// + 1004 = 20021004.
 			wnp.Write((short)2002);
 			wnp.Write((short)1004);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.visualId);
+			wnp.Write(visualId);
 
 			wnp.Write((float)this.currentX);
 
