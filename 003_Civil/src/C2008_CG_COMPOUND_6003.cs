@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2008, 6003, then modelId.
 			wnp.Write((short)2008);
 			wnp.Write((short)6003);
-			wnp.Write((int)this.modelId);
+			wnp.Write(modelId);
 
 		}
 	}

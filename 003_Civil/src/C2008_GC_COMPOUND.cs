@@ -41,9 +41,9 @@ using Net.TcpClient;
 			// Header 2008, 6004 matches CmdKey 20086004.
 			wnp.Write((short)2008);
 			wnp.Write((short)6004);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.modelId);
+			wnp.Write(modelId);
 
 		}
 	}

@@ -63,9 +63,9 @@ using Net.TcpClient;
 			// Header 2008, 6002 matches CmdKey 20086002 (2008 * 10000 + 6002).
 			wnp.Write((short)2008);
 			wnp.Write((short)6002);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.main_strategos);
+			wnp.Write(main_strategos);
 			// A null list is sent as count 0. The length must fit in a short.
 			int strategosListLength = this.strategosList == null ? 0 : this.strategosList.Length; //此处做判空特殊处理
 			wnp.Write((short)strategosListLength);
