@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2026, 8034, then the cdkey string.
 			wnp.Write((short)2026);
 			wnp.Write((short)8034);
-			wnp.Write((string)this.cdkey);
+			wnp.Write(cdkey);
 
 		}
 	}

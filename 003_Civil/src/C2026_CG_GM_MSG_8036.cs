@@ -47,13 +47,13 @@ using Net.TcpClient;
 			// Header 2026, 8036, then the four strings in a fixed order.
 			wnp.Write((short)2026);
 			wnp.Write((short)8036);
-			wnp.Write((string)this.type);
+			wnp.Write(type);
 
-			wnp.Write((string)this.msg);
+			wnp.Write(msg);
 
-			wnp.Write((string)this.name);
+			wnp.Write(name);
 
-			wnp.Write((string)this.contact);
+			wnp.Write(contact);
 
 		}
 	}

@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2026, 8032, then the setting string.
 			wnp.Write((short)2026);
 			wnp.Write((short)8032);
-			wnp.Write((string)this.setting);
+			wnp.Write(setting);
 
 		}
 	}

@@ -41,9 +41,9 @@ using Net.TcpClient;
 			// Header 2026, 8035 matches CmdKey 20268035.
 			wnp.Write((short)2026);
 			wnp.Write((short)8035);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((string)this.cdkey);
+			wnp.Write(cdkey);
 
 		}
 	}

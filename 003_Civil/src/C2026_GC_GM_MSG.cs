@@ -37,7 +37,7 @@ using Net.TcpClient;
 			// Header 2026, 8037 matches CmdKey 20268037.
 			wnp.Write((short)2026);
 			wnp.Write((short)8037);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
 		}
 	}

@@ -41,9 +41,9 @@ using Net.TcpClient;
 			// Header 2026, 8033 matches CmdKey 20268033.
 			wnp.Write((short)2026);
 			wnp.Write((short)8033);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((string)this.setting);
+			wnp.Write(setting);
 
 		}
 	}
