@@ -38,9 +38,9 @@ using Net.TcpClient;
 			// Header 2046, 1003 with no status short.
 			wnp.Write((short)2046);
 			wnp.Write((short)1003);
-			wnp.Write((short)this.storeType);
+			wnp.Write(storeType);
 
-			wnp.Write((int)this.goodsId);
+			wnp.Write(goodsId);
 
 		}
 	}

@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2046, 1001, then storeType as a short.
 			wnp.Write((short)2046);
 			wnp.Write((short)1001);
-			wnp.Write((short)this.storeType);
+			wnp.Write(storeType);
 
 		}
 	}

@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2046, 1005, then storeType.
 			wnp.Write((short)2046);
 			wnp.Write((short)1005);
-			wnp.Write((short)this.storeType);
+			wnp.Write(storeType);
 
 		}
 	}

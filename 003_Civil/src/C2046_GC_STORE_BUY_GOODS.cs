@@ -45,11 +45,11 @@ using Net.TcpClient;
 			// Header 2046, 1004 matches CmdKey 20461004.
 			wnp.Write((short)2046);
 			wnp.Write((short)1004);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((short)this.storeType);
+			wnp.Write(storeType);
 
-			wnp.Write((int)this.goodsId);
+			wnp.Write(goodsId);
 
 		}
 	}

@@ -60,15 +60,15 @@ using Net.TcpClient;
 			// Header 2046, 1002 matches CmdKey 20461002.
 			wnp.Write((short)2046);
 			wnp.Write((short)1002);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((short)this.storeType);
+			wnp.Write(storeType);
 
-			wnp.Write((int)this.leftRefreshCount);
+			wnp.Write(leftRefreshCount);
 
 			// hasFree is written as a single byte, so the count that follows starts one byte
 			// later.
-			wnp.Write((byte)this.hasFree);
+			wnp.Write(hasFree);
 			// A null goodsList is sent as count 0. The length must fit in a short.
 			int goodsListLength = this.goodsList == null ? 0 : this.goodsList.Length; //此处做判空特殊处理
 			wnp.Write((short)goodsListLength);

@@ -60,13 +60,13 @@ using Net.TcpClient;
 			// Header 2046, 1006 matches CmdKey 20461006.
 			wnp.Write((short)2046);
 			wnp.Write((short)1006);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((short)this.storeType);
+			wnp.Write(storeType);
 
-			wnp.Write((int)this.refreshCount);
+			wnp.Write(refreshCount);
 
-			wnp.Write((byte)this.hasFree);
+			wnp.Write(hasFree);
 			// A null goodsIdsList is sent as count 0. The length must fit in a short.
 			int goodsIdsListLength = this.goodsIdsList == null ? 0 : this.goodsIdsList.Length; //此处做判空特殊处理
 			wnp.Write((short)goodsIdsListLength);
