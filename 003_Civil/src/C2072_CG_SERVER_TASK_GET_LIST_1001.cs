@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2072, 1001 with no status short.
 			wnp.Write((short)2072);
 			wnp.Write((short)1001);
-			wnp.Write((int)this.serverTaskType);
+			wnp.Write(serverTaskType);
 
 		}
 	}

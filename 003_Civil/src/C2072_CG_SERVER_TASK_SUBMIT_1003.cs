@@ -34,7 +34,7 @@ using Net.TcpClient;
 			// Header 2072, 1003 with no status short.
 			wnp.Write((short)2072);
 			wnp.Write((short)1003);
-			wnp.Write((int)this.taskId);
+			wnp.Write(taskId);
 
 		}
 	}

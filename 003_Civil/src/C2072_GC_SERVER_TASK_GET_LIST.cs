@@ -48,7 +48,7 @@ using Net.TcpClient;
 			// Header 2072, 1002 matches CmdKey 20721002 (2072 * 10000 + 1002).
 			wnp.Write((short)2072);
 			wnp.Write((short)1002);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 			// A null map is sent as count 0. The length must fit in a short.
 			int serverTaskTypeMapLength = this.serverTaskTypeMap == null ? 0 : this.serverTaskTypeMap.Length; //此处做判空特殊处理
 			wnp.Write((short)serverTaskTypeMapLength);

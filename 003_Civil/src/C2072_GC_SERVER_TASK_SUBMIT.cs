@@ -41,9 +41,9 @@ using Net.TcpClient;
 			// Header 2072, 1004 matches CmdKey 20721004.
 			wnp.Write((short)2072);
 			wnp.Write((short)1004);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 
-			wnp.Write((int)this.taskId);
+			wnp.Write(taskId);
 
 		}
 	}

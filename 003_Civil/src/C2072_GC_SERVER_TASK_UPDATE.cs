@@ -47,7 +47,7 @@ using Net.TcpClient;
 			// Header 2072, 1006 matches CmdKey 20721006.
 			wnp.Write((short)2072);
 			wnp.Write((short)1006);
-			wnp.Write((short)this.status);
+			wnp.Write(status);
 			// A null taskList is sent as count 0. The length must fit in a short.
 			int taskListLength = this.taskList == null ? 0 : this.taskList.Length; //此处做判空特殊处理
 			wnp.Write((short)taskListLength);
