@@ -68,7 +68,7 @@ public class C2050_GC_GET_CONSUME_BACK_INFO : ProtocolBase
 		this.opnDay = rnp.ReadInt();
 		// The list sits between opnDay and receiveState, so its count must be read here;
 		// receiveState is read only after every entry.
-		int num = (int)rnp.ReadShort();
+		int num = rnp.ReadShort();
 		this.lisConsumeBack = new consumeBackList[num];
 		for (int i = 0; i < num; i++)
 		{

@@ -48,7 +48,7 @@ public class C2050_GC_GROWTH_FUND_INFO : ProtocolBase
 		this.buyCount = rnp.ReadInt();
 		// The reward count is a short; the array is built from it and an empty list gives a
 		// zero-length array.
-		int num = (int)rnp.ReadShort();
+		int num = rnp.ReadShort();
 		this.listRewards = new rewardsList[num];
 		for (int i = 0; i < num; i++)
 		{

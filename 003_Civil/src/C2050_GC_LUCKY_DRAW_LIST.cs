@@ -55,7 +55,7 @@ public class C2050_GC_LUCKY_DRAW_LIST : ProtocolBase
 		this.endDate = rnp.ReadLong();
 		// The list length travels as a short, so the array is sized from it; a count of 0 yields
 		// an empty array rather than null.
-		int num = (int)rnp.ReadShort();
+		int num = rnp.ReadShort();
 		this.drawList = new listDraw[num];
 		for (int i = 0; i < num; i++)
 		{

@@ -55,7 +55,7 @@ public class C2050_GC_WEALTH_GOD_ADD_LOG : ProtocolBase
 		this.activityId = rnp.ReadInt();
 		this.templateId = rnp.ReadInt();
 		// The text parameter count is a short; each entry reads itself in turn from the stream.
-		int num = (int)rnp.ReadShort();
+		int num = rnp.ReadShort();
 		this.textParamsMap = new mapTextParams[num];
 		for (int i = 0; i < num; i++)
 		{

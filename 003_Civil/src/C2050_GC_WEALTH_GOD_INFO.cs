@@ -71,7 +71,7 @@ public class C2050_GC_WEALTH_GOD_INFO : ProtocolBase
 		this.activityId = rnp.ReadInt();
 		// The log count is a short; an empty log gives a zero-length array, and entries are read
 		// in order from the same stream.
-		int num = (int)rnp.ReadShort();
+		int num = rnp.ReadShort();
 		this.wealthGodLogList = new listWealthGodLog[num];
 		for (int i = 0; i < num; i++)
 		{

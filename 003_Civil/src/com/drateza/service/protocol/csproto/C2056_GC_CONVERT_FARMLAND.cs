@@ -30,7 +30,7 @@ namespace com.drateza.service.protocol.csproto
 			this.status = rnp.ReadShort();
 			// The count is a signed short. A value read as negative makes the array allocation
 			// throw.
-			int num = (int)rnp.ReadShort();
+			int num = rnp.ReadShort();
 			this.outputList = new listOutput[num];
 			for (int i = 0; i < num; i++)
 			{

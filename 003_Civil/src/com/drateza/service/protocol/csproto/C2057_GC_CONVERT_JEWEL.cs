@@ -29,7 +29,7 @@ namespace com.drateza.service.protocol.csproto
 			rnp.ReadShort();
 			rnp.ReadShort();
 			this.status = rnp.ReadShort();
-			int num = (int)rnp.ReadShort();
+			int num = rnp.ReadShort();
 			this.outputList = new listOutput[num];
 			for (int i = 0; i < num; i++)
 			{

@@ -45,7 +45,7 @@ namespace com.drateza.service.protocol.csproto
 			this.typeId = rnp.ReadInt();
 			// The count is a short and is read last, so every fixed field must already be consumed
 			// before it.
-			int num = (int)rnp.ReadShort();
+			int num = rnp.ReadShort();
 			this.listRewards = new rewardsList[num];
 			for (int i = 0; i < num; i++)
 			{
