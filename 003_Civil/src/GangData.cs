@@ -23,7 +23,7 @@ public class GangVo
 		{ 
 		Id = value.gangId, IconId = value.iconId, Name = value.gangName, Level = value.gangLevel, ChairmanLevel = value.leaderLevel, 
 		ChairmanName = value.leaderName, CurrentNum = value.gangNum, MaxNum = value.gangMaxNum,
-		IsRequest = value.requestState != (byte)0 ? true : false
+		IsRequest = value.requestState != 0 ? true : false
 		};
 	}
 	
@@ -74,7 +74,7 @@ public class GangMyVo
 	{
 		Job = value.job;
 		Notice = value.gangNotice;
-		HasApply = value.isApply == (byte)1 ? true : false;
+		HasApply = value.isApply == 1 ? true : false;
 		TotalContribute = value.cont;
 		Level = value.gangLevel;
 		ChairmanName = value.leaderName;
@@ -105,7 +105,7 @@ public class GangMyVo
 			memberVo.MemberName = vo.name;
 			memberVo.MemberPower = vo.sword;
 			memberVo.MemberJob = vo.job;
-			memberVo.MemberIsOnLine = vo.isOnline != (byte)0 ? true : false;
+			memberVo.MemberIsOnLine = vo.isOnline != 0 ? true : false;
 			memberVo.OffLineTimeMinute = vo.outTime;
 			memberVo.joinTime = vo.joinTime;
 			memberVo.VipLevel = vo.vipLevel;
@@ -217,13 +217,13 @@ public class GangMyVo
 		memberVo.MemberName = value.name;
 		memberVo.MemberPower = value.sword;
 		memberVo.MemberJob = value.job;
-		memberVo.MemberIsOnLine = value.isOnline != (byte)0 ? true : false;
+		memberVo.MemberIsOnLine = value.isOnline != 0 ? true : false;
 		memberVo.OffLineTimeMinute = value.outTime;
 		memberVo.joinTime = value.joinTime;
 		memberVo.VipLevel = value.vipLevel;
 		memberVo.CharacterIconId = value.iconId;
 		
-		memberVo.MemberIsOnLine = value.isOnline != (byte)0 ? true : false;
+		memberVo.MemberIsOnLine = value.isOnline != 0 ? true : false;
 		
 		bool flag = false;
 		for (int i = 0; i < resultMembers.Count; i++)
@@ -252,7 +252,7 @@ public class GangMyVo
 		{
 			if (member != null && member.MemberId == value.playerId)
 			{		
-				member.MemberIsOnLine = value.isOnline != (byte)0 ? true : false;
+				member.MemberIsOnLine = value.isOnline != 0 ? true : false;
 			}
 		}
 	}
