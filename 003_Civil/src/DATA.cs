@@ -88,7 +88,7 @@ public class DATA
         while (read.CanRead())
         {
             int id = read.ReadInt();//读取id
-            t = (DataBase)DataBaseFactory.CreateDataBase(filename);
+            t = DataBaseFactory.CreateDataBase(filename);
             t.Read(read);
             if (isList)
             {

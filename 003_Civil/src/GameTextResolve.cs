@@ -283,7 +283,7 @@ public class GameTextResolve : IDispose
                         itemName = item_data.name;
                         // Cards always take the colour of quality 5, whatever the card.
                         byte quality = 5;
-                        color = GameColorUtils.GetColorByQuality((byte)quality);
+                        color = GameColorUtils.GetColorByQuality(quality);
                     }
                     break;
             }

@@ -49,7 +49,7 @@ public class HouseDataManger : IDispose
             // Only the first output entry counts as the seed's fruit; an output with no entries
             // throws here.
             OutputDataBaseVO outputdatabase = outPutVO.NewOwnLists [0];
-            int fruiteid = (int)outputdatabase.outputid;
+            int fruiteid = outputdatabase.outputid;
             // Several rows can share one seedId (one per harvest count); the first one enumerated
             // fixes the fruit.
             if(!seedFruitMap.ContainsKey(data.seedId))

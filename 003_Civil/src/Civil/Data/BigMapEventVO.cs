@@ -118,7 +118,7 @@ namespace Civil.Data
 			{
 				string[] arr1 = arr[0].Split('_');
 				DeasInfos[0] = new DealInfo();
-				DeasInfos[0].PositionID = (byte)byte.Parse(arr1[0]);
+				DeasInfos[0].PositionID = byte.Parse(arr1[0]);
 				// A non-numeric consume id leaves ConsumeID at 0 rather than throwing; the
 				// position id must parse or byte.Parse throws.
 				int.TryParse(arr1[1],out DeasInfos[0].ConsumeID);
@@ -134,7 +134,7 @@ namespace Civil.Data
 			{
 				for (int i = 0; i < DeasInfos.Length; i++) {
 					DeasInfos[i] = new DealInfo();
-					DeasInfos[i].PositionID = (byte)byte.Parse(arr[i]);   
+					DeasInfos[i].PositionID = byte.Parse(arr[i]);   
 				}
 			}
 			else

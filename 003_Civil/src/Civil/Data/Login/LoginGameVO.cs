@@ -31,7 +31,7 @@ namespace Civil.Data.Login
             roleData.icon = value.icon;
             roleData.sex = value.sex;
 
-            GlobalData.PlayerVo.playerIconId = (int)value.icon;
+            GlobalData.PlayerVo.playerIconId = value.icon;
             GlobalData.PlayerVo.playerId = value.playerId;
             GlobalData.PlayerVo.playerName = value.playerName;
 
@@ -52,7 +52,7 @@ namespace Civil.Data.Login
             roleData.sex = value.sex;
             Role = roleData;
 
-            GlobalData.PlayerVo.playerIconId = (int)value.icon;
+            GlobalData.PlayerVo.playerIconId = value.icon;
             GlobalData.PlayerVo.playerId = value.playerId;
             GlobalData.PlayerVo.playerName = value.playerName;
 

@@ -157,7 +157,7 @@ namespace Civil.Data.Strategos
                 // of throwing.
                 if (skillpos < StrategosSkillList.Length)
                 {
-                    StrategosSkillHoleVO skillvo = StrategosSkillList[(int)skillpos];
+                    StrategosSkillHoleVO skillvo = StrategosSkillList[skillpos];
                     skillvo.SetData(temppos);
                     skillvo.BelongStrategos = this;
                 }
@@ -276,7 +276,7 @@ namespace Civil.Data.Strategos
                 byte skillpos = temppos.pos;
                 if (skillpos < StrategosSkillList.Length)
                 {
-                    StrategosSkillHoleVO skillvo = StrategosSkillList[(int)skillpos];
+                    StrategosSkillHoleVO skillvo = StrategosSkillList[skillpos];
                     skillvo.SetData(temppos);
                     skillvo.BelongStrategos = this;
                 }
@@ -319,7 +319,7 @@ namespace Civil.Data.Strategos
                 byte skillpos = temppos.pos;
                 if (skillpos < StrategosSkillList.Length)
                 {
-                    StrategosSkillHoleVO skillvo = StrategosSkillList[(int)skillpos];
+                    StrategosSkillHoleVO skillvo = StrategosSkillList[skillpos];
                     skillvo.SetData(temppos);
                     skillvo.BelongStrategos = this;
                 }
@@ -450,7 +450,7 @@ namespace Civil.Data.Strategos
 
                 if (skillpos < StrategosSkillList.Length)
                 {
-                    StrategosSkillHoleVO skillvo = StrategosSkillList[(int)skillpos];
+                    StrategosSkillHoleVO skillvo = StrategosSkillList[skillpos];
                     skillvo.SetData(temppos);
                     skillvo.BelongStrategos = this;
                 }
