@@ -186,7 +186,7 @@ public class TimeManager
         // "01:02:05". Hours do not wrap at 24.
         time = time < 0 ? 0 : time;
         var h =(int)(time / GameUtils.Hour2MillionSecond);
-        var m =(int)(h * GameUtils.Hour2MillionSecond);
+        var m = h * GameUtils.Hour2MillionSecond;
         var s =(int)((time - m) / GameUtils.Minute2MillionSecond);
         var ms = s * GameUtils.Minute2MillionSecond;
         var ss =(int)( time - m - ms)  / GameUtils.Second2MillionSecond;
