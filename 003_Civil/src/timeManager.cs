@@ -185,12 +185,12 @@ public class TimeManager
         // Negative input shows as 00:00:00. With 3,600,000 ms per hour, 3,725,000 gives
         // "01:02:05". Hours do not wrap at 24.
         time = time < 0 ? 0 : time;
-        var h =(int)(time / GameUtils.Hour2MillionSecond);
-        var m = h * GameUtils.Hour2MillionSecond;
-        var s =(int)((time - m) / GameUtils.Minute2MillionSecond);
-        var ms = s * GameUtils.Minute2MillionSecond;
-        var ss =(int)( time - m - ms)  / GameUtils.Second2MillionSecond;
-		var strTime = h.ToString("00") + ":" + s.ToString("00") + ":" + ss.ToString("00");
+        var hours =(int)(time / GameUtils.Hour2MillionSecond);
+        var hoursMs = hours * GameUtils.Hour2MillionSecond;
+        var minutes =(int)((time - hoursMs) / GameUtils.Minute2MillionSecond);
+        var minutesMs = minutes * GameUtils.Minute2MillionSecond;
+        var seconds =(int)( time - hoursMs - minutesMs)  / GameUtils.Second2MillionSecond;
+		var strTime = hours.ToString("00") + ":" + minutes.ToString("00") + ":" + seconds.ToString("00");
         return strTime;
     }
 
