@@ -126,18 +126,18 @@ public class CruciataGodDataManager : IDispose
     /// </summary>
     private int GetHasLockCount(List<CruciataGodFuBenVO> allCurData)
     {
-        int num = 0;
+        int unlockedCount = 0;
         if (allCurData != null && allCurData.Count > 0)  
         {
             for (int i = 0; i < allCurData.Count; i++)
             {
                 if (allCurData[i].isLock)
                 {
-                    num++;
+                    unlockedCount++;
                 }
             }
         }
-        return num;
+        return unlockedCount;
     }
 
     /// <summary>
@@ -170,10 +170,10 @@ public class CruciataGodDataManager : IDispose
                 {
                     //填充服务器数据
                     allCardDataCache[i].SetGCCardData(allData[j]);
-                    int num = allCardDataCache[i].hasLockCount;
+                    int unlockedCount = allCardDataCache[i].hasLockCount;
                     // curLevel is hasLockCount divided by 3, rounded up: 0 gives 0, 3 gives 1, 4
                     // gives 2, 7 gives 3. Cards the server did not send keep the default curLevel.
-                    allCardDataCache[i].curLevel = (num % 3) == 0 ? (num / 3) : (num / 3 + 1);
+                    allCardDataCache[i].curLevel = (unlockedCount % 3) == 0 ? (unlockedCount / 3) : (unlockedCount / 3 + 1);
                     break;
                 }
             }
@@ -198,24 +198,24 @@ public class CruciataGodDataManager : IDispose
         });
         unLockList.Sort(delegate(CruciataGodCardVO left, CruciataGodCardVO right)
         {
-            int num = 0;
+            int order = 0;
             if (left.gradId < right.gradId)
             {
-                num = -1;
+                order = -1;
             }
             else if (left.gradId > right.gradId)
             {
-                num = 1;
+                order = 1;
             }
             else
             {
-                num = 0;
+                order = 0;
             }
-            if (num == 0)
+            if (order == 0)
             {
-                num = left.cardVo.FixedData.Provision.CompareTo(right.cardVo.FixedData.Provision);
+                order = left.cardVo.FixedData.Provision.CompareTo(right.cardVo.FixedData.Provision);
             }
-            return num;
+            return order;
         });
 
         for (int i = 0; i < lockList.Count; i++)
