@@ -140,7 +140,7 @@ public class StoneMatrixDataManager : IDispose
         }
 
         Law_rune_hole_openData data = new Law_rune_hole_openData();
-        int num = 0;
+        int slotsCovered = 0;
         // Counts of the same type add up in table order, e.g. counts 2 then 3 cover type slots 0-1
         // at the first level and 2-4 at the second.
         for (int i = 0; i < openList.Count; i++)
@@ -148,8 +148,8 @@ public class StoneMatrixDataManager : IDispose
             data = openList[i];
             if (data.runeType == runeType)
             {
-                num += data.count;
-                if (num > typeIndex)
+                slotsCovered += data.count;
+                if (slotsCovered > typeIndex)
                 {
                     return data.level;
                 }
