@@ -143,8 +143,8 @@ public class StoreVO
         // The index is refreshes used so far, capped at the last consume id, e.g. limit 5 with 3
         // left picks index 2.
         int cnt = BaseStoreData.refreshLimitCount - Times;
-        int num = (cnt >= Consumes.Length ? Consumes.Length - 1 : cnt);
-        CurrentConsume = (ConsumeData)DATA.GetItemInFileById("consume", int.Parse(Consumes[num]));
+        int consumeIndex = (cnt >= Consumes.Length ? Consumes.Length - 1 : cnt);
+        CurrentConsume = (ConsumeData)DATA.GetItemInFileById("consume", int.Parse(Consumes[consumeIndex]));
     }
 
 }
