@@ -549,7 +549,7 @@ public class GangDataManager : IDispose
     /// </summary>
     private int GetGoodCount(int level)
     {
-        int num = 0;
+        int count = 0;
         Dictionary<int, object> shopDict = (Dictionary<int, object>)(DATA.GetItemsByFilename("gang_shop"));
         var itor = shopDict.GetEnumerator();
         while(itor.MoveNext())
@@ -557,10 +557,10 @@ public class GangDataManager : IDispose
             Gang_shopData itemData = (Gang_shopData)itor.Current.Value;
             if (itemData.gang_level == level)
             {
-                num++;
+                count++;
             }
         }
-        return num;
+        return count;
     }
 
     public GangLevelupVO GetLevelupVo()

@@ -126,13 +126,13 @@ public class ItemDataManager : IDispose
     //根据modelId获取物品数量
     public int GetItemNumByModelId(int itemModelId)
     {
-        int num = 0;
+        int total = 0;
         foreach (var kv in itemDic)
         {
             ItemVo vo = kv.Value;
-            if (vo.itemModelId == itemModelId) num += vo.numb;
+            if (vo.itemModelId == itemModelId) total += vo.numb;
         }
-        return num;
+        return total;
     }
 
     /// <summary>
