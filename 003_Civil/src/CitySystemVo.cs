@@ -372,8 +372,8 @@ public class CitySystemVo : IDispose
             CitySystemDungeonVo dungeon = this.LastestCity.GetFirstDugeon();
             // Dungeon ids are treated as consecutive: the city opens when the dungeon just before
             // its first one is passed, or when there is none, as for the very first city.
-            bool flag = this.cityDungeonDictionary.ContainsKey(dungeon.Id - 1);
-            if (!flag || this.cityDungeonDictionary[dungeon.Id - 1].IsPass)
+            bool hasPreviousDungeon = this.cityDungeonDictionary.ContainsKey(dungeon.Id - 1);
+            if (!hasPreviousDungeon || this.cityDungeonDictionary[dungeon.Id - 1].IsPass)
             {
                 this.LastestCity.IsOpen = true;
             }
