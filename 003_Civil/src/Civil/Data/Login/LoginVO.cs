@@ -121,12 +121,12 @@ namespace Civil.Data.Login
                 tempList = tempList.OrderBy(x => x.serverId).ToList();
                 serverList.Clear();
                 // Ceiling division: 23 servers give 3 areas.
-                int num = tempList.Count / AreaNum;
+                int areaCount = tempList.Count / AreaNum;
                 if (tempList.Count % AreaNum != 0)
                 {
-                    num++;
+                    areaCount++;
                 }
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < areaCount; i++)
                 {
                     ServerData serverData = new ServerData();
                     serverData.from = i * AreaNum + 1;
@@ -134,7 +134,7 @@ namespace Civil.Data.Login
                     int dataLength = AreaNum;
                     // The last partial area is labelled up to the server count: 23 servers give
                     // area 3 as 21 to 23.
-                    if (i == num - 1 && tempList.Count % AreaNum != 0)
+                    if (i == areaCount - 1 && tempList.Count % AreaNum != 0)
                     {
                         dataLength = tempList.Count % AreaNum;
                         serverData.to = tempList.Count;
