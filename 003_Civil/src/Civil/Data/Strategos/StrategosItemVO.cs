@@ -50,28 +50,28 @@ namespace Civil.Data.Strategos
         public bool GetEnoughItems
         {
             get {
-                bool flag = true;
+                bool enough = true;
                 ConsumeStruct data = GlobalData.ConsumeDataMng.GetConsumeById(BaseData.ConsumeId);
                 // With no consume items the loop is skipped and only gold and diamonds decide the
                 // result.
-                int num = data.consume_items.Count;
+                int itemCount = data.consume_items.Count;
                 if (data.consume_gold > 0)
                 {
                     var gold = GlobalData.PlayerVo.gold;
-                    flag = gold >= data.consume_gold;
+                    enough = gold >= data.consume_gold;
                 }
                 if (data.consume_diamond > 0)
                 {
                     var diamond = GlobalData.PlayerVo.diamond;
-                    flag = flag && (diamond >= data.consume_diamond);
+                    enough = enough && (diamond >= data.consume_diamond);
                 }
-                for (int k = 0; k < num; k++)
+                for (int k = 0; k < itemCount; k++)
                 {
                     ConsumeItemStruct consumeItem = GlobalData.ConsumeDataMng.GetConsumeItemById(data.consume_items[k]);
                     int itemNum = GlobalData.ItemDataMng.GetItemNumByModelId(consumeItem.item_model_id);
-                    flag = flag && (itemNum >= consumeItem.number);
+                    enough = enough && (itemNum >= consumeItem.number);
                 }
-                return flag;
+                return enough;
             }
         }
 
