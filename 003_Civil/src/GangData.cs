@@ -225,17 +225,17 @@ public class GangMyVo
 		
 		memberVo.MemberIsOnLine = value.isOnline != 0 ? true : false;
 		
-		bool flag = false;
+		bool alreadyListed = false;
 		for (int i = 0; i < resultMembers.Count; i++)
 		{
 			if (resultMembers[i].MemberId == memberVo.MemberId)
 			{
-				flag = true;
+				alreadyListed = true;
 				break;
 			}
 		}
 		
-		if (!flag)
+		if (!alreadyListed)
 		{
 			resultMembers.Add(memberVo);
 		}
