@@ -135,8 +135,7 @@ public class BigSailDataManager : IDispose
     {
         for (int i = 0; i < buyTime.Count; i++)
         {
-            var num = buyTime[i];
-            if (num != 0)
+            if (buyTime[i] != 0)
             {
                 return i;
             }
