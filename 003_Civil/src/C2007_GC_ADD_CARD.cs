@@ -29,9 +29,9 @@ public class C2007_GC_ADD_CARD : ProtocolBase
         this.status = rnp.ReadShort();
         // The count is a short and is read before the elements. A mismatch shifts every later
         // read.
-        int num = rnp.ReadShort();
-        this.cardList = new listCard[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.cardList = new listCard[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.cardList[i] = new listCard();
             this.cardList[i].Read(rnp);
@@ -46,9 +46,9 @@ public class C2007_GC_ADD_CARD : ProtocolBase
         wnp.Write((short)6036);
         wnp.Write(this.status);
         // A null list writes a count of 0, so it reads back as an empty array, not null.
-        int num = (this.cardList == null) ? 0 : this.cardList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int count = (this.cardList == null) ? 0 : this.cardList.Length;
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.cardList[i].Write(wnp);
         }

@@ -47,9 +47,9 @@ public class C2007_GC_CARD_BEGINNER : ProtocolBase
         this.lastQuality = rnp.ReadByte();
         this.lastGrade = rnp.ReadInt();
         this.cardMark = rnp.ReadByte();
-        int num = rnp.ReadShort();
-        this.attrList = new listAttr[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.attrList = new listAttr[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.attrList[i] = new listAttr();
             this.attrList[i].Read(rnp);
@@ -70,9 +70,9 @@ public class C2007_GC_CARD_BEGINNER : ProtocolBase
         wnp.Write(this.lastGrade);
         wnp.Write(this.cardMark);
         // A null attrList is sent as an empty list of length 0.
-        int num = (this.attrList == null) ? 0 : this.attrList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int count = (this.attrList == null) ? 0 : this.attrList.Length;
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.attrList[i].Write(wnp);
         }

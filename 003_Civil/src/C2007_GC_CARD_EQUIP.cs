@@ -41,9 +41,9 @@ public class C2007_GC_CARD_EQUIP : ProtocolBase
         this.itemId = rnp.ReadInt();
         this.pos = rnp.ReadByte();
         this.cardMark = rnp.ReadByte();
-        int num = rnp.ReadShort();
-        this.attrList = new listAttr[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.attrList = new listAttr[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.attrList[i] = new listAttr();
             this.attrList[i].Read(rnp);
@@ -62,9 +62,9 @@ public class C2007_GC_CARD_EQUIP : ProtocolBase
         wnp.Write(this.pos);
         wnp.Write(this.cardMark);
         // Null writes a count of 0, and the count must fit in a short.
-        int num = (this.attrList == null) ? 0 : this.attrList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int count = (this.attrList == null) ? 0 : this.attrList.Length;
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.attrList[i].Write(wnp);
         }

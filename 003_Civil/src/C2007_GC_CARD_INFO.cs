@@ -29,9 +29,9 @@ public class C2007_GC_CARD_INFO : ProtocolBase
         this.status = rnp.ReadShort();
         // Each listCard reads its own bytes, so the count must match the number of elements that
         // follow.
-        int num = rnp.ReadShort();
-        this.cardList = new listCard[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.cardList = new listCard[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.cardList[i] = new listCard();
             this.cardList[i].Read(rnp);
@@ -46,9 +46,9 @@ public class C2007_GC_CARD_INFO : ProtocolBase
         wnp.Write((short)6031);
         wnp.Write(this.status);
         // A null cardList is sent as an empty list. Counts above 32767 do not fit in the short.
-        int num = (this.cardList == null) ? 0 : this.cardList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int count = (this.cardList == null) ? 0 : this.cardList.Length;
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.cardList[i].Write(wnp);
         }

@@ -43,9 +43,9 @@ public class C2007_GC_CARD_STAR_LEVEL : ProtocolBase
         this.cardMark = rnp.ReadByte();
         this.cardItemNum = rnp.ReadShort();
         this.risingStarNum = rnp.ReadShort();
-        int num = rnp.ReadShort();
-        this.attrList = new listAttr[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.attrList = new listAttr[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.attrList[i] = new listAttr();
             this.attrList[i].Read(rnp);
@@ -66,9 +66,9 @@ public class C2007_GC_CARD_STAR_LEVEL : ProtocolBase
         wnp.Write(this.risingStarNum);
         // A null attrList writes a count of 0. The cast to short wraps when there are more than
         // 32767 entries.
-        int num = (this.attrList == null) ? 0 : this.attrList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int count = (this.attrList == null) ? 0 : this.attrList.Length;
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.attrList[i].Write(wnp);
         }

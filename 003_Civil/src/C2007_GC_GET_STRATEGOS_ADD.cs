@@ -29,9 +29,9 @@ public class C2007_GC_GET_STRATEGOS_ADD : ProtocolBase
         this.status = rnp.ReadShort();
         // The short count fixes how many elements are read. Each element then reads its own
         // fields.
-        int num = rnp.ReadShort();
-        this.strategosAddList = new listStrategosAdd[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.strategosAddList = new listStrategosAdd[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.strategosAddList[i] = new listStrategosAdd();
             this.strategosAddList[i].Read(rnp);
@@ -47,9 +47,9 @@ public class C2007_GC_GET_STRATEGOS_ADD : ProtocolBase
         wnp.Write(this.status);
         // A null list is written as a count of 0. More than 32767 entries would overflow the short
         // count.
-        int num = (this.strategosAddList == null) ? 0 : this.strategosAddList.Length;
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        int count = (this.strategosAddList == null) ? 0 : this.strategosAddList.Length;
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.strategosAddList[i].Write(wnp);
         }

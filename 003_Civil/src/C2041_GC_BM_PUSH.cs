@@ -29,9 +29,9 @@ public class C2041_GC_BM_PUSH : ProtocolBase
         this.status = rnp.ReadShort();
         // The element count is a signed 16-bit value. Read must consume exactly the bytes Write
         // produced, field for field.
-        int num = rnp.ReadShort();
-        this.blackmarketList = new listBlackmarket[num];
-        for (int i = 0; i < num; i = i + 1)
+        int count = rnp.ReadShort();
+        this.blackmarketList = new listBlackmarket[count];
+        for (int i = 0; i < count; i = i + 1)
         {
             this.blackmarketList[i] = new listBlackmarket();
             this.blackmarketList[i].Read(rnp);
@@ -47,10 +47,10 @@ public class C2041_GC_BM_PUSH : ProtocolBase
         wnp.Write(this.status);
         // A null list is written as a count of 0. Read always gives an array, possibly empty, so
         // null does not survive a round trip.
-        int num = (this.blackmarketList == null) ? 0 : this.blackmarketList.Length;
+        int count = (this.blackmarketList == null) ? 0 : this.blackmarketList.Length;
         // A list longer than 32767 entries would overflow the cast and write a wrong count.
-        wnp.Write((short)num);
-        for (int i = 0; i < num; i = i + 1)
+        wnp.Write((short)count);
+        for (int i = 0; i < count; i = i + 1)
         {
             this.blackmarketList[i].Write(wnp);
         }
