@@ -68,9 +68,9 @@ public class C2050_GC_GET_CONSUME_BACK_INFO : ProtocolBase
 		this.opnDay = rnp.ReadInt();
 		// The list sits between opnDay and receiveState, so its count must be read here;
 		// receiveState is read only after every entry.
-		int num = rnp.ReadShort();
-		this.lisConsumeBack = new consumeBackList[num];
-		for (int i = 0; i < num; i++)
+		int count = rnp.ReadShort();
+		this.lisConsumeBack = new consumeBackList[count];
+		for (int i = 0; i < count; i++)
 		{
 			this.lisConsumeBack[i] = new consumeBackList();
 			this.lisConsumeBack[i].Read(rnp);
@@ -91,9 +91,9 @@ public class C2050_GC_GET_CONSUME_BACK_INFO : ProtocolBase
 		wnp.Write(this.opnDay);
 		// A null list is sent as count 0, keeping receiveState at the right offset; the short cast
 		// caps the count at 32767.
-		int num = (this.lisConsumeBack == null) ? 0 : this.lisConsumeBack.Length;
-		wnp.Write((short)num);
-		for (int i = 0; i < num; i++)
+		int count = (this.lisConsumeBack == null) ? 0 : this.lisConsumeBack.Length;
+		wnp.Write((short)count);
+		for (int i = 0; i < count; i++)
 		{
 			this.lisConsumeBack[i].Write(wnp);
 		}

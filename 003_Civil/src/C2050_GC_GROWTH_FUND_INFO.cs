@@ -48,9 +48,9 @@ public class C2050_GC_GROWTH_FUND_INFO : ProtocolBase
 		this.buyCount = rnp.ReadInt();
 		// The reward count is a short; the array is built from it and an empty list gives a
 		// zero-length array.
-		int num = rnp.ReadShort();
-		this.listRewards = new rewardsList[num];
-		for (int i = 0; i < num; i++)
+		int count = rnp.ReadShort();
+		this.listRewards = new rewardsList[count];
+		for (int i = 0; i < count; i++)
 		{
 			this.listRewards[i] = new rewardsList();
 			this.listRewards[i].Read(rnp);
@@ -66,9 +66,9 @@ public class C2050_GC_GROWTH_FUND_INFO : ProtocolBase
 		wnp.Write(this.activityId);
 		wnp.Write(this.buyCount);
 		// A null list goes out as count 0; the short cast limits the count to 32767.
-		int num = (this.listRewards == null) ? 0 : this.listRewards.Length;
-		wnp.Write((short)num);
-		for (int i = 0; i < num; i++)
+		int count = (this.listRewards == null) ? 0 : this.listRewards.Length;
+		wnp.Write((short)count);
+		for (int i = 0; i < count; i++)
 		{
 			this.listRewards[i].Write(wnp);
 		}

@@ -55,9 +55,9 @@ public class C2050_GC_LUCKY_DRAW_LIST : ProtocolBase
 		this.endDate = rnp.ReadLong();
 		// The list length travels as a short, so the array is sized from it; a count of 0 yields
 		// an empty array rather than null.
-		int num = rnp.ReadShort();
-		this.drawList = new listDraw[num];
-		for (int i = 0; i < num; i++)
+		int count = rnp.ReadShort();
+		this.drawList = new listDraw[count];
+		for (int i = 0; i < count; i++)
 		{
 			this.drawList[i] = new listDraw();
 			// Each entry reads its own fields from the same stream, so entries must be read in
@@ -77,9 +77,9 @@ public class C2050_GC_LUCKY_DRAW_LIST : ProtocolBase
 		wnp.Write(this.endDate);
 		// A null list is sent as count 0, so the reader always gets an array; the count is cast to
 		// short, capping it at 32767.
-		int num = (this.drawList == null) ? 0 : this.drawList.Length;
-		wnp.Write((short)num);
-		for (int i = 0; i < num; i++)
+		int count = (this.drawList == null) ? 0 : this.drawList.Length;
+		wnp.Write((short)count);
+		for (int i = 0; i < count; i++)
 		{
 			this.drawList[i].Write(wnp);
 		}

@@ -55,9 +55,9 @@ public class C2050_GC_WEALTH_GOD_ADD_LOG : ProtocolBase
 		this.activityId = rnp.ReadInt();
 		this.templateId = rnp.ReadInt();
 		// The text parameter count is a short; each entry reads itself in turn from the stream.
-		int num = rnp.ReadShort();
-		this.textParamsMap = new mapTextParams[num];
-		for (int i = 0; i < num; i++)
+		int count = rnp.ReadShort();
+		this.textParamsMap = new mapTextParams[count];
+		for (int i = 0; i < count; i++)
 		{
 			this.textParamsMap[i] = new mapTextParams();
 			this.textParamsMap[i].Read(rnp);
@@ -74,9 +74,9 @@ public class C2050_GC_WEALTH_GOD_ADD_LOG : ProtocolBase
 		wnp.Write(this.activityId);
 		wnp.Write(this.templateId);
 		// A null map is sent as count 0; the short cast limits entries to 32767.
-		int num = (this.textParamsMap == null) ? 0 : this.textParamsMap.Length;
-		wnp.Write((short)num);
-		for (int i = 0; i < num; i++)
+		int count = (this.textParamsMap == null) ? 0 : this.textParamsMap.Length;
+		wnp.Write((short)count);
+		for (int i = 0; i < count; i++)
 		{
 			this.textParamsMap[i].Write(wnp);
 		}

@@ -71,9 +71,9 @@ public class C2050_GC_WEALTH_GOD_INFO : ProtocolBase
 		this.activityId = rnp.ReadInt();
 		// The log count is a short; an empty log gives a zero-length array, and entries are read
 		// in order from the same stream.
-		int num = rnp.ReadShort();
-		this.wealthGodLogList = new listWealthGodLog[num];
-		for (int i = 0; i < num; i++)
+		int count = rnp.ReadShort();
+		this.wealthGodLogList = new listWealthGodLog[count];
+		for (int i = 0; i < count; i++)
 		{
 			this.wealthGodLogList[i] = new listWealthGodLog();
 			this.wealthGodLogList[i].Read(rnp);
@@ -92,9 +92,9 @@ public class C2050_GC_WEALTH_GOD_INFO : ProtocolBase
 		wnp.Write(this.endTime);
 		wnp.Write(this.activityId);
 		// A null log is sent as count 0; the short cast caps the count at 32767.
-		int num = (this.wealthGodLogList == null) ? 0 : this.wealthGodLogList.Length;
-		wnp.Write((short)num);
-		for (int i = 0; i < num; i++)
+		int count = (this.wealthGodLogList == null) ? 0 : this.wealthGodLogList.Length;
+		wnp.Write((short)count);
+		for (int i = 0; i < count; i++)
 		{
 			this.wealthGodLogList[i].Write(wnp);
 		}

@@ -30,9 +30,9 @@ namespace com.drateza.service.protocol.csproto
 			this.status = rnp.ReadShort();
 			// The count is a signed short. A value read as negative makes the array allocation
 			// throw.
-			int num = rnp.ReadShort();
-			this.outputList = new listOutput[num];
-			for (int i = 0; i < num; i++)
+			int count = rnp.ReadShort();
+			this.outputList = new listOutput[count];
+			for (int i = 0; i < count; i++)
 			{
 				this.outputList[i] = new listOutput();
 				this.outputList[i].Read(rnp);
@@ -46,11 +46,11 @@ namespace com.drateza.service.protocol.csproto
 			wnp.Write((short)1004);
 			wnp.Write(this.status);
 			// A null list is sent as count 0, so the reader gets an empty array rather than null.
-			int num = (this.outputList != null) ? this.outputList.Length : 0;
+			int count = (this.outputList != null) ? this.outputList.Length : 0;
 			// The cast keeps only 16 bits. With 40000 entries the count would wrap to a negative
 			// number, while all 40000 entries would still be written.
-			wnp.Write((short)num);
-			for (int i = 0; i < num; i++)
+			wnp.Write((short)count);
+			for (int i = 0; i < count; i++)
 			{
 				this.outputList[i].Write(wnp);
 			}

@@ -29,9 +29,9 @@ namespace com.drateza.service.protocol.csproto
 			rnp.ReadShort();
 			rnp.ReadShort();
 			this.status = rnp.ReadShort();
-			int num = rnp.ReadShort();
-			this.outputList = new listOutput[num];
-			for (int i = 0; i < num; i++)
+			int count = rnp.ReadShort();
+			this.outputList = new listOutput[count];
+			for (int i = 0; i < count; i++)
 			{
 				this.outputList[i] = new listOutput();
 				this.outputList[i].Read(rnp);
@@ -45,9 +45,9 @@ namespace com.drateza.service.protocol.csproto
 			wnp.Write((short)1004);
 			wnp.Write(this.status);
 			// Null is sent as an empty list. Counts above 32767 wrap when cast to short.
-			int num = (this.outputList != null) ? this.outputList.Length : 0;
-			wnp.Write((short)num);
-			for (int i = 0; i < num; i++)
+			int count = (this.outputList != null) ? this.outputList.Length : 0;
+			wnp.Write((short)count);
+			for (int i = 0; i < count; i++)
 			{
 				this.outputList[i].Write(wnp);
 			}

@@ -45,9 +45,9 @@ namespace com.drateza.service.protocol.csproto
 			this.typeId = rnp.ReadInt();
 			// The count is a short and is read last, so every fixed field must already be consumed
 			// before it.
-			int num = rnp.ReadShort();
-			this.listRewards = new rewardsList[num];
-			for (int i = 0; i < num; i++)
+			int count = rnp.ReadShort();
+			this.listRewards = new rewardsList[count];
+			for (int i = 0; i < count; i++)
 			{
 				this.listRewards[i] = new rewardsList();
 				this.listRewards[i].Read(rnp);
@@ -63,9 +63,9 @@ namespace com.drateza.service.protocol.csproto
 			wnp.Write(this.todayOnlineTime);
 			wnp.Write(this.typeId);
 			// Null is written as an empty list. Counts above 32767 wrap when cast to short.
-			int num = (this.listRewards != null) ? this.listRewards.Length : 0;
-			wnp.Write((short)num);
-			for (int i = 0; i < num; i++)
+			int count = (this.listRewards != null) ? this.listRewards.Length : 0;
+			wnp.Write((short)count);
+			for (int i = 0; i < count; i++)
 			{
 				this.listRewards[i].Write(wnp);
 			}

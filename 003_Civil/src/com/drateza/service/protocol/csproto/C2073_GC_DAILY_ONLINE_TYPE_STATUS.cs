@@ -28,9 +28,9 @@ namespace com.drateza.service.protocol.csproto
 			rnp.ReadShort();
 			rnp.ReadShort();
 			this.status = rnp.ReadShort();
-			int num = rnp.ReadShort();
-			this.listStatus = new statusList[num];
-			for (int i = 0; i < num; i++)
+			int count = rnp.ReadShort();
+			this.listStatus = new statusList[count];
+			for (int i = 0; i < count; i++)
 			{
 				this.listStatus[i] = new statusList();
 				this.listStatus[i].Read(rnp);
@@ -45,9 +45,9 @@ namespace com.drateza.service.protocol.csproto
 			wnp.Write(this.status);
 			// A null listStatus is written as count 0. Decoding then yields an empty array, not
 			// null.
-			int num = (this.listStatus != null) ? this.listStatus.Length : 0;
-			wnp.Write((short)num);
-			for (int i = 0; i < num; i++)
+			int count = (this.listStatus != null) ? this.listStatus.Length : 0;
+			wnp.Write((short)count);
+			for (int i = 0; i < count; i++)
 			{
 				this.listStatus[i].Write(wnp);
 			}
