@@ -20,8 +20,7 @@ public class GameStringUtils
         // replaceStr is a regex pattern, so characters such as '.' or '(' need escaping. The
         // pattern is compiled on every call.
         Regex regex = new Regex( replaceStr );
-        string ret = regex.Replace( source, replacement );
-        return ret;
+        return regex.Replace( source, replacement );
 
     }
 

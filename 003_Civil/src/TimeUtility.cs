@@ -68,7 +68,6 @@ public class TimeUtility
         long serverTimeTicks = toTicks + TimeManager.Instance.ServerTimeNow * 10000;
         TimeSpan ts = new TimeSpan(timeLong);
         TimeSpan tsNow = new TimeSpan(serverTimeTicks);
-        TimeSpan tsRes = tsNow - ts;
-        return tsRes;
+        return tsNow - ts;
     }
 }

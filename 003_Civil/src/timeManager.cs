@@ -190,8 +190,7 @@ public class TimeManager
         var minutes =(int)((time - hoursMs) / GameUtils.Minute2MillionSecond);
         var minutesMs = minutes * GameUtils.Minute2MillionSecond;
         var seconds =(int)( time - hoursMs - minutesMs)  / GameUtils.Second2MillionSecond;
-		var strTime = hours.ToString("00") + ":" + minutes.ToString("00") + ":" + seconds.ToString("00");
-        return strTime;
+		return hours.ToString("00") + ":" + minutes.ToString("00") + ":" + seconds.ToString("00");
     }
 
     public long PlayerLoginSuccServerTime { get; private set; }
