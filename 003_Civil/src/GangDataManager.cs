@@ -414,8 +414,7 @@ public class GangDataManager : IDispose
 
     public List<GangMemberVo> GetMembers()
     {
-        List<GangMemberVo> result = myGangVo.Members;
-        return result;
+        return myGangVo.Members;
     }
 
     public static GangVo parseGangVo(listGang gangObj)

@@ -49,8 +49,7 @@ public class StoneMatrixDataManager : IDispose
             listLaw law = systemInfo.lawList[0];
             if (law != null)
             {
-                listRune[] runes = law.runeList;
-                return runes;
+                return law.runeList;
             }
 
         }

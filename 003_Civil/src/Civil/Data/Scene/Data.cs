@@ -1105,8 +1105,7 @@ namespace Civil.Data.Scene
             Debug.Log("SceneInfo LoadConfig(int id) " + id);
             var bytes = ResourceLoader.LoadByte("Config/" + id);
             Stream stream = new MemoryStream(bytes);
-            var config = new BinaryFormatter().Deserialize(stream) as SceneInfo;
-            return config;
+            return new BinaryFormatter().Deserialize(stream) as SceneInfo;
         }
 
         public listControlInit GetControlVO(int id)
