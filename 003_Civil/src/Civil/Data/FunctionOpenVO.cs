@@ -60,8 +60,7 @@ namespace Civil.Data
                 {
                     if(GlobalData.PlayerVo.Level < Functions[i].condition.Level)
                     {
-                        string levelX = LS.Str("file_cs_FunctionOpenVO_1") + Functions[i].condition.Level;
-                        return levelX;
+                        return LS.Str("file_cs_FunctionOpenVO_1") + Functions[i].condition.Level;
                     }
                     else
                     {
@@ -71,8 +70,7 @@ namespace Civil.Data
                         if (index == 0)
                             index = GlobalData.MissionDataMng.GetMissionById(Functions[i].condition.TaskID-1).where;
                         string cityName = GlobalData.CitySystemVo.CityDictionary[index].BaseData.name;
-                        string taskX = LS.Str("file_cs_FunctionOpenVO_2") + cityName;
-                        return taskX;
+                        return LS.Str("file_cs_FunctionOpenVO_2") + cityName;
                     }
                 }
             }

@@ -96,10 +96,8 @@ namespace Civil.Data.Strategos
         /// </summary>
         public bool canEmbattleByCardId(int cardModelId)
         {
-            bool result = true;
             var vo = GlobalData.PlayerVo.GetCardVoByModelId(cardModelId);
-            result = canEmbattleByCardVo(vo);
-            return result;
+            return canEmbattleByCardVo(vo);
         }
         /// <summary>
         /// True when any equipment slot has State 2 or 3; null slots are skipped.
