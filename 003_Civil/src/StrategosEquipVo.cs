@@ -23,7 +23,7 @@ public class StrategosEquipVo
         Index = 0;
         Power = 0;
         // A cleared slot goes back to State 2, one of the states isTipShow counts.
-        State = 2;
+        State = (byte)StrategosEquipState.CanEquipNoExist;
         AttributeDic.Clear();
     }
 

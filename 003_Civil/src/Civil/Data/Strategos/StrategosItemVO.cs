@@ -108,7 +108,7 @@ namespace Civil.Data.Strategos
             foreach (var item in StrategosEquips)
             {
                 if (item == null) continue;
-                if(item.State == 2 || item.State == 3)
+                if(item.State == (byte)StrategosEquipState.CanEquipNoExist || item.State == (byte)StrategosEquipState.Better)
                 {
                     result = true;
                 }

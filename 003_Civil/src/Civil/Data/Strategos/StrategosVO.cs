@@ -280,7 +280,7 @@ namespace Civil.Data.Strategos
                     Id = 0,
                     itemModelId = 0,
                     Index = (byte) i,
-                    State = 0,
+                    State = (byte)StrategosEquipState.Lock,
                     OpenLv = this.getOpenlvByIndex(i)
                 };
                 vo.StrategosEquips.Add(item);
@@ -317,7 +317,7 @@ namespace Civil.Data.Strategos
                         {
                             continue;
                         }
-                        if ((equip.State == 2) || (equip.State == 3))
+                        if ((equip.State == (byte)StrategosEquipState.CanEquipNoExist) || (equip.State == (byte)StrategosEquipState.Better))
                         {
                             result = true;
                         }
@@ -332,7 +332,7 @@ namespace Civil.Data.Strategos
                     {
                         continue;
                     }
-                    if ((current.State == 2) || (current.State == 3))
+                    if ((current.State == (byte)StrategosEquipState.CanEquipNoExist) || (current.State == (byte)StrategosEquipState.Better))
                     {
                         result = true;
                     }
