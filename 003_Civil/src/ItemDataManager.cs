@@ -270,7 +270,7 @@ public class ItemDataManager : IDispose
     public void CheckStrategosEquipState(StrategosItemVO vo, ItemVo item)
     {
         var equip = vo.StrategosEquips[item.EquipType];
-        if (equip.State != 0)
+        if (equip.State != (byte)StrategosEquipState.Lock)
         {
             bool isState = equip.itemModelId != 0;
             // nowItem is null when equip.Id is unknown; it is read only when equip.Id is not 0.
@@ -282,11 +282,11 @@ public class ItemDataManager : IDispose
                 item.use_limit_level <= vo.Level)
             {
                 isState = true;
-                if (equip.Id == 0) equip.State = 2;
-                else if (nowItem.AttValue > 0 && item.AttValue > nowItem.AttValue) equip.State = 3; //更好
+                if (equip.Id == 0) equip.State = (byte)StrategosEquipState.CanEquipNoExist;
+                else if (nowItem.AttValue > 0 && item.AttValue > nowItem.AttValue) equip.State = (byte)StrategosEquipState.Better; //更好
                 else equip.State = 4; //替换
             }
-            if (!isState) equip.State = 1;
+            if (!isState) equip.State = (byte)StrategosEquipState.Nothing;
         }
     }
 
@@ -294,7 +294,7 @@ public class ItemDataManager : IDispose
     public void CheckStrategosEquipStateByType(StrategosItemVO vo, int equipType)
     {
         var equip = vo.StrategosEquips[equipType];
-        if (equip.State != 0)
+        if (equip.State != (byte)StrategosEquipState.Lock)
         {
             bool isState = equip.itemModelId != 0;
             ItemVo nowItem = GlobalData.ItemDataMng.GetStrategosEquipItemVo(equip.Id);
@@ -310,18 +310,18 @@ public class ItemDataManager : IDispose
                     isState = true;
                     if (equip.Id == 0)
                     {
-                        equip.State = 2;
+                        equip.State = (byte)StrategosEquipState.CanEquipNoExist;
                         break;
                     }
                     if (nowItem.AttValue > 0 && item.AttValue > nowItem.AttValue)
                     {
-                        equip.State = 3;
+                        equip.State = (byte)StrategosEquipState.Better;
                         break;
                     } //更好
                     equip.State = 4; //替换
                 }
             }
-            if (!isState) equip.State = 1;
+            if (!isState) equip.State = (byte)StrategosEquipState.Nothing;
         }
     }
 
@@ -334,7 +334,7 @@ public class ItemDataManager : IDispose
         for (int i = 0; i < len; i++)
         {
             var equip = vo.StrategosEquips[i];
-            if (equip.State != 0)
+            if (equip.State != (byte)StrategosEquipState.Lock)
             {
                 bool isState = equip.itemModelId != 0;
                 ItemVo nowItem = GlobalData.ItemDataMng.GetStrategosEquipItemVo(equip.Id);
@@ -347,18 +347,18 @@ public class ItemDataManager : IDispose
                         isState = true;
                         if (equip.Id == 0)
                         {
-                            equip.State = 2;
+                            equip.State = (byte)StrategosEquipState.CanEquipNoExist;
                             break;
                         }
                         if (nowItem.AttValue > 0 && item.AttValue > nowItem.AttValue)
                         {
-                            equip.State = 3;
+                            equip.State = (byte)StrategosEquipState.Better;
                             break;
                         } //更好
                         equip.State = 4; //替换
                     }
                 }
-                if (!isState) equip.State = 1;
+                if (!isState) equip.State = (byte)StrategosEquipState.Nothing;
             }
         }
     }
