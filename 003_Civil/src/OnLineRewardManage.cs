@@ -104,14 +104,14 @@ public class OnLineRewardManage
     {
         // Order: claimable (1), then not reached (0), then claimed (2), each sorted by reward id.
         // Entries with any other state are dropped.
-        List<onLineRewardVo> temp3 = m_listOnLineRewardVo.Where(vo0 => vo0.State == 2).OrderBy(vo0 => vo0.RwardId).ToList();
-        List<onLineRewardVo> temp1 = m_listOnLineRewardVo.Where(vo0 => vo0.State == 0).OrderBy(vo0 => vo0.RwardId).ToList();
-        List<onLineRewardVo> temp2 = m_listOnLineRewardVo.Where(vo0 => vo0.State == 1).OrderBy(vo0 => vo0.RwardId).ToList();
-        List<onLineRewardVo> temp4 = new List<onLineRewardVo>();
-        temp4.AddRange(temp2);
-        temp4.AddRange(temp1);
-        temp4.AddRange(temp3);
-        m_listOnLineRewardVo = temp4;
+        List<onLineRewardVo> claimed = m_listOnLineRewardVo.Where(vo0 => vo0.State == 2).OrderBy(vo0 => vo0.RwardId).ToList();
+        List<onLineRewardVo> notReached = m_listOnLineRewardVo.Where(vo0 => vo0.State == 0).OrderBy(vo0 => vo0.RwardId).ToList();
+        List<onLineRewardVo> claimable = m_listOnLineRewardVo.Where(vo0 => vo0.State == 1).OrderBy(vo0 => vo0.RwardId).ToList();
+        List<onLineRewardVo> sorted = new List<onLineRewardVo>();
+        sorted.AddRange(claimable);
+        sorted.AddRange(notReached);
+        sorted.AddRange(claimed);
+        m_listOnLineRewardVo = sorted;
         return m_listOnLineRewardVo;
     }
     public void ChangeOnLineRwardTime()
