@@ -147,7 +147,7 @@ public class ItemDataManager : IDispose
             // A negative type returns everything; type 6 also pulls in type 7 equipment.
             if (type >= 0 && vo.type == type) list.Add(vo);
             else if (type < 0) list.Add(vo);
-            else if (type == 6 && vo.type == 7) list.Add(vo);
+            else if (type == (int)ItemType.equip && vo.type == (int)ItemType.strategosEquip) list.Add(vo);
         }
         // Dictionary order is not stable, so the result is sorted by template id to keep the list
         // order fixed.
@@ -427,7 +427,7 @@ public class ItemDataManager : IDispose
         }
 
         //装备
-        if (item.type == 7)
+        if (item.type == (int)ItemType.strategosEquip)
         {
             var data2 = (Item_equipData)DATA.GetItemInFileById("item_equip", item.itemModelId);
             item.EquipType = (byte)data2.type;
@@ -540,7 +540,7 @@ public class ItemDataManager : IDispose
                 parseConfigData(item);
                 item.itemId = itemId;
                 itemDic[itemId] = item;
-                if (item.type == 7)
+                if (item.type == (int)ItemType.strategosEquip)
                     ItemStrategosEquipDic[itemId] = item;
             }
             // Server values are applied after config parsing so they win over template defaults.
@@ -579,7 +579,7 @@ public class ItemDataManager : IDispose
             parseConfigData(item);
             item.itemId = itemId;
             itemDic[item.itemId] = item;
-            if (item.type == 7)
+            if (item.type == (int)ItemType.strategosEquip)
             {
                 ItemStrategosEquipDic[item.itemId] = item;
                 List<object> strategosItemVoList = GlobalData.Strategosvo.GetHasStrategosVOs();
@@ -600,7 +600,7 @@ public class ItemDataManager : IDispose
         item.numb = value.numb;
         item.quality = value.quality;
         item.overTime = value.overTime;
-        if (item.type == 6 || item.type == 7)
+        if (item.type == (int)ItemType.equip || item.type == (int)ItemType.strategosEquip)
             Messenger.Broadcast("bagTip");
         setStrategosTips();
         return item;
