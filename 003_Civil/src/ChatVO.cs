@@ -21,9 +21,9 @@ public class ChatVO : IDispose
     public WindowLayerDefinition currentChatLayerDefine = WindowLayerDefinition.wldSceneWindowLayer;
     public int lastRequestId = 0;
     private LinkedList<ChatInfoData> worldMsgs;
-    private LinkedList<ChatInfoData> countryMsgs;
+    private LinkedList<ChatInfoData> gangMsgs;
     private LinkedList<ChatInfoData> privateMsgs;
-    private LinkedList<ChatInfoData> supportMsgs;
+    private LinkedList<ChatInfoData> warGodMsgs;
     private LinkedList<ChatSystemData> systemMsgs;
     public List<ChatSystemData> BroadcastImportanceList;
     public List<ChatSystemData> BroadcastCommonList;
@@ -31,9 +31,9 @@ public class ChatVO : IDispose
 
     public override void Initialize()
     {
-        supportMsgs = new LinkedList<ChatInfoData>();
+        warGodMsgs = new LinkedList<ChatInfoData>();
         worldMsgs = new LinkedList<ChatInfoData>();
-        countryMsgs = new LinkedList<ChatInfoData>();
+        gangMsgs = new LinkedList<ChatInfoData>();
         privateMsgs = new LinkedList<ChatInfoData>();
         systemMsgs = new LinkedList<ChatSystemData>();
         BroadcastImportanceList = new List<ChatSystemData>();
@@ -187,13 +187,13 @@ public class ChatVO : IDispose
                 msgs = worldMsgs;
                 break;
             case ChannelType.ChannelGang:
-                msgs = countryMsgs;
+                msgs = gangMsgs;
                 break;
             case ChannelType.ChannelPrivate:
                 msgs = privateMsgs;
                 break;
             case ChannelType.ChannelWarGod:
-                msgs = supportMsgs;
+                msgs = warGodMsgs;
                 break;
             // Unmatched channel types all share the world list.
             default:
@@ -214,13 +214,13 @@ public class ChatVO : IDispose
                 msgs = worldMsgs;
                 break;
             case ChannelType.ChannelGang:
-                msgs = countryMsgs;
+                msgs = gangMsgs;
                 break;
             case ChannelType.ChannelPrivate:
                 msgs = privateMsgs;
                 break;
             case ChannelType.ChannelWarGod:
-                msgs = supportMsgs;
+                msgs = warGodMsgs;
                 break;
             default:
                 msgs = worldMsgs;
@@ -286,7 +286,7 @@ public class ChatVO : IDispose
                 return data;
             }
         }
-        foreach (ChatInfoData data2 in this.countryMsgs)
+        foreach (ChatInfoData data2 in this.gangMsgs)
         {
             if (data2.RoleId == roleId)
             {
@@ -300,7 +300,7 @@ public class ChatVO : IDispose
                 return data3;
             }
         }
-        foreach (ChatInfoData data4 in this.supportMsgs)
+        foreach (ChatInfoData data4 in this.warGodMsgs)
         {
             if (data4.RoleId == roleId)
             {
@@ -372,10 +372,10 @@ public class ChatVO : IDispose
     public override void Dispose(bool gc = false)
     {
         worldMsgs.Clear();
-        countryMsgs.Clear();
+        gangMsgs.Clear();
         privateMsgs.Clear();
         systemMsgs.Clear();
-        supportMsgs.Clear();
+        warGodMsgs.Clear();
         BroadcastImportanceList.Clear();
         BroadcastCommonList.Clear();
     }
