@@ -286,25 +286,25 @@ public class ChatVO : IDispose
                 return data;
             }
         }
-        foreach (ChatInfoData data2 in this.gangMsgs)
+        foreach (ChatInfoData data in this.gangMsgs)
         {
-            if (data2.RoleId == roleId)
+            if (data.RoleId == roleId)
             {
-                return data2;
+                return data;
             }
         }
-        foreach (ChatInfoData data3 in this.privateMsgs)
+        foreach (ChatInfoData data in this.privateMsgs)
         {
-            if (data3.RoleId == roleId)
+            if (data.RoleId == roleId)
             {
-                return data3;
+                return data;
             }
         }
-        foreach (ChatInfoData data4 in this.warGodMsgs)
+        foreach (ChatInfoData data in this.warGodMsgs)
         {
-            if (data4.RoleId == roleId)
+            if (data.RoleId == roleId)
             {
-                return data4;
+                return data;
             }
         }
         return null;
