@@ -200,35 +200,35 @@ public class CitySystemVo : IDispose
         // Replaces the map built in Initialize, so nodes are never added twice.
         this.map = new CitySystemMap();
         // 初始化城市组数据
-        var temp1 = DATA.GetItemsByFilename("city_group") as Dictionary<int, object>;
-        var t1 = temp1.GetEnumerator();
+        var groupRows = DATA.GetItemsByFilename("city_group") as Dictionary<int, object>;
+        var groupIter = groupRows.GetEnumerator();
         CityGroupDictionary.Clear();
-        while (t1.MoveNext())
+        while (groupIter.MoveNext())
         {
             var vo = new CitySystemGroupVo();
-            vo.SetData((City_groupData)t1.Current.Value);
+            vo.SetData((City_groupData)groupIter.Current.Value);
             CityGroupDictionary.Add(vo.GroupId, vo);
         }
 
         //初始化各种奖励箱子数据
-        var temp4 = DATA.GetItemsByFilename("city_chest") as Dictionary<int, object>;
-        var t4 = temp4.GetEnumerator();
+        var chestRows = DATA.GetItemsByFilename("city_chest") as Dictionary<int, object>;
+        var chestIter = chestRows.GetEnumerator();
         CityChsetDictionary.Clear();
-        while (t4.MoveNext())
+        while (chestIter.MoveNext())
         {
             var vo = new CitySystemChestVo();
-            vo.SetData((City_chestData)t4.Current.Value);
+            vo.SetData((City_chestData)chestIter.Current.Value);
             CityChsetDictionary.Add(vo.Id, vo);
         }
 
         // 初始化城市数据
-        var temp = DATA.GetItemsByFilename("city") as Dictionary<int, object>;
-        var t = temp.GetEnumerator();
+        var cityRows = DATA.GetItemsByFilename("city") as Dictionary<int, object>;
+        var cityIter = cityRows.GetEnumerator();
         CityDictionary.Clear();
-        while (t.MoveNext())
+        while (cityIter.MoveNext())
         {
             var vo = new CitySystemItemVo();
-            vo.SetData((CityData)t.Current.Value);
+            vo.SetData((CityData)cityIter.Current.Value);
             // 相关赋值
             vo.BelongGroup = CityGroupDictionary[vo.BaseData.group];
             CityDictionary.Add(vo.Id, vo);
@@ -244,25 +244,25 @@ public class CitySystemVo : IDispose
         // Init runs only after all nodes are added, so it sees the full map.
         map.Init();
         // 初始化要塞副本数据
-        var temp2 = DATA.GetItemsByFilename("city_dungeon") as Dictionary<int, object>;
-        var t2 = temp2.GetEnumerator();
+        var dungeonRows = DATA.GetItemsByFilename("city_dungeon") as Dictionary<int, object>;
+        var dungeonIter = dungeonRows.GetEnumerator();
         CityDungeonDictionary.Clear();
-        while (t2.MoveNext())
+        while (dungeonIter.MoveNext())
         {
             var vo = new CitySystemDungeonVo();
-            vo.SetData((City_dungeonData)t2.Current.Value);
+            vo.SetData((City_dungeonData)dungeonIter.Current.Value);
             // Dungeons link to cities already loaded above, which is why cities load first.
             vo.BelongCity = CityDictionary[vo.BaseData.city];
             CityDungeonDictionary.Add(vo.Id, vo);
         }
 
         // 初始化旗帜数据
-        var temp3 = DATA.GetItemsByFilename("city_banner_color") as Dictionary<int, object>;
-        var t3 = temp3.GetEnumerator();
+        var bannerRows = DATA.GetItemsByFilename("city_banner_color") as Dictionary<int, object>;
+        var bannerIter = bannerRows.GetEnumerator();
         dict_bannerVo.Clear();
-        while (t3.MoveNext())
+        while (bannerIter.MoveNext())
         {
-            City_banner_colorData pData = (City_banner_colorData)t3.Current.Value;
+            City_banner_colorData pData = (City_banner_colorData)bannerIter.Current.Value;
             CitySystemBannerVo vo = new CitySystemBannerVo(pData);
             dict_bannerVo.Add(vo.Id, vo);
         }
