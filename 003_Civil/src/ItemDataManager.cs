@@ -429,11 +429,11 @@ public class ItemDataManager : IDispose
         //装备
         if (item.type == (int)ItemType.strategosEquip)
         {
-            var data2 = (Item_equipData)DATA.GetItemInFileById("item_equip", item.itemModelId);
-            item.EquipType = (byte)data2.type;
+            var equipData = (Item_equipData)DATA.GetItemInFileById("item_equip", item.itemModelId);
+            item.EquipType = (byte)equipData.type;
             // The equip table's commander level replaces the item table's use level for equipment.
-            item.use_limit_level = data2.limit_strategos_level;
-            item.ItemaAttributeVo.SetData(data2.attributes);
+            item.use_limit_level = equipData.limit_strategos_level;
+            item.ItemaAttributeVo.SetData(equipData.attributes);
             // The first positive stat picks AttType and AttValue, in order attack, defense, HP,
             // attack growth, defense growth; with none, both keep their earlier values.
             var legatk = (int)item.ItemaAttributeVo.GetAttributeValueVo(AttrEnums.LEGATK).GetTotalValue();
@@ -455,20 +455,20 @@ public class ItemDataManager : IDispose
                 item.AttType = 4;
                 item.AttValue = hp;
             }
-            else if (!data2.attack_growth.Equals("0"))
+            else if (!equipData.attack_growth.Equals("0"))
             {
                 item.AttType = 2;
-                item.AttValue = float.Parse(data2.attack_growth);
+                item.AttValue = float.Parse(equipData.attack_growth);
             }
-            else if (!data2.defense_growth.Equals("0"))
+            else if (!equipData.defense_growth.Equals("0"))
             {
                 item.AttType = 3;
-                item.AttValue = float.Parse(data2.defense_growth);
+                item.AttValue = float.Parse(equipData.defense_growth);
             }
-            item.equipLevel = data2.level;
+            item.equipLevel = equipData.level;
             // Writes the item name back into the shared config row.
-            data2.name = item.name;
-            item.IsSuit = (data2.suit > 0);
+            equipData.name = item.name;
+            item.IsSuit = (equipData.suit > 0);
         }
     }
 
