@@ -64,11 +64,11 @@ public class ChatVO : IDispose
         chatInfo.isQuickMsg = true;
         // Fast-chat channel 0 maps to world and 4 to the war-god channel; any other value keeps
         // the default ChannelType, which GetMsgsByChannelType sends to world.
-        if (figFast.Channel == 0)
+        if (figFast.Channel == (int)ChannelType.ChanenelWorld)
         {
             chatInfo.ChannelType = ChannelType.ChanenelWorld;
         }
-        else if (figFast.Channel == 4)
+        else if (figFast.Channel == (int)ChannelType.ChannelWarGod)
         {
             chatInfo.ChannelType = ChannelType.ChannelWarGod;
         }
