@@ -289,7 +289,7 @@ public class CardModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(result.status));
             // Item id 0 tells listeners the compose failed; on success the id of the produced item
             // is sent.
-            Messenger.Broadcast<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), (int) 0);
+            Messenger.Broadcast<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), 0);
             return;
         }
         Messenger.Broadcast<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), (int) result.itemId);

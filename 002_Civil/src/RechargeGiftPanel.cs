@@ -250,7 +250,7 @@ public class RechargeGiftPanel : JallavanDialogBase
                 CardData cd = (CardData)DATA.GetItemInFileById("card", id);
                 SpriteProxy.SetSpriteProxy(spriteItemIcon, AtlasType.Head);
                 spriteQuality.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)cd.quality_level);
-                itemToolTipsItemManager.SetItemModuleId((int)id, 1, 1);
+                itemToolTipsItemManager.SetItemModuleId(id, 1, 1);
                 spriteItemIcon.spriteName = "" + id;
                 Civil.CommonItem.CivilCommonItem.SetCardStarts(stars, cd.star);
                 break;

@@ -74,7 +74,7 @@ public class Salary
                 rewardId = 900104;
                 break;
         }
-        ItemVo comItem = GlobalData.ItemDataMng.GetItemData((int)rewardId);
+        ItemVo comItem = GlobalData.ItemDataMng.GetItemData(rewardId);
         spriteIcon.spriteName = comItem.icon.ToString();
         SpriteProxy.SetSpriteProxy(spriteIcon, comItem.atlasType);
         spriteQuality.spriteName = Util.Instance.GetItemFrameSpriteNameByQualityV6((byte)comItem.quality);
