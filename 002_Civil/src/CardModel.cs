@@ -67,7 +67,7 @@ public class CardModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(result.status));
             return;
         }
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         // A reply for a card the player does not hold is ignored, so no status-change event is
         // sent.
         if (cardVo == null)
@@ -89,7 +89,7 @@ public class CardModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(result.status));
             return;
         }
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         // The red-dot event below is still broadcast when the card is missing, so listeners
         // recount from stored state either way.
         if (cardVo != null)
@@ -112,7 +112,7 @@ public class CardModel
         }
         // An unknown card gets a fresh CardVO, but it is never added to the player's list, so only
         // the events and attribute writes below see it.
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         if (cardVo == null)
         {
             cardVo = new CardVO();
@@ -174,7 +174,7 @@ public class CardModel
         }
         // Unlike the sword handler there is no null check, so a reply for an unheld card throws
         // NullReferenceException.
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         cardVo.CardStar = result.cardStar;
         cardVo.CardMark = result.cardMark;
         cardVo.CardItemNum = result.cardItemNum;
@@ -200,7 +200,7 @@ public class CardModel
             Messenger.Broadcast(CardSystemEvent.CARD_UPDATE_EQUIP.ToString(), (object) 0, (object) 0);
             return;
         }
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         cardVo.CardMark = result.cardMark;
         int[] equipList = cardVo.EquipList;
         // EquipList is the card's own array, so this writes the stored slot directly; pos must be
@@ -227,7 +227,7 @@ public class CardModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(result.status));
             return;
         }
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         // Same slot copy as on conversion: replied slots overwrite from index 0 and any later
         // slots keep their old items.
         for (int i = 0, j = result.equipList.Length; i < j; i++)
@@ -241,7 +241,7 @@ public class CardModel
             cardVo.tempAttrValue.SetTotalValue(cardVo.CardAtrributeVo.GetAttributeValueVo(attr.attrId),
                 attr.attrValue);
         }
-        Messenger.Broadcast<int>(CardSystemEvent.CARD_FAST_EQUIP.ToString(), (int) result.cardModelId);
+        Messenger.Broadcast<int>(CardSystemEvent.CARD_FAST_EQUIP.ToString(), result.cardModelId);
     }
 
     /// <summary>
@@ -259,7 +259,7 @@ public class CardModel
             Messenger.Broadcast(CardSystemEvent.CARD_BEGINNER_STATUS.ToString(), (object) (-1), (object) (byte) 0);
             return;
         }
-        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId((int) result.cardModelId);
+        CardVO cardVo = GlobalData.PlayerVo.GetCardVoByModelId(result.cardModelId);
         cardVo.CardQuality = result.cardQuality;
         cardVo.CardGrade = result.grade;
         cardVo.CardMark = result.cardMark;
@@ -292,7 +292,7 @@ public class CardModel
             Messenger.Broadcast<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), 0);
             return;
         }
-        Messenger.Broadcast<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), (int) result.itemId);
+        Messenger.Broadcast<int>(CardSystemEvent.CARD_ITEM_COMPOSE.ToString(), result.itemId);
     }
 
     /// <summary>
