@@ -125,7 +125,7 @@ public class CardGetWayPanel : JallavanDialogBase
         btnLeft.gameObject.SetActive(isShowButton);
         btnRight.gameObject.SetActive(isShowButton);
         // Paging only visits normal-state cards of the same type as the shown card.
-        listCards = GlobalData.PlayerVo.GetCardsList().Where(vo => vo.State() == (int)Civil.Const.CardState.Nothing
+        listCards = GlobalData.PlayerVo.GetCardsList().Where(vo => vo.State() == Civil.Const.CardState.Nothing
             && vo.GetCardType() == arg1.GetCardType()).ToList();
         // If arg1 is not in the filtered list the index is -1, and the next right click goes to 0.
         index = listCards.IndexOf(arg1);

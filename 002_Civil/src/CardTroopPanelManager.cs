@@ -63,10 +63,10 @@ public class CardTroopPanelManager : WindowControl
         // LINQ OrderByDescending re-sorts the whole list on each call, so the last key decides
         // first: fighting cards first, then quality, grade, star, and model id last. Use
         // ThenByDescending if this order is rewritten.
-        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == (int)Civil.Const.CardState.Fight).ToList();
+        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == Civil.Const.CardState.Fight).ToList();
         // Same effect here: the last key, item count, is the primary sort and model id only breaks
         // ties.
-        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && vo0.CardAcquire == 0 && vo0.State() == (int)Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
+        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && vo0.CardAcquire == 0 && vo0.State() == Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
         transLine.gameObject.SetActive(true);
         // Number of rows, rounded up. Example: 7 owned cards with maxPerLine 4 give 1 + 1 = 2
         // rows.
@@ -142,7 +142,7 @@ public class CardTroopPanelManager : WindowControl
             // entries.
             for (int i = 0; i < listOwnCard.Count; i++)
             {
-                if (listOwnCard[i].cardVo.State() == (int)Civil.Const.CardState.Nothing)
+                if (listOwnCard[i].cardVo.State() == Civil.Const.CardState.Nothing)
                 {
                     listOwnCard[i].transform.parent = tfMissCardParent;
                     listOwnCard[i].transform.localScale = Vector3.one;
@@ -161,7 +161,7 @@ public class CardTroopPanelManager : WindowControl
             {
                 // This uses the same test as the owned filter in UpdateOwnCard, so an item moves
                 // here exactly when its card will be counted as owned.
-                if (listMissCard[i].cardVo.State() == (int)Civil.Const.CardState.Fight || listMissCard[i].cardVo.CardAcquire == 1)
+                if (listMissCard[i].cardVo.State() == Civil.Const.CardState.Fight || listMissCard[i].cardVo.CardAcquire == 1)
                 {
                     listMissCard[i].transform.parent = tfOwnCardParent;
                     listMissCard[i].transform.localScale = Vector3.one;
@@ -196,7 +196,7 @@ public class CardTroopPanelManager : WindowControl
 
     public void UpdateOwnCard()
     {
-        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == (int)Civil.Const.CardState.Fight).ToList();
+        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == Civil.Const.CardState.Fight)).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardStar).OrderByDescending(vo3 => vo3.CardGrade).OrderByDescending(vo4 => vo4.CardQuality).OrderByDescending(vo5 => vo5.State() == Civil.Const.CardState.Fight).ToList();
         // The list is indexed by item count; if more items exist than filtered cards, ownCards[i]
         // throws.
         for (int i = 0, iMax = listOwnCard.Count; i < iMax; i++)
@@ -207,7 +207,7 @@ public class CardTroopPanelManager : WindowControl
     //未拥有
     public void UpdateMissCard()
     {
-        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && vo0.CardAcquire == 0 && vo0.State() == (int)Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
+        List<CardVO> missCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && vo0.CardAcquire == 0 && vo0.State() == Civil.Const.CardState.Nothing).OrderByDescending(vo1 => vo1.CardModelId).OrderByDescending(vo2 => vo2.CardItemNum).ToList();
         for (int i = 0, iMax = listMissCard.Count; i < iMax; i++)
         {
             listMissCard[i].UpdateInfo(missCards[i]);
@@ -222,11 +222,11 @@ public class CardTroopPanelManager : WindowControl
         // The sort keys are again applied in reverse order: the card passed in comes first, then
         // fighting cards, quality, grade and star. Model id is not used as a tie-break here,
         // unlike UpdateOwnCard.
-        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == (int)Civil.Const.CardState.Fight))
+        List<CardVO> ownCards = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == Civil.Const.CardDataType.Troop && (vo0.CardAcquire == 1 || vo0.State() == Civil.Const.CardState.Fight))
             .OrderByDescending(vo1 => vo1.CardStar)
             .OrderByDescending(vo2 => vo2.CardGrade)
             .OrderByDescending(vo3 => vo3.CardQuality)
-            .OrderByDescending(vo4 => vo4.State() == (int)Civil.Const.CardState.Fight)
+            .OrderByDescending(vo4 => vo4.State() == Civil.Const.CardState.Fight)
             .OrderByDescending(vo5 => vo5.CardModelId == cardId)
             .ToList();
 
