@@ -132,9 +132,9 @@ public class CheckRoleDetailsPanel : JallavanDialogBase
         // An empty guild name shows the localized "none" text instead of a blank.
         playerGangName.text = gangName == String.Empty ? LS.Str("rankinglist_wu") : gangName;
         playerConWin.text = GlobalData.CheckRoleDetailsVo.MaxWins + LS.Str("rankinglist_liansheng");
-        playerIcon.spriteName = Util.Instance.GetPlayerIcon((int)GlobalData.CheckRoleDetailsVo.PlayerIconId);
+        playerIcon.spriteName = Util.Instance.GetPlayerIcon(GlobalData.CheckRoleDetailsVo.PlayerIconId);
         // If no "rank" row matches RankId, the label keeps whatever text it already had.
-        GetIntegral((int)GlobalData.CheckRoleDetailsVo.RankId);
+        GetIntegral(GlobalData.CheckRoleDetailsVo.RankId);
     }
 
     private void GetIntegral(int integralId)

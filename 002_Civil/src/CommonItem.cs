@@ -84,7 +84,7 @@ public class CommonItem : MonoBehaviour
     {
         int type = 0;
         // Cards use a separate preview type for their tooltip; every other output type uses 0.
-        int itemid = (int)vo.outputid;
+        int itemid = vo.outputid;
         switch (vo.ItemType)
         {
             case OutputType.CARD:
@@ -101,7 +101,7 @@ public class CommonItem : MonoBehaviour
                 type = 0;
                 break;
         }
-        tip.SetItemModuleId((int)vo.outputid, type, (byte)vo.Quality);
+        tip.SetItemModuleId(vo.outputid, type, (byte)vo.Quality);
     }
 
 

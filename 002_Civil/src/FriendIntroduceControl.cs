@@ -60,7 +60,7 @@ public class FriendIntroduceControl : BaseCustomItem
         levelLabel.text = LS.Str("tongyidengjixianshi") + data.Level;
         vipLabel.text = "" + data.VipLevel;
 
-        QualifyingVo vo = GlobalData.QualifyingMng.GetVoById((int) data.RankId);
+        QualifyingVo vo = GlobalData.QualifyingMng.GetVoById(data.RankId);
         if (vo != null)
         {
             rankIcon.spriteName = vo.Icon.ToString();

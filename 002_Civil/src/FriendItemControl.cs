@@ -102,7 +102,7 @@ public class FriendItemControl : BaseCustomItem
 
         itemData = data;
         icon.spriteName = Util.Instance.GetPlayerIcon(data.Icon);
-        Civil.Data.Conq.QualifyingVo vo = GlobalData.QualifyingMng.GetVoById((int)data.RankId);
+        Civil.Data.Conq.QualifyingVo vo = GlobalData.QualifyingMng.GetVoById(data.RankId);
         if (vo != null)
         {
             rankIcon.spriteName = vo.Icon.ToString();

@@ -56,7 +56,7 @@ public class OnLineRwardItem : WindowControl
         Daily_online_taskData dailyInfo = (Daily_online_taskData)DATA.GetItemInFileById("daily_online_task", OnLineRwardData.RwardId);
 
         // onlineTime is divided by 60 before display, so 1800 shows as 30.
-        lbl_onLineTime.text = LS.Str("zaixianjiangli_04") + string.Format(LS.Str("zaixianjiangli_05"), ((int)dailyInfo.onlineTime / 60).ToString());
+        lbl_onLineTime.text = LS.Str("zaixianjiangli_04") + string.Format(LS.Str("zaixianjiangli_05"), (dailyInfo.onlineTime / 60).ToString());
         OutputDataVO itemdata = GlobalData.OutputDataMng.GetNewOutPut(dailyInfo.outputId.ToString());
 
         // First fill builds one icon per output entry; later calls reuse the built icons and only
