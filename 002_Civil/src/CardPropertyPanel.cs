@@ -769,8 +769,7 @@ public class CardPropertyPanel : JallavanDialogBase, WindowSrcBase
         // consume_items then throws. Callers rely on the table covering every quality and grade
         // shown.
         ConsumeStruct cs = GetCardBeginnnerConsume();
-        List<int> list = cs.consume_items;
-        return list;
+        return cs.consume_items;
     }
 
     /// <summary>

@@ -446,8 +446,7 @@ public class SmallCardPrefabInfoManager : MonoBehaviour {
         string[] str = config.Split(',');
         // Only the first comma-separated value is used; for example "5,6" gives 5. A non-number
         // throws.
-        int num = int.Parse(str[0]);
-        return num;
+        return int.Parse(str[0]);
     }
     
 

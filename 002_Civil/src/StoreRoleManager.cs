@@ -159,8 +159,7 @@ public class RoutePlanner
         // int.MaxValue as its weight.
         if (passedPathOfDest.Weight == int.MaxValue)
         {
-            RoutePlanResult _result = new RoutePlanResult(null, int.MaxValue);
-            return _result;
+            return new RoutePlanResult(null, int.MaxValue);
         }
         // The returned IDs list the nodes passed before the destination, starting with the origin;
         // the destination itself is not included.
@@ -169,8 +168,7 @@ public class RoutePlanner
         {
             passedIDs[i] = passedPathOfDest.PassedIDList[i].ToString();
         }
-        RoutePlanResult result = new RoutePlanResult(passedIDs, passedPathOfDest.Weight);
-        return result;
+        return new RoutePlanResult(passedIDs, passedPathOfDest.Weight);
     }
     /// <summary>
     /// Returns null once every non-origin node is processed, or when all remaining weights are

@@ -122,8 +122,7 @@ class UseSkillAction : BasicAction
         {
             return null;
         }
-        Transform hangPointTran = GameTool.FindByName(root.transform, USE_SKILL_HANGING_POINT);
-        return hangPointTran;
+        return GameTool.FindByName(root.transform, USE_SKILL_HANGING_POINT);
     }
 
 
@@ -134,8 +133,7 @@ class UseSkillAction : BasicAction
             // With no skill object, the track starts from the screen origin.
             return Vector3.zero;
         }
-        Vector3 localpos = SceneManager.Instance.UICamera.WorldToScreenPoint(cardsObj.transform.position);
-        return localpos;
+        return SceneManager.Instance.UICamera.WorldToScreenPoint(cardsObj.transform.position);
 
     }
 

@@ -273,8 +273,7 @@ public class Util
         {
             GameObject.Destroy(parentGo.transform.GetChild(0).gameObject);
         }
-        GameObject newGo = NGUITools.AddChild(parentGo.gameObject, prefab);
-        return newGo;
+        return NGUITools.AddChild(parentGo.gameObject, prefab);
     }
 
     /// <summary>

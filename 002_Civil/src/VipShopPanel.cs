@@ -155,8 +155,7 @@ public class VipShopPanel : JallavanDialogBase {
               return null;
           refershModel = refershList[refershTimes + 1];
       }
-      ConsumeStruct model = GlobalData.ConsumeDataMng.GetConsumeById(refershModel.consume_id);
-      return model;
+      return GlobalData.ConsumeDataMng.GetConsumeById(refershModel.consume_id);
   }
 
   private void OnButtonResident(GameObject obj)
