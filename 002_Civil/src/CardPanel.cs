@@ -247,7 +247,7 @@ public class CardPanel : JallavanDialogBase
             for (int i = 0, count = voList.Count; i < count; i++)
             {
                 voTmp = voList[i];
-                if (voTmp.IsNew || voTmp.State() == 1)
+                if (voTmp.IsNew || voTmp.State() == CardState.CAN_CREATE)
                 {
                     troopNew.gameObject.SetActive(true);
                     return;
@@ -268,7 +268,7 @@ public class CardPanel : JallavanDialogBase
             for (int i = 0, count = voList.Count; i < count; i++)
             {
                 voTmp = voList[i];
-                if (voTmp.IsNew || voTmp.State() == 1)
+                if (voTmp.IsNew || voTmp.State() == CardState.CAN_CREATE)
                 {
                     skillNew.gameObject.SetActive(true);
                     return;

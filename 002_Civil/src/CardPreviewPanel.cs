@@ -53,7 +53,7 @@ public class CardPreviewPanel : JallavanDialogBase
 
         // Only cards with state 0 and the same card type as the one previewed are collected.
         listCards = GlobalData.PlayerVo.GetCardsList().Where(
-            vo => (vo.State() == 0 && vo.GetCardType() == arg1.GetCardType())).ToList();
+            vo => (vo.State() == CardState.NEED && vo.GetCardType() == arg1.GetCardType())).ToList();
 
         UpdateInfo(arg1);
         // Mask clicks stay blocked until canClostTimer has passed.

@@ -44,8 +44,8 @@ public class CardSkillPanelManager : WindowControl
         if (mapManager == null){
             // Owned means acquired or State() is 1; missing means not acquired and State() is 0.
             // Entries are keyed by CardModelId, so a repeated model id throws.
-            List<CardVO> listAll = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 1) || (vo0.State() == 1))).ToList(); 
-            List<CardVO> listAllFrag = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 0) && (vo0.State() == 0))).ToList();          
+            List<CardVO> listAll = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 1) || (vo0.State() == CardState.CAN_CREATE))).ToList(); 
+            List<CardVO> listAllFrag = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 0) && (vo0.State() == CardState.NEED))).ToList();          
 
             mapManager = new Dictionary<int, SmallCardPrefabInfoManager>();
             listOwn = new List<SmallCardPrefabInfoManager>();
@@ -86,7 +86,7 @@ public class CardSkillPanelManager : WindowControl
             {
                 // Reads cardVo on each item, which must already have been set by UpdateInfo during
                 // a previous Sort.
-                if (listOwn[i].cardVo.State() == 0)
+                if (listOwn[i].cardVo.State() == CardState.NEED)
                 {
                     listOwn[i].transform.parent = missParentObj;
                     tempFrag.Add(listOwn[i]);
@@ -101,7 +101,7 @@ public class CardSkillPanelManager : WindowControl
             List<SmallCardPrefabInfoManager> tempOwn = new List<SmallCardPrefabInfoManager>();
             for (int i = 0, imax = listMiss.Count; i < imax; i++)
             {
-                if((listMiss[i].cardVo.State() == 1) || //满碎片
+                if((listMiss[i].cardVo.State() == CardState.CAN_CREATE) || //满碎片
                     listMiss[i].cardVo.CardAcquire == 1) //已获得
                 {
                     listMiss[i].transform.parent = transformOwnParent;
@@ -143,7 +143,7 @@ public class CardSkillPanelManager : WindowControl
     public void UpdateOwnSkillCard()
     {
         // The second OrderBy replaces the first, so the list is sorted by CardModelId only.
-        List<CardVO> listOwnMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 1) || (vo0.State() == 1))).OrderBy(vo1 => vo1.State()).OrderBy(vo2=>vo2.CardModelId).ToList();
+        List<CardVO> listOwnMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 1) || (vo0.State() == CardState.CAN_CREATE))).OrderBy(vo1 => vo1.State()).OrderBy(vo2=>vo2.CardModelId).ToList();
         for (int i=0,imax=listOwnMagic.Count;i<imax;i++)
         {
             listOwn[i].UpdateInfo(listOwnMagic[i]);
@@ -151,7 +151,7 @@ public class CardSkillPanelManager : WindowControl
     }
     public void UpdateMissSkillCard()
     {
-        List<CardVO> listMissMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 0) && (vo0.State() == 0))).OrderBy(vo1=>vo1.CardModelId).ToList();
+        List<CardVO> listMissMagic = GlobalData.PlayerVo.GetCardsList().Where(vo0 => vo0.GetCardType() == CardDataType.Skill && ((vo0.CardAcquire == 0) && (vo0.State() == CardState.NEED))).OrderBy(vo1=>vo1.CardModelId).ToList();
         for (int i = 0, imax = listMissMagic.Count; i < imax; i++)
         {
             listMiss[i].UpdateInfo(listMissMagic[i]);
