@@ -32,8 +32,8 @@ public class ItemButtonDailyCard : BaseRedTips
         goHint.SetActive(false);
         var cards = GlobalData.PlayerVo.GetCardsList()
             .Where(v0 => v0.FixedData.CardType == CardDataType.Troop || v0.FixedData.CardType == CardDataType.ORINGIN).ToList();
-        // State 1 marks a newly obtained card.
-        var newCards = cards.Where(card => card.State() == 1).ToList();
+        // State NEW (1) marks a card not yet owned whose shards are enough to make it.
+        var newCards = cards.Where(card => card.State() == CardState.NEW).ToList();
         if (newCards.Count > 0)
         {
             transNew.SetActive(true);
