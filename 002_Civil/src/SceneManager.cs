@@ -442,7 +442,7 @@ public class SceneManager : MonoBehaviour
     private IEnumerator ShowBattleResult(int result)
     {
         // For fight type 10021 a result of 0 opens the dice panel instead of a result screen.
-        if(fightType == 10021 && result == 0)//擂台赛失败
+        if(fightType == (int)BattleType.Contest && result == 0)//擂台赛失败
         {
             LoadDicePanel();
             yield break;
@@ -1192,7 +1192,7 @@ public class SceneManager : MonoBehaviour
 		{
             CreateBigSailResultUI();
 		}
-        else if(fightType == 10017)
+        else if(fightType == (int)BattleType.Diamond)
         {
             CreateScoopDiamondResultUI();
         }
