@@ -125,11 +125,11 @@ public class ContestPanel : JallavanDialogBase
     private void OpenContestSitePanel(GameObject go)
     {
         string titleStr = string.Empty;
-        if (this.contestType == 1)
+        if (this.contestType == (int)ContestType.CONTEST_NORAML)
         {
             titleStr = LS.Str("biwu_saichang_02");
         }
-        if (this.contestType == 2)
+        if (this.contestType == (int)ContestType.CONTEST_CROSS)
         {
             titleStr = LS.Str("biwu_saichang_11");
         }

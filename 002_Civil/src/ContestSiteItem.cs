@@ -82,11 +82,11 @@ public class ContestSiteItem : WindowControl
             lblName.text = Util.Instance.GetStringColor(contestItemData.playerName, ColorType.Unique);
             // Only contest types 1 and 2 set the server label, so any other type keeps the
             // previous text.
-            if (contestType == 1)
+            if (contestType == (int)ContestType.CONTEST_NORAML)
             {
                 lblServerName.text = Util.Instance.GetStringColor(contestItemData.serverName, ColorType.Unique);
             }
-            else if (contestType == 2)
+            else if (contestType == (int)ContestType.CONTEST_CROSS)
             {
                 // Type 2 wraps the server name in brackets, type 1 shows it bare.
                 lblServerName.text = Util.Instance.GetStringColor("["+contestItemData.serverName+"]", ColorType.Unique);
@@ -97,10 +97,10 @@ public class ContestSiteItem : WindowControl
         {
             spriteFrame.spriteName = "icon_biwu_touxiang-a";
             lblName.text = Util.Instance.GetStringColor(contestItemData.playerName, ColorType.ThinYellow);
-            if (contestType == 1)
+            if (contestType == (int)ContestType.CONTEST_NORAML)
             {
                 lblServerName.text = Util.Instance.GetStringColor(contestItemData.serverName, ColorType.ThinYellow);
-            }else if (contestType == 2)
+            }else if (contestType == (int)ContestType.CONTEST_CROSS)
             {
                 lblServerName.text = Util.Instance.GetStringColor("[" + contestItemData.serverName + "]", ColorType.ThinYellow);
             }
