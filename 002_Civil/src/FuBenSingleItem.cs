@@ -122,13 +122,13 @@ public class FuBenSingleItem : WindowControl
             clockTime = NGUITools.AddMissingComponent<Clock>(gameObject);
         }
 
-        // The raw values 1 and 2 pick the badge sprite; any other type keeps whatever sprite the
-        // badge already had.
-        if (fuBenLocalItem.fuBenType == 1)
+        // The activity and store types pick the badge sprite; any other type keeps whatever sprite
+        // the badge already had.
+        if (fuBenLocalItem.fuBenType == (int)EFuBenType.FuBenAtivity)
         {
             fuBenType.spriteName = "icon_yijiwanfa-zhandou";
         }
-        else if (fuBenLocalItem.fuBenType == 2)
+        else if (fuBenLocalItem.fuBenType == (int)EFuBenType.FuBenStore)
         {
             fuBenType.spriteName = "icon_yijiwanfa-shangdian";
         }
