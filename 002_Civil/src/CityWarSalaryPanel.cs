@@ -63,20 +63,20 @@ public class CityWarSalaryPanel : JallavanDialogBase
         // Item views are reused. Surplus views are destroyed, missing ones are created, and then
         // all are refreshed from the list. Example: 5 existing views and 3 rewards means views 3
         // and 4 are destroyed.
-        int maxNum = this.itemList.Count;
-        int index1 = list.Count;
-        int index2 = index1 > maxNum ? maxNum : index1;
-        if (maxNum > index2)
+        int viewCount = this.itemList.Count;
+        int rewardCount = list.Count;
+        int reusedCount = rewardCount > viewCount ? viewCount : rewardCount;
+        if (viewCount > reusedCount)
         {
-            for (int i = index2; i < maxNum; i++)
+            for (int i = reusedCount; i < viewCount; i++)
             {
                 Destroy(itemList[i].transform.gameObject);
             }
-            this.itemList.RemoveRange(index1, maxNum - index1);
+            this.itemList.RemoveRange(rewardCount, viewCount - rewardCount);
         }
         else
         {
-            for (int i = maxNum; i < index1; i++)
+            for (int i = viewCount; i < rewardCount; i++)
             {
                 GameObject item = NGUITools.AddChild(spriteGrid.gameObject, salaryItem);
                 item.SetActive(true);
@@ -102,17 +102,17 @@ public class CityWarSalaryPanel : JallavanDialogBase
         string opId = ((Activity_taskData)obj).outPutId.ToString();
         OutputDataVO outdata = GlobalData.OutputDataMng.GetNewOutPut(opId);
         this.itemList = this.itemList ?? new List<SalaryItem>();
-        int index1 = this.itemList.Count;
-        int index2 = outdata.NewOwnLists.Count;
-        int index3 = index2 > index1 ? index1 : index2;
-        for (int i = 0; i < index3; i++)
+        int viewCount = this.itemList.Count;
+        int rewardCount = outdata.NewOwnLists.Count;
+        int reusedCount = rewardCount > viewCount ? viewCount : rewardCount;
+        for (int i = 0; i < reusedCount; i++)
         {
             this.itemList[i].transform.gameObject.SetActive(true);
             this.itemList[i].UpdateData(outdata.NewOwnLists[i]);
         }
-        if (index2 > index3)
+        if (rewardCount > reusedCount)
         {
-            for (int i = index3; i < index2; i++)
+            for (int i = reusedCount; i < rewardCount; i++)
             {
                 GameObject item = NGUITools.AddChild(spriteGrid.gameObject, salaryItem);
                 item.SetActive(true);
@@ -123,7 +123,7 @@ public class CityWarSalaryPanel : JallavanDialogBase
         }
         else
         {
-            for (int i = index3; i < index1; i++)
+            for (int i = reusedCount; i < viewCount; i++)
             {
                 this.itemList[i].transform.gameObject.SetActive(false);
             }
