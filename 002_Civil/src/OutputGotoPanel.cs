@@ -55,10 +55,10 @@ public class OutputGotoPanel : JallavanDialogBase
         ItemVo fuWenItemData = GlobalData.ItemDataMng.GetItemData(itemId);
 
         label_name.text = fuWeninitItemData.name;
-        int a = fuWenItemData.quality;
+        int quality = fuWenItemData.quality;
         // The quality frame is looked up with a fixed category of 13 instead of the item's own
         // type.
-        string spriteName_Quality = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)a, 13);
+        string spriteName_Quality = Util.Instance.GetArmFrameSpriteNameByQualityType((byte)quality, 13);
         this.sprite_Quality.spriteName = spriteName_Quality;
 
         //icon背景及边框更换
