@@ -105,13 +105,13 @@ public class StorePanel : JallavanDialogBase
 	/// </summary>
 	private void CheckConsume(int consumeId, Action callback)
 	{
-		bool flag = false;
+		bool canAfford = false;
 		ConsumeStruct consumeById = GlobalData.ConsumeDataMng.GetConsumeById(consumeId);
 		if (consumeById.consume_gold > 0)
 		{
 			int gold = GlobalData.PlayerVo.gold;
-			flag = (gold >= consumeById.consume_gold);
-			if (flag)
+			canAfford = (gold >= consumeById.consume_gold);
+			if (canAfford)
 			{
 				callback();
 				return;
@@ -126,8 +126,8 @@ public class StorePanel : JallavanDialogBase
 		if (consumeById.consume_diamond > 0)
 		{
 			int diamond = GlobalData.PlayerVo.diamond;
-			flag = (diamond >= consumeById.consume_diamond);
-			if (flag)
+			canAfford = (diamond >= consumeById.consume_diamond);
+			if (canAfford)
 			{
 				callback();
 				return;
@@ -216,11 +216,11 @@ public class StorePanel : JallavanDialogBase
 		}
 		// Range with int bounds excludes the maximum, so one is added to reach key Count; keys appear
 		// to start at 1.
-		int num = UnityEngine.Random.Range(1, this.talkData.Count + 1);
-		string text = ((Store_talkData)this.talkData[num]).talk;
+		int talkId = UnityEngine.Random.Range(1, this.talkData.Count + 1);
+		string talk = ((Store_talkData)this.talkData[talkId]).talk;
 		// A repeat of the current line draws again, but only when more than one line exists, which
 		// ends the recursion.
-		if (text.Equals(this.talkLabel.text) && this.talkData.Count > 1)
+		if (talk.Equals(this.talkLabel.text) && this.talkData.Count > 1)
 		{
 			this.OnChangeTalk(null);
 			return;
@@ -228,7 +228,7 @@ public class StorePanel : JallavanDialogBase
 		// The flag blocks new lines until HideTalk clears it three seconds later.
 		this.isShowTalk = true;
 		this.talkSprite.gameObject.SetActive(this.isShowTalk);
-		this.talkLabel.text = text;
+		this.talkLabel.text = talk;
 		// 40 pixels of padding keep the bubble wider than its text.
 		this.talkSprite.width = this.talkLabel.width + 40;
 		base.StartCoroutine(this.HideTalk());
