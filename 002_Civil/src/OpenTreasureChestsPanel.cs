@@ -436,15 +436,15 @@ public class OpenTreasureChestsPanel : DomamolDialogBase
             // tween left.
             SetScrollViewChildObj(curItem, endGoList[i]);
 
-            GameObject go2 = null;
+            GameObject effectObj = null;
             if(curItem.transform.FindChild("Effect") != null)
             {
-                go2 = ResourceLoader.Instantiate(ResPath.EffectsPath + showEffect,
+                effectObj = ResourceLoader.Instantiate(ResPath.EffectsPath + showEffect,
                     curItem.transform.FindChild("Effect"));
             }
             curState = TreasureState.EndIndex;
 
-            Destroy(go2, destroyTime);
+            Destroy(effectObj, destroyTime);
             // Scrolling and the next reward start after a short delay, chaining one reward per
             // fly-in.
             StartCoroutine(UpdateScrollViewPos(i));
@@ -505,17 +505,17 @@ public class OpenTreasureChestsPanel : DomamolDialogBase
                 SetScrollViewChildObj(curItem, endGoList[curItemIndex]);
             }
 
-            GameObject go2 = null;
+            GameObject effectObj = null;
             // The highlight effect is only spawned for items in the last canShowNum slots, the
             // ones left visible after scrolling to the end.
             if(curItemIndex > -1 && curItemIndex >= (curRewardList.Length - canShowNum) &&
                 curItem.transform.FindChild("Effect") != null)
             {
-                go2 = ResourceLoader.Instantiate(ResPath.EffectsPath + showEffect,
+                effectObj = ResourceLoader.Instantiate(ResPath.EffectsPath + showEffect,
                     curItem.transform.FindChild("Effect"));
             }
 
-            Destroy(go2, destroyTime);
+            Destroy(effectObj, destroyTime);
         }
 
         // Every reward after the last one shown is placed straight into its slot, and the view
@@ -531,14 +531,14 @@ public class OpenTreasureChestsPanel : DomamolDialogBase
             }
             SetScrollViewChildObj(curItem, endGoList[i]);
 
-            GameObject go2 = null;
+            GameObject effectObj = null;
             if(curItemIndex > -1 && i >= (curRewardList.Length - canShowNum) &&
                 curItem.transform.FindChild("Effect") != null)
             {
-                go2 = ResourceLoader.Instantiate(ResPath.EffectsPath + showEffect,
+                effectObj = ResourceLoader.Instantiate(ResPath.EffectsPath + showEffect,
                     curItem.transform.FindChild("Effect"));
             }
-            Destroy(go2, destroyTime);
+            Destroy(effectObj, destroyTime);
 
             SetScrollViewTransform(i);
         }
