@@ -231,9 +231,9 @@ public class BloodBarController
 				}
                // The BuffManager is created on first use and reused for later buffs on the same
                // troop.
-               BuffManager obj = flag.gameObject.AddComponent<BuffManager>();
-                _buffList.Add(data.targetId, obj);
-                obj.AddBuff(data);
+               BuffManager buffManager = flag.gameObject.AddComponent<BuffManager>();
+                _buffList.Add(data.targetId, buffManager);
+                buffManager.AddBuff(data);
             }
         }
     }
