@@ -62,13 +62,13 @@ public class AnimationController : MonoBehaviour
             fixedDirection.name = vo.VisualId + "_" + fixedDirection.name;
         }
 
-        Animator[] array = gameObject.GetComponentsInChildren<Animator>();
+        Animator[] animators = gameObject.GetComponentsInChildren<Animator>();
         roleControllerList = new List<RoleController>();
         animatorList = new List<Animator>();
         leader = null;
-        for (int i = 0; i < array.Length; i++)
+        for (int i = 0; i < animators.Length; i++)
         {
-            Animator animator = array[i];
+            Animator animator = animators[i];
             if(IsTroopByName(animator.name))
             {
                 animatorList.Add(animator);
