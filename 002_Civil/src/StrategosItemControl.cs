@@ -259,10 +259,10 @@ public class StrategosItemControl : BaseCustomItem
         }
         else
         {
-            List<object> array = strategosItemVO.GetSkillList();
-            for (int i = 0; i < array.Count; i++)
+            List<object> skillList = strategosItemVO.GetSkillList();
+            for (int i = 0; i < skillList.Count; i++)
             {
-                Civil.Data.Strategos.StrategosSkillHoleVO strategosSkillHoleVO = array[i] as Civil.Data.Strategos.StrategosSkillHoleVO;
+                Civil.Data.Strategos.StrategosSkillHoleVO strategosSkillHoleVO = skillList[i] as Civil.Data.Strategos.StrategosSkillHoleVO;
                 // isSkill becomes true once any skill slot can level up and is not reset within
                 // the loop.
                 if (strategosSkillHoleVO.isUpLevel && !this.isSkill)
