@@ -531,13 +531,13 @@ public class ExchangePanel : WindowControl
         }
         // Each returned modelId is a key into the "convert" table, and it is mapped to that row's
         // output_id for display. A missing key throws.
-        listOutput[] temp = msgRev.outputList;
+        listOutput[] outputs = msgRev.outputList;
         List<int> ids = new List<int>();
         Dictionary<int, object> factorList = (Dictionary<int, object>)DATA.GetItemsByFilename("convert");
 
-        for (int i = 0; i < temp.Length; i++)
+        for (int i = 0; i < outputs.Length; i++)
         {
-            listOutput modelThis = temp[i];
+            listOutput modelThis = outputs[i];
             int modelIdThis = modelThis.modelId;
             ConvertData cd = (ConvertData)factorList[modelIdThis];
             ids.Add(cd.output_id);
@@ -577,13 +577,13 @@ public class ExchangePanel : WindowControl
             return;
 
         }
-        listOutput[] temp = msgRev.outputList;
+        listOutput[] outputs = msgRev.outputList;
         List<int> ids = new List<int>();
         Dictionary<int, object> factorList = (Dictionary<int, object>)DATA.GetItemsByFilename("convert");
 
-        for (int i = 0; i < temp.Length; i++)
+        for (int i = 0; i < outputs.Length; i++)
         {
-            listOutput modelThis = temp[i];
+            listOutput modelThis = outputs[i];
             int modelIdThis = modelThis.modelId;
             ConvertData cd = (ConvertData)factorList[modelIdThis];
             ids.Add(cd.output_id);
@@ -621,13 +621,13 @@ public class ExchangePanel : WindowControl
             return;
 
         } 
-        listOutput[] temp = msgRev.outputList;
+        listOutput[] outputs = msgRev.outputList;
         List<int> ids = new List<int>();
         Dictionary<int, object> factorList = (Dictionary<int, object>)DATA.GetItemsByFilename("convert");
 
-        for (int i = 0; i < temp.Length; i++)
+        for (int i = 0; i < outputs.Length; i++)
         {
-            listOutput modelThis = temp[i];
+            listOutput modelThis = outputs[i];
             int modelIdThis = modelThis.modelId;
             ConvertData cd = (ConvertData)factorList[modelIdThis];
             ids.Add(cd.output_id);
