@@ -513,9 +513,9 @@ public class CruciataScrollView : UIScrollView {
     public bool isCheck = true;
     /// <summary>
     /// Clip-offset limit for dragging; beyond it, the drag is refused once the panel is already
-    /// more than num + 100 units out.
+    /// more than zoneWidth + 100 units out.
     /// </summary>
-    private int num = 1290;
+    private int zoneWidth = 1290;
 
     public override void MoveRelative(Vector3 relative) {
         currentPos = mTrans.localPosition;
@@ -531,7 +531,7 @@ public class CruciataScrollView : UIScrollView {
             var isOK = CheckOpenMove(co.x);
             if (!isOK) {
                 int moveZoneID = 1;
-                if (Math.Abs(currentPos.x) > (moveZoneID * num + 100)) {
+                if (Math.Abs(currentPos.x) > (moveZoneID * zoneWidth + 100)) {
                     mTrans.localPosition = currentPos;
                     return;
                 }
@@ -560,7 +560,7 @@ public class CruciataScrollView : UIScrollView {
     private bool CheckOpenMove(float x) {
         bool isOK = true;
         int moveZoneID = 1;
-        if (x > moveZoneID * num) {
+        if (x > moveZoneID * zoneWidth) {
             isOK = false;
         }
         return isOK;
