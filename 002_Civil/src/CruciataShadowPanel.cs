@@ -283,8 +283,7 @@ public class CruciataShadowPanel : JallavanDialogBase
         chatRender.transform.localPosition = new Vector3(0, mHeight + OFFSET);
         msgList.Enqueue(chatRender);
         // The scroll view springs down by the total height, so the newest entry comes into view.
-        // The 15 matches OFFSET.
-        SpringPanel.Begin(chatScrollView.gameObject, new Vector3(chatViewPosition.x, chatViewPosition.y - mHeight + 15), 8);
+        SpringPanel.Begin(chatScrollView.gameObject, new Vector3(chatViewPosition.x, chatViewPosition.y - mHeight + OFFSET), 8);
     }
 
     private void ClickToHelpHandler(string type, System.Object data)
