@@ -456,7 +456,7 @@ public class StoneMatrixZhenfa : WindowBase
 
             stoneEntity.SetMount(fuWenSprites[i].transform);
             stoneEntity.Lock(StoneMatrixEntity.FUWEN);
-            gameList[i + 3] = stoneEntity;
+            gameList[i + JingHuaCount] = stoneEntity;
         }
         //固魄
         for (int i = 0; i < YinjiCount; i++)
@@ -467,7 +467,7 @@ public class StoneMatrixZhenfa : WindowBase
 
             stoneEntity.SetMount(yinJiSprites[i].transform);
             stoneEntity.Lock(StoneMatrixEntity.YINGJI);
-            gameList[i + 9] = stoneEntity;
+            gameList[i + JingHuaCount + FuwenCount] = stoneEntity;
         }
     }
 
@@ -524,11 +524,11 @@ public class StoneMatrixZhenfa : WindowBase
         }
         if (type == 1)
         {
-            realIndex = index + 3;
+            realIndex = index + JingHuaCount;
         }
         if (type == 2)
         {
-            realIndex = index + 9;
+            realIndex = index + JingHuaCount + FuwenCount;
         }
         //实现创建effect
         gameList[realIndex].ZhenfaGetIn(modelId);
@@ -548,11 +548,11 @@ public class StoneMatrixZhenfa : WindowBase
         }
         if (type == 1)
         {
-            realIndex = index + 3;
+            realIndex = index + JingHuaCount;
         }
         if (type == 2)
         {
-            realIndex = index + 9;
+            realIndex = index + JingHuaCount + FuwenCount;
         }
 
         gameList[realIndex].ZhenfaGetOut();
