@@ -412,7 +412,7 @@ public class FlagManager : MonoBehaviour
         }
         var lineCount = this.lineList.Count;
         float tempGridNum = gridNum;
-        tempGridNum = tempGridNum > 10f ? 10f : tempGridNum;
+        tempGridNum = tempGridNum > MAX_GRID_NUM ? MAX_GRID_NUM : tempGridNum;
         for (int i = 0; i < lineCount; i++)
         {
             if (i > gridNum - 2)
