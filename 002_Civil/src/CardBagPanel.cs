@@ -389,8 +389,8 @@ public class CardBagPanel : JallavanDialogBase
         Mask.gameObject.SetActive(false);
         // Clicks within 0.8 s of the last accepted click are dropped, so the server does not
         // receive duplicate draw requests.
-        bool flag = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
-        if (!flag)
+        bool canClick = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
+        if (!canClick)
         {
             return;
         }
@@ -428,8 +428,8 @@ public class CardBagPanel : JallavanDialogBase
     private void OnClickButtonOne(GameObject go)
     {
         Mask.gameObject.SetActive(false);
-        bool flag = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
-        if (!flag)
+        bool canClick = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
+        if (!canClick)
         {
             return;
         }
@@ -468,8 +468,8 @@ public class CardBagPanel : JallavanDialogBase
     private void OnClikButtonTen(GameObject go)
     {
         Mask.gameObject.SetActive(false);
-        bool flag = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
-        if (!flag)
+        bool canClick = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
+        if (!canClick)
         {
             return;
         }
@@ -528,8 +528,8 @@ public class CardBagPanel : JallavanDialogBase
     /// </summary>
     private void OnClickAwardAgain(GameObject go)
     {
-        bool flag = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
-        if (!flag)
+        bool canClick = SingletonMono<GameBehaviourUtils>.Instance.CheckBtnIsClick(0.8f);
+        if (!canClick)
         {
             return;
         }
