@@ -133,7 +133,7 @@ public class ChatItem : ScriptBehaviour
   public void SetData(chatLoopItemData data, UILabel label = null)
   {
     heightLabel = label;
-    int num = 0;
+    int lineCount = 0;
     if (data.chatType == ChatInfoType.OTHER)
     {
       // Cleared so that SetType does not also build the system layout on a reused row.
@@ -162,12 +162,12 @@ public class ChatItem : ScriptBehaviour
           msgLabel.color = Color.white;
       }
       msgLabel.text = str;
-      // heightLabel only measures the text. Its height gives num, the line count used to size the
+      // heightLabel only measures the text. Its height gives lineCount, used to size the
       // row.
       if (heightLabel != null)
       {
         heightLabel.text = str;
-        num = Mathf.CeilToInt(heightLabel.height / 26);
+        lineCount = Mathf.CeilToInt(heightLabel.height / 26);
       }
       nameLabel.text = FormatHelper(chatInfoData);
     }
@@ -183,7 +183,7 @@ public class ChatItem : ScriptBehaviour
       if (heightLabel != null)
       {
         heightLabel.text = systemData.Msg;
-        num = Mathf.CeilToInt(heightLabel.height / 26);
+        lineCount = Mathf.CeilToInt(heightLabel.height / 26);
       }
       nameLabel.text = "[" + LS.StrWithCharp("chat_system") + "]";
       msgLabel.text = systemData.Msg;
@@ -194,11 +194,11 @@ public class ChatItem : ScriptBehaviour
     const int lineHeight = 27;
     const float LineDelta = lineHeight / 2;
 
-    // For example, num 3 gives a height of 90 + 27 * 2 = 144. LineDelta is 13, so posY = -29.54 +
+    // For example, lineCount 3 gives a height of 90 + 27 * 2 = 144. LineDelta is 13, so posY = -29.54 +
     // 26 = -3.54.
-    chatWidget.height = firstLineHeight + lineHeight * (num - 1);
+    chatWidget.height = firstLineHeight + lineHeight * (lineCount - 1);
 
-    float posY = firstLineY + LineDelta * (num - 1);
+    float posY = firstLineY + LineDelta * (lineCount - 1);
     setPosGo.transform.localPosition = new Vector3(0, posY, 0);
   }
 
