@@ -53,9 +53,9 @@ public class BagDataModel
         }
         int itemId = vo.itemId;
 
-        // The returned num is a delta with a sign: positive logs a use and negative logs a gain of
-        // -num.
-        int num = GlobalData.ItemDataMng.SetItemNum(vo);
+        // The returned delta has a sign: positive logs a use and negative logs a gain of
+        // -delta.
+        int delta = GlobalData.ItemDataMng.SetItemNum(vo);
         //更新
         Messenger.Broadcast<int>(BagEvent.bag_gc_update_item_num.ToString(), vo.itemId);
 
@@ -65,13 +65,13 @@ public class BagDataModel
         // The item is looked up after SetItemNum; if the update removed it, itemVo could be null
         // when logging.
         ItemVo itemVo = GlobalData.ItemDataMng.GetItemById(itemId);
-        if (num > 0)
+        if (delta > 0)
         {
-            SDKLogData.UsetItem(itemVo.itemModelId, num, vo.source);
+            SDKLogData.UsetItem(itemVo.itemModelId, delta, vo.source);
         }
-        else if (num < 0)
+        else if (delta < 0)
         {
-            SDKLogData.AddItem(itemVo.itemModelId, -num, vo.source, 0);
+            SDKLogData.AddItem(itemVo.itemModelId, -delta, vo.source, 0);
         }
         Messenger.Broadcast(CardSystemEvent.onCheckCardData.ToString());
 
@@ -119,7 +119,7 @@ public class BagDataModel
         }
         int itemId;
         // itemId is filled by DelItemByID; the removed count is logged only when it is positive.
-        int num = GlobalData.ItemDataMng.DelItemByID(vo, out itemId);
+        int removedCount = GlobalData.ItemDataMng.DelItemByID(vo, out itemId);
 
         //删除
         Messenger.Broadcast(BagEvent.bag_gc_remove_item.ToString());
@@ -129,9 +129,9 @@ public class BagDataModel
         Messenger.Broadcast("strategos_update_tip");
         Messenger.Broadcast("bagTip");
         Messenger.Broadcast(CardSystemEvent.onCheckCardData.ToString());
-        if (num > 0)
+        if (removedCount > 0)
         {
-            SDKLogData.UsetItem(itemId, num, vo.source);
+            SDKLogData.UsetItem(itemId, removedCount, vo.source);
         }
     }
 
