@@ -311,12 +311,12 @@ public class StoneMatrixFenjie : WindowBase
 	//立刻检查现有的石头的个数，如果选中了，点击立刻检查，如果数量不足就取消选择
 	public void CheckStones()
 	{
-		int num = 0;
+		int ownedCount = 0;
 		for (int i = 0; i < stoneList.Count; i++) {
 			if(stoneList[i].Has)
 			{
-				num = GlobalData.ItemDataMng.GetItemNumByModelId(stoneList[i].ItemModelId);
-				if(num <= 0)
+				ownedCount = GlobalData.ItemDataMng.GetItemNumByModelId(stoneList[i].ItemModelId);
+				if(ownedCount <= 0)
 				{
 					FenjieItemGetout(i);
 				}

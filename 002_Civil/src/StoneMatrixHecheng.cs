@@ -578,13 +578,13 @@ public class StoneMatrixHecheng : WindowBase
     /// </summary>
     public void CheckStones()
     {
-        int num = 0;
+        int ownedCount = 0;
         for (int i = 0; i < gameObjectList.Count; i++)
         {
             if (gameObjectList[i].Has)
             {
-                num = GlobalData.ItemDataMng.GetItemNumByModelId(gameObjectList[i].ItemModelId);
-                if (num <= 0)
+                ownedCount = GlobalData.ItemDataMng.GetItemNumByModelId(gameObjectList[i].ItemModelId);
+                if (ownedCount <= 0)
                 {
                     gameObjectList[i].HeChengGetOut();
                 }
