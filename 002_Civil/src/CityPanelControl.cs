@@ -333,8 +333,7 @@ public partial class CityPanelControl : WindowLayerBase
         {
             btnCitySweep.gameObject.SetActive(false);
             btnCityEnter.gameObject.SetActive(false);
-            int num = curCity.citySystemItemVo.dungeons.Count;
-            UpdateButtonFightPosition(num);
+            UpdateButtonFightPosition(curCity.citySystemItemVo.dungeons.Count);
         }
         
         yield return new WaitForSeconds(0.12f);
