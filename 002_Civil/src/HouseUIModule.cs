@@ -249,8 +249,8 @@ public class HouseUIModule : WindowLayerBase
     //请求立即完成
     void OnOperCompleteBtnClick(GameObject obj)
     {
-        int num = CurLocSelected;
-        HouseGroundVO vo = GlobalData.HouseVO.GetHouseGround(num);
+        int plotIndex = CurLocSelected;
+        HouseGroundVO vo = GlobalData.HouseVO.GetHouseGround(plotIndex);
         long ServerTime = TimeManager.Instance.ServerTimeNow;
         if (null != vo && null != vo.plantVO && vo.state == HouseGroudState.Planted)
         {
@@ -268,7 +268,7 @@ public class HouseUIModule : WindowLayerBase
             operLblDiamond.text = needNum.ToString();
 
             // Plot index is 1-based for the server, as in the clear request.
-            HouseModel.Instance.CG_CG_QUICK_FINISH(num + 1);
+            HouseModel.Instance.CG_CG_QUICK_FINISH(plotIndex + 1);
         }
     }
 
