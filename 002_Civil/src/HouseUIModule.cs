@@ -333,8 +333,7 @@ public class HouseUIModule : WindowLayerBase
 
     void UpdateTime()
     {
-        int num = CurLocSelected;
-        HouseGroundVO vo = GlobalData.HouseVO.GetHouseGround(num);
+        HouseGroundVO vo = GlobalData.HouseVO.GetHouseGround(CurLocSelected);
         long ServerTime = TimeManager.Instance.ServerTimeNow;
         if (null != vo && null != vo.plantVO && vo.state == HouseGroudState.Planted)
         {
