@@ -59,21 +59,21 @@ public class CityWarDiamondPanel : JallavanDialogBase
 
     private void OnClickAdiamondBnt(GameObject go)
     {
-        int num = int.Parse(inputDiamond.value);
+        int inputNum = int.Parse(inputDiamond.value);
         // The next step is (presses+1)*10. The running total of steps is checked against the
         // player's diamonds, and the new value must not exceed 1000.
-        int cuddentNum = num + ((currentAddDiamondTime + 1) * 10);
+        int nextNum = inputNum + ((currentAddDiamondTime + 1) * 10);
         // moneyNum grows even when the press is then refused, so refused presses still count
         // toward the diamond limit.
-        moneyNum = moneyNum + (cuddentNum - num);
-        if (moneyNum >= GlobalData.PlayerVo.diamond || cuddentNum > 1000)
+        moneyNum = moneyNum + (nextNum - inputNum);
+        if (moneyNum >= GlobalData.PlayerVo.diamond || nextNum > 1000)
         {
             return;
         }
         currentAddDiamondTime++;
-        num += 10 * currentAddDiamondTime;
+        inputNum += 10 * currentAddDiamondTime;
        
-        inputDiamond.value = num.ToString();
+        inputDiamond.value = inputNum.ToString();
     }
 
     protected override void Dispose()
