@@ -224,6 +224,23 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void DailyMissionListLeavesOutOneFinishedTodayAndListsTheOthers()
+        {
+            // The sample with the harvest (300002) finished: the server lists it among the finished.
+            JsonNode state = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "state.json")));
+            JsonNode missions = state["replies"]["C2013_GC_GET_MISSIONS"];
+            missions["missionList"].AsArray().RemoveAt(2);
+            missions["finishMissionList"].AsArray().Add(JsonNode.Parse(@"{ ""missionId"": 300002 }"));
+            Start(state.ToJsonString());
+            MissionModel.Instance.CG_GET_MISSIONS();
+            Assert.True(Until(() => GlobalData.DailyMissionMng.DicDailyMissions.ContainsKey(300001)));
+
+            DailyMissionPanel panel = (DailyMissionPanel)WindowStack.Instance.OpenWindow(WindowResId.DailyMissionPanel);
+            EngineLoop.RunFrames(3);
+            Assert.Equal(new[] { 300001 }, panel.GetComponentsInChildren<DailyMissionItem>().Select(r => r.Properties.GUID));
+        }
+
+        [Fact]
         public void StoryMissionsTalkPlaysThroughAndTheMissionIsSubmitted()
         {
             Start();
