@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Civil.Data;
 using GameServer;
 using UnityEngine;
@@ -156,6 +157,74 @@ public class MapTests
         {
             CitySystemDataModel.Instance.CG_GET_CITY();
             Assert.True(EngineLoop.Run(() => got.Count == 1, 15));
+        }
+    }
+
+    /// <summary>
+    /// The map's background layer (its camera) as the big map builds it.
+    /// </summary>
+    static BackgroundPanel BuildBackground()
+    {
+        Tables.Load("bigmap_coordinate");
+        BackgroundPanel background = WindowLayer.Builder<BackgroundPanel>("UI/BigMap/BackgroundPanel", WindowLayerDefinition.BACKGROUND1);
+        GameObjectUtility.AddGameObject(LayerHolder.GetLayerRootObject(WindowLayerDefinition.BACKGROUND1), background.gameObject);
+        background.Initialize();
+        return background;
+    }
+
+    static void TakeAway(WindowLayerBase layer)
+    {
+        layer.Dispose();
+        UnityEngine.Object.DestroyImmediate(layer.gameObject);
+    }
+
+    [Fact]
+    public void GroupOpenedByLevelAloneShowsItsConditionAndOpensItsPlot()
+    {
+        StandIn server = StartMap();
+        Tables.Load("sceneplot");
+        // Dunmere's group (102) with no stage to take first (explore_dungeon 0), only its level.
+        City_groupData dunmere = GlobalData.CitySystemVo.CityGroupDictionary[102].BaseData;
+        dunmere.explore_dungeon = 0;
+        int level = GlobalData.PlayerVo.Level, gold = GlobalData.PlayerVo.gold;
+        GlobalData.PlayerVo.Level = 15;
+        GlobalData.PlayerVo.gold = 880;
+        BackgroundPanel background = BuildBackground();
+        CityGroupPanel groups = WindowLayer.Builder<CityGroupPanel>("UI/BigMap/SceneCityGroupPanel", WindowLayerDefinition.BIGMAP_CITY_GROUP);
+        try
+        {
+            groups.instance = new GameObject("BigMapInstance").AddComponent<BigMapInstance>();
+            groups.instance.backgroundPanel = background;
+            groups.Initialize();
+            // The pop-up queue (the plot waits in it), as the big map starts it.
+            UIPriorityManager popups = SingletonMono<UIPriorityManager>.Instance;
+            popups.StopWork();
+            popups.Reset();
+            ActionPriorityList.list.Clear();
+            popups.StartWork();
+
+            GetCity();
+            Transform group = groups.cityGroupEntity.transform;
+            Assert.Equal("102", group.name);
+            Assert.Equal(LS.Str("file_cs_BigMapCityGroupEntity_3") + 10, group.Find("Label_Condition").GetComponent<UILabel>().text);
+            GameObject open = group.Find("DeblockingBtn/SpriteDeblocking").gameObject;
+            Assert.True(EngineLoop.Run(() => open.activeInHierarchy, 5));
+
+            Assert.True(UICamera.Click(open));
+            Assert.True(EngineLoop.Run(() => WindowStack.Instance.IsWindowExist(WindowResId.ScenePlotPanel), 5));
+        }
+        finally
+        {
+            GlobalData.PlayerVo.Level = level;
+            GlobalData.PlayerVo.gold = gold;
+            dunmere.explore_dungeon = 1006;
+            WindowStack.Instance.DestoryAll();
+            // The plot taken away unclosed leaves the queue busy: later pop-ups would wait behind it.
+            SingletonMono<UIPriorityManager>.Instance.Reset();
+            UnityEngine.Object.DestroyImmediate(groups.instance.gameObject);
+            TakeAway(groups);
+            TakeAway(background);
+            StopServer(server);
         }
     }
 
