@@ -229,6 +229,34 @@ public class MapTests
     }
 
     [Fact]
+    public void SalaryReminderTakesTheCameraToTheCitysMapPoint()
+    {
+        StandIn server = StartMap();
+        // Brenmoor drawn at a map point whose id is not the city's own.
+        CityData brenmoor = GlobalData.CitySystemVo.CityDictionary[2].BaseData;
+        brenmoor.coordinate_id = 102;
+        BackgroundPanel background = BuildBackground();
+        try
+        {
+            CitySystemDataModel.Instance.CG_GET_REVENUES();
+            Assert.True(EngineLoop.Run(() => GlobalData.CitySystemVo.RevenuesList.Count == 1, 15));
+            CityWarSalaryRemindPanel reminder = (CityWarSalaryRemindPanel)WindowStack.Instance.OpenWindow(WindowResId.CityWarSalaryRemindPanel);
+            EngineLoop.RunFrames(10);
+            CitySalaryRemindItem row = reminder.GetComponentsInChildren<CitySalaryRemindItem>().Single(r => r.itemIndex == 0);
+
+            Assert.True(UICamera.Click(row.transform.Find("Button").gameObject));
+            Assert.Equal(BigMapCoordinate.Map[102], background.DraggableCamera.transform.localPosition);
+        }
+        finally
+        {
+            brenmoor.coordinate_id = 2;
+            WindowStack.Instance.DestoryAll();
+            TakeAway(background);
+            StopServer(server);
+        }
+    }
+
+    [Fact]
     public void BigMapShowsItsCitiesAndExploringLiftsTheNextGroup()
     {
         StandIn server = StartMap();
