@@ -164,12 +164,12 @@ public class CityInnerPanel : JallavanDialogBase
                     // it is, and float.Parse throws on non-numeric parts.
                     if (castellanPos.Length >= 2)
                     {
-                        castrllan.transform.localPosition = new Vector3(float.Parse(castellanPos[0]), float.Parse(castellanPos[1]), 0);
+                        castrllan.transform.localPosition = new Vector3(float.Parse(castellanPos[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(castellanPos[1], System.Globalization.CultureInfo.InvariantCulture), 0);
                     }
                     string[] marketPos = pos.market.Split(',');
                     if (marketPos.Length >= 2)
                     {
-                        btnMarket.transform.localPosition = new Vector3(float.Parse(marketPos[0]), float.Parse(marketPos[1]), 0);
+                        btnMarket.transform.localPosition = new Vector3(float.Parse(marketPos[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(marketPos[1], System.Globalization.CultureInfo.InvariantCulture), 0);
                         btnMarket.gameObject.SetActive(false);
                     }
                     break;

@@ -78,7 +78,7 @@ public class CommonUtil {
 	public static string MoneyString (string money,int currencyType) {
 		string mStr = money;
 		float m = 0f;
-		float.TryParse(mStr, out m);
+		float.TryParse(mStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out m);
 		// Unparsable input becomes 0. At most two decimals are kept, so "6.50" gives "6.5".
 		mStr = m.ToString ("0.##");
 		return LS.Str ("cs_recharge_fuhao_" + currencyType) + mStr;

@@ -626,13 +626,13 @@ public class DragAndDropManager : MonoBehaviour {
         // stored in (y, x) order, the same swap used for the sent coordinates.
         string _pos = index == 0 ? data.xy0 : data.xy1;
         string[] vect = _pos.Split(' ');
-        float posY = float.Parse(vect[1]);
-        float posX = float.Parse(vect[0]);
+        float posY = float.Parse(vect[1], System.Globalization.CultureInfo.InvariantCulture);
+        float posX = float.Parse(vect[0], System.Globalization.CultureInfo.InvariantCulture);
         int type = data.type;
 
         if (type == 0)//圆
         {
-            float radius = float.Parse(data.r);
+            float radius = float.Parse(data.r, System.Globalization.CultureInfo.InvariantCulture);
             circleGo.SetActive(true);
             circleGo.transform.position = new Vector3(posX, 0.15f, posY);
             // For example radius 3 gives a visual scale of 720; the factor 240 and the rectangle's

@@ -176,7 +176,7 @@ public class RechargeGiftPanel : JallavanDialogBase
         itemInfoLabels[i].text = string.Format(LS.StrWithCharp(str), time);
         // font_site entry format is "x,y,fontSize", e.g. "0,120,24" puts the label at (0,120) with
         // size 24.
-        itemInfoLabels[i].transform.localPosition = new Vector2(float.Parse(site[0]), float.Parse(site[1]));
+        itemInfoLabels[i].transform.localPosition = new Vector2(float.Parse(site[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(site[1], System.Globalization.CultureInfo.InvariantCulture));
         itemInfoLabels[i].fontSize = int.Parse(site[2]);
     }
 
@@ -187,7 +187,7 @@ public class RechargeGiftPanel : JallavanDialogBase
         string[] site = fontSite.Split(',');
 
         itemInfoLabels[i].text = LS.Str(str);
-        itemInfoLabels[i].transform.localPosition = new Vector2(float.Parse(site[0]), float.Parse(site[1]));
+        itemInfoLabels[i].transform.localPosition = new Vector2(float.Parse(site[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(site[1], System.Globalization.CultureInfo.InvariantCulture));
         itemInfoLabels[i].fontSize = int.Parse(site[2]);
     }
 

@@ -85,10 +85,10 @@ public class ScenePlotPanel : JallavanDialogBase
 		});
 		// contentXY and titleXY are "x,y" strings. For example, "-120,40" puts the label at (-120,
 		// 40).
-		this.lblInfo.transform.localPosition = new Vector3(float.Parse(contentXY[0]), float.Parse(contentXY[1]));
+		this.lblInfo.transform.localPosition = new Vector3(float.Parse(contentXY[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(contentXY[1], System.Globalization.CultureInfo.InvariantCulture));
 		base.StartCoroutine(this.DelayToShowInfo());
 		this.lblTitle = GameObjectUtility.FindAndGet<UILabel>("BG_Label/Label_Title", this.bgEffer);
-		this.lblTitle.transform.localPosition = new Vector3(float.Parse(titleXY[0]), float.Parse(titleXY[1]));
+		this.lblTitle.transform.localPosition = new Vector3(float.Parse(titleXY[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(titleXY[1], System.Globalization.CultureInfo.InvariantCulture));
 		this.lblTitle.text = this.plotXml.title;
 		// Typing that finishes by itself also moves to state 1, so the next click closes.
 		EventDelegate.Add(this.lblInfo.GetComponent<TypewriterEffect>().onFinished, delegate

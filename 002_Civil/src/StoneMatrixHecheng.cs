@@ -313,7 +313,7 @@ public class StoneMatrixHecheng : WindowBase
         int number = 0;
         // Each boost item adds this configured amount of rate. For example, a base of 40 with 3
         // boosts at 5 each gives 55.
-        float zhenshifenyingxiang = float.Parse(GlobalData.CommonValue.GetValue(2064001));
+        float zhenshifenyingxiang = float.Parse(GlobalData.CommonValue.GetValue(2064001), System.Globalization.CultureInfo.InvariantCulture);
         int type = 0;
         //取现在放入道具的等级
         for (int i = 0; i < gameObjectList.Count; i++)
@@ -335,7 +335,7 @@ public class StoneMatrixHecheng : WindowBase
 
     public void UpdateRate()
     {
-        float zhenshifenyingxiang = float.Parse(GlobalData.CommonValue.GetValue(2064001));
+        float zhenshifenyingxiang = float.Parse(GlobalData.CommonValue.GetValue(2064001), System.Globalization.CultureInfo.InvariantCulture);
         float maxRate = 0f;
         float rateNow = CurRate(out maxRate);
         // The display never goes past 100 percent, even when the table allows more.

@@ -410,14 +410,14 @@ public class StrategosStrengthenPanel : JallavanDialogBase
 
         // Growth values are stored as strings and parsed here. The difference is rounded to 2
         // decimals.
-        float baseFvalue = float.Parse(currentBox.EquipData.attack_growth);
+        float baseFvalue = float.Parse(currentBox.EquipData.attack_growth, System.Globalization.CultureInfo.InvariantCulture);
         if (baseFvalue > 0)
             tempString += "\n" + LS.Str("strategos_gjcz")
-                + "：" + baseData.attack_growth + (isBase ? string.Empty : "[47d44a]+" + Math.Round(baseFvalue - float.Parse(baseData.attack_growth), 2) + "[-]");
-        baseFvalue = float.Parse(currentBox.EquipData.defense_growth);
+                + "：" + baseData.attack_growth + (isBase ? string.Empty : "[47d44a]+" + Math.Round(baseFvalue - float.Parse(baseData.attack_growth, System.Globalization.CultureInfo.InvariantCulture), 2) + "[-]");
+        baseFvalue = float.Parse(currentBox.EquipData.defense_growth, System.Globalization.CultureInfo.InvariantCulture);
         if (baseFvalue > 0)
             tempString += "\n" + LS.Str("strategos_fycz")
-                + "：" + baseData.defense_growth + (isBase ? string.Empty : "[47d44a]+" + Math.Round(baseFvalue - float.Parse(baseData.defense_growth), 2) + "[-]");
+                + "：" + baseData.defense_growth + (isBase ? string.Empty : "[47d44a]+" + Math.Round(baseFvalue - float.Parse(baseData.defense_growth, System.Globalization.CultureInfo.InvariantCulture), 2) + "[-]");
         lblInfo.text = tempString;
     }
     /// <summary>

@@ -64,7 +64,7 @@ public class StrategosUpStartPanel : JallavanDialogBase
         // stays 0 and both percentages read 0.0%.
         var str = GlobalData.CommonValue.GetValue(1501);
         if (str == string.Empty) return;
-        factor = float.Parse(str);
+        factor = float.Parse(str, System.Globalization.CultureInfo.InvariantCulture);
     }
 
     //设置升星属性信息面板
@@ -168,7 +168,7 @@ public class StrategosUpStartPanel : JallavanDialogBase
         var item = DATA.GetItemInFileById("strategos_star_growth", strategosStarts);
         if (item == null) return growUp;
         var vo = (Strategos_star_growthData)item;
-        growUp = float.Parse(vo.growth);
+        growUp = float.Parse(vo.growth, System.Globalization.CultureInfo.InvariantCulture);
         return growUp;
     }
 

@@ -116,8 +116,8 @@ public class WarInstance : SceneInstance
                 // Example: "255,128,0,255" gives the Color (1, 0.502, 0, 1).
                 RenderSettings.fogColor = RechargeColor(fogColorList);
                 RenderSettings.fogMode = GetFogMode(data.fogMode);
-                RenderSettings.fogStartDistance = Convert.ToSingle(data.fogStar);
-                RenderSettings.fogEndDistance = Convert.ToSingle(data.fogEnd);
+                RenderSettings.fogStartDistance = Convert.ToSingle(data.fogStar, System.Globalization.CultureInfo.InvariantCulture);
+                RenderSettings.fogEndDistance = Convert.ToSingle(data.fogEnd, System.Globalization.CultureInfo.InvariantCulture);
                 RenderSettings.ambientSkyColor = RechargeColor(ambientColorList);
                 break;
             }

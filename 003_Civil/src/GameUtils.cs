@@ -252,7 +252,7 @@ public class GameUtils
     /// <summary>
     /// Finds the value after key K = p2 + "_" + AttrValueEnum.BASE + "_" in the comma list p1, up
     /// to the next comma. "K12,other" gives 12, "other,K7.5,more" gives 7.5, and a list without K
-    /// gives 0. float.Parse uses the current culture.
+    /// gives 0.
     /// </summary>
     public static float GetAttribute(string p1, string p2)
     {
@@ -268,19 +268,19 @@ public class GameUtils
             int temp1 = p1.IndexOf(',');
             if (temp1 == -1)
             {
-                return float.Parse(p1_[0]);
+                return float.Parse(p1_[0], System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {
                 string[] p1_1 = p1_[0].Split(new char[] {','});
-                return float.Parse(p1_1[0]);
+                return float.Parse(p1_1[0], System.Globalization.CultureInfo.InvariantCulture);
             }
         }
         // Later in the list, p1_[0] holds the text before K and the value is in p1_[1].
         if (index1 > 0)
         {
             string[] p1_1 = p1_[1].Split(new char[] {','});
-            return float.Parse(p1_1[0]);
+            return float.Parse(p1_1[0], System.Globalization.CultureInfo.InvariantCulture);
         }
 
         return 0;

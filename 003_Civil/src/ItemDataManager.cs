@@ -458,12 +458,12 @@ public class ItemDataManager : IDispose
             else if (!equipData.attack_growth.Equals("0"))
             {
                 item.AttType = 2;
-                item.AttValue = float.Parse(equipData.attack_growth);
+                item.AttValue = float.Parse(equipData.attack_growth, System.Globalization.CultureInfo.InvariantCulture);
             }
             else if (!equipData.defense_growth.Equals("0"))
             {
                 item.AttType = 3;
-                item.AttValue = float.Parse(equipData.defense_growth);
+                item.AttValue = float.Parse(equipData.defense_growth, System.Globalization.CultureInfo.InvariantCulture);
             }
             item.equipLevel = equipData.level;
             // Writes the item name back into the shared config row.

@@ -182,13 +182,13 @@ namespace Civil.Const
             {
                 ModulesData soldierVO = (ModulesData)objvo;
                 Basic = soldierVO.basic_attack;
-                // float.Parse uses the current culture and throws on empty or malformed text,
+                // float.Parse throws on empty or malformed text,
                 // which aborts the rest of Parse.
-                Delay = float.Parse(soldierVO.af_delay);
+                Delay = float.Parse(soldierVO.af_delay, System.Globalization.CultureInfo.InvariantCulture);
                 Speed = soldierVO.fly_speed;
                 Lua = soldierVO.skill_id;
-                Skill = float.Parse(soldierVO.basic_skill);
-                SkillEffect = float.Parse(soldierVO.sf_delay);
+                Skill = float.Parse(soldierVO.basic_skill, System.Globalization.CultureInfo.InvariantCulture);
+                SkillEffect = float.Parse(soldierVO.sf_delay, System.Globalization.CultureInfo.InvariantCulture);
             }
 
         }
