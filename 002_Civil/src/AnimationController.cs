@@ -188,13 +188,13 @@ public class AnimationController : MonoBehaviour
 
     public void SetAnimPlaySpeed(float speed)
     {
-        if(followActions == null) return;
         // A speed of zero or less also blocks PlayAnimation until a positive speed is set again.
         animSotp = speed <= 0;
         if (leader != null)
         {
             leader.speed = speed;
         }
+        if(followActions == null) return;
         for (int i = 0; i < followActions.Count; i++)
         {
             followActions[i].SetAimPlaySpeed(speed);

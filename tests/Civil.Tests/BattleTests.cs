@@ -189,6 +189,28 @@ public partial class BattleTests
         Assert.Empty(finder.FindPath(new Vector2(0, 0), new Vector2(2f, 0), units));
         UnityEngine.Object.Destroy(finder.gameObject);
     }
+
+    // A mounted squad (no formation of followers) stops when its speed is set to 0, as a skill
+    // that freezes it asks (EffectManager.PlayAnimSpeed), and plays no new state until it goes on.
+    [Fact]
+    public void MountedSquadStopsAndPlaysNothingWhileItsSpeedIsZero()
+    {
+        GameObject squad = new GameObject("Squad");
+        Animator leader = new GameObject("1").AddComponent<Animator>();
+        leader.transform.parent = squad.transform;
+        AnimationController controller = squad.AddComponent<AnimationController>();
+        controller.Init(new EntityVO { VisualId = 7, BType = Civil.Const.BForce.HorseGuard }, null);
+
+        controller.SetAnimPlaySpeed(0);
+        Assert.Equal(0, leader.speed);
+        controller.PlayAnimation(Civil.Const.AnimState.Attack1);
+        Assert.False(controller.IsCurrentAnimState(Civil.Const.AnimState.Attack1));
+
+        controller.SetAnimPlaySpeed(1);
+        controller.PlayAnimation(Civil.Const.AnimState.Attack1);
+        Assert.True(controller.IsCurrentAnimState(Civil.Const.AnimState.Attack1));
+        UnityEngine.Object.Destroy(squad);
+    }
 }
 
 // A unit on the field for the behaviour tree: position, side, kind, hit points and reach; its
