@@ -266,6 +266,25 @@ public partial class BattleTests
         }
     }
 
+    // The player's troops face as the battle row's entry for the player's own camera of this fight
+    // says ("15 50 4" for the right one), not as that of the camera of the fight before.
+    [Fact]
+    public void TroopDirectionComesFromThePlayersCameraOfThisFight()
+    {
+        StandIn server = StartFight(FightState(state => state["replies"]["C2004_GC_FIGHT_INIT:wargod"]["controlInitList"][0]["vidiconId"] = 1));
+        try
+        {
+            CruciataShadowModel.Instance.CG_WAR_GOD_FIGHT(1);
+            Assert.True(Until(Begun, 30));
+            Assert.Equal(1, GlobalData.SceneVo.CameraIndex);
+            Assert.Equal(4, GlobalData.SceneVo.TroopDirection);
+        }
+        finally
+        {
+            LeaveBattle(server);
+        }
+    }
+
     // A walker between cells plans from the spot it stands on: the path's first point is that spot
     // (the walker drops it), the next lies ahead. From its cell's corner, a troop that plans again
     // every second walked back to the corner each time and a slow one never got on.

@@ -1056,8 +1056,21 @@ namespace Civil.Data.Scene
             FightScript = data.fightType;
             TroopDirection = 0;
             CurrentBattleData = (BattleData)DATA.GetItemInFileById("battle", BattleId);
-            // The camera index used here is the one left over from the previous fight, because the
-            // controls loop below sets the new index only after this read.
+            Config = LoadConfig(MapModeId);
+            for (int i = 0; i < data.controlInitList.Length; i++)
+            {
+                listControlInit con = data.controlInitList[i];
+                ControlMap.Add(con.controlId, con);
+                if (con.playerId == GlobalData.PlayerVo.playerId)
+                {
+                    GlobalData.PlayerVo.camp = con.campId;
+                    GlobalData.PlayerVo.controlId = con.controlId;
+                    GlobalData.SceneVo.CameraIndex = con.vidiconId;
+                }
+            }
+
+            // The camera index is the one the controls loop above took from the local player's
+            // control.
             string midPath = CameraIndex == 0 ? CurrentBattleData.xy0 : CurrentBattleData.xy1;
             // The third space-separated field, if it exists, is the troop direction. For example
             // "10 20 3" gives 3. Text that is not a number is swallowed and the direction stays 0.
@@ -1070,18 +1083,6 @@ namespace Civil.Data.Scene
                 }
                 catch
                 {
-                }
-            }
-            Config = LoadConfig(MapModeId);
-            for (int i = 0; i < data.controlInitList.Length; i++)
-            {
-                listControlInit con = data.controlInitList[i];
-                ControlMap.Add(con.controlId, con);
-                if (con.playerId == GlobalData.PlayerVo.playerId)
-                {
-                    GlobalData.PlayerVo.camp = con.campId;
-                    GlobalData.PlayerVo.controlId = con.controlId;
-                    GlobalData.SceneVo.CameraIndex = con.vidiconId;
                 }
             }
 
