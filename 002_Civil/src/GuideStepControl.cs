@@ -894,10 +894,11 @@ public class GuideStepControl : WindowControl, WindowListener
             if (tar.Length > 1)
             {
                 int childIndex = int.Parse(tar[1]) - 1;
-                // An empty container stops the whole walk, so later targets are not searched.
-                if (target.childCount == 0)
-                    break;
+                // A container that does not hold the n-th entry yet (empty, or a list still
+                // filling) stops the whole walk, so later targets are not searched.
                 UIGrid grid = target.GetComponent<UIGrid>();
+                if (((grid != null) ? grid.GetChildList().Count : target.childCount) <= childIndex)
+                    break;
                 target = (grid != null) ? grid.GetChildList()[childIndex] : target.GetChild(childIndex);
                 if (target != null && tar.Length == 3)
                 {

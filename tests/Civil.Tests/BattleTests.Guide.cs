@@ -194,4 +194,56 @@ public partial class BattleTests
             LeaveBattle(server);
         }
     }
+
+    // The big map's guide with one step (7001, after 7000, in stage 70) on the given target of the
+    // screen "GuideTestList", set up as the guide's table and the server's reply set it up; the
+    // test runs with the guide panel and that screen, and then takes them away.
+    static void WithGuideStep(GuideNewAddListenerType listener, string target, System.Action<GameObject> test)
+    {
+        GuideNewData guides = GlobalData.GuideNewData;
+        GuideNewXmlData step = new GuideNewXmlData { id = 7001, guidePre = 7000, guideStage = 70, guideAddListener = listener,
+            guideModule = "GuideTestList", guideTarget = target, guideRects = "100_100" };
+        GlobalData.GuideNewData = new GuideNewData { IsInit = true, FinishList = { 7000 },
+            XmlData = new Dictionary<int, GuideNewXmlData> { { 7001, step } },
+            XmlStageData = new Dictionary<int, GuideStageXmlData> { { 70, new GuideStageXmlData { id = 70, guideStart = 7001, guideEnd = 7001, CurStep = 7001 } } } };
+        ApplicationGlobal.UIRoot.SetActive(true);
+        WindowStack.Instance.DestoryAll();
+        GameObject mapCamera = new GameObject("DraggableCamera");
+        mapCamera.AddComponent<UICamera>();
+        GameObject screen = new GameObject("GuideTestList");
+        GuidePanel panel = WindowLayer.Builder<GuidePanel>("UI/Guide/GuidePanel", WindowLayerDefinition.UI_GAURD);
+        try
+        {
+            panel.Initialize();
+            Messenger.Broadcast(NewGuideEvent.GC_NEWGUID_REQUEST.ToString());
+            test(screen);
+        }
+        finally
+        {
+            Object.Destroy(panel.gameObject);
+            Object.Destroy(screen);
+            Object.Destroy(mapCamera);
+            EngineLoop.Step(0.1f);
+            GlobalData.GuideNewData = guides;
+        }
+    }
+
+    // A step on the second entry of a list that holds only one yet waits, and frames that entry
+    // once the list has it.
+    [Fact]
+    public void GuideStepOnAListStillFillingFramesItsEntryOnceTheListHasIt()
+    {
+        WithGuideStep(GuideNewAddListenerType.NONE, "Grid:2", screen =>
+        {
+            Transform grid = new GameObject("Grid").transform;
+            grid.parent = screen.transform;
+            new GameObject("Entry1").transform.parent = grid;
+            EngineLoop.RunFor(0.5f);
+            Assert.False(GlobalData.GuideNewData.IsDoing);
+
+            new GameObject("Entry2").transform.parent = grid;
+            Assert.True(Until(() => GlobalData.GuideNewData.IsDoing, 5));
+            Assert.Equal(7001, GlobalData.GuideNewData.CurStep);
+        });
+    }
 }
