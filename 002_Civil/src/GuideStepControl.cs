@@ -830,6 +830,10 @@ public class GuideStepControl : WindowControl, WindowListener
             return false;
         }
             Transform container = this.currenParent.FindChild(this.stepData.guideTarget);
+        if (container == null)
+        {
+            return false;
+        }
         int childCount = container.childCount;
         if (childCount == 0)
         {

@@ -246,4 +246,24 @@ public partial class BattleTests
             Assert.Equal(7001, GlobalData.GuideNewData.CurStep);
         });
     }
+
+    // A step on the card list while the screen has not built its list yet waits, and frames the
+    // first card that can be raised once the list is there.
+    [Fact]
+    public void GuideStepOnACardListNotBuiltYetFramesItsCardOnceTheListIsThere()
+    {
+        WithGuideStep(GuideNewAddListenerType.GET_CAN_LEVEL_UP_CARD, "Grid", screen =>
+        {
+            EngineLoop.RunFor(1);
+            Assert.False(GlobalData.GuideNewData.IsDoing);
+
+            GameObject grid = new GameObject("Grid");
+            grid.transform.parent = screen.transform;
+            GameObject card = ResourceLoader.Instantiate("UI/Card/CardSmallItem", grid);
+            card.SetActive(true);
+            NGUITools.AddMissingComponent<SmallCardPrefabInfoManager>(card).cardVo = new Civil.Data.Card.CardVO { EquipList = new[] { 1, 1, 1, 1, 1, 1 } };
+            Assert.True(Until(() => GlobalData.GuideNewData.IsDoing, 5));
+            Assert.Equal(7001, GlobalData.GuideNewData.CurStep);
+        });
+    }
 }
