@@ -248,6 +248,9 @@ public class Messenger
         {
             Debug.LogError(string.Format("Attempting to remove listener for type \"{0}\" but Messenger doesn't know about this event type.",
             eventType));
+            // An empty list, as OnListenerAdding makes, so the caller's removal finds nothing to
+            // remove instead of throwing on the missing key.
+            eventTable.Add(eventType, new List<Delegate>());
             return;
         }
     }

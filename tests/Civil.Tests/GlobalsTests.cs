@@ -102,9 +102,10 @@ public class GlobalsTests
     [Fact]
     public void MessengerErrorPaths()
     {
-        // No listener: nothing happens.
+        // No listener: broadcasting and removing do nothing.
         Messenger.Broadcast("globals_test_nobody");
         Messenger.Broadcast<string>("globals_test_nobody", "x");
+        Messenger.RemoveListener("globals_test_nobody", () => { });
 
         // A listener that removes itself while the event is broadcast: the next one still hears it.
         string key = "globals_test_self_remove";
