@@ -232,6 +232,7 @@ public class ResourceProgress : MonoProcessBase
             case AssetEventCode.aecAssetUpdated:
                 break;
             case AssetEventCode.aecErrorUpdating:
+            case AssetEventCode.aecErrorDecompress:
                 errorMessage = LS.StrFromXml("error_decompress");
                 break;
         }
