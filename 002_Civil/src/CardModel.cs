@@ -390,10 +390,9 @@ public class CardModel
             ApplicationGlobal.tooltip.TooltipErrorMessage(ErrorInfo.GetInfo(result.status));
             return;
         }
-        // The event fires before cup is updated, so a listener that reads cup during the event
-        // still gets the old count.
-        Messenger.Broadcast(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString());
+        // Cup is updated before the event, so a listener that reads cup gets the new count.
         GlobalData.PlayerVo.cup = result.capCount;
+        Messenger.Broadcast(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString());
     }
 
     public void CG_CARD_INFO()

@@ -94,6 +94,10 @@ namespace Civil.Tests
             int drawn = 0;
             Callback<C2020_GC_PUB_DRINK> onDraw = reply => drawn += reply.cardAddList.Length;
             Messenger.AddListener<C2020_GC_PUB_DRINK>(CardSystemEvent.CARD_DEAL.ToString(), onDraw);
+            // The cup count a panel refreshed by the exchange event reads.
+            int cupAtExchange = -1;
+            Callback onExchange = () => cupAtExchange = GlobalData.PlayerVo.cup;
+            Messenger.AddListener(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString(), onExchange);
             using (Heard heard = new Heard().Plain(CardSystemEvent.CARD_INFO, CardSystemEvent.CARD_FREE_DEAL, CardSystemEvent.CARD_LUCK_EXCHARGE))
             {
                 try
@@ -117,10 +121,12 @@ namespace Civil.Tests
                     CardModel.Instance.CG_LUCK_EXCHARGE(1);
                     Assert.True(EngineLoop.Run(() => heard.Has(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString()), 15));
                     Assert.Equal(20, GlobalData.PlayerVo.cup);
+                    Assert.Equal(20, cupAtExchange);
                 }
                 finally
                 {
                     Messenger.RemoveListener<C2020_GC_PUB_DRINK>(CardSystemEvent.CARD_DEAL.ToString(), onDraw);
+                    Messenger.RemoveListener(CardSystemEvent.CARD_LUCK_EXCHARGE.ToString(), onExchange);
                     StandInLink.Disconnect(server);
                 }
             }
