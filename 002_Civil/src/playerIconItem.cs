@@ -96,10 +96,10 @@ public class playerIconItem : MonoBehaviour
     }
     public void LevelOpen(PlayerIconVO data, int level)
     {
-        // Levels are compared by tens, for example data 35 gives 3 and player level 42 gives 4, so
-        // the icon unlocks; a player level of 80 or more gives a tens value of 8 and falls outside
-        // the cases.
-        int iconLevel = data.Data / 10;
+        // The icon unlocks once the player level reaches data, for example data 15 at level 15 but
+        // not at 12; a player level of 80 or more gives a tens value of 8 and falls outside the
+        // cases.
+        int iconLevel = data.Data;
         lv = level / 10;
         switch (lv)
         {
@@ -110,7 +110,7 @@ public class playerIconItem : MonoBehaviour
             case 5:
             case 6:
             case 7:
-                if (iconLevel <= lv && data.Type == 2)
+                if (iconLevel <= level && data.Type == 2)
                 {
                     playerIcon.color = GameColorUtils.WhiteColor;
                     playerIcon.color = GameColorUtils.WhiteColor;

@@ -292,5 +292,31 @@ namespace Civil.Tests
                 Messenger.RemoveListener<long>(OnLineRewardManage.ONLINERWARD_CHANGETIME, onTick);
             }
         }
+
+        /// <summary>
+        /// The profile's portrait picker at level 12: the portrait that needs level 15 stays dark,
+        /// the one that needs level 10 is lit.
+        /// </summary>
+        [Fact]
+        public void APortraitNeedingAHigherLevelStaysDark()
+        {
+            Wire();
+            DATA.LoadConfigData("player_icon", Path.Combine(Application.streamingAssetsPath, "Config/data/player_icon.dat"));
+            GlobalData.QualifyingMng.Initialize();
+            GlobalData.PlayerVo.Level = 12;
+            PlayerInformationPanel panel = (PlayerInformationPanel)WindowStack.Instance.OpenWindow(WindowResId.PlayerInformationPanel);
+            try
+            {
+                Assert.True(UICamera.Click(panel.transform.Find("Info/Button_SwitchIcon").gameObject));
+                Transform grid = panel.transform.Find("ChangeIcon/Grid_CI");
+                Assert.Equal(Color.white, grid.Find("5/icon").GetComponent<UISprite>().color);
+                Assert.Equal(Color.black, grid.Find("6/icon").GetComponent<UISprite>().color);
+            }
+            finally
+            {
+                WindowStack.Instance.DestoryAll();
+                EngineLoop.Step(0.1f);
+            }
+        }
     }
 }
