@@ -161,8 +161,8 @@ public class StrategosSkillItemControl : BaseCustomItem
             btnUpdateBg.color = color;
             spriteAddIcon.color = color;
         }
-        // When viewing another player's commander the upgrade button is hidden.
-        if (GlobalData.Strategosvo.IsMine == false)
-            btnUpdateObj.gameObject.SetActive(false);
+        // When viewing another player's commander the upgrade button is hidden, and it is shown
+        // again for the player's own, since item views are reused.
+        btnUpdateObj.gameObject.SetActive(GlobalData.Strategosvo.IsMine);
     }
 }
