@@ -224,6 +224,8 @@ public class GangWarPoint : MonoBehaviour
     public void ChangeGangId(long gangId)
     {
         Init();
+        // The owner is stored first: SetColor shows the defend button by the owner it reads.
+        conquarGangid = gangId;
         if (gangId <= 0)
         {
             SetColor(3);
@@ -239,7 +241,6 @@ public class GangWarPoint : MonoBehaviour
             ShowTop();
             SetColor(1);
         }
-        conquarGangid = gangId;
 
         CheckIsShowTop();
     }

@@ -238,6 +238,27 @@ namespace Civil.Tests
         }
 
         [Fact]
+        public void TheLeaderMayDefendAPointTheGuildHasJustTaken()
+        {
+            StandIn server = Connect();
+            GameObject view = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/Gang/GangWar/GangWarPanel"));
+            try
+            {
+                GlobalData.GangDataMng.gangId = 501;
+                GlobalData.GangDataMng.GetGangInfo().Job = (byte)GangJob.gjHuiZhang;
+                GangWarMap map = view.GetComponentInChildren<GangWarMap>(true);
+                map.SetGangWar(null);
+                map.SetListData(new[] { new listGangWarPoint { point = 1, gangId = 501, gangMemberCount = 1 } });
+                Assert.True(map.PointList[0].transform.Find("Top/defend").gameObject.activeSelf);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(view);
+                Disconnect(server);
+            }
+        }
+
+        [Fact]
         public void TheFigureSetsOffAlongTheRouteOverHeldPoints()
         {
             StandIn server = Connect();
