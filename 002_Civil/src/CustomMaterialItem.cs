@@ -27,8 +27,11 @@ public class CustomMaterialItem : MonoBehaviour {
   /// </summary>
   private void OnClickSelectCustom(GameObject go) {
     AudioManager.Play(AudioEnum.Audio_First_Window);
-    // fort stays null when UpdateInfo found no fort for the position, so reading its state needs a
-    // found fort.
+    // fort stays null when UpdateInfo found no fort for the position; such an entry has no zone
+    // to travel to, so nothing happens.
+    if (this.fort == null) {
+      return;
+    }
     if (this.fort.state != FortState.closed) {
       ZoneData zoneByFortId = GlobalData.CruciataVO.GetZoneByFortId(this.resPos.Pos);
       if (zoneByFortId != null && zoneByFortId.isopen) {

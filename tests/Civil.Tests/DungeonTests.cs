@@ -254,6 +254,33 @@ public partial class DungeonTests
     }
 
     [Fact]
+    public void AGetWayEntryForAPlaceThatIsNoChaosFortDoesNothingWhenClicked()
+    {
+        Tables.Load("chaos_dun");
+        GlobalData.CruciataVO.Initialize();
+        GameObject go = new GameObject("CustomMaterialItem");
+        new GameObject("Sprite_Icon").AddComponent<UISprite>().transform.parent = go.transform;
+        foreach (string label in new[] { "Label_Name", "Label_Type", "Label_State", "Label_Level" })
+        {
+            new GameObject(label).AddComponent<UILabel>().transform.parent = go.transform;
+        }
+        try
+        {
+            CustomMaterialItem item = go.AddComponent<CustomMaterialItem>();
+            item.UpdateInfo(new ResPos { Pos = 999 });
+            using (Heard<ResPos> travel = new Heard<ResPos>("req_goto"))
+            {
+                UIEventListener.Get(go).onClick(go);
+                Assert.Empty(travel.Got);
+            }
+        }
+        finally
+        {
+            UnityEngine.Object.Destroy(go);
+        }
+    }
+
+    [Fact]
     public void DungeonCollectionListsEachDungeonInTheTablesOrder()
     {
         Tables.Load("fuben");
