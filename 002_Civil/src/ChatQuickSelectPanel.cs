@@ -39,7 +39,7 @@ public class ChatQuickSelectPanel : MonoBehaviour
     {
         var type = (Fast_chatData)data;
         ChatQuickSelectItem item = obj.AddMissingComponent<ChatQuickSelectItem>();
-
+        item.SetData(gameObject, type);
     }
     private void OnMaskClick(GameObject obj)
     {
