@@ -221,6 +221,31 @@ namespace Civil.Tests
             }
         }
 
+        [Fact]
+        public void ASensitiveWordAfterAFalseStartOnItsFirstLetterIsMaskedInTheWorldChat()
+        {
+            Start();
+            ChatPanel chat = WindowLayer.Builder<ChatPanel>("UI/Chat/ChatPanel", WindowLayerDefinition.GENERIC_WINDOW);
+            chat.Initialize();
+            // No world message in the last 15 s, as at the start of a session.
+            ChatPanel.sendTime = -1;
+            try
+            {
+                chat.Show(ChannelType.ChanenelWorld);
+                // The "i" of "hi" is too far from the "d" of "idiot" to start the word.
+                chat.transform.Find("Input").GetComponent<UIInput>().value = "hi idiot";
+                Assert.True(UICamera.Click(chat.transform.Find("sendBtn").gameObject));
+                Assert.True(Until(() => Messages(ChannelType.ChanenelWorld).Length > 0));
+                Assert.Equal("Aldric: hi *****", Messages(ChannelType.ChanenelWorld)[0]);
+            }
+            finally
+            {
+                ChatPanel.sendTime = -1;
+                chat.Dispose();
+                UnityEngine.Object.DestroyImmediate(chat.gameObject);
+            }
+        }
+
         /// <summary>
         /// The server raises the friend cap to 60: a player with 50 friends still asks and accepts.
         /// </summary>
