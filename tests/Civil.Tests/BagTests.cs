@@ -211,6 +211,7 @@ namespace Civil.Tests
             Assert.Equal(2, rows.Count);
             DailyMissionItem drill = rows.Single(r => r.Properties.GUID == 300001);
             Assert.Equal(DailyMissionState.Reward, drill.Properties.State);
+            Assert.Equal(DailyMissionState.Unfinished, rows.Single(r => r.Properties.GUID == 300002).Properties.State);
 
             Assert.True(UICamera.Click(Child(drill, "BtnGet")));
             Assert.True(Until(() => !GlobalData.DailyMissionMng.DicDailyMissions.ContainsKey(300001)));
